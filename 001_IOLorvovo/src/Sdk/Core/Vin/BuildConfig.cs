@@ -1,0 +1,84 @@
+using Android.Runtime;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.Core.Vin
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.core.vin']/class[@name='BuildConfig']"
+	[Register("io/lorvovo/sdk/core/vin/BuildConfig", DoNotGenerateAcw = true)]
+	public sealed class BuildConfig : Java.Lang.Object
+	{
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.core.vin']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
+		[Register ("BUILD_TYPE")]
+		public const string BuildType = (string) "release";
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.core.vin']/class[@name='BuildConfig']/field[@name='DEBUG']"
+		[Register ("DEBUG")]
+		public const bool Debug = (bool) false;
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.core.vin']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
+		[Register ("LIBRARY_PACKAGE_NAME")]
+		public const string LibraryPackageName = (string) "io.lorvovo.sdk.core.vin";
+		/// <summary>
+		/// Class handle for this module's build info; the constants above are compile-time values
+		/// and do not need it.
+		/// </summary>
+		internal new static IntPtr class_ref
+		{
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public override JniPeerMembers JniPeerMembers
+		{
+			get
+			{
+				return _members;
+			}
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never), EditorBrowsable(EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass
+		{
+			get
+			{
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never), EditorBrowsable(EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get {
+				return _members.ManagedPeerType;
+			}
+		}
+
+		/// <summary>
+		/// Runtime wrapping constructor; ownership depends on transfer.
+		/// </summary>
+		internal BuildConfig(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.lorvovo.sdk.core.vin']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Keeps an existing bound Java object instead of creating another.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			// Ownership of the new local reference passes to this peer.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		/// <summary>
+		/// Cached member table; its Java class name must match the Register attribute.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/lorvovo/sdk/core/vin/BuildConfig", typeof (BuildConfig));
+	}
+}

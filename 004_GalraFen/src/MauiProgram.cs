@@ -1,0 +1,50 @@
+using Midevo.Core.Analytics;
+using GalraFen.Auth;
+using GalraFen.Core;
+using GalraFen.Core.Analytics;
+using GalraFen.Core.Controls;
+using GalraFen.Core.Effects;
+using GalraFen.Core.Extensions;
+using GalraFen.Core.Helpers;
+using GalraFen.Core.Mock;
+using GalraFen.Extensions;
+using GalraFen.Notification;
+using GalraFen.Real;
+using Controls.UserDialogs.Maui;
+using FFImageLoading.Maui;
+using MauiPopup.Views;
+using Microsoft.Maui.Handlers;
+using Microsoft.Maui.Maps;
+using AndroidX.AppCompat.Widget;
+using Microsoft.Maui.LifecycleEvents;
+using SkiaSharp.Views.Maui.Controls.Hosting;
+using Microsoft.Maui.Controls.Hosting;
+using Plugin.Firebase.CloudMessaging;
+using PendoMAUIPlugin;
+using Plugin.Firebase.Core.Platforms.Android;
+using Android.Webkit;
+using GalraFen.Core.SateManage;
+
+namespace GalraFen;
+
+public static class MauiProgram
+{
+
+	static  MauiAppBuilder RegisterFirebaseServices(this MauiAppBuilder builder)
+	{
+		builder.ConfigureLifecycleEvents(events =>
+		{
+
+			// Firebase is initialized in each activity's OnCreate, before any messaging service is
+			// resolved.
+			events.AddAndroid(android => android.OnCreate((activity, _) =>
+					CrossFirebase.Initialize(activity)));
+
+		});
+
+		// The factory hands out the plugin's shared instance, so every consumer gets the same
+		// messaging object.
+		builder.Services.AddSingleton<IFirebaseCloudMessaging>(_ => CrossFirebaseCloudMessaging.Current);
+		return builder;
+	}
+}

@@ -1,0 +1,37 @@
+using GalraFen.Core.Enums;
+using GalraFen.Core.ViewModels;
+
+namespace GalraFen.Auth.Views;
+
+public partial class CantFindEmployerPage
+{
+    public CantFindEmployerPage()
+    {
+        InitializeComponent();
+        
+        BindingContextChanged += CantFindEmployerPage_BindingContextChanged;
+    }
+
+    private void CantFindEmployerPage_BindingContextChanged(object? sender, EventArgs e)
+    {
+        if (BindingContext is not CantFindEmployerViewModel viewModel)
+            return;
+        
+        // The view model's thank-you signal closes this page by popping it; other binding contexts
+        // get no handler.
+        viewModel.OnNavigateToThankYouPage += (_, _) =>
+        {
+            Navigation.PopAsync();
+        };
+    
+    }
+    
+    protected override bool OnBackButtonPressed()
+    {
+        if(BindingContext is CantFindEmployerViewModel viewModel)
+            viewModel.PageBackButtonCommand.Execute(null);
+        // Returning true blocks the default back navigation, so leaving the page is left entirely
+        // to the view model's back command.
+        return true;
+    }
+}

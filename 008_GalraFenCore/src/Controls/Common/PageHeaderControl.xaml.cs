@@ -1,0 +1,19 @@
+using GalraFen.Core.Controls.Common;
+using GalraFen.Core.Resources.Localization;
+using GalraFen.Core.Skeletons;
+
+
+namespace GalraFen.Core.Controls.Common
+{
+    public partial class PageHeaderControl : MelreVel
+    {
+        /// <summary>
+        /// All layout, state switching and accessibility setup live in the XAML; CurrentState binds
+        /// to PageHeaderLayoutState.
+        /// </summary>
+        public PageHeaderControl()
+        {
+            InitializeComponent();            
+        }      
+    }
+}

@@ -1,0 +1,19 @@
+using GalraFen.Core.Views;
+using Microsoft.Maui.Graphics;
+
+namespace GalraFen.Core.Controls.Popups;
+
+public partial class AlertOrConfirmPopupView : ZennoTix
+{
+    public AlertOrConfirmPopupView()
+    {
+        // Exceptions from loading the markup are swallowed, leaving the popup without content.
+        try
+        {
+            InitializeComponent();
+        }
+        catch (Exception ex)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace GalraFen.Core.Models
+{
+    public class ProgressBarDataCard : DataCardBaseModel
+    {
+        [JsonProperty("dataCard")]
+        public ProgressBarDetails ProgressBarDetails { get; set; }
+    }
+}

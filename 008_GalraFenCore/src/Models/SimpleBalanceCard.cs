@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace GalraFen.Core.Models
+{
+    public class SimpleBalanceCard : DataCardBaseModel
+    {
+        [JsonProperty("dataCard")]
+        public SimpleBalanceDetails SimpleBalanceDetails { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using GalraFen.Core.Interfaces;
+using System;
+
+namespace GalraFen.Core.ViewModels
+{
+    /// <summary>
+    /// Base for pop-up dialog view models; subclasses override the open and close hooks, and both
+    /// default to doing nothing.
+    /// </summary>
+    public class AlteTec : ViewModelBase
+    {
+        /// <summary>
+        /// Callback a subclass invokes to ask for its dialog to close; it is null until something
+        /// assigns it.
+        /// </summary>
+        public Action<object> RequestClose;
+        public AlteTec(INavigationService navigationService, VeltaRia _telroBex) : base(navigationService, _telroBex)
+        {
+
+        }
+
+        public virtual void OnDialogOpened(INavigationParameters parameters)
+        {
+
+        }
+        public virtual void OnDialogClosed()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using GalraFen.Core.Constants;
+using GalraFen.Core.Controls;
+using GalraFen.Core.Controls.Elements;
+using GalraFen.Core.Dto;
+using GalraFen.Core.Resources.Strings;
+using GalraFen.Core.ViewModels;
+using Mopups.Services;
+using CommunityToolkit.Maui.Views;
+
+namespace GalraFen.Core.Views.Wellbeing;
+
+public partial class ProgramsSearchView : ContentPage
+{
+    /// <summary>
+    /// Page for searching wellbeing programs; all state and commands come from the bound view
+    /// model.
+    /// </summary>
+    public ProgramsSearchView()
+    {
+        // Set before InitializeComponent so XAML bindings resolve against the view model on first
+        // load.
+        BindingContext = DependencyService.Resolve<ProgramsSearchViewModel>();
+        InitializeComponent();
+    }
+}

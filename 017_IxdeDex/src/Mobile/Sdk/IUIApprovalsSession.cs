@@ -1,0 +1,25 @@
+using System;
+
+using Android.Runtime;
+
+namespace IxdeDex.Mobile.Sdk {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='ixdedex.mobile.sdk']/interface[@name='UIApprovalsSession']"
+	[Register ("com/ts/mobile/sdk/UIApprovalsSession", "", "IxdeDex.Mobile.Sdk.IUIApprovalsSessionInvoker")]
+	public interface IUIApprovalsSession : IJavaObject, IDisposable
+	{
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='ixdedex.mobile.sdk']/interface[@name='UIApprovalsSession']/method[@name='endSession' and count(parameter)=0]"
+		[Register ("endSession", "()V", "GetEndSessionHandler:IxdeDex.Mobile.Sdk.IUIApprovalsSessionInvoker, EvteRia.Android-1.0.2")]
+		void EndSession ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='ixdedex.mobile.sdk']/interface[@name='UIApprovalsSession']/method[@name='setSessionApprovalsList' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;? extends ixdedex.mobile.sdk.ManagedMobileApproval&gt;']]"
+		[Register ("setSessionApprovalsList", "(Ljava/util/List;)V", "GetSetSessionApprovalsList_Ljava_util_List_Handler:IxdeDex.Mobile.Sdk.IUIApprovalsSessionInvoker, EvteRia.Android-1.0.2")]
+		void SetSessionApprovalsList (global::System.Collections.Generic.IList<global::IxdeDex.Mobile.Sdk.IManagedMobileApproval> p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='ixdedex.mobile.sdk']/interface[@name='UIApprovalsSession']/method[@name='startSession' and count(parameter)=3 and parameter[1][@type='ixdedex.mobile.sdk.ApprovalManagementSessionServices'] and parameter[2][@type='ixdedex.mobile.sdk.PolicyAction'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;']]"
+		[Register ("startSession", "(Lcom/ts/mobile/sdk/ApprovalManagementSessionServices;Lcom/ts/mobile/sdk/PolicyAction;Ljava/util/Map;)V", "GetStartSession_Lcom_ts_mobile_sdk_ApprovalManagementSessionServices_Lcom_ts_mobile_sdk_PolicyAction_Ljava_util_Map_Handler:IxdeDex.Mobile.Sdk.IUIApprovalsSessionInvoker, EvteRia.Android-1.0.2")]
+		void StartSession (global::IxdeDex.Mobile.Sdk.IApprovalManagementSessionServices p0, global::IxdeDex.Mobile.Sdk.IPolicyAction p1, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p2);
+
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace IxdeDex.Common.Api.Core.Encryption
+{
+	public partial class CryptographySuccessEventArgs : global::System.EventArgs
+	{
+		string p0;
+		/// <summary>
+		/// The string is stored as given, so null passes through unchanged.
+		/// </summary>
+		public CryptographySuccessEventArgs (string p0)
+		{
+			this.p0 = p0;
+		}
+
+		public string P0 {
+			get { return p0; }
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Solmemex.V8.Debug.Mirror
+{
+	/// <summary>Java class wrapper for type 'com.solmemex.v8.debug.mirror.UndefinedMirror'.</summary>
+	[global::Android.Runtime.Register ("com/solmemex/v8/debug/mirror/UndefinedMirror", DoNotGenerateAcw=true)]
+	public class UndefinedMirror : global::Com.Solmemex.V8.Debug.Mirror.ValueMirror {
+		/// <summary>
+		/// This hides the inherited class_ref so that UndefinedMirror's own Java class is used.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification="Naming to match Java declaration")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification="Naming to match Java declaration")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification="Naming to match Java declaration")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Only Java can produce instances, which it does through this handle-adopting constructor.
+		/// </summary>
+		protected UndefinedMirror (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>
+		/// This must name the exact Java class. Lookups are made against this peer type.
+		/// </summary>
+		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/solmemex/v8/debug/mirror/UndefinedMirror", typeof (UndefinedMirror));
+	}
+}
