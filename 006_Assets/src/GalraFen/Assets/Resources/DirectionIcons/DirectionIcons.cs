@@ -1,4 +1,4 @@
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace GalraFen.Assets.Resources.DirectionIcons
 {
