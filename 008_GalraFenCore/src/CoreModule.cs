@@ -1,4 +1,3 @@
-using GalraFen.Assets.Util.Pages;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Services;
 using GalraFen.Core.ViewModels;

@@ -1,4 +1,4 @@
-using GalraFen.Core.Constants.Pages;
+using static GalraFen.Core.Constants.Pages;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Controls.Layout;
@@ -13,9 +13,7 @@ using GalraFen.Core.Views.AppUpgrade;
 using GalraFen.Core.Views.CheckScan;
 using GalraFen.Core.Views.Enrollment;
 using GalraFen.Core.Views.Journeys;
-using GalraFen.Core.Views.SharedAccess;
 using GalraFen.Core.Views.Wellbeing;
-using GalraFen.Core.Views.YourNetwork;
 using GalraFen.Core.Controls.Popups;
 using GalraFen.Core.ViewModels;
 using GalraFen.Core.ViewModels.AppUpgrade;

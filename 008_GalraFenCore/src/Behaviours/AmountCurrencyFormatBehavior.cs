@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using GalraFen.Helpers;
 using Microsoft.Maui.Controls;
 namespace GalraFen.Core.Behaviours
 {

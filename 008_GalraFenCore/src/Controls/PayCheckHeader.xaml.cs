@@ -1,4 +1,3 @@
-using GalraFen.Core.Utility;
 using System;
 using System.Linq;
 using Xamarin.Forms;

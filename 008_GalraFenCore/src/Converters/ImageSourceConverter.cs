@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Maui.Controls;
 using System.Globalization;
-using DocumentSDK.MAUI.Models;
 
 namespace GalraFen.Core.Converters;
 

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Extensions;
-using GalraFen.Core.Helpers.Service;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models.DataCardList;
 using Microsoft.Maui.Controls;

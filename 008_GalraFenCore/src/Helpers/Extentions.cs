@@ -1,7 +1,5 @@
-using GalraFen.Core.CustomControl;
 using GalraFen.Core.Models;
 using GalraFen.Core.Services;
-using GalraFen.Core.Services.DependencyServices;
 using GalraFen.Core.ViewModels;
 using System.ComponentModel;
 using System.Web;

@@ -1,5 +1,3 @@
-using GalraFen.Core.Data;
-using GalraFen.Core.Services.DependencyServices;
 using GalraFen.Core.ViewModels;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;

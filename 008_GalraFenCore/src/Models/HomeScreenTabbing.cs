@@ -1,4 +1,3 @@
-using GalraFen.Core.Common;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Newtonsoft.Json;

@@ -1,6 +1,6 @@
 using System;
 using Newtonsoft.Json;
-using Accessibility;
+using static GalraFen.Core.Accessibility;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Util;
 

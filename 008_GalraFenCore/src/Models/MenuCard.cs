@@ -1,4 +1,3 @@
-using GalraFen.Core.Common;
 using Microsoft.Maui.Graphics;
 using Newtonsoft.Json;
 using Microsoft.Maui;

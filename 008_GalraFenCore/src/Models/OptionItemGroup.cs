@@ -1,4 +1,3 @@
-using GalraFen.Core.Common;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Newtonsoft.Json;
 using System.Globalization;

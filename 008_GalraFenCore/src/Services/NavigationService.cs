@@ -8,7 +8,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.ViewModels;
 using System.Collections.Generic;
-using CommonResources.Resources.Language;
 
 namespace GalraFen.Core.Services
 {

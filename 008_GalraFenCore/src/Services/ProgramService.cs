@@ -2,7 +2,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Models.Wellbeing;
 using GalraFen.Core.Util;
-using CommonResources.Resources;
 using Newtonsoft.Json;
 using System;
 using System.Net.Http;

@@ -2,7 +2,6 @@ using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
-using CommonResources.Resources;
 using System;
 using System.Threading.Tasks;
 

@@ -1,4 +1,3 @@
-using GalraFen.Core.Models.Plans;
 
 namespace GalraFen.Core.Skeletons;
 public partial class SkeletonSsmdLandingView : ContentView

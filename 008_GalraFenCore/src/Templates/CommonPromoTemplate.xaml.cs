@@ -2,7 +2,6 @@ using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Models;
 using GalraFen.Core.ViewModels;
-using FFImageLoading;
 using System;
 using System.Linq;
 using static System.Net.Mime.MediaTypeNames;

@@ -3,7 +3,6 @@ using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Events;
 using GalraFen.Core.PubSub;
-using GalraFen.Core.Ui.WebView;
 using Microsoft.Maui.Controls.PlatformConfiguration;
 namespace GalraFen.Core.Templates;
 

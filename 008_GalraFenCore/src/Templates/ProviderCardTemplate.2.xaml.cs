@@ -2,7 +2,6 @@ using GalraFen.Core.WelriTix;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Models;
 using GalraFen.Core.Services;
-using GalraFen.Core.Services.Mapper;
 using System;
 
 namespace GalraFen.Core.Templates;

@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using GalraFen.Core.Models.YourNetworkProviderModel;
-using GalraFen.Core.Resources;
+using static GalraFen.Core.Models.YourNetworkProviderModel;
 using Microsoft.Maui.Controls.Xaml;
 using Font = GalraFen.Core.Resources.Font;
 

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using CommunityToolkit.Maui;
 using Microsoft.Maui.Controls.PlatformConfiguration.TizenSpecific;
-using GalraFen.Core.Models.YourNetworkProviderModel;
+using static GalraFen.Core.Models.YourNetworkProviderModel;
 using CommunityToolkit.Maui.Converters;
 using CommunityToolkit.Maui.Extensions;
 using GalraFen.Core.Controls.Elements;

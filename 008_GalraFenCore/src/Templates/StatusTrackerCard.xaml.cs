@@ -1,7 +1,5 @@
 using GalraFen.Core.WelriTix;
 using GalraFen.Core.Controls.Elements;
-using GalraFen.Data.Entity.ViewModels.LinkDetail;
-using GalraFen.Data.Entity.ViewModels.Shipment;
 
 namespace GalraFen.Core.Templates;
 

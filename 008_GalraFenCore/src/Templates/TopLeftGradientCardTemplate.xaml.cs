@@ -1,4 +1,3 @@
-using GalraFen.Core.Utils;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;

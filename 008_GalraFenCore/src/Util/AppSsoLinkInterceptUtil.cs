@@ -3,7 +3,6 @@ using GalraFen.Core.Enumeration;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using GalraFen.Core.OktaV3Proxy.Exceptions;
 using System;
 using System.Threading.Tasks;
 

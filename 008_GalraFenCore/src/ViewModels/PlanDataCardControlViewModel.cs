@@ -4,7 +4,6 @@ using Prism.Commands;
 using Acr.UserDialogs;
 using Prism.Navigation;
 using System.Text.RegularExpressions;
-using GalraFen.Assets.Util.Pages;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;

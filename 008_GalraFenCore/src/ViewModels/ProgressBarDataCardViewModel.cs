@@ -1,4 +1,3 @@
-using GalraFen.Assets.Util.Pages;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;

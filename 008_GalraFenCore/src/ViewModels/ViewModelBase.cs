@@ -17,7 +17,6 @@ using GalraFen.Core.Util;
 using CommunityToolkit.Maui.Core.Platform;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using DocumentSDK.Models;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
 using Mopups.Interfaces;
@@ -33,7 +32,6 @@ using Microsoft.Maui.Layouts;
 using Language = GalraFen.Core.Constants.LocaleFunctionality;
 using Microsoft.Maui.Controls.PlatformConfiguration;
 using AuthenticationState = GalraFen.Core.Enumeration.AuthenticationState;
-using GalraFen.Core.Models.ClientSwitch;
 
 namespace GalraFen.Core.ViewModels
 {

@@ -1,4 +1,3 @@
-using GalraFen.Core.Converters.BoolConverter;
 using GalraFen.Core.Interfaces;
 
 namespace GalraFen.Core.Views;

@@ -3,11 +3,9 @@ using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Converters;
 using GalraFen.Core.Events;
-using GalraFen.Core.Models.Request;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.ViewModels;
-using GalraFen.Core.Utils;
 using Microsoft.Maui.Controls;
 
 namespace GalraFen.Core.Views

@@ -1,6 +1,7 @@
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
+using DataCardList = GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.ViewModels.Cards;
 using Microsoft.Maui.Controls.Xaml;
 

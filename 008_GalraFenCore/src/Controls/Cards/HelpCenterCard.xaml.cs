@@ -1,7 +1,5 @@
-using GalraFen.Core.Resources.Strings;
 using FFImageLoading.Maui;
 using System.Windows.Input;
-using GalraFen.Core.Common;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
 using CommunityToolkit.Maui.Extensions;

@@ -1,8 +1,5 @@
-using GalraFen.Shared.Models.Custom;
 using CommunityToolkit.Maui.Extensions;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Serivces;
-using GalraFen.Shared.Models;
 using GalraFen.Core.Converters;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Skeletons;

@@ -1,6 +1,5 @@
 using System;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Services.Caching;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
 using Microsoft.Maui;

@@ -1,6 +1,5 @@
 namespace GalraFen.Core.Controls.Cards;
 
-using GalraFen.Core.Localization;
 using GalraFen.Core.Helpers;
 
 /// <summary>

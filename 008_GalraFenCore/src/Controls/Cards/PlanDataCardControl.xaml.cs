@@ -1,9 +1,7 @@
 using GalraFen.Core.Converters;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Views.MileageCalculator;
 using Microsoft.Extensions.DependencyInjection;
-using GalraFen.Core.Common;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Skeletons;

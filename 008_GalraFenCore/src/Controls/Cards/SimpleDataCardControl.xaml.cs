@@ -1,4 +1,4 @@
-using GalraFen.Core.Accessibility;
+using static GalraFen.Core.Accessibility;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Converters;
 using GalraFen.Core.Enumeration;
@@ -6,7 +6,6 @@ using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models.DataCardList;
-using GalraFen.Core.Pendo;
 using GalraFen.Core.Services;
 using GalraFen.Core.ViewModels.Cards;
 using CommunityToolkit.Mvvm.Input;

@@ -1,5 +1,4 @@
 using GalraFen.Core.Controls.Common;
-using GalraFen.Core.Resources.Localization;
 using GalraFen.Core.Skeletons;
 
 

@@ -1,4 +1,3 @@
-using GalraFen.Core.Utility;
 
 
 namespace GalraFen.Core.Controls.Elements

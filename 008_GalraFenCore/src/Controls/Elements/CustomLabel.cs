@@ -1,6 +1,5 @@
 using Microsoft.Maui.Controls;
 using MauiPopup.Views;
-using GalraFen.Core.Utility;
 
 using FFImageLoading.Maui;
 

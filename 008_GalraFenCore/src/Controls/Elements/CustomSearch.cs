@@ -1,7 +1,6 @@
 using Microsoft.Maui.Controls;
 using MauiPopup.Views;
 using System;
-using GalraFen.Core.Utility;
 
 
 namespace GalraFen.Core.Controls.Elements

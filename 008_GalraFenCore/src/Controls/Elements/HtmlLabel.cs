@@ -3,7 +3,6 @@ using System.Windows.Input;
 using Microsoft.Maui.Controls;
 using GalraFen.Core;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Resources;
 
 namespace GalraFen.Core.Controls.Elements
 {

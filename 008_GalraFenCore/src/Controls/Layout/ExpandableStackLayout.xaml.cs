@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Microsoft.Maui.Controls.Xaml;
-using GalraFen.Core.ExtendabilityPoints;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 

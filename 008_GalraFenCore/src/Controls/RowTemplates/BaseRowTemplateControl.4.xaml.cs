@@ -1,11 +1,6 @@
-using GalraFen.Core.Adapters;
-using GalraFen.Core.Common;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
-using GalraFen.Core.Controls.Opportunities;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Helpers.ConfirmationDialogs;
-using GalraFen.Core.Resources.Strings;
 using GalraFen.Core.Skeletons;
 using GalraFen.Core.ViewModels;
 using Android.Content;

@@ -1,9 +1,6 @@
-using GalraFen.Core.Models.TransactionSummaryRowModules;
-using GalraFen.Core.Constants.Constants.AccountingSystem;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Helpers.Accessibility;
 using GalraFen.Core.Services;
 using GalraFen.Core.Skeletons;
 using CommunityToolkit.Maui.Alerts;

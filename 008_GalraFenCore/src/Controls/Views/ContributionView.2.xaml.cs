@@ -1,6 +1,3 @@
-using GalraFen.Core.Domain.Common.Enums;
-using GalraFen.Core.Managers.Helpers;
-using GalraFen.Core.Managers.Interfaces;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace GalraFen.Core.Controls.Views

@@ -1,4 +1,3 @@
-using GalraFen.Core.Services.Service.Tokens;
 using CommunityToolkit.Mvvm.ComponentModel;
 using FFImageLoading.Maui;
 using Newtonsoft.Json;

@@ -9,7 +9,6 @@ using Android.OS;
 using Android.Provider;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using GalraFen.Core.Platforms.Android.Utils;
 using Android.Text.Util;
 using Android.App;
 using CommunityToolkit.Maui.ApplicationModel;

@@ -1,8 +1,7 @@
 using GalraFen.Core.Constants;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using GalraFen.Core.Resource;
-using GalraFen.Core.Sample.Dialog;
+using static GalraFen.Core.Resource;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;

@@ -5,7 +5,6 @@ using GalraFen.Core.Models;
 using GalraFen.Core.Models.Cards;
 using GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.PubSub;
-using GalraFen.Core.Resources.Strings;
 using GalraFen.Core.Util;
 using CommunityToolkit.Mvvm.Input;
 using System.Text.RegularExpressions;

@@ -10,6 +10,7 @@ using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.LineChart;
 using GalraFen.Core.Models;
+using DataCardList = GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.Models.Cards;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;

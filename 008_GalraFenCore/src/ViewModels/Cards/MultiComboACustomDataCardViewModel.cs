@@ -7,6 +7,7 @@ using GalraFen.Core.Exceptions;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
+using DataCardList = GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.Models.Cards;
 using GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.PubSub;

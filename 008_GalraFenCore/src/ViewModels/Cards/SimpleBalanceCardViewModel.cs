@@ -3,6 +3,7 @@ using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Models.Cards;
+using GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
 using CommunityToolkit.Mvvm.Input;

@@ -2,6 +2,7 @@ using GalraFen.Core.Events;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Models.Cards;
+using GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
 using CommunityToolkit.Mvvm.Input;

@@ -6,7 +6,6 @@ using GalraFen.Core.Enumeration;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using GalraFen.Core.Properties;
 using GalraFen.Core.Util;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Controls;

@@ -1,4 +1,4 @@
-using GalraFen.Core.Constants.Pages;
+using static GalraFen.Core.Constants.Pages;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using GalraFen.Core.Events;
 using GalraFen.Core.Extensions;
-using GalraFen.Core.Views.RowTemplates;
 using Microsoft.Maui.Controls;
 
 namespace GalraFen.Core.ViewModels.RowTemplates

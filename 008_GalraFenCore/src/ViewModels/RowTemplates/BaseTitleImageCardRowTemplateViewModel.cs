@@ -3,7 +3,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
-using GalraFen.Core.Views.RowTemplates;
 using System;
 using System.Threading.Tasks;
 using GalraFen.Core.Events;

@@ -5,7 +5,6 @@ using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
 using GalraFen.Core.Events;
 using GalraFen.Core.Extensions;
-using GalraFen.Core.Views.RowTemplates;
 using System;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;

@@ -1,12 +1,9 @@
 using GalraFen.Core.WelriTix;
-using GalraFen.Core.APIModels.Health;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Services;
 using GalraFen.Core.ViewModels;
-using GalraFen.Core.ViewModels.Base;
-using GalraFen.Core.ViewModels.FSVoice;
 using GalraFen.Core.ViewModels.Journeys;
 using Microsoft.Maui.Controls.Shapes;
 

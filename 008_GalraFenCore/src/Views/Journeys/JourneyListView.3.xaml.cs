@@ -1,9 +1,6 @@
-using GalraFen.Core.Resources.Localization;
 using GalraFen.Core.Views;
 using GalraFen.Core.WelriTix;
-using GalraFen.Core.ApiCall.Repository.Planner;
 using Microsoft.Maui.Controls.Shapes;
-using GalraFen.Core.Common;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Layout;
 

@@ -1,7 +1,6 @@
 using GalraFen.Core.Constants;
 using static BravoTor.Core.ConfigSettings;
 using GalraFen.Core.ViewModels;
-using GalraFen.Core.ApiServices.DashboardServices.Wellbeing;
 using MauiPopup;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;

@@ -3,7 +3,6 @@ using GalraFen.Core.Controls;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Services;
 using GalraFen.Core.ViewModels;
-using GalraFen.Core.ViewModels.Common;
 using GalraFen.Core.ViewModels.Journeys;
 
 namespace GalraFen.Core.Views.Journeys;

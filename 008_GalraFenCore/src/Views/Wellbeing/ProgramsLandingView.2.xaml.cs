@@ -5,8 +5,6 @@ using Microsoft.Maui.Controls;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Services;
-using GalraFen.Core.Views.Wellbeing.FormBuilder;
-using GalraFen.Core.FakeResponse;
 
 namespace GalraFen.Core.Views.Wellbeing;
 

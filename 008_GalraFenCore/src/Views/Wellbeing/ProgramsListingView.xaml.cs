@@ -1,8 +1,6 @@
 using GalraFen.Core.Converters;
-using GalraFen.Core.ECM;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.LineChart;
-using GalraFen.Core.ViewModels.Common;
 using GalraFen.Core.ViewModels.Wellbeing;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;

@@ -1,4 +1,3 @@
-using GalraFen.Core.LocalozationResources;
 using Polly;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

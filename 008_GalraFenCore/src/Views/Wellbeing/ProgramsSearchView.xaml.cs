@@ -1,8 +1,6 @@
 using GalraFen.Core.Constants;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Elements;
-using GalraFen.Core.Dto;
-using GalraFen.Core.Resources.Strings;
 using GalraFen.Core.ViewModels;
 using Mopups.Services;
 using CommunityToolkit.Maui.Views;
