@@ -1,4 +1,6 @@
+#if ANDROID
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+#endif
 
 namespace GalraFen.Core
 {

@@ -9,6 +9,7 @@ using GalraFen.Core.Events;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
+using Action = System.Action;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;

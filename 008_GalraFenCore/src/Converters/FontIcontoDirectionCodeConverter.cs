@@ -1,3 +1,4 @@
+using GalraFen.Assets.Resources.DirectionIcons;
 using GalraFen.Core.WelriTix;
 using System;
 using System.Globalization;

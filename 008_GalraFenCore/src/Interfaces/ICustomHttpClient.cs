@@ -22,7 +22,7 @@ namespace GalraFen.Core.Interfaces
         /// <param name="overideCache"></param>
         /// <returns></returns>
         Task<T> PreAuthAsync<T>(Uri uri, CancellationToken? cancellation = null,
-            bool overideCache = false, bool saveHeader = false, string pageName = null);
+            bool overrideCache = false, bool saveHeader = false, string pageName = null);
 
         /// <summary>
         /// Yields a string, while CMSDocSingleSignOnAsync yields only a bool.
@@ -90,13 +90,13 @@ namespace GalraFen.Core.Interfaces
         /// <summary>
         /// pageName -- 0422- Added this to send page name for logging
         /// </summary>
-        Task<T> GetAsync<T>(Uri uri, CancellationToken? cancellation = null, bool overideCache = false, string pageName = null);
+        Task<T> GetAsync<T>(Uri uri, CancellationToken? cancellationToken = null, bool overrideCache = false, string pageName = null);
 
         /// <summary>
         /// The string clientId sits in the second position, so a call whose second argument is a
         /// string binds to this overload rather than the one taking cancellation second.
         /// </summary>
-        Task<T> GetAsync<T>(Uri uri, string clientId, CancellationToken? cancellation = null, bool overideCache = false, string pageName = null);
+        Task<T> GetAsync<T>(Uri uri, string clientId, CancellationToken? cancellation = null, bool overrideCache = false, string pageName = null);
 
         /// <summary>
         /// The key is typed as object, so the compiler does not check it against the type of the
@@ -125,7 +125,7 @@ namespace GalraFen.Core.Interfaces
         /// <param name="cancellationToken"></param>
         /// <param name="pageName"></param>
         /// <returns></returns>
-        Task<bool> UpdatePromoReadStatus(Uri uri, string requestBody, CancellationToken? cancellationToken, string pageName = null);
+        Task<bool> UpdatePromoReadStatus(Uri uri, string requestBody, CancellationToken? cancellationToken = null, string pageName = null);
 
         /// <summary>
         /// Get Partner Provided convert link.
@@ -135,7 +135,7 @@ namespace GalraFen.Core.Interfaces
         /// <param name="cancellation"></param>
         /// <param name="pageName"></param>
         /// <returns></returns>
-        Task<T> GetPPTAsync<T>(Uri uri, CancellationToken? cancellation = null, bool overideCache = false, string pageName = null);
+        Task<T> GetPPTAsync<T>(Uri uri, CancellationToken? cancellation = null, bool overrideCache = false, string pageName = null);
 
         /// <summary>
         /// Returns a bool, unlike SingleSignOnAsync, which returns a string.

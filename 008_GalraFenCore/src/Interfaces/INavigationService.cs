@@ -1,6 +1,4 @@
 using GalraFen.Core.Constants;
-using static GalraFen.Core.Constants.NavigationConstants;
-using static GalraFen.Core.Constants.SecureStorageConstants;
 using Microsoft.Maui.Controls;
 
 namespace GalraFen.Core.Interfaces

@@ -557,7 +557,7 @@ namespace GalraFen.Core.Services
             {
                 // The client ID is sent empty for image uploads; only the media header value
                 // varies by caller.
-                result = await _customHttpClient.ImageUpload<CheckScanPostResponse>(url, requestBody, listOfDocuments : listOfImage, clientId: "", mediaheaderValue : mediaheaderValue).ConfigureAwait(true);
+                result = await _customHttpClient.ImageUpload<CheckScanPostResponse>(url, requestBody, null, listOfImage, mediaType: mediaheaderValue).ConfigureAwait(true);
             }
             catch (Exception ex)
             {

@@ -613,7 +613,7 @@ namespace GalraFen.Core.Services
             Uri uri = CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.NotificationTrackServiceUrl + PDDId);
             CancellationTokenSource cancellationTokenSource = new System.Threading.CancellationTokenSource();
 
-            await this._customHttpClient.PutAsync(uri, json: json, cancellationToken: cancellationTokenSource.Token, strMessage: null);
+            await this._customHttpClient.PutAsync(uri, json, cancellationTokenSource.Token, null);
         }
 
         public async Task<List<object>> GetDeeplinkDetail(string deepLinkID, string clientLineage)

@@ -47,6 +47,24 @@ namespace GalraFen.Core.Services
 {
     public partial class LegacySecureStorage
     {
+        // Only the Android build had a Xamarin-era store to migrate from; elsewhere there is
+        // nothing to read or remove.
+        public static Task<string> GetAsync(string key)
+        {
+            if (string.IsNullOrWhiteSpace(key))
+                throw new ArgumentNullException(nameof(key));
+
+            return Task.FromResult(string.Empty);
+        }
+
+        public static bool Remove(string key)
+        {
+            return false;
+        }
+
+        public static void RemoveAll()
+        {
+        }
     }
 }
 #endif

@@ -1,6 +1,7 @@
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Models.Wellbeing;
+using Preferences = GalraFen.Core.Models.Wellbeing.Preferences;
 using GalraFen.Core.Util;
 using Newtonsoft.Json;
 using System;
@@ -9,7 +10,6 @@ using System.Net.Http.Headers;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
-using static GalraFen.Core.Util.WellbeingConstants;
 
 namespace GalraFen.Core.Services
 {

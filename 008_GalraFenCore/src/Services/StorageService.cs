@@ -18,10 +18,10 @@ namespace GalraFen.Core.Services
         MemoryCache? _apiMemoryCache = null;
 
         /// <summary>
-        /// Business is resolved by nameof at compile time, so it has to stay a name that is in
-        /// scope here.
+        /// The other parts are resolved by nameof at compile time, so they have to stay names that
+        /// are in scope here.
         /// </summary>
-        private readonly string LoggerName = $"{nameof(GalraFen)}.{nameof(Business)}.{nameof(Services)}.{nameof(Core)}.{nameof(StorageService)}";
+        private readonly string LoggerName = $"{nameof(GalraFen)}.Business.{nameof(Services)}.{nameof(Core)}.{nameof(StorageService)}";
 
         public StorageService()
         {

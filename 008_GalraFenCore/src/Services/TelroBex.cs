@@ -179,8 +179,10 @@ namespace GalraFen.Core.Services
         /// </summary>
         public void UpdateMessage(string message)
         {
+#if ANDROID
             if (UserDialogs.Instance is CustomUserDialog dialog)
                 dialog.UpdateTitle(message);
+#endif
         }
 	}
 }

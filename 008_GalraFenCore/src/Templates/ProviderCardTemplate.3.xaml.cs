@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using static GalraFen.Core.Models.YourNetworkProviderModel;
 using Microsoft.Maui.Controls.Xaml;
-using Font = GalraFen.Core.Resources.Font;
 
 namespace GalraFen.Core.Templates;
 

@@ -4,8 +4,6 @@ using System.Windows.Input;
 using CommunityToolkit.Maui;
 using Microsoft.Maui.Controls.PlatformConfiguration.TizenSpecific;
 using static GalraFen.Core.Models.YourNetworkProviderModel;
-using CommunityToolkit.Maui.Converters;
-using CommunityToolkit.Maui.Extensions;
 using GalraFen.Core.Controls.Elements;
 
 namespace GalraFen.Core.Templates;

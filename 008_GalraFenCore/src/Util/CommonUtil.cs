@@ -4,7 +4,6 @@ using GalraFen.Core.Enumeration;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using CommunityToolkit.Maui.Views;
 using Controls.UserDialogs.Maui;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
@@ -14,7 +13,6 @@ using Microsoft.Maui.Devices;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
 using Mopups.Interfaces;
-using Mopups.PreBaked.PopupPages;
 using Mopups.Services;
 using System;
 using System.Collections.Generic;
@@ -23,7 +21,6 @@ using System.Linq;
 using System.Net.Mail;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using static GalraFen.Core.Interfaces.IDocumentReaderService;
 
 namespace GalraFen.Core.Util
 {
@@ -454,17 +451,17 @@ namespace GalraFen.Core.Util
             {
                 string label = typeof(T).Name;
 
-                UsageLogging.Instance.UsageEventAsync(AnalyticEvent.PermissionRequested, AnalyticData.Started, label, additionalInfo, generatedBy: AnalyticKeyValue.GenericEvent);
+                UsageLogging.Instance.UsageEventAsync(AnalyticEvent.PermissionRequested, AnalyticData.Started, label, additionalInfo, eventId: AnalyticKeyValue.GenericEvent);
 
                 if (await Permissions.RequestAsync<T>().ConfigureAwait(true) == PermissionStatus.Granted)
                 {
-                    UsageLogging.Instance.UsageEventAsync(AnalyticEvent.PermissionRequested, AnalyticData.Granted, label, additionalInfo, generatedBy: AnalyticKeyValue.GenericEvent);
+                    UsageLogging.Instance.UsageEventAsync(AnalyticEvent.PermissionRequested, AnalyticData.Granted, label, additionalInfo, eventId: AnalyticKeyValue.GenericEvent);
 
                     return true;
                 }
                 else
                 {
-                    UsageLogging.Instance.UsageEventAsync(AnalyticEvent.PermissionRequested, AnalyticData.Rejected, label, additionalInfo, generatedBy: AnalyticKeyValue.GenericEvent);        
+                    UsageLogging.Instance.UsageEventAsync(AnalyticEvent.PermissionRequested, AnalyticData.Rejected, label, additionalInfo, eventId: AnalyticKeyValue.GenericEvent);        
                 }
             }
             return false;

@@ -176,6 +176,9 @@ namespace GalraFen.Core.Util
             await Task.Run(() => SendEventAsync(category, action, label, additionalInfo, destination, eventId)).ConfigureAwait(false);
         }
 
+        // Calls that pass null after the label mean this overload (a destination), not the
+        // AdditionalInfo one; the priority settles what would otherwise be ambiguous.
+        [System.Runtime.CompilerServices.OverloadResolutionPriority(1)]
         public async void UsageEventAsync(
             string category,
             string action,
@@ -353,6 +356,7 @@ namespace GalraFen.Core.Util
         #endregion Page Viewed
 
         #region Event Viewed
+        [System.Runtime.CompilerServices.OverloadResolutionPriority(-1)]
         public async void UsageEventAsync(
             string loggingUrl,
             string category,

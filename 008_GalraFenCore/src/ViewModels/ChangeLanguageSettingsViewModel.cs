@@ -254,7 +254,7 @@ namespace GalraFen.Core.ViewModels
                     GlobalSettings.Instance.LanguageCode = selected.Locale ?? "en_US";
                     // The language change event is published before the header is rewritten, so
                     // subscribers run while the old locale is still in the header.
-                    PubSubManager.Instance.Publisher<string, LanguageChangeEvent>(WelriTix.CoreConstants.PushNotificationToken);
+                    PubSubManager.Instance.Publisher<string, LanguageChangeEvent>(Constants.WelriTix.CoreConstants.PushNotificationToken);
                     GlobalSettings.Instance.LanguageCode = selected.Locale;
                     // The request header is stored as JSON text; it is parsed, its "locale" key
                     // replaced, and it is written back, keeping every other key.

@@ -1595,7 +1595,7 @@ namespace GalraFen.Core.ViewModels
             // Success is set even after an exception, so the section never stays in Loading. The
             // status event is published in both cases.
             JourneyLayoutState = LayoutState.Success;
-            PubSubManager.Instance.Publisher(new EVENT_VALIDATE_PAGE_API_STATUS());
+            PubSubManager.Instance.Publisher<EVENT_VALIDATE_PAGE_API_STATUS>();
             watchJourney.End("CommonViewModelBase:FetchJourneyWidgetAsync:End", 0);
         }
         public async Task FetchToDoWidgetAsync(CancellationToken cancellationToken, bool overrideCache = false)
@@ -1803,7 +1803,7 @@ namespace GalraFen.Core.ViewModels
             {
                 WellBeingPillarsLayoutState = LayoutState.Hide;
             }
-            PubSubManager.Instance.Publisher(new EVENT_VALIDATE_PAGE_API_STATUS());
+            PubSubManager.Instance.Publisher<EVENT_VALIDATE_PAGE_API_STATUS>();
         }
 
         public async Task FetchShortcutCardsDataAsync(Dictionary<string, string> queryParams, CancellationToken cancellationToken, bool overrideCache = false, string pageName = null)
@@ -1903,7 +1903,7 @@ namespace GalraFen.Core.ViewModels
                         IsOnlyOneQuickLinkAvailable = true;
                     }
 
-                PubSubManager.Instance.Publisher(new EVENT_VALIDATE_PAGE_API_STATUS());
+                PubSubManager.Instance.Publisher<EVENT_VALIDATE_PAGE_API_STATUS>();
             }
             catch (Exception e)
             {
@@ -2014,7 +2014,7 @@ namespace GalraFen.Core.ViewModels
                     LogUtil.Instance.Error(LoggerName, "Article response is null");
                 }
 
-                PubSubManager.Instance.Publisher(new EVENT_VALIDATE_PAGE_API_STATUS());
+                PubSubManager.Instance.Publisher<EVENT_VALIDATE_PAGE_API_STATUS>();
             }
             catch (Exception e)
             {

@@ -4,7 +4,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
-using CommunityToolkit.Maui.Extensions;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Controls;
 using CommunityToolkit.Maui.Core.Extensions;

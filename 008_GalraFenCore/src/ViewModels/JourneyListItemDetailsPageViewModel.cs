@@ -529,7 +529,7 @@ namespace GalraFen.Core.ViewModels
                     else
                     {
                         IsApiEmpty = true;
-                        LocaleErrorMessage(this.LocaleHosting.GetLocalizedString("Common.ErrorComeBackLaterMessage") ?? string.Empty);
+                        LocaleErrorMessage(string.Empty);
                         PageHeaderLayoutState = LayoutState.Hide;
                         FetchPageDataLayoutState = LayoutState.Error;
                     }
@@ -537,7 +537,7 @@ namespace GalraFen.Core.ViewModels
                 else
                 {
                     IsApiEmpty = true;
-                    LocaleErrorMessage(this.LocaleHosting.GetLocalizedString("Common.ErrorComeBackLaterMessage") ?? string.Empty);
+                    LocaleErrorMessage(string.Empty);
                     PageHeaderLayoutState = LayoutState.Hide;
                     FetchPageDataLayoutState = LayoutState.Error;
                 }
@@ -553,7 +553,7 @@ namespace GalraFen.Core.ViewModels
             catch (Exception ex)
             {
                 IsApiEmpty = true;
-                LocaleErrorMessage(this.LocaleHosting.GetLocalizedString("Common.ErrorComeBackLaterMessage") ?? string.Empty);
+                LocaleErrorMessage(string.Empty);
                 PageHeaderLayoutState = LayoutState.Hide;
                 FetchPageDataLayoutState = LayoutState.Error;
                 LogUtil.Instance.Error(LoggerName, ex);

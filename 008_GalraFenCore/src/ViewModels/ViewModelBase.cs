@@ -31,7 +31,8 @@ using CommunityToolkit.Maui.Core;
 using Microsoft.Maui.Layouts;
 using Language = GalraFen.Core.Constants.LocaleFunctionality;
 using Microsoft.Maui.Controls.PlatformConfiguration;
-using AuthenticationState = GalraFen.Core.Enumeration.AuthenticationState;
+using ScrollView = Microsoft.Maui.Controls.ScrollView;
+using Application = Microsoft.Maui.Controls.Application;
 
 namespace GalraFen.Core.ViewModels
 {
@@ -891,7 +892,7 @@ namespace GalraFen.Core.ViewModels
                         //Check if the customer needs to be ONLY in NAVIGATION Mode (WITHOUT Authentication)
                         if (PreAuthWidgetDetails?.NavigationOnlyEnabled == true || PreAuthWidgetDetails?.HasClientSearchAlert == true)
                         {
-                            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.ClientSearchView, null, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.ClientSearchView, null, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                         }
                         else
                         { //Login flow is applicable 
@@ -912,7 +913,7 @@ namespace GalraFen.Core.ViewModels
                                         if (EnvironmentSettings.Instance.CorporateCredentials)
                                         {
                                             parameters = new NavigationParameters();
-                                            parameters.Add(Constants.AppNavigationParameters.InitializeTransmit, true);
+                                            parameters.Add(NavigationParamConstants.InitializeTransmit, true);
                                         }
                                         await NavigateToNextAuthPageAsync(parameters).ConfigureAwait(true);
                                         parameters = null;
@@ -925,7 +926,7 @@ namespace GalraFen.Core.ViewModels
                                         if (await CheckLangauge())
                                         {
                                             parameters = new NavigationParameters();
-                                            parameters.Add(Constants.AppNavigationParameters.InitializeTransmit, true);
+                                            parameters.Add(NavigationParamConstants.InitializeTransmit, true);
                                         }
                                         if (isClientSwitched && EnvironmentSettings.Instance.CorporateCredentials)
                                         {
@@ -933,7 +934,7 @@ namespace GalraFen.Core.ViewModels
                                             await NavigateToNextAuthPageAsync(parameters).ConfigureAwait(true);
                                         }
                                         else { 
-                                            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, parameters, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                                            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, parameters, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                                         }
                                         parameters = null;
                                         
@@ -941,7 +942,7 @@ namespace GalraFen.Core.ViewModels
                                 }
                                 else
                                 {
-                                    await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.UsernameView, null, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                                    await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.UsernameView, null, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                                 }
                             }
                             else 
@@ -965,7 +966,7 @@ namespace GalraFen.Core.ViewModels
                     {
                         if (DeveloperSettings.Instance.AlternateLoginEnabled)
                         {
-                            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.UsernameView, null, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.UsernameView, null, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                         }
                         else
                         {
@@ -984,7 +985,7 @@ namespace GalraFen.Core.ViewModels
                                 if (PreAuthWidgetDetails == null)
                                 {
                                     var preAuthServiceUri = CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.PreAuthWidget);
-                                    PreAuthWidgetDetails = await _coreService.GetPreAuthClientInformation(preAuthServiceUri, forceReload: true).ConfigureAwait(true);
+                                    PreAuthWidgetDetails = await _coreService.GetPreAuthClientInformation(preAuthServiceUri, overrideCache: true).ConfigureAwait(true);
                                 }
                                 if (PreAuthWidgetDetails?.AppUpgradeDetails != null)
                                 {
@@ -1006,12 +1007,12 @@ namespace GalraFen.Core.ViewModels
                             else
                             {
                                 LogUtil.Instance.Debug(LoggerName, "****************** Rebasged non-corporate-credential case: IsEnableCorporateCredentials is false", false, "App_Debug");
-                                await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.UsernameView, null, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                                await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.UsernameView, null, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                             }
                         }
                         else
                         {
-                            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.WelcomePageView, null, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.WelcomePageView, null, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                         }
                     }
                 }
@@ -1048,13 +1049,13 @@ namespace GalraFen.Core.ViewModels
                     else
                     {
                         DeveloperSettings.Instance.IsOverrideConfig = false;
-                        await NavigationService.TryNavigateAsync("NavigationPage/" + PreAuthWidgetDetails?.AuthenticationOptions?.AuthenticationOptionLink?.LinkHref, ps, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                        await NavigationService.TryNavigateAsync("NavigationPage/" + PreAuthWidgetDetails?.AuthenticationOptions?.AuthenticationOptionLink?.LinkHref, ps, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                     }
                 }
                 else
                 {
                     DeveloperSettings.Instance.IsOverrideConfig = false;
-                    await NavigationService.TryNavigateAsync("NavigationPage/" + PreAuthWidgetDetails?.AuthenticationOptions?.AuthenticationOptionLink?.LinkHref, ps, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                    await NavigationService.TryNavigateAsync("NavigationPage/" + PreAuthWidgetDetails?.AuthenticationOptions?.AuthenticationOptionLink?.LinkHref, ps, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                 }
             }
             else
@@ -1090,7 +1091,7 @@ namespace GalraFen.Core.ViewModels
                 }
                 else
                 {
-                    await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.UsernameView, null, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                    await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.UsernameView, null, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                 }
             }
         }
@@ -1102,18 +1103,18 @@ namespace GalraFen.Core.ViewModels
             if (!string.IsNullOrWhiteSpace(GlobalSettings.Instance.AuthenticationOptionLinkHref))
             {
                 if (GlobalSettings.Instance.AuthenticationOptionLinkHref.Equals(Pages.AuthOptionsPage))
-                    await NavigationService.TryNavigateAsync("NavigationPage/" + GlobalSettings.Instance.AuthenticationOptionLinkHref, ps, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                    await NavigationService.TryNavigateAsync("NavigationPage/" + GlobalSettings.Instance.AuthenticationOptionLinkHref, ps, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                 else if (GlobalSettings.Instance.AuthenticationOptionLinkHref.Equals(Pages.AuthForkPage))
                 {
                     // The stored value is compared with the exact lowercase "corporate".
                     var _accesstype = await _storageService.GetSecureStorage("app_last_accessed_auth_type_" + GlobalSettings.Instance.ClientId, string.Empty).ConfigureAwait(continueOnCapturedContext: true);
                     if (!string.IsNullOrWhiteSpace(_accesstype) && "corporate".Equals(_accesstype))
-                        await NavigationService.TryNavigateAsync("NavigationPage/" + GlobalSettings.Instance.AuthenticationOptionLinkHref, ps, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                        await NavigationService.TryNavigateAsync("NavigationPage/" + GlobalSettings.Instance.AuthenticationOptionLinkHref, ps, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                     else
-                        await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, null, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                        await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, null, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
                 }
                 else
-                    await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, null, true, false, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
+                    await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, null, true, false, animation: true).ConfigureAwait(continueOnCapturedContext: true);
             }
             else
                 await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, null, true, false, false).ConfigureAwait(continueOnCapturedContext: true);

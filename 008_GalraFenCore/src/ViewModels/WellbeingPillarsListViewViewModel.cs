@@ -6,7 +6,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Models.Wellbeing;
 using GalraFen.Core.Util;
-using CommunityToolkit.Maui.ImageSources;
 using Microsoft.Maui.Controls;
 using System;
 using System.Threading.Tasks;

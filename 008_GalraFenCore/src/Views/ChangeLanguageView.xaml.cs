@@ -1,6 +1,5 @@
 using GalraFen.Core.Constants;
 using GalraFen.Core.Helpers;
-using static GalraFen.Core.WelriTix.Enum;
 
 namespace GalraFen.Core.Views;
 

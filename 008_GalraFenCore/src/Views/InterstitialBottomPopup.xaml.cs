@@ -1,7 +1,6 @@
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Models;
 using GalraFen.Core.ViewModels;
-using CommunityToolkit.Maui.Views;
 using Microsoft.Maui.Layouts;
 using MopupsPopupAnimation = Mopups.Animations.PopupAnimation;
 using MopupsPopupPage = Mopups.Pages.PopupPage;

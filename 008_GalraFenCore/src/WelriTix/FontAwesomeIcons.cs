@@ -60,13 +60,11 @@ namespace GalraFen.Core.WelriTix
         public const string link = "\uf0c1";
 
         /// <summary>
-        /// This is an expression-bodied property, so every read builds and returns a new
-        /// dictionary. Merge it once rather than reading it repeatedly. Keys come from nameof, so
-        /// renaming a constant also renames the resource key that screens look up. A constant added
-        /// above is only reachable by name once it also has an entry here. A repeated key would
-        /// make the collection initializer's Add throw the first time the property is read.
+        /// Built once. The static constructor in FontAwesomeIcons.2.cs then replaces it with the
+        /// full icon table, so these nameof keys only hold until the class is initialized. A
+        /// repeated key would make the collection initializer's Add throw.
         /// </summary>
-        public static ResourceDictionary FontAwasomeDictionary => new()
+        public static ResourceDictionary FontAwasomeDictionary { get; } = new()
         {
             {nameof(bars),bars},
             {nameof(chevron_right),chevron_right},

@@ -2,7 +2,6 @@ using FFImageLoading.Maui;
 using System.Windows.Input;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
-using CommunityToolkit.Maui.Extensions;
 
 namespace GalraFen.Core.Controls.Cards;
 [XamlCompilation(XamlCompilationOptions.Compile)]

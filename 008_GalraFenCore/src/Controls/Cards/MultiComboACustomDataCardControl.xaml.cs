@@ -1,4 +1,3 @@
-using CommunityToolkit.Maui.Extensions;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Converters;
 using GalraFen.Core.Controls.Layout;

@@ -1,7 +1,6 @@
 using GalraFen.Core.Interfaces;
 using CommunityToolkit.Maui.Core.Extensions;
 using CommunityToolkit.Maui.Core.Platform;
-using CommunityToolkit.Maui.Extensions;
 using Microsoft.Maui.Platform;
 using System.Windows.Input;
 

@@ -1,4 +1,6 @@
+#if ANDROID
 using Android.Views.InputMethods;
+#endif
 
 using Microsoft.Maui.Handlers;
 

@@ -1,8 +1,10 @@
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics;
+#if ANDROID
 using Android.Views;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+#endif
 
 namespace GalraFen.Core.Controls.Layout;
 
@@ -93,6 +95,7 @@ public class CustomFrameShadow : Border
 
         if (Handler != null)
         {
+#if ANDROID
             if (Handler.PlatformView is Android.Views.View nativeView)
             {
                 if(this.HasShadow)
@@ -108,6 +111,7 @@ public class CustomFrameShadow : Border
                     nativeView.SetOutlineAmbientShadowColor(Colors.White.ToAndroid());
                 }
             }
+#endif
         }
     }
 }

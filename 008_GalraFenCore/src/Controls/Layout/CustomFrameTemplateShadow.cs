@@ -2,8 +2,10 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Layouts;
+#if ANDROID
 using Android.Views;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+#endif
 
 namespace GalraFen.Core.Controls.Layout;
 
@@ -105,6 +107,7 @@ public class CustomFrameTemplateShadow : Border
 
         if (Handler != null)
         {
+#if ANDROID
             if (Handler.PlatformView is Android.Views.View nativeView)
             {
                 if (this.HasShadow)
@@ -118,6 +121,7 @@ public class CustomFrameTemplateShadow : Border
                     nativeView.SetOutlineAmbientShadowColor(Colors.White.ToAndroid());
                 }
             }
+#endif
         }
     }
 }

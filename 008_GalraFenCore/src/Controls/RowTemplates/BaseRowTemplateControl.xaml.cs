@@ -6,7 +6,6 @@ using GalraFen.Core.Skeletons;
 using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Controls.Internals;
-using static GalraFen.Core.Constants.AppProperties;
 
 namespace GalraFen.Core.Controls.RowTemplates;
 

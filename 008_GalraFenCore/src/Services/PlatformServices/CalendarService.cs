@@ -11,7 +11,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using Android.Text.Util;
 using Android.App;
-using CommunityToolkit.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using PendoMAUIPlugin;
 

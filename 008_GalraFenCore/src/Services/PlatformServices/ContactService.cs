@@ -1,4 +1,3 @@
-using CommunityToolkit.Maui.ApplicationModel;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

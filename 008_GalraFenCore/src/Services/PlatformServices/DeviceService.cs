@@ -17,7 +17,6 @@ using Microsoft.Maui;
 using GalraFen.Core.Interfaces;
 using System.Collections.Generic;
 using Microsoft.Maui.Devices;
-using CommunityToolkit.Maui.Views;
 
 namespace GalraFen.Core.Services.PlatformServices;
 

@@ -1,7 +1,7 @@
 using GalraFen.Core.Constants;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using static GalraFen.Core.Resource;
+using GalraFen.Core.Util;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
@@ -48,7 +48,7 @@ namespace GalraFen.Core.ViewModels.AppUpgrade
                             AnalyticEvent.InternalLink,
                             AnalyticData.ButtonClick,
                             UpgradeData.UpdateButtonText,
-                            AnalyticKeyValue.CommonAppUpgradeDialog, generatedBy: AnalyticKeyValue.GenericEvent);
+                            AnalyticKeyValue.CommonAppUpgradeDialog, eventId: AnalyticKeyValue.GenericEvent);
 
                 if (GlobalSettings.Instance.Rebadge)
                 {
@@ -69,7 +69,7 @@ namespace GalraFen.Core.ViewModels.AppUpgrade
             }
             catch (Exception ex)
             {
-                LogUtil.Instance.Error(ApplicationConstant.AppUpgradeDialogue, "OnCloseTapped - Failed." + ex?.StackTrace);
+                LogUtil.Instance.Error(nameof(AppUpgradeDialogViewModel), "OnCloseTapped - Failed." + ex?.StackTrace);
             }
         }
 
@@ -93,7 +93,7 @@ namespace GalraFen.Core.ViewModels.AppUpgrade
                                         AnalyticEvent.InternalLink,
                                         AnalyticData.ButtonClick, AnalyticKeyValue.CrossIcon,
                                         AnalyticKeyValue.CommonAppUpgradeDialog,
-                                        generatedBy: AnalyticKeyValue.GenericEvent);
+                                        eventId: AnalyticKeyValue.GenericEvent);
             UpdateStorageLatestVersion();
             GlobalSettings.Instance.IsAppUpgradeCardAppeared = false;
         }
@@ -106,7 +106,7 @@ namespace GalraFen.Core.ViewModels.AppUpgrade
                                         AnalyticEvent.InternalLink,
                                         AnalyticData.ButtonClick, UpgradeData.NotNowButtonText,
                                         AnalyticKeyValue.CommonAppUpgradeDialog,
-                                        generatedBy: AnalyticKeyValue.GenericEvent);
+                                        eventId: AnalyticKeyValue.GenericEvent);
             UpdateStorageLatestVersion();
             GlobalSettings.Instance.IsAppUpgradeCardAppeared = false;
 

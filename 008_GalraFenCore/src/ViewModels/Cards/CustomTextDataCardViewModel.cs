@@ -2,6 +2,7 @@ using GalraFen.Core.Enumeration;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Models.Cards;
+using Element = GalraFen.Core.Models.Cards.Element;
 using GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.Util;
 using CommunityToolkit.Mvvm.Input;

@@ -141,7 +141,7 @@ namespace GalraFen.Core.ViewModels.Cards
         /// </summary>
         public async Task<string> getCommonDatacardErrorText()
         {
-            CommonText compText = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(true);
+            CommonTextContents compText = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(true);
             return compText.DataCardErrorText;
         }
     }

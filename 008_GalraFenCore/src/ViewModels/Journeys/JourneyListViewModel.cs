@@ -417,11 +417,11 @@ namespace GalraFen.Core.ViewModels.Journeys
                         return;
                     }
                 }
-                LogUtil.Instance.Error(LoggerName, $"{nameof(OnWellbeingPillarsCardSelect)} - Failed.");
+                LogUtil.Instance.Error(LoggerName, $"OnWellbeingPillarsCardSelect - Failed.");
             }
             catch (Exception ex)
             {
-                LogUtil.Instance.Error(LoggerName, ex, $"{nameof(OnWellbeingPillarsCardSelect)} - Failed.");
+                LogUtil.Instance.Error(LoggerName, ex, $"OnWellbeingPillarsCardSelect - Failed.");
             }
         }
 
@@ -449,7 +449,7 @@ namespace GalraFen.Core.ViewModels.Journeys
             }
             catch (Exception ex)
             {
-                LogUtil.Instance.Error(LoggerName, ex, $"{nameof(OnWellbeingPillarsCardSelect)} - Failed.");
+                LogUtil.Instance.Error(LoggerName, ex, $"OnWellbeingPillarsCardSelect - Failed.");
             }
 
         }

@@ -1,7 +1,5 @@
 using GalraFen.Core.WelriTix;
-using CommunityToolkit.Maui.Extensions;
 using GalraFen.Core.ViewModels;
-using CommunityToolkit.Maui.Views;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;

@@ -10,7 +10,6 @@ using Microsoft.Maui.Graphics.Text;
 using Microsoft.Maui.Layouts;
 using SkiaSharp.Views.Maui.Controls;
 using System;
-using ProgramState = GalraFen.Core.ViewModels.Wellbeing.ProgramState;
 
 namespace GalraFen.Core.Views.Wellbeing;
 

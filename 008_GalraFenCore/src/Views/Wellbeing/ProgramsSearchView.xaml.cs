@@ -3,7 +3,6 @@ using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.ViewModels;
 using Mopups.Services;
-using CommunityToolkit.Maui.Views;
 
 namespace GalraFen.Core.Views.Wellbeing;
 
