@@ -46,7 +46,7 @@ public static class AccessibilityExtention
                 A11yClickableCommand.Execute(A11yClickableCommandParam);
             }
         };
-        A11YService.SetIsClickable(PlatformView, isclickable: true, IsClicableClickHandler);
+        A11YService.SetIsClickable(PlatformView, isClickable: true, IsClicableClickHandler);
     }
 
     /// <summary>

@@ -7,7 +7,7 @@ namespace GalraFen.Core.Interfaces;
 public interface IMidevoPendoService
 {
     public bool CreatePendoService();
-    public void StartSession(string visitorId, string accountId, Dictionary<string, object> visitorData, Dictionary<string, object> accountData);
+    public void StartSession(string visitorId, string accountId, Dictionary<string, object> visitorData = null, Dictionary<string, object> accountData = null);
     public void EndSession();
     public void SetVisitorData(Dictionary<string, object> visitorData);
     public void SetAccountData(Dictionary<string, object> accountData);

@@ -8,6 +8,6 @@ public interface IWellBeingPillarService
     Task<Pillar?> GetWellBeingPillarsDetailsAsync(CancellationToken token,
         string? pageName = null);
 
-    Task<ResolveLinkResponse?> GetResolveLinkWidgetAsync(string LinkID, string ProgramID, CancellationToken token,
+    Task<ResolveLinkResponse?> GetResolveLinkWidgetAsync(string LinkID, string ProgramID, CancellationToken token = default,
         string? pageName = null);
 }

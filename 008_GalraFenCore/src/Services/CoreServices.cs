@@ -133,7 +133,7 @@ namespace GalraFen.Core.Services
                         LogUtil.Instance.Error(_loggerName, e);
                     }
                     var stopWatch2 = Services.StopWatch.Start("_customHttpClient.PreAuthAsync:Start", "GetPreAuthClientInformation", 155);
-                    PreAuthWidgetData = await _customHttpClient.PreAuthAsync<PreAuthWidgetModel>(modifiedUri, overrideCache: overrideCache, saveHeaderInfo: saveHeaderInfo).ConfigureAwait(true);
+                    PreAuthWidgetData = await _customHttpClient.PreAuthAsync<PreAuthWidgetModel>(modifiedUri, overrideCache: overrideCache, saveHeader: saveHeaderInfo).ConfigureAwait(true);
                     stopWatch2.End("_customHttpClient.PreAuthAsync:End");
 
                     if (PreAuthWidgetData != null)

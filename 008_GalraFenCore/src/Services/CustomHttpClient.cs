@@ -108,7 +108,7 @@ namespace GalraFen.Core.Services
             // Cache is the outer policy. A hit returns at once without starting the timeout, and
             // on a miss a result is stored only if the inner timeout and retry complete without
             // throwing, so a timed-out call leaves nothing in the cache.
-            T cachedData = await Policy.WrapAsync(cachePolicy, _timeoutPolicy, _retryPolicy)
+            T cachedData = await Policy.WrapAsync(cachePolicy, _timeoutPolicy.AsAsyncPolicy<T>(), _retryPolicy.AsAsyncPolicy<T>())
                 .ExecuteAsync(
                 async (context, cancelToken) =>
                 {
@@ -136,7 +136,7 @@ namespace GalraFen.Core.Services
             {
             });
 
-            T cachedData = await Policy.WrapAsync(cachePolicy, _timeoutPolicy, _retryPolicy)
+            T cachedData = await Policy.WrapAsync(cachePolicy, _timeoutPolicy.AsAsyncPolicy<T>(), _retryPolicy.AsAsyncPolicy<T>())
                 .ExecuteAsync(
                 async (context, cancelToken) =>
                 {
@@ -162,7 +162,7 @@ namespace GalraFen.Core.Services
             {
             });
 
-            T cachedData = await Policy.WrapAsync(cachePolicy, _timeoutPolicy, _retryPolicy)
+            T cachedData = await Policy.WrapAsync(cachePolicy, _timeoutPolicy.AsAsyncPolicy<T>(), _retryPolicy.AsAsyncPolicy<T>())
                 .ExecuteAsync(
                 async (context, cancelToken) =>
                 {
@@ -188,7 +188,7 @@ namespace GalraFen.Core.Services
             {
             });
 
-            T cachedData = await Policy.WrapAsync(cachePolicy, _timeoutPolicy, _retryPolicy)
+            T cachedData = await Policy.WrapAsync(cachePolicy, _timeoutPolicy.AsAsyncPolicy<T>(), _retryPolicy.AsAsyncPolicy<T>())
                 .ExecuteAsync(
                 async (context, cancelToken) =>
                 {

@@ -39,7 +39,6 @@ namespace GalraFen.Core.Services
                 pillar = await _httpClient.GetAsync<Pillar>(
                     uri: CommonUtil.GetUri(pillarItemListUrl!),
                     cancellationToken: cancellationToken,
-                    authorizeRequest: true,
                     pageName: pageName).ConfigureAwait(false);
             }
             catch (Exception ex)
@@ -66,7 +65,6 @@ namespace GalraFen.Core.Services
                 wellbeingPrograms = await _httpClient.GetAsync<ResolveLinkResponse>(
                     uri: CommonUtil.GetUri(custom_url),
                     cancellationToken: cancellationToken,
-                    authorizeRequest: true,
                     pageName: pageName).ConfigureAwait(false);
             }
             catch (Exception ex)

@@ -148,7 +148,7 @@ namespace GalraFen.Core.Util
                     if (PreAuthWidgetDetails == null)
                     {
                         //Error Page 
-                        await _navigationService.TryNavigateAsync(Pages.NavigationPage + "/" + Pages.AuthModule.AuthErrorPage, useModalNavigation: true).ConfigureAwait(true);
+                        await _navigationService.TryNavigateAsync(Pages.NavigationPage + "/" + Pages.AuthModule.AuthErrorPage, true).ConfigureAwait(true);
                     }
                     else
                     {
@@ -175,7 +175,7 @@ namespace GalraFen.Core.Util
                 }
                 else
                 {
-                    await _navigationService.TryNavigateAsync(Pages.NavigationPage + "/" + Pages.AuthModule.UsernameView, useModalNavigation: true).ConfigureAwait(true);
+                    await _navigationService.TryNavigateAsync(Pages.NavigationPage + "/" + Pages.AuthModule.UsernameView, true).ConfigureAwait(true);
                 }
             }
             catch (Exception ex)

@@ -150,7 +150,7 @@ namespace GalraFen.Core.Util
         /// </summary>
         /// <param name="linkTypeString"></param>
         /// <returns></returns>
-        public static LinkType GetLinkType(string linkTypeString)
+        public static LinkType GetLinkType(this string linkTypeString)
         {
             switch (linkTypeString)
             {

@@ -187,7 +187,7 @@ namespace GalraFen.Core.ViewModels
             GlobalSettings.Instance.IsCheckScanFlowStarted = true;
             // The navigation result is ignored. Both usage events are still logged even if
             // navigation did not happen.
-            _ = await this.NavigationService.TryNavigateAsync(RolloverInformationView, ignoreDoubleTapPreventions: true);
+            await this.NavigationService.TryNavigateAsync(RolloverInformationView);
             UsageLogging.Instance.UsageEventAsync("Submission", "Started", "Check Scan Functionality", null, null, "check_scan_event", null);
             UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", CommonText.GetStartedText, "Wealth: Check Scan Introduction Screen", "Wealth: Check Scan Add Information Screen", "check_scan_event", null);
         }

@@ -138,9 +138,8 @@ namespace GalraFen.Core.ViewModels
                 // even when the later widget fetch fails.
                 CommonText = commonText;
                 apiEndPointUrls = await GalraFen.Core.Util.CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
-                // commonAPIErrorEnabled is false, so a failed call is handled here by switching to
-                // the error layout.
-                var result = await _commonServices.GetCheckScanData(CommonUtil.GetUri(apiEndPointUrls?.WealthUrls?.CheckScanWidgetUrl), commonAPIErrorEnabled: false).ConfigureAwait(true);
+                // A failed call is handled here by switching to the error layout.
+                var result = await _commonServices.GetCheckScanData(CommonUtil.GetUri(apiEndPointUrls?.WealthUrls?.CheckScanWidgetUrl)).ConfigureAwait(true);
                 CheckScanService = result;
                 if (CheckScanService != null)
                 {
@@ -203,7 +202,7 @@ namespace GalraFen.Core.ViewModels
                 Label = CheckScanService.CheckScanningScreenContents.RolloverGuidelineLink.LinkDisplayText,
                 EventID = "check_scan_event"
             };
-            await InternalProcessLink(CheckScanService?.CheckScanningScreenContents?.RolloverGuidelineLink, analytics: analytics).ConfigureAwait(true);
+            await InternalProcessLink(CheckScanService?.CheckScanningScreenContents?.RolloverGuidelineLink, analyticsModel: analytics).ConfigureAwait(true);
         }
 
         public override async Task RetryDataAsync(CancellationToken cancellationToken)

@@ -121,7 +121,7 @@ namespace GalraFen.Core.ViewModels.Cards
                 {
                     if (DataCardList != null && !DataCardList.AmountArray.IsNullOrEmpty())
                     {
-                        var publisher = PubSubManager.Instance.Publisher<EVENT_DATA_CARD_VALID_RESP>();
+                        PubSubManager.Instance.Publisher<EVENT_DATA_CARD_VALID_RESP>();
                         AmountsCardHasError = false;
                         IsDataAvailable = true;
                         // A fresh details object is attached on every load, so text and counts

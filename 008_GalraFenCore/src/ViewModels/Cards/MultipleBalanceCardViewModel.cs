@@ -102,7 +102,7 @@ namespace GalraFen.Core.ViewModels.Cards
             // Sucess scenario
             else if (DataCardList != null && !DataCardList.DataCards.IsNullOrEmpty())
             {
-                var publisher = PubSubManager.Instance.Publisher<EVENT_DATA_CARD_VALID_RESP>();
+                PubSubManager.Instance.Publisher<EVENT_DATA_CARD_VALID_RESP>();
                 BalanceCardHasError = false;
                 IsDataAvailable = true;
                 foreach (var item in DataCardList.DataCards)

@@ -94,7 +94,7 @@ namespace GalraFen.Core.ViewModels.Cards
                 }
 
                 HideCard = false;
-                var publisher = PubSubManager.Instance.Publisher<EVENT_DATA_CARD_VALID_RESP>();
+                PubSubManager.Instance.Publisher<EVENT_DATA_CARD_VALID_RESP>();
                 DataCardList = planCardDetails.PlanDataDetails;
 
                 foreach (var item in DataCardList)
