@@ -50,6 +50,12 @@ namespace FFImageLoading.Maui
         public List<ITransformation> Transformations { get; set; } = new List<ITransformation>();
     }
 
+    /// <summary>An SVG given by address; MAUI's image handler fetches the URI.</summary>
+    public static class SvgImageSource
+    {
+        public static ImageSource FromUri(Uri uri) => new UriImageSource { Uri = uri };
+    }
+
     public class SvgCachedImage : CachedImage
     {
         public static readonly BindableProperty TintColorProperty =

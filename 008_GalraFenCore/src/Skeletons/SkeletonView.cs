@@ -12,8 +12,8 @@ namespace GalraFen.Core.Skeletons {
 
                 // The first half fades from 0.2 to 0.8 and the second half fades back. Each 1000
                 // ms cycle pulses once, updated every 16 ms.
-                anim.WithConcurrent(f => Opacity = f, 0.2, 0.8, Easing.Linear, begin: 0, end: 0.5);
-                anim.WithConcurrent(f => Opacity = f, 0.8, 0.2, Easing.Linear, begin: 0.5, end: 1); 
+                anim.WithConcurrent(f => Opacity = f, 0.2, 0.8, Easing.Linear, beginAt: 0, finishAt: 0.5);
+                anim.WithConcurrent(f => Opacity = f, 0.8, 0.2, Easing.Linear, beginAt: 0.5, finishAt: 1); 
 
                 // Returning true from repeat makes the pulse loop indefinitely.
                 this.Animate("FadeInOut", anim, 16, 1000, Easing.Linear, repeat: () => true);

@@ -295,7 +295,7 @@ public partial class CommonMessageControl : ContentView
                     {
                         customControl.DisplayImageName = valueImage;
                         customControl.DisplayImage = new Microsoft.Maui.Controls.Image();
-                        customControl.DisplayImage.Source = Microsoft.Maui.Controls.ImageSource.FromResource(valueImage, null);
+                        customControl.DisplayImage.Source = Microsoft.Maui.Controls.ImageSource.FromResource(valueImage);
                     }
                     else if (valueImage.Contains(".svg"))
                     {
