@@ -230,24 +230,4 @@ public partial class ComplexDataCardControl : DataCardBaseContentView
         return label;
     }
 
-    /// <summary>
-    /// Looks first in this control's own resources, then in the application's. It returns null when
-    /// the key is in neither, and callers pass that null on unchanged.
-    /// </summary>
-    private object FindStaticResource(string key)
-    {
-        if (Resources != null && Resources.TryGetValue(key, out var value))
-        {
-            return value;
-        }
-
-        // Application.Current can be null outside a running app, for example while the control is
-        // built in isolation, so it is checked before use.
-        if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-        {
-            return value;
-        }
-
-        return null;
-    }
 }

@@ -108,24 +108,5 @@ namespace GalraFen.Core.Controls.Cards
             });
         }
 
-        /// <summary>
-        /// Looks in this control's own Resources first, then in the application's. Resources on
-        /// parent elements in between are not searched. Returns null when neither dictionary has
-        /// the key.
-        /// </summary>
-        private object FindStaticResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var localValue))
-            {
-                return localValue;
-            }
-
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out var appValue))
-            {
-                return appValue;
-            }
-
-            return null;
-        }
     }
 }

@@ -6,10 +6,6 @@ namespace GalraFen.Core.Controls.Cards;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class MultiComboACustomDataCardControl : DataCardBaseContentView
 {
-    public MultiComboACustomDataCardControl()
-    {
-        InitializeComponent();
-    }
 
     private object LoadComboCardTemplate()
     {

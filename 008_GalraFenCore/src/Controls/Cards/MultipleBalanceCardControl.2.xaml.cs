@@ -11,8 +11,6 @@ namespace GalraFen.Core.Controls.Cards;
 /// <summary>
 /// Multiple Balance card content view.
 /// </summary>
-[XamlCompilation(XamlCompilationOptions.Compile)]
-[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 public partial class MultipleBalanceCardControl : DataCardBaseContentView
 {
     /// <summary>
