@@ -20,7 +20,7 @@ namespace IxroDex.Shared.Models.BarcodeDocumentFormats
     /// Result of GS1 document barcode parsing.
     /// </summary>
     public record Gs1Document(bool ParsedSuccessful, IList<Gs1DocumentField> Fields)
-        : BarcodeFormattedResult(BarcodeDocumentFormat.Gs1, ParsedSuccessful);
+        : BarcodeFormattedResult(BarcodeDocumentFormat.Gs1AI, ParsedSuccessful);
 
     /// <summary>
     /// Representation of a single GS1 data field.

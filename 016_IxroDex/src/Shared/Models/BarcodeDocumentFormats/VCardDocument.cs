@@ -8,7 +8,7 @@ namespace IxroDex.Shared.Models.BarcodeDocumentFormats
     /// The format is always VCard; ParsedSuccessful is passed through to the base result.
     /// </summary>
     public record VCardDocument(bool ParsedSuccessful, IList<VCardDocumentField> Fields)
-        : BarcodeFormattedResult(BarcodeDocumentFormat.VCard, ParsedSuccessful);
+        : BarcodeFormattedResult(BarcodeDocumentFormat.Vcard, ParsedSuccessful);
 
     public record VCardDocumentField(string Type, IList<string> TypeModifiers, IList<string> Values, string RawText);
 }

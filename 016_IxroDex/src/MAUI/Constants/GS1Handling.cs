@@ -1,0 +1,9 @@
+namespace IxroDex.MAUI.Constants;
+
+public enum GS1Handling
+{
+    None,
+    Parse,
+    Validate,
+    Decode
+}

@@ -1,0 +1,7 @@
+namespace IxroDex.MAUI.Constants;
+
+public enum GS1SystemElementValidationStatus
+{
+    Valid,
+    Invalid
+}

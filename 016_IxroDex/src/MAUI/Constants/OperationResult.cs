@@ -1,0 +1,8 @@
+namespace IxroDex.MAUI.Constants;
+
+public enum OperationResult
+{
+    Ok,
+    Canceled,
+    Error
+}
