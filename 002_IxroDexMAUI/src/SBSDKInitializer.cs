@@ -69,7 +69,7 @@ namespace IxroDex.MAUI
             
             // The detector type is set only for EdgeBased; any other value keeps the native
             // configuration's default detector.
-            if ( configuration.DetectorType == Constants.DetectorType.EdgeBased )
+            if ( configuration.DetectorType == Constants.DocumentDetectorType.EdgeBased )
             {
                 androidConfiguration.DetectorType = ContourDetector.Type.EdgeBased;
             }

@@ -1,9 +1,9 @@
 namespace IxroDex.MAUI
 {
-    using IxroDex.MAUI.Configurations;
-    using IxroDex.MAUI.Constants;
-    using IxroDex.MAUI.Models;
-    using IxroDex.MAUI.Droid.Utils;
+    using global::IxroDex.MAUI.Configurations;
+    using global::IxroDex.MAUI.Constants;
+    using global::IxroDex.MAUI.Models;
+    using global::IxroDex.MAUI.Droid.Utils;
 
     using System;
     using System.Collections.Generic;

@@ -1,7 +1,7 @@
 namespace IxroDex.MAUI
 {
-    using IxroDex.MAUI.Constants;
-    using IxroDex.MAUI.Models;
+    using global::IxroDex.MAUI.Constants;
+    using global::IxroDex.MAUI.Models;
     using System;
 
     /// <summary>

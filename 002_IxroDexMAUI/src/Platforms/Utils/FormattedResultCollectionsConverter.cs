@@ -66,30 +66,30 @@ namespace IxroDex.MAUI.Platforms.Utils
             // element is not the expected native type, so a mismatched list fails the whole
             // conversion.
             result.AddRange(subheadings.Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanStandardSubheading>().Select(subhead => new DEMedicalPlanStandardSubheading(
-                generalNotes: subhead.GeneralNotes?.Cast<string>()?.ToList(),
-                fields: subhead.Fields?
+                GeneralNotes: subhead.GeneralNotes?.Cast<string>()?.ToList(),
+                Fields: subhead.Fields?
                     .Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanStandardSubheadingField>()
                     .Select(field => new DEMedicalPlanStandardSubheadingField(
-                        value: field.Value,
+                        Value: field.Value,
                         (field.Type as Java.Lang.Enum)?.Name()
                 ))
                 .ToList(),
-                medicines: subhead.Medicines?.
+                Medicines: subhead.Medicines?.
                     Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanMedicine>().
                     Select(med => new DEMedicalPlanMedicine(
-                        fields: med.Fields?.
+                        Fields: med.Fields?.
                             Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanMedicineField>().
                             Select(field => new DEMedicalPlanMedicineField(
-                                value: field.Value,
+                                Value: field.Value,
                                 (field.Type as Java.Lang.Enum)?.Name()
                             ))
                             .ToList(),
-                        substances: med.Substances?
+                        Substances: med.Substances?
                             .Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanMedicineSubstance>()
                             .Select(subst => new DEMedicalPlanMedicineSubstance(
-                                fields: subst.Fields?.Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanMedicineSubstanceField>()
+                                Fields: subst.Fields?.Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanMedicineSubstanceField>()
                                     .Select(field => new DEMedicalPlanMedicineSubstanceField(
-                                             value: field.Value,
+                                             Value: field.Value,
                                              (field.Type as Java.Lang.Enum)?.Name()
                                     ))
                                 .ToList()
@@ -97,12 +97,12 @@ namespace IxroDex.MAUI.Platforms.Utils
                             .ToList()
                         ))
                         .ToList(),
-                prescriptions: subhead.Prescriptions?
+                Prescriptions: subhead.Prescriptions?
                     .Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanSubheadingPrescription>()
                     .Select(subheadPrescr => new DEMedicalPlanSubheadingPrescription(
-                        fields: subheadPrescr.Fields.Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanMedicineSubstanceField>()
+                        Fields: subheadPrescr.Fields.Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanMedicineSubstanceField>()
                             .Select(field => new DEMedicalPlanSubheadingPrescriptionField(
-                                value: field.Value,
+                                Value: field.Value,
                                 (field.Type as Java.Lang.Enum)?.Name()
                             ))
                             .ToList()
@@ -119,12 +119,12 @@ namespace IxroDex.MAUI.Platforms.Utils
             // Each field's status passes through ToMauiValidationStatus, so one field with an
             // unmapped status fails the entire call rather than being skipped.
             result.AddRange(fields.Cast<global::IO.Lorvovo.Barcodescanner.Model.Gs1.Gs1DocumentField>().Select(field => new Gs1DocumentField(
-                applicationIdentifier: field.ApplicationIdentifier,
-                description: field.Description,
-                dataTitle: field.DataTitle,
-                rawValue: field.RawValue,
-                standard: field.Standard,
-                validationStatus: ToMauiValidationStatus(field.ValidationStatus)
+                ApplicationIdentifier: field.ApplicationIdentifier,
+                Description: field.Description,
+                DataTitle: field.DataTitle,
+                RawValue: field.RawValue,
+                Standard: field.Standard,
+                ValidationStatus: ToMauiValidationStatus(field.ValidationStatus)
             )));
 
             return result;

@@ -33,12 +33,12 @@ namespace IxroDex.MAUI.Platforms.Utils
             if (barcodeDocumentFormat is BoardingPassDocument nativeBoardingPassDocument)
             {
                 return new SharedFormats.BoardingPassDocument(
-                        isParsedSuccessful: nativeBoardingPassDocument.ParsedSuccessful,
-                        numberOfLegs: nativeBoardingPassDocument.NumberOfLegs,
-                        name: nativeBoardingPassDocument.Name,
-                        electronicTicket: nativeBoardingPassDocument.ElectronicTicket,
-                        securityData: nativeBoardingPassDocument.SecurityData,
-                        legs: FormattedResultCollectionsConverter.ConvertBoardingPassNativeLegs(nativeBoardingPassDocument.Legs as JavaList)
+                        ParsedSuccessful: nativeBoardingPassDocument.ParsedSuccessful,
+                        NumberOfLegs: nativeBoardingPassDocument.NumberOfLegs,
+                        Name: nativeBoardingPassDocument.Name,
+                        ElectronicTicket: nativeBoardingPassDocument.ElectronicTicket,
+                        SecurityData: nativeBoardingPassDocument.SecurityData,
+                        Legs: FormattedResultCollectionsConverter.ConvertBoardingPassNativeLegs(nativeBoardingPassDocument.Legs as JavaList)
                         );
             }
             else if (barcodeDocumentFormat is DEMedicalPlanDocument nativeDEMedicalPlanDocument)

@@ -1,0 +1,8 @@
+namespace IxroDex.MAUI.Constants;
+
+public enum BarcodeImageGenerationType
+{
+    None,
+    VideoFrame,
+    CapturedImage
+}

@@ -1,0 +1,8 @@
+namespace IxroDex.MAUI.Constants;
+
+public enum CameraModule
+{
+    None,
+    Front,
+    Back
+}

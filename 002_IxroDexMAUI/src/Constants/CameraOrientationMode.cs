@@ -1,0 +1,7 @@
+namespace IxroDex.MAUI.Constants;
+
+public enum CameraOrientationMode
+{
+    Portrait,
+    Landscape
+}

@@ -1,0 +1,7 @@
+namespace IxroDex.MAUI.Services
+{
+    public interface IScreenMetrics
+    {
+        int DeviceWidthPixels { get; }
+    }
+}
