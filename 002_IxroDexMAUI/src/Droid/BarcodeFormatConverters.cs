@@ -288,7 +288,7 @@ namespace IxroDex.MAUI.Droid
             {
                 // The nullable value is cast to the wrapper enum first, because ToNative is
                 // defined on the enum, not on the nullable.
-                gs1Handling = ((Constants.Gs1Handling)parameters.Gs1HandlingMode).ToNative();
+                gs1Handling = ((Constants.GS1Handling)parameters.Gs1HandlingMode).ToNative();
                 notDefaultValue = true;
             }
 
@@ -297,7 +297,7 @@ namespace IxroDex.MAUI.Droid
             if (parameters.MsiPlesseyChecksumAlgorithm != null)
             {
                 checksum.Clear();
-                checksum.Add(((Constants.MsiPlesseyChecksumAlgorithm)parameters.MsiPlesseyChecksumAlgorithm).ToNative());
+                checksum.Add(((Constants.MSIPlesseyChecksumAlgorithm)parameters.MsiPlesseyChecksumAlgorithm).ToNative());
                 notDefaultValue = true;
             }
 

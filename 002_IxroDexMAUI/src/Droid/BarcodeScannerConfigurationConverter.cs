@@ -84,7 +84,7 @@ internal static class BarcodeScannerConfigurationConverter
                 cornerRadius: null,
                 showLogo: false,
                 strokeColor: null,
-                format: config.ConfirmationDialogConfiguration.TextFormat is IxroDex.MAUI.Constants.BarcodeTextFormat.BarcodeTextFormatCodeOnly
+                format: config.ConfirmationDialogConfiguration.TextFormat is IxroDex.MAUI.Constants.BarcodeTextFormat.Code
                     ? BarcodeDialogFormat.Code
                     : BarcodeDialogFormat.TypeAndCode
             ));
