@@ -1,0 +1,42 @@
+// Stand-in for Android.App (Mono.Android): Activity, Application, Dialog and the system services the code names.
+// No JVM here: JNI calls do nothing and return defaults; plain objects keep the values set on them.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.App
+{
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : Android.Views.ContextThemeWrapper
+	{
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Activity () { }
+	}
+
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public partial class Application : Android.Content.ContextWrapper
+	{
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Application () { }
+	}
+
+	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]
+	public partial class ActivityManager : Java.Lang.Object
+	{
+		protected ActivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/app/DownloadManager", DoNotGenerateAcw = true)]
+	public partial class DownloadManager : Java.Lang.Object
+	{
+		protected DownloadManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
+	public partial class Dialog : Java.Lang.Object, Android.Content.IDialogInterface
+	{
+		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Dialog (Android.Content.Context context) { }
+		public Dialog (Android.Content.Context context, int themeResId) { }
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for Android.Content.PM (Mono.Android): the package manager.
+// No JVM here: JNI calls do nothing and return defaults; plain objects keep the values set on them.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content.PM
+{
+	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
+	public abstract partial class PackageManager : Java.Lang.Object
+	{
+		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

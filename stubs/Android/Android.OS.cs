@@ -1,0 +1,63 @@
+// Stand-in for Android.OS (Mono.Android): Bundle, Parcel, Handler and the parcel interfaces the code names.
+// No JVM here: JNI calls do nothing and return defaults; plain objects keep the values set on them.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.OS
+{
+	[Register ("android/os/BaseBundle", DoNotGenerateAcw = true)]
+	public partial class BaseBundle : Java.Lang.Object
+	{
+		protected BaseBundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed partial class Bundle : BaseBundle, IParcelable, Java.Lang.ICloneable
+	{
+		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+	}
+
+	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
+	public partial class Handler : Java.Lang.Object
+	{
+		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Handler () { }
+	}
+
+	[Register ("android/os/Parcelable", "", "IParcelableInvoker")]
+	public partial interface IParcelable : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "IParcelableCreatorInvoker")]
+	public partial interface IParcelableCreator : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed partial class Parcel : Java.Lang.Object
+	{
+		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw = true)]
+	public partial class ParcelFileDescriptor : Java.Lang.Object, IParcelable, Java.IO.ICloseable
+	{
+		protected ParcelFileDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/os/Vibrator", DoNotGenerateAcw = true)]
+	public abstract partial class Vibrator : Java.Lang.Object
+	{
+		protected Vibrator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Flags]
+	public enum ParcelableWriteFlags
+	{
+		None = 0,
+		ReturnValue = 1,
+	}
+}

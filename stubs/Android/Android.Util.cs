@@ -1,0 +1,59 @@
+// Stand-in for Android.Util (Mono.Android): the util types the code names.
+// No JVM here: JNI calls do nothing and return defaults; plain objects keep the values set on them.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Util
+{
+	[Register ("android/util/AttributeSet", "", "IAttributeSetInvoker")]
+	public partial interface IAttributeSet : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("android/util/LruCache", DoNotGenerateAcw = true)]
+	public partial class LruCache : Java.Lang.Object
+	{
+		protected LruCache (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public LruCache (int maxSize) { }
+	}
+
+	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
+	public partial class Pair : Java.Lang.Object
+	{
+		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Pair (Java.Lang.Object first, Java.Lang.Object second) { }
+	}
+
+	[Register ("android/util/Rational", DoNotGenerateAcw = true)]
+	public sealed partial class Rational : Java.Lang.Number
+	{
+		internal Rational (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		readonly int numerator, denominator;
+		public Rational (int numerator, int denominator) { this.numerator = numerator; this.denominator = denominator; }
+		public override double DoubleValue () => (double) numerator / denominator;
+	}
+
+	[Register ("android/util/Size", DoNotGenerateAcw = true)]
+	public sealed partial class Size : Java.Lang.Object
+	{
+		internal Size (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Size (int width, int height) { Width = width; Height = height; }
+		public int Width { get; }
+		public int Height { get; }
+	}
+
+	[Register ("android/util/SparseArray", DoNotGenerateAcw = true)]
+	public partial class SparseArray : Java.Lang.Object, Java.Lang.ICloneable
+	{
+		protected SparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public SparseArray () { }
+	}
+
+	[Register ("android/util/SparseIntArray", DoNotGenerateAcw = true)]
+	public partial class SparseIntArray : Java.Lang.Object, Java.Lang.ICloneable
+	{
+		protected SparseIntArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public SparseIntArray () { }
+	}
+}

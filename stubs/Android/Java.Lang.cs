@@ -1,0 +1,335 @@
+// Stand-in for Java.Lang (Mono.Android): Object, Throwable and the exception family, Enum, the boxed values,
+// String, Class, Thread and the java.lang interfaces the code names.
+// No JVM here: a peer holds a handle (zero unless set) and JNI calls return defaults; boxed values keep their value.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
+	public partial class Object : IJavaObject, IJavaPeerable, IDisposable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+
+		IntPtr handle;
+
+		public Object ()
+		{
+		}
+
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			this.handle = handle;
+		}
+
+		public IntPtr Handle => handle;
+
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
+
+		public virtual JniPeerMembers JniPeerMembers => _members;
+
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected virtual Type ThresholdType => _members.ManagedPeerType;
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value;
+		}
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			handle = IntPtr.Zero;
+		}
+
+		// With no JVM there is no peer behind a handle: a handle gives no object.
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class
+		{
+			return null;
+		}
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
+		{
+			return null;
+		}
+
+		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type = null)
+		{
+			return null;
+		}
+
+		public static implicit operator Object (bool value) => new Boolean (value);
+		public static implicit operator Object (int value) => new Integer (value);
+		public static implicit operator Object (long value) => new Long (value);
+		public static implicit operator Object (float value) => new Float (value);
+		public static implicit operator Object (double value) => new Double (value);
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+	}
+
+	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
+	public partial class Throwable : global::System.Exception, IJavaObject, IJavaPeerable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
+
+		IntPtr handle;
+
+		public Throwable ()
+		{
+		}
+
+		public Throwable (string message) : base (message)
+		{
+		}
+
+		public Throwable (string message, Throwable cause) : base (message, cause)
+		{
+		}
+
+		public Throwable (Throwable cause) : base (cause?.Message, cause)
+		{
+		}
+
+		public Throwable (IntPtr handle, JniHandleOwnership transfer)
+		{
+			this.handle = handle;
+		}
+
+		public IntPtr Handle => handle;
+
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
+
+		public virtual JniPeerMembers JniPeerMembers => _members;
+
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected virtual Type ThresholdType => _members.ManagedPeerType;
+
+		public Throwable Cause => InnerException as Throwable;
+
+		public virtual string LocalizedMessage => Message;
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value;
+		}
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			handle = IntPtr.Zero;
+		}
+
+		public static Throwable FromException (global::System.Exception e)
+		{
+			return e as Throwable ?? new Throwable (e?.Message, null);
+		}
+	}
+
+	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
+	public partial class Exception : Throwable
+	{
+		public Exception () { }
+		public Exception (string message) : base (message) { }
+		public Exception (string message, Throwable cause) : base (message, cause) { }
+		public Exception (Throwable cause) : base (cause) { }
+		protected Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+	public partial class RuntimeException : Exception
+	{
+		public RuntimeException () { }
+		public RuntimeException (string message) : base (message) { }
+		public RuntimeException (string message, Throwable cause) : base (message, cause) { }
+		public RuntimeException (Throwable cause) : base (cause) { }
+		protected RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public partial class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException () { }
+		public IllegalArgumentException (string message) : base (message) { }
+		public IllegalArgumentException (string message, Throwable cause) : base (message, cause) { }
+		public IllegalArgumentException (Throwable cause) : base (cause) { }
+		protected IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public partial class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException () { }
+		public IllegalStateException (string message) : base (message) { }
+		public IllegalStateException (string message, Throwable cause) : base (message, cause) { }
+		public IllegalStateException (Throwable cause) : base (cause) { }
+		protected IllegalStateException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract partial class Enum : Object, IComparable, Java.IO.ISerializable
+	{
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	public abstract partial class Number : Object, Java.IO.ISerializable
+	{
+		protected Number () { }
+		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract double DoubleValue ();
+		public virtual int IntValue () => (int) DoubleValue ();
+		public virtual long LongValue () => (long) DoubleValue ();
+		public virtual float FloatValue () => (float) DoubleValue ();
+		public override string ToString () => DoubleValue ().ToString (global::System.Globalization.CultureInfo.InvariantCulture);
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed partial class Boolean : Object, IComparable, Java.IO.ISerializable
+	{
+		readonly bool value;
+		public Boolean (bool value) { this.value = value; }
+		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public bool BooleanValue () => value;
+		public override string ToString () => value ? "true" : "false";
+		public static explicit operator bool (Boolean value) => value.BooleanValue ();
+	}
+
+	[Register ("java/lang/Byte", DoNotGenerateAcw = true)]
+	public sealed partial class Byte : Number, IComparable
+	{
+		readonly sbyte value;
+		public Byte (sbyte value) { this.value = value; }
+		internal Byte (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public sbyte ByteValue () => value;
+		public override double DoubleValue () => value;
+	}
+
+	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
+	public sealed partial class Character : Object, IComparable, Java.IO.ISerializable
+	{
+		readonly char value;
+		public Character (char value) { this.value = value; }
+		internal Character (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public char CharValue () => value;
+		public override string ToString () => value.ToString ();
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed partial class Integer : Number, IComparable
+	{
+		readonly int value;
+		public Integer (int value) { this.value = value; }
+		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public override int IntValue () => value;
+		public override double DoubleValue () => value;
+		public static Integer ValueOf (int i) => new Integer (i);
+		public static explicit operator int (Integer value) => value.IntValue ();
+	}
+
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed partial class Long : Number, IComparable
+	{
+		readonly long value;
+		public Long (long value) { this.value = value; }
+		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public override long LongValue () => value;
+		public override double DoubleValue () => value;
+		public static Long ValueOf (long l) => new Long (l);
+		public static explicit operator long (Long value) => value.LongValue ();
+	}
+
+	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
+	public sealed partial class Float : Number, IComparable
+	{
+		readonly float value;
+		public Float (float value) { this.value = value; }
+		internal Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public override float FloatValue () => value;
+		public override double DoubleValue () => value;
+		public static explicit operator float (Float value) => value.FloatValue ();
+	}
+
+	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
+	public sealed partial class Double : Number, IComparable
+	{
+		readonly double value;
+		public Double (double value) { this.value = value; }
+		internal Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public override double DoubleValue () => value;
+		public static explicit operator double (Double value) => value.DoubleValue ();
+	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed partial class String : Object, ICharSequence, IComparable, Java.IO.ISerializable
+	{
+		readonly string value;
+		public String (string value) { this.value = value; }
+		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int Length () => value?.Length ?? 0;
+		public override string ToString () => value;
+	}
+
+	[Register ("java/lang/Void", DoNotGenerateAcw = true)]
+	public sealed partial class Void : Object
+	{
+		internal Void (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public sealed partial class Class : Object, Java.IO.ISerializable
+	{
+		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public static Class FromType (Type type) => null;
+	}
+
+	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
+	public partial class Thread : Object, IRunnable
+	{
+		public Thread () { }
+		protected Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public virtual void Run () { }
+		public virtual void Start () { }
+	}
+
+	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	public partial interface ICharSequence : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
+	public partial interface IComparable : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
+	public partial interface IIterable : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
+	public partial interface IRunnable : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
+	public partial interface ICloneable : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("java/lang/AutoCloseable", "", "Java.Lang.IAutoCloseableInvoker")]
+	public partial interface IAutoCloseable : IJavaObject, IJavaPeerable
+	{
+	}
+}

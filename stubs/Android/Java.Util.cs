@@ -1,0 +1,68 @@
+// Stand-in for Java.Util (Mono.Android): the java.util types the code names.
+// No JVM here: JNI calls do nothing and return defaults; plain objects keep the values set on them.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util
+{
+	[Register ("java/util/Calendar", DoNotGenerateAcw = true)]
+	public abstract partial class Calendar : Java.Lang.Object, Java.IO.ISerializable, Java.Lang.ICloneable, Java.Lang.IComparable
+	{
+		protected Calendar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public partial class Date : Java.Lang.Object, Java.IO.ISerializable, Java.Lang.ICloneable, Java.Lang.IComparable
+	{
+		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Date () { Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds (); }
+		public Date (long date) { Time = date; }
+		public long Time { get; set; }
+	}
+
+	[Register ("java/util/AbstractCollection", DoNotGenerateAcw = true)]
+	public abstract partial class AbstractCollection : Java.Lang.Object
+	{
+		protected AbstractCollection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected AbstractCollection () { }
+	}
+
+	[Register ("java/util/AbstractSet", DoNotGenerateAcw = true)]
+	public abstract partial class AbstractSet : AbstractCollection
+	{
+		protected AbstractSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected AbstractSet () { }
+	}
+
+	[Register ("java/util/EnumSet", DoNotGenerateAcw = true)]
+	public abstract partial class EnumSet : AbstractSet, Java.IO.ISerializable, Java.Lang.ICloneable
+	{
+		protected EnumSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
+	public partial class HashSet : AbstractSet, Java.IO.ISerializable, Java.Lang.ICloneable
+	{
+		protected HashSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public HashSet () { }
+	}
+
+	[Register ("java/util/LinkedHashSet", DoNotGenerateAcw = true)]
+	public partial class LinkedHashSet : HashSet
+	{
+		protected LinkedHashSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public LinkedHashSet () { }
+	}
+
+	[Register ("java/util/Iterator", "", "IIteratorInvoker")]
+	public partial interface IIterator : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("java/util/TimeZone", DoNotGenerateAcw = true)]
+	public abstract partial class TimeZone : Java.Lang.Object, Java.IO.ISerializable, Java.Lang.ICloneable
+	{
+		protected TimeZone (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for Javax.Net.Ssl (Mono.Android): key and trust managers.
+// No JVM here: JNI calls do nothing and return defaults; plain objects keep the values set on them.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Javax.Net.Ssl
+{
+	[Register ("javax/net/ssl/KeyManager", "", "IKeyManagerInvoker")]
+	public partial interface IKeyManager : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("javax/net/ssl/TrustManager", "", "ITrustManagerInvoker")]
+	public partial interface ITrustManager : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("javax/net/ssl/TrustManagerFactory", DoNotGenerateAcw = true)]
+	public partial class TrustManagerFactory : Java.Lang.Object
+	{
+		protected TrustManagerFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

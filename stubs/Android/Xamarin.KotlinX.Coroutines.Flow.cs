@@ -1,0 +1,33 @@
+// Stand-in for Xamarin.KotlinX.Coroutines.Flow (Xamarin.KotlinX.Coroutines.Core.Jvm): the flow interfaces.
+// No JVM here: JNI calls do nothing and return defaults; plain objects keep the values set on them.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Xamarin.KotlinX.Coroutines.Flow
+{
+	[Register ("kotlinx/coroutines/flow/Flow", "", "IFlowInvoker")]
+	public partial interface IFlow : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("kotlinx/coroutines/flow/SharedFlow", "", "ISharedFlowInvoker")]
+	public partial interface ISharedFlow : IFlow
+	{
+	}
+
+	[Register ("kotlinx/coroutines/flow/StateFlow", "", "IStateFlowInvoker")]
+	public partial interface IStateFlow : ISharedFlow
+	{
+	}
+
+	[Register ("kotlinx/coroutines/flow/MutableSharedFlow", "", "IMutableSharedFlowInvoker")]
+	public partial interface IMutableSharedFlow : ISharedFlow
+	{
+	}
+
+	[Register ("kotlinx/coroutines/flow/MutableStateFlow", "", "IMutableStateFlowInvoker")]
+	public partial interface IMutableStateFlow : IStateFlow, IMutableSharedFlow
+	{
+	}
+}
