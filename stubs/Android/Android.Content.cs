@@ -28,22 +28,22 @@ namespace Android.Content
 		public Intent () { }
 	}
 
-	[Register ("android/content/DialogInterface", "", "IDialogInterfaceInvoker")]
+	[Register ("android/content/DialogInterface", "", "Android.Content.IDialogInterfaceInvoker")]
 	public partial interface IDialogInterface : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("android/content/DialogInterface$OnDismissListener", "", "IDialogInterfaceOnDismissListenerInvoker")]
+	[Register ("android/content/DialogInterface$OnDismissListener", "", "Android.Content.IDialogInterfaceOnDismissListenerInvoker")]
 	public partial interface IDialogInterfaceOnDismissListener : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("android/content/SharedPreferences", "", "ISharedPreferencesInvoker")]
+	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
 	public partial interface ISharedPreferences : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("android/content/SharedPreferences$Editor", "", "ISharedPreferencesEditorInvoker")]
+	[Register ("android/content/SharedPreferences$Editor", "", "Android.Content.ISharedPreferencesEditorInvoker")]
 	public partial interface ISharedPreferencesEditor : IJavaObject, IJavaPeerable
 	{
 	}

@@ -24,7 +24,7 @@ namespace Android.Hardware
 		}
 	}
 
-	[Register ("android/hardware/SensorEventListener", "", "ISensorEventListenerInvoker")]
+	[Register ("android/hardware/SensorEventListener", "", "Android.Hardware.ISensorEventListenerInvoker")]
 	public partial interface ISensorEventListener : IJavaObject, IJavaPeerable
 	{
 	}

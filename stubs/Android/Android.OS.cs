@@ -26,12 +26,12 @@ namespace Android.OS
 		public Handler () { }
 	}
 
-	[Register ("android/os/Parcelable", "", "IParcelableInvoker")]
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
 	public partial interface IParcelable : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("android/os/Parcelable$Creator", "", "IParcelableCreatorInvoker")]
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
 	public partial interface IParcelableCreator : IJavaObject, IJavaPeerable
 	{
 	}

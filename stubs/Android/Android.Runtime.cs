@@ -219,6 +219,7 @@ namespace Android.Runtime
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) { return null; }
 		public static T[] GetArray<T> (IntPtr array_ptr) { return null; }
+		public static T[] GetArray<T> (IntPtr array_ptr, JniHandleOwnership transfer) { return null; }
 		public static T[] GetArray<T> (Java.Lang.Object[] array) { return array == null ? null : Array.ConvertAll (array, o => (T) (object) o); }
 		public static IntPtr NewArray<T> (T[] array) { return IntPtr.Zero; }
 		public static IntPtr NewArray (Array value, Type elementType) { return IntPtr.Zero; }
@@ -238,7 +239,8 @@ namespace Android.Runtime
 		public static void UpdateIdValues () { }
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	// AllowMultiple: the partial files of one bound class (A.cs, A.2.cs, ...) each carry the class's Register.
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = true)]
 	public sealed class RegisterAttribute : Attribute
 	{
 		public RegisterAttribute (string name)

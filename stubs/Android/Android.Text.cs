@@ -6,12 +6,12 @@ using Java.Interop;
 
 namespace Android.Text
 {
-	[Register ("android/text/NoCopySpan", "", "INoCopySpanInvoker")]
+	[Register ("android/text/NoCopySpan", "", "Android.Text.INoCopySpanInvoker")]
 	public partial interface INoCopySpan : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("android/text/TextWatcher", "", "ITextWatcherInvoker")]
+	[Register ("android/text/TextWatcher", "", "Android.Text.ITextWatcherInvoker")]
 	public partial interface ITextWatcher : INoCopySpan
 	{
 	}

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Android.Util
 {
-	[Register ("android/util/AttributeSet", "", "IAttributeSetInvoker")]
+	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
 	public partial interface IAttributeSet : IJavaObject, IJavaPeerable
 	{
 	}

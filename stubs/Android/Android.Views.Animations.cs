@@ -6,12 +6,12 @@ using Java.Interop;
 
 namespace Android.Views.Animations
 {
-	[Register ("android/animation/TimeInterpolator", "", "ITimeInterpolatorInvoker")]
+	[Register ("android/animation/TimeInterpolator", "", "Android.Views.Animations.ITimeInterpolatorInvoker")]
 	public partial interface ITimeInterpolator : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("android/view/animation/Interpolator", "", "IInterpolatorInvoker")]
+	[Register ("android/view/animation/Interpolator", "", "Android.Views.Animations.IInterpolatorInvoker")]
 	public partial interface IInterpolator : ITimeInterpolator
 	{
 	}

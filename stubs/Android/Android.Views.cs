@@ -23,7 +23,7 @@ namespace Android.Views
 		public View (Context context, IAttributeSet attrs) { }
 		public View (Context context, IAttributeSet attrs, int defStyleAttr) { }
 
-		[Register ("android/view/View$OnClickListener", "", "IOnClickListenerInvoker")]
+		[Register ("android/view/View$OnClickListener", "", "Android.Views.View+IOnClickListenerInvoker")]
 		public partial interface IOnClickListener : IJavaObject, IJavaPeerable
 		{
 		}
@@ -38,12 +38,12 @@ namespace Android.Views
 		protected ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 	}
 
-	[Register ("android/view/Menu", "", "IMenuInvoker")]
+	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
 	public partial interface IMenu : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("android/view/MenuItem", "", "IMenuItemInvoker")]
+	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
 	public partial interface IMenuItem : IJavaObject, IJavaPeerable
 	{
 	}

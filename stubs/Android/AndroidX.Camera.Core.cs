@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace AndroidX.Camera.Core
 {
-	[Register ("androidx/camera/core/ImageProxy", "", "IImageProxyInvoker")]
+	[Register ("androidx/camera/core/ImageProxy", "", "AndroidX.Camera.Core.IImageProxyInvoker")]
 	public partial interface IImageProxy : Java.Lang.IAutoCloseable
 	{
 	}

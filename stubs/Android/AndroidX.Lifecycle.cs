@@ -6,17 +6,17 @@ using Java.Interop;
 
 namespace AndroidX.Lifecycle
 {
-	[Register ("androidx/lifecycle/LifecycleObserver", "", "ILifecycleObserverInvoker")]
+	[Register ("androidx/lifecycle/LifecycleObserver", "", "AndroidX.Lifecycle.ILifecycleObserverInvoker")]
 	public partial interface ILifecycleObserver : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("androidx/lifecycle/LifecycleEventObserver", "", "ILifecycleEventObserverInvoker")]
+	[Register ("androidx/lifecycle/LifecycleEventObserver", "", "AndroidX.Lifecycle.ILifecycleEventObserverInvoker")]
 	public partial interface ILifecycleEventObserver : ILifecycleObserver
 	{
 	}
 
-	[Register ("androidx/lifecycle/LifecycleOwner", "", "ILifecycleOwnerInvoker")]
+	[Register ("androidx/lifecycle/LifecycleOwner", "", "AndroidX.Lifecycle.ILifecycleOwnerInvoker")]
 	public partial interface ILifecycleOwner : IJavaObject, IJavaPeerable
 	{
 	}
@@ -66,7 +66,7 @@ namespace AndroidX.Lifecycle
 	{
 		protected ViewModelProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register ("androidx/lifecycle/ViewModelProvider$Factory", "", "IFactoryInvoker")]
+		[Register ("androidx/lifecycle/ViewModelProvider$Factory", "", "AndroidX.Lifecycle.ViewModelProvider+IFactoryInvoker")]
 		public partial interface IFactory : IJavaObject, IJavaPeerable
 		{
 		}

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace AndroidX.ViewBinding
 {
-	[Register ("androidx/viewbinding/ViewBinding", "", "IViewBindingInvoker")]
+	[Register ("androidx/viewbinding/ViewBinding", "", "AndroidX.ViewBinding.IViewBindingInvoker")]
 	public partial interface IViewBinding : IJavaObject, IJavaPeerable
 	{
 	}

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Dagger
 {
-	[Register ("dagger/Lazy", "", "ILazyInvoker")]
+	[Register ("dagger/Lazy", "", "Dagger.ILazyInvoker")]
 	public partial interface ILazy : IJavaObject, IJavaPeerable
 	{
 	}

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Google.Common.Util.Concurrent
 {
-	[Register ("com/google/common/util/concurrent/ListenableFuture", "", "IListenableFutureInvoker")]
+	[Register ("com/google/common/util/concurrent/ListenableFuture", "", "Google.Common.Util.Concurrent.IListenableFutureInvoker")]
 	public partial interface IListenableFuture : Java.Util.Concurrent.IFuture
 	{
 	}

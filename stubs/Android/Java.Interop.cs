@@ -121,7 +121,9 @@ namespace Java.Interop
 
 		public sealed unsafe class JniInstanceMethods
 		{
+			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType) { return default; }
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) { return default; }
+			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self) { }
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
 			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }

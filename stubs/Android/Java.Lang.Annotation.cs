@@ -6,8 +6,9 @@ using Java.Interop;
 
 namespace Java.Lang.Annotation
 {
-	[Register ("java/lang/annotation/Annotation", "", "IAnnotationInvoker")]
+	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
 	public partial interface IAnnotation : IJavaObject, IJavaPeerable
 	{
+		Java.Lang.Class AnnotationType ();
 	}
 }

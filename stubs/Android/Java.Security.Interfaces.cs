@@ -6,12 +6,12 @@ using Java.Interop;
 
 namespace Java.Security.Interfaces
 {
-	[Register ("java/security/interfaces/ECKey", "", "IECKeyInvoker")]
+	[Register ("java/security/interfaces/ECKey", "", "Java.Security.Interfaces.IECKeyInvoker")]
 	public partial interface IECKey : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("java/security/interfaces/ECPublicKey", "", "IECPublicKeyInvoker")]
+	[Register ("java/security/interfaces/ECPublicKey", "", "Java.Security.Interfaces.IECPublicKeyInvoker")]
 	public partial interface IECPublicKey : IECKey, Java.Security.IPublicKey
 	{
 	}

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Java.Security.Spec
 {
-	[Register ("java/security/spec/KeySpec", "", "IKeySpecInvoker")]
+	[Register ("java/security/spec/KeySpec", "", "Java.Security.Spec.IKeySpecInvoker")]
 	public partial interface IKeySpec : IJavaObject, IJavaPeerable
 	{
 	}

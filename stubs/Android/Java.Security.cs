@@ -6,17 +6,17 @@ using Java.Interop;
 
 namespace Java.Security
 {
-	[Register ("java/security/Key", "", "IKeyInvoker")]
+	[Register ("java/security/Key", "", "Java.Security.IKeyInvoker")]
 	public partial interface IKey : Java.IO.ISerializable
 	{
 	}
 
-	[Register ("java/security/PrivateKey", "", "IPrivateKeyInvoker")]
+	[Register ("java/security/PrivateKey", "", "Java.Security.IPrivateKeyInvoker")]
 	public partial interface IPrivateKey : IKey
 	{
 	}
 
-	[Register ("java/security/PublicKey", "", "IPublicKeyInvoker")]
+	[Register ("java/security/PublicKey", "", "Java.Security.IPublicKeyInvoker")]
 	public partial interface IPublicKey : IKey
 	{
 	}

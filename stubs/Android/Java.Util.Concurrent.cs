@@ -6,17 +6,17 @@ using Java.Interop;
 
 namespace Java.Util.Concurrent
 {
-	[Register ("java/util/concurrent/Executor", "", "IExecutorInvoker")]
+	[Register ("java/util/concurrent/Executor", "", "Java.Util.Concurrent.IExecutorInvoker")]
 	public partial interface IExecutor : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("java/util/concurrent/ExecutorService", "", "IExecutorServiceInvoker")]
+	[Register ("java/util/concurrent/ExecutorService", "", "Java.Util.Concurrent.IExecutorServiceInvoker")]
 	public partial interface IExecutorService : IExecutor
 	{
 	}
 
-	[Register ("java/util/concurrent/Future", "", "IFutureInvoker")]
+	[Register ("java/util/concurrent/Future", "", "Java.Util.Concurrent.IFutureInvoker")]
 	public partial interface IFuture : IJavaObject, IJavaPeerable
 	{
 	}

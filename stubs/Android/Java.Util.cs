@@ -55,7 +55,7 @@ namespace Java.Util
 		public LinkedHashSet () { }
 	}
 
-	[Register ("java/util/Iterator", "", "IIteratorInvoker")]
+	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
 	public partial interface IIterator : IJavaObject, IJavaPeerable
 	{
 	}

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Javax.Crypto.Interfaces
 {
-	[Register ("javax/crypto/interfaces/PBEKey", "", "IPBEKeyInvoker")]
+	[Register ("javax/crypto/interfaces/PBEKey", "", "Javax.Crypto.Interfaces.IPBEKeyInvoker")]
 	public partial interface IPBEKey : Javax.Crypto.ISecretKey
 	{
 	}

@@ -12,7 +12,7 @@ namespace Javax.Crypto
 		protected Cipher (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("javax/crypto/SecretKey", "", "ISecretKeyInvoker")]
+	[Register ("javax/crypto/SecretKey", "", "Javax.Crypto.ISecretKeyInvoker")]
 	public partial interface ISecretKey : Java.Security.IKey
 	{
 	}

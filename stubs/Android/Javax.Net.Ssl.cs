@@ -6,12 +6,12 @@ using Java.Interop;
 
 namespace Javax.Net.Ssl
 {
-	[Register ("javax/net/ssl/KeyManager", "", "IKeyManagerInvoker")]
+	[Register ("javax/net/ssl/KeyManager", "", "Javax.Net.Ssl.IKeyManagerInvoker")]
 	public partial interface IKeyManager : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("javax/net/ssl/TrustManager", "", "ITrustManagerInvoker")]
+	[Register ("javax/net/ssl/TrustManager", "", "Javax.Net.Ssl.ITrustManagerInvoker")]
 	public partial interface ITrustManager : IJavaObject, IJavaPeerable
 	{
 	}

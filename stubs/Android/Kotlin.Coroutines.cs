@@ -6,12 +6,12 @@ using Java.Interop;
 
 namespace Kotlin.Coroutines
 {
-	[Register ("kotlin/coroutines/Continuation", "", "IContinuationInvoker")]
+	[Register ("kotlin/coroutines/Continuation", "", "Kotlin.Coroutines.IContinuationInvoker")]
 	public partial interface IContinuation : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("kotlin/coroutines/CoroutineContext", "", "ICoroutineContextInvoker")]
+	[Register ("kotlin/coroutines/CoroutineContext", "", "Kotlin.Coroutines.ICoroutineContextInvoker")]
 	public partial interface ICoroutineContext : IJavaObject, IJavaPeerable
 	{
 	}

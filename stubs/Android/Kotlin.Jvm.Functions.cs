@@ -6,12 +6,12 @@ using Java.Interop;
 
 namespace Kotlin.Jvm.Functions
 {
-	[Register ("kotlin/jvm/functions/Function0", "", "IFunction0Invoker")]
+	[Register ("kotlin/jvm/functions/Function0", "", "Kotlin.Jvm.Functions.IFunction0Invoker")]
 	public partial interface IFunction0 : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("kotlin/jvm/functions/Function1", "", "IFunction1Invoker")]
+	[Register ("kotlin/jvm/functions/Function1", "", "Kotlin.Jvm.Functions.IFunction1Invoker")]
 	public partial interface IFunction1 : IJavaObject, IJavaPeerable
 	{
 	}

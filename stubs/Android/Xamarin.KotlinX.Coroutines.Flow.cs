@@ -6,27 +6,27 @@ using Java.Interop;
 
 namespace Xamarin.KotlinX.Coroutines.Flow
 {
-	[Register ("kotlinx/coroutines/flow/Flow", "", "IFlowInvoker")]
+	[Register ("kotlinx/coroutines/flow/Flow", "", "Xamarin.KotlinX.Coroutines.Flow.IFlowInvoker")]
 	public partial interface IFlow : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("kotlinx/coroutines/flow/SharedFlow", "", "ISharedFlowInvoker")]
+	[Register ("kotlinx/coroutines/flow/SharedFlow", "", "Xamarin.KotlinX.Coroutines.Flow.ISharedFlowInvoker")]
 	public partial interface ISharedFlow : IFlow
 	{
 	}
 
-	[Register ("kotlinx/coroutines/flow/StateFlow", "", "IStateFlowInvoker")]
+	[Register ("kotlinx/coroutines/flow/StateFlow", "", "Xamarin.KotlinX.Coroutines.Flow.IStateFlowInvoker")]
 	public partial interface IStateFlow : ISharedFlow
 	{
 	}
 
-	[Register ("kotlinx/coroutines/flow/MutableSharedFlow", "", "IMutableSharedFlowInvoker")]
+	[Register ("kotlinx/coroutines/flow/MutableSharedFlow", "", "Xamarin.KotlinX.Coroutines.Flow.IMutableSharedFlowInvoker")]
 	public partial interface IMutableSharedFlow : ISharedFlow
 	{
 	}
 
-	[Register ("kotlinx/coroutines/flow/MutableStateFlow", "", "IMutableStateFlowInvoker")]
+	[Register ("kotlinx/coroutines/flow/MutableStateFlow", "", "Xamarin.KotlinX.Coroutines.Flow.IMutableStateFlowInvoker")]
 	public partial interface IMutableStateFlow : IStateFlow, IMutableSharedFlow
 	{
 	}
