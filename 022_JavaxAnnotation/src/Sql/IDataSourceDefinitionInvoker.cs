@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Javax.Annotation.Sql {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='javax.annotation.sql']/annotation[@name='DataSourceDefinition']"
