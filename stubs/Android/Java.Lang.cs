@@ -64,13 +64,6 @@ namespace Java.Lang
 		{
 			return null;
 		}
-
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (float value) => new Float (value);
-		public static implicit operator Object (double value) => new Double (value);
-		public static implicit operator Object (string value) => value == null ? null : new String (value);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
@@ -202,6 +195,7 @@ namespace Java.Lang
 		public Boolean (bool value) { this.value = value; }
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public bool BooleanValue () => value;
+		public static Boolean ValueOf (bool b) => new Boolean (b);
 		public override string ToString () => value ? "true" : "false";
 		public static explicit operator bool (Boolean value) => value.BooleanValue ();
 	}
