@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Welnetra.Talrevex {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.welnetra.talrevex']/interface[@name='DialogIf']"
 	[Register ("com/welnetra/talrevex/DialogIf", "", "Com.Welnetra.Talrevex.IDialogIfInvoker")]
-	internal partial interface IDialogIf {
+	public partial interface IDialogIf : IJavaObject, global::Java.Interop.IJavaPeerable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.welnetra.talrevex']/interface[@name='DialogIf']/method[@name='closeDialog' and count(parameter)=0]"
 		[Register ("closeDialog", "()V", "GetCloseDialogHandler:Com.Welnetra.Talrevex.IDialogIfInvoker, MobileHealthSDK_12232024.Android")]

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Welnetra.Talrevex {
 	/// <summary>Interface for handling API responses</summary>
 	[global::Android.Runtime.Register ("com/welnetra/talrevex/APIResponseHandler", DoNotGenerateAcw=true)]
-	public interface IAPIResponseHandler : global::Java.Interop.IJavaPeerable {
+	public interface IAPIResponseHandler : IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.welnetra.talrevex']/interface[@name='APIResponseHandler']/method[@name='displayEarnedPoints' and count(parameter)=0]"
 		[Register ("displayEarnedPoints", "()V", "GetDisplayEarnedPointsHandler:Com.Welnetra.Talrevex.IAPIResponseHandlerInvoker, MobileHealthSDK_12232024.Android")]
 		void DisplayEarnedPoints ();

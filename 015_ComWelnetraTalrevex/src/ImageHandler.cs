@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Welnetra.Talrevex {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.welnetra.talrevex']/interface[@name='ImageHandler']"
 	[Register ("com/welnetra/talrevex/ImageHandler", "", "Com.Welnetra.Talrevex.IImageHandlerInvoker")]
-	internal partial interface IImageHandler {
+	public partial interface IImageHandler : IJavaObject, global::Java.Interop.IJavaPeerable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.welnetra.talrevex']/interface[@name='ImageHandler']/method[@name='initiateImageCapture' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.welnetra.talrevex.LibPageLayoutFragment.ImageHandlerResponse']]"
 		[Register ("initiateImageCapture", "(Ljava/lang/String;Lcom/welnetra/talrevex/LibPageLayoutFragment$ImageHandlerResponse;)V", "GetInitiateImageCapture_Ljava_lang_String_Lcom_welnetra_talrevex_LibPageLayoutFragment_ImageHandlerResponse_Handler:Com.Welnetra.Talrevex.IImageHandlerInvoker, MobileHealthSDK_12232024.Android")]

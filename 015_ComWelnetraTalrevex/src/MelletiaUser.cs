@@ -14,7 +14,7 @@ namespace Com.Welnetra.Talrevex {
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/welnetra/talrevex/MelletiaUser", DoNotGenerateAcw=true)]
 	public class MelletiaUser : global::Java.Lang.Object {
-		public static global::Com.Welnetra.Talrevex.MelletiaUser Instance {
+		public static unsafe global::Com.Welnetra.Talrevex.MelletiaUser Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.welnetra.talrevex']/class[@name='MelletiaUser']/method[@name='getInstance' and count(parameter)=0]"
 			[Register ("getInstance", "()Lcom/welnetra/talrevex/MelletiaUser;", "")]
 			get {

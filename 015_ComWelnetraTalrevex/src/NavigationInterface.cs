@@ -5,7 +5,7 @@ namespace Com.Welnetra.Talrevex {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.welnetra.talrevex']/interface[@name='NavigationInterface']"
 	[Register ("com/welnetra/talrevex/NavigationInterface", "", "Com.Welnetra.Talrevex.INavigationInterfaceInvoker")]
-	internal partial interface INavigationInterface {
+	public partial interface INavigationInterface : IJavaObject, global::Java.Interop.IJavaPeerable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.welnetra.talrevex']/interface[@name='NavigationInterface']/method[@name='navigateInAppLink' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("navigateInAppLink", "(Ljava/lang/String;)V", "GetNavigateInAppLink_Ljava_lang_String_Handler:Com.Welnetra.Talrevex.INavigationInterfaceInvoker, MobileHealthSDK_12232024.Android")]

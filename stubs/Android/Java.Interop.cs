@@ -324,3 +324,15 @@ namespace Java.Interop
 		public string JniTypeName { get; }
 	}
 }
+
+// Added for 011's Talrevex event callback (015 binding), which implements IJavaPeerable's SetJniManagedPeerState.
+namespace Java.Interop
+{
+	[Flags]
+	public enum JniManagedPeerStates
+	{
+		None = 0,
+		Activatable = 1 << 0,
+		Replaceable = 1 << 1,
+	}
+}

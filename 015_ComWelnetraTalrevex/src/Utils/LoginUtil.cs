@@ -232,7 +232,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 		/// returned string is a new local reference handed to Java as the method result, so it is
 		/// not deleted here.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetAllowedMFATypes (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer is used because the incoming reference belongs to the calling JNI
@@ -269,7 +268,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_getErrorMessage;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetErrorMessage (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -296,7 +294,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_getMFAdata;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetMFAdata (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -323,7 +320,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_getPasswordPolicy;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetPasswordPolicy (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -350,7 +346,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb__processDataAndCompleteShardLogin_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n__processDataAndCompleteShardLogin_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataStr, IntPtr native_authCode, IntPtr native_username, IntPtr native_encUsername, IntPtr native_salt)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -412,7 +407,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_authenticateUsingIdentifiers_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_AuthenticateUsingIdentifiers_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_userIdentifier, IntPtr native_clientIdentifier, IntPtr native_authenticationTimestamp, IntPtr native_authenticationSignature, IntPtr native_apiKey)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -480,7 +474,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_login_Ljava_lang_String_Lcom_welnetra_talrevex_MELLETIAAuthenticationParameters_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_Login_Ljava_lang_String_Lcom_welnetra_talrevex_MELLETIAAuthenticationParameters_ (IntPtr jnienv, IntPtr native__this, IntPtr native_apiKey, IntPtr native_authenticationParameters)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -522,7 +515,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_login_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_Login_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_username, IntPtr native_password, IntPtr native_mfaCode)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -567,7 +559,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_login_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_Login_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_username, IntPtr native_password, IntPtr native_accessToken, IntPtr native_authCode, bool refreshTokenIfRequired)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -616,7 +607,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_login_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZZLjava_util_List_Ljava_lang_String_Lcom_welnetra_talrevex_MELLETIAAuthenticationParameters_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_Login_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZZLjava_util_List_Ljava_lang_String_Lcom_welnetra_talrevex_MELLETIAAuthenticationParameters_ (IntPtr jnienv, IntPtr native__this, IntPtr native_username, IntPtr native_password, IntPtr native_accessToken, IntPtr native_authCode, IntPtr native_mfaCode, bool isAutologin, bool refreshTokenIfRequired, IntPtr native_userIdentifiers, IntPtr native_apiKey, IntPtr native_authenticationParameters)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -690,7 +680,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_login_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_Login_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_userIdentifiers)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -725,7 +714,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_processDataAndCompleteShardLogin_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_ProcessDataAndCompleteShardLogin_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataStr)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -759,7 +747,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_refreshAccessToken;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_RefreshAccessToken (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -787,7 +774,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_setRootCheckUtil_Lcom_welnetra_talrevex_utils_RootCheckUtil_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetRootCheckUtil_Lcom_welnetra_talrevex_utils_RootCheckUtil_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rootCheckUtil)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -823,7 +809,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_useLoginServer_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_UseLoginServer_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_server)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -858,7 +843,6 @@ namespace Com.Welnetra.Talrevex.Utils {
 			return cb_validatePassword_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_ValidatePassword_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_username, IntPtr native_password, IntPtr native_userEnteredCode)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Welnetra.Talrevex.Utils.LoginUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

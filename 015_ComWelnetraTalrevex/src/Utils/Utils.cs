@@ -207,14 +207,14 @@ namespace Com.Welnetra.Talrevex.Utils {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.welnetra.talrevex.utils']/class[@name='Utils']/method[@name='getAPIResult' and count(parameter)=3 and parameter[1][@type='com.welnetra.talrevex.tasks.MELLETIAAsyncTask'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.List&lt;org.apache.http.NameValuePair&gt;']]"
 		[Register ("getAPIResult", "(Lcom/welnetra/talrevex/tasks/MELLETIAAsyncTask;Ljava/lang/String;Ljava/util/List;)Lorg/json/JSONObject;", "")]
-		public static unsafe global::Org.Json.JSONObject? GetAPIResult (global::Com.Welnetra.Talrevex.Tasks.MELLETIAAsyncTask? asyncTask, string? url, global::System.Collections.Generic.IList<global::Com.Welnetra.Talrevex.Utils.NameValuePair>? nvps)
+		public static unsafe global::Org.Json.JSONObject? GetAPIResult (global::Com.Welnetra.Talrevex.Tasks.MELLETIAAsyncTask? asyncTask, string? url, global::System.Collections.Generic.IList<global::Com.Welnetra.Talrevex.NameValuePair>? nvps)
 		{
 			// This overload also passes the task object to Java. The two-argument overload below
 			// omits it.
 			IntPtr native_url = global::Android.Runtime.JNIEnv.NewString (url);
 			// ToLocalJniHandle gives a Java List local reference for the managed list, which is
 			// deleted in finally like the strings.
-			IntPtr native_nvps = global::Android.Runtime.JavaList<global::Com.Welnetra.Talrevex.Utils.NameValuePair>.ToLocalJniHandle (nvps);
+			IntPtr native_nvps = global::Android.Runtime.JavaList<global::Com.Welnetra.Talrevex.NameValuePair>.ToLocalJniHandle (nvps);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (asyncTask == null ? IntPtr.Zero : ((global::Java.Lang.Object) asyncTask).Handle);
@@ -234,11 +234,11 @@ namespace Com.Welnetra.Talrevex.Utils {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.welnetra.talrevex.utils']/class[@name='Utils']/method[@name='getAPIResult' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List&lt;org.apache.http.NameValuePair&gt;']]"
 		[Register ("getAPIResult", "(Ljava/lang/String;Ljava/util/List;)Lorg/json/JSONObject;", "")]
-		public static unsafe global::Org.Json.JSONObject? GetAPIResult (string? url, global::System.Collections.Generic.IList<global::Com.Welnetra.Talrevex.Utils.NameValuePair>? nvps)
+		public static unsafe global::Org.Json.JSONObject? GetAPIResult (string? url, global::System.Collections.Generic.IList<global::Com.Welnetra.Talrevex.NameValuePair>? nvps)
 		{
 			// The arguments are the same as in the overload above, without the task object.
 			IntPtr native_url = global::Android.Runtime.JNIEnv.NewString (url);
-			IntPtr native_nvps = global::Android.Runtime.JavaList<global::Com.Welnetra.Talrevex.Utils.NameValuePair>.ToLocalJniHandle (nvps);
+			IntPtr native_nvps = global::Android.Runtime.JavaList<global::Com.Welnetra.Talrevex.NameValuePair>.ToLocalJniHandle (nvps);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_url);
@@ -654,12 +654,12 @@ namespace Com.Welnetra.Talrevex.Utils {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.welnetra.talrevex.utils']/class[@name='Utils']/method[@name='uploadFilesToServer' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List&lt;org.apache.http.NameValuePair&gt;'] and parameter[3][@type='java.util.HashMap&lt;java.lang.String, java.io.File&gt;']]"
 		[Register ("uploadFilesToServer", "(Ljava/lang/String;Ljava/util/List;Ljava/util/HashMap;)Lorg/json/JSONObject;", "")]
-		public static unsafe global::Org.Json.JSONObject? UploadFilesToServer (string? url, global::System.Collections.Generic.IList<global::Com.Welnetra.Talrevex.Utils.NameValuePair>? nvps, global::System.Collections.Generic.IDictionary<string, global::Java.IO.File>? filesToUpload)
+		public static unsafe global::Org.Json.JSONObject? UploadFilesToServer (string? url, global::System.Collections.Generic.IList<global::Com.Welnetra.Talrevex.NameValuePair>? nvps, global::System.Collections.Generic.IDictionary<string, global::Java.IO.File>? filesToUpload)
 		{
 			IntPtr native_url = global::Android.Runtime.JNIEnv.NewString (url);
 			// Both collections are turned into local Java references before try, so each has a
 			// matching DeleteLocalRef in finally.
-			IntPtr native_nvps = global::Android.Runtime.JavaList<global::Com.Welnetra.Talrevex.Utils.NameValuePair>.ToLocalJniHandle (nvps);
+			IntPtr native_nvps = global::Android.Runtime.JavaList<global::Com.Welnetra.Talrevex.NameValuePair>.ToLocalJniHandle (nvps);
 			// The Java signature takes a HashMap, so the dictionary is passed as a Java map handle
 			// rather than as a managed object.
 			IntPtr native_filesToUpload = global::Android.Runtime.JavaDictionary<string, global::Java.IO.File>.ToLocalJniHandle (filesToUpload);
