@@ -11,13 +11,17 @@ namespace Android.App
 	{
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Activity () { }
+		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public partial class Application : Android.Content.ContextWrapper
 	{
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Application () { }
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { Context = this; }
+		public Application () { Context = this; }
+		// The application context: the Application the host created last.
+		public static Android.Content.Context Context { get; private set; }
+		public virtual void OnCreate () { }
 	}
 
 	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]

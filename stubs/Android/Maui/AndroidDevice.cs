@@ -1,0 +1,294 @@
+// Stand-in for the Android device behind MAUI's Essentials and dispatching (MAUI's Android build): preferences and
+// secure storage (kept in memory for the run), network state (switched by the host or a test), device, app and
+// display facts, app folders (under the temp folder), the browser/launcher/dialer (the URIs asked to open are kept)
+// and the UI thread (work runs inline on the calling thread; delayed work and timers on the thread pool).
+// Install() puts them behind MAUI's static classes through MAUI's own internal SetDefault/SetCurrent hooks.
+using System.Globalization;
+using System.Reflection;
+using Android.Runtime;
+using Microsoft.Maui;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.Communication;
+using Microsoft.Maui.Devices;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.Networking;
+using Microsoft.Maui.Storage;
+
+namespace GalraFen.Host
+{
+	public static class AndroidDevice
+	{
+		static readonly object sync = new object ();
+		static AndroidConnectivity connectivity;
+
+		// The URIs the app asked the device to open (browser, launcher, dialer, settings), in order.
+		public static List<Uri> Opened { get; } = new List<Uri> ();
+
+		public static void Install (bool online = true)
+		{
+			lock (sync) {
+				if (connectivity == null) {
+					connectivity = new AndroidConnectivity ();
+					Hook (typeof (Preferences), "SetDefault", new AndroidPreferences ());
+					Hook (typeof (SecureStorage), "SetDefault", new AndroidSecureStorage ());
+					Hook (typeof (Connectivity), "SetCurrent", connectivity);
+					Hook (typeof (DeviceInfo), "SetCurrent", new AndroidDeviceInfo ());
+					Hook (typeof (AppInfo), "SetCurrent", new AndroidAppInfo ());
+					Hook (typeof (DeviceDisplay), "SetCurrent", new AndroidDeviceDisplay ());
+					Hook (typeof (FileSystem), "SetCurrent", new AndroidFileSystem ());
+					Hook (typeof (Browser), "SetDefault", new AndroidLauncher ());
+					Hook (typeof (Launcher), "SetDefault", new AndroidLauncher ());
+					Hook (typeof (PhoneDialer), "SetDefault", new AndroidLauncher ());
+					var dispatcher = new AndroidDispatcher ();
+					DispatcherProvider.SetCurrent (new AndroidDispatcherProvider (dispatcher));
+					typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
+						.Invoke (null, new object[] { (Func<bool>) (() => !dispatcher.IsDispatchRequired), (Action<Action>) (a => dispatcher.Dispatch (a)) });
+				}
+			}
+			SetOnline (online);
+		}
+
+		// Switches the network on or off; a change raises Connectivity.ConnectivityChanged, as Android does.
+		public static void SetOnline (bool online) => connectivity.Set (online ? NetworkAccess.Internet : NetworkAccess.None);
+
+		// What Android does to start the app: creates the application (OnCreate builds the MauiApp), then the
+		// launcher activity (OnCreate creates the app's window). Returns the activity.
+		public static TActivity Launch<TApplication, TActivity> () where TApplication : MauiApplication where TActivity : MauiAppCompatActivity, new()
+		{
+			var application = (TApplication) Activator.CreateInstance (typeof (TApplication), IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+			application.OnCreate ();
+			var activity = new TActivity ();
+			activity.PerformCreate (null);
+			return activity;
+		}
+
+		static void Hook (Type type, string name, object implementation) =>
+			type.GetMethod (name, BindingFlags.Static | BindingFlags.NonPublic).Invoke (null, new[] { implementation });
+
+		internal static void Open (Uri uri)
+		{
+			lock (Opened)
+				Opened.Add (uri);
+		}
+	}
+
+	class AndroidPreferences : IPreferences
+	{
+		readonly Dictionary<(string, string), object> values = new Dictionary<(string, string), object> ();
+
+		public bool ContainsKey (string key, string sharedName = null)
+		{
+			lock (values)
+				return values.ContainsKey ((sharedName, key));
+		}
+
+		public void Remove (string key, string sharedName = null)
+		{
+			lock (values)
+				values.Remove ((sharedName, key));
+		}
+
+		public void Clear (string sharedName = null)
+		{
+			lock (values)
+				foreach (var k in values.Keys.Where (k => k.Item1 == sharedName).ToList ())
+					values.Remove (k);
+		}
+
+		public void Set<T> (string key, T value, string sharedName = null)
+		{
+			lock (values) {
+				if (value == null)
+					values.Remove ((sharedName, key));
+				else
+					values[(sharedName, key)] = value;
+			}
+		}
+
+		public T Get<T> (string key, T defaultValue, string sharedName = null)
+		{
+			lock (values) {
+				if (!values.TryGetValue ((sharedName, key), out var value))
+					return defaultValue;
+				return value is T t ? t : (T) Convert.ChangeType (value, typeof (T), CultureInfo.InvariantCulture);
+			}
+		}
+	}
+
+	class AndroidSecureStorage : ISecureStorage
+	{
+		readonly Dictionary<string, string> values = new Dictionary<string, string> ();
+
+		public Task<string> GetAsync (string key)
+		{
+			lock (values)
+				return Task.FromResult (values.TryGetValue (key, out var value) ? value : null);
+		}
+
+		public Task SetAsync (string key, string value)
+		{
+			lock (values)
+				values[key] = value;
+			return Task.CompletedTask;
+		}
+
+		public bool Remove (string key)
+		{
+			lock (values)
+				return values.Remove (key);
+		}
+
+		public void RemoveAll ()
+		{
+			lock (values)
+				values.Clear ();
+		}
+	}
+
+	class AndroidConnectivity : IConnectivity
+	{
+		public NetworkAccess NetworkAccess { get; private set; } = NetworkAccess.Internet;
+
+		public IEnumerable<ConnectionProfile> ConnectionProfiles =>
+			NetworkAccess == NetworkAccess.None ? Array.Empty<ConnectionProfile> () : new[] { ConnectionProfile.WiFi };
+
+		public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged;
+
+		internal void Set (NetworkAccess access)
+		{
+			if (access == NetworkAccess)
+				return;
+			NetworkAccess = access;
+			ConnectivityChanged?.Invoke (this, new ConnectivityChangedEventArgs (access, ConnectionProfiles));
+		}
+	}
+
+	class AndroidDeviceInfo : IDeviceInfo
+	{
+		public string Model => "Pixel";
+		public string Manufacturer => "Google";
+		public string Name => Environment.MachineName;
+		public string VersionString => "14";
+		public Version Version => new Version (14, 0);
+		public DevicePlatform Platform => DevicePlatform.Android;
+		public DeviceIdiom Idiom => DeviceIdiom.Phone;
+		public DeviceType DeviceType => DeviceType.Physical;
+	}
+
+	// The installed app's facts come from the app's assembly (the one holding its MauiApplication or Application).
+	class AndroidAppInfo : IAppInfo
+	{
+		static Assembly App => (MauiApplication.Current?.GetType () ?? Microsoft.Maui.Controls.Application.Current?.GetType ())?.Assembly
+			?? Assembly.GetEntryAssembly ();
+
+		public string PackageName => App.GetName ().Name;
+		public string Name => App.GetName ().Name;
+		public string VersionString => App.GetCustomAttribute<AssemblyInformationalVersionAttribute> ()?.InformationalVersion.Split ('+')[0]
+			?? Version.ToString (3);
+		public Version Version => App.GetName ().Version;
+		public string BuildString => Version.Revision.ToString (CultureInfo.InvariantCulture);
+		public AppTheme RequestedTheme => AppTheme.Light;
+		public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
+		public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+
+		// Android opens the app's details screen in Settings (data "package:<name>").
+		public void ShowSettingsUI () => AndroidDevice.Open (new Uri ("package:" + PackageName));
+	}
+
+	class AndroidDeviceDisplay : IDeviceDisplay
+	{
+		public bool KeepScreenOn { get; set; }
+		public DisplayInfo MainDisplayInfo => new DisplayInfo (1080, 2400, 2.625, DisplayOrientation.Portrait, DisplayRotation.Rotation0, 60);
+		public event EventHandler<DisplayInfoChangedEventArgs> MainDisplayInfoChanged;
+	}
+
+	class AndroidFileSystem : IFileSystem
+	{
+		static readonly string root = Path.Combine (Path.GetTempPath (), "GalraFen.Device." + Environment.ProcessId);
+
+		public string CacheDirectory => Directory.CreateDirectory (Path.Combine (root, "cache")).FullName;
+		public string AppDataDirectory => Directory.CreateDirectory (Path.Combine (root, "files")).FullName;
+
+		// The app package's files (MauiAssets) sit beside the app.
+		public Task<Stream> OpenAppPackageFileAsync (string filename) =>
+			Task.FromResult<Stream> (File.OpenRead (Path.Combine (AppContext.BaseDirectory, filename)));
+
+		public Task<bool> AppPackageFileExistsAsync (string filename) =>
+			Task.FromResult (File.Exists (Path.Combine (AppContext.BaseDirectory, filename)));
+	}
+
+	// Browser, launcher and dialer: there is no other app on this device to hand a URI to; it is kept in Opened.
+	class AndroidLauncher : IBrowser, ILauncher, IPhoneDialer
+	{
+		public Task<bool> OpenAsync (Uri uri, BrowserLaunchOptions options) => OpenAsync (uri);
+		public Task<bool> CanOpenAsync (Uri uri) => Task.FromResult (true);
+		public Task<bool> OpenAsync (Uri uri)
+		{
+			AndroidDevice.Open (uri);
+			return Task.FromResult (true);
+		}
+		public Task<bool> OpenAsync (OpenFileRequest request) => OpenAsync (new Uri (request.File.FullPath));
+		public Task<bool> TryOpenAsync (Uri uri) => OpenAsync (uri);
+		public bool IsSupported => true;
+		public void Open (string number) => AndroidDevice.Open (new Uri ("tel:" + number));
+	}
+
+	class AndroidDispatcherProvider : IDispatcherProvider
+	{
+		readonly IDispatcher dispatcher;
+
+		public AndroidDispatcherProvider (IDispatcher dispatcher) => this.dispatcher = dispatcher;
+
+		public IDispatcher GetForCurrentThread () => dispatcher;
+	}
+
+	// The UI thread: every caller counts as on it, so dispatched work runs inline; delayed work and timer ticks run
+	// on the thread pool when due.
+	class AndroidDispatcher : IDispatcher
+	{
+		public bool IsDispatchRequired => false;
+
+		public bool Dispatch (Action action)
+		{
+			action ();
+			return true;
+		}
+
+		public bool DispatchDelayed (TimeSpan delay, Action action)
+		{
+			Task.Delay (delay).ContinueWith (_ => action ());
+			return true;
+		}
+
+		public IDispatcherTimer CreateTimer () => new AndroidDispatcherTimer ();
+	}
+
+	class AndroidDispatcherTimer : IDispatcherTimer
+	{
+		Timer timer;
+
+		public TimeSpan Interval { get; set; }
+		public bool IsRepeating { get; set; } = true;
+		public bool IsRunning { get; private set; }
+		public event EventHandler Tick;
+
+		public void Start ()
+		{
+			if (IsRunning)
+				return;
+			IsRunning = true;
+			timer = new Timer (_ => {
+				if (!IsRepeating)
+					Stop ();
+				Tick?.Invoke (this, EventArgs.Empty);
+			}, null, Interval, IsRepeating ? Interval : Timeout.InfiniteTimeSpan);
+		}
+
+		public void Stop ()
+		{
+			IsRunning = false;
+			timer?.Dispose ();
+			timer = null;
+		}
+	}
+}
