@@ -50,7 +50,7 @@ namespace Android.Runtime
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}
 
-	public static unsafe class JNIEnv
+	public static unsafe partial class JNIEnv
 	{
 		public static IntPtr Handle => IntPtr.Zero;
 
@@ -238,7 +238,8 @@ namespace Android.Runtime
 		public static void UpdateIdValues () { }
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	// AllowMultiple: the partial files of one bound class (A.cs, A.2.cs, ...) each carry the class's Register.
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = true)]
 	public sealed class RegisterAttribute : Attribute
 	{
 		public RegisterAttribute (string name)
@@ -395,6 +396,21 @@ namespace Android.Runtime
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool checkManagedPeerType, bool isInterface)
 			: base (jniPeerTypeName, managedPeerType, isInterface)
 		{
+		}
+	}
+}
+
+// ---- Added for the sign-in SDK binding (019 IxdeDex and the 017 classes it links) ----
+namespace Android.Runtime
+{
+	public static partial class JNIEnv
+	{
+		// The class is looked up once and the handle kept in the caller's cache.
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
+		{
+			if (cachedJniClassHandle == IntPtr.Zero)
+				cachedJniClassHandle = FindClass (classname);
+			return cachedJniClassHandle;
 		}
 	}
 }

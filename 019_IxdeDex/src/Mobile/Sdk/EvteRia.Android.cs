@@ -82,7 +82,6 @@ namespace IxdeDex.Mobile.Sdk{
 				cb_getActionEscapeRequest = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetActionEscapeRequest);
 			return cb_getActionEscapeRequest;
 		}
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetActionEscapeRequest (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer because the JNI caller keeps ownership of the this reference; taking
@@ -100,7 +99,6 @@ namespace IxdeDex.Mobile.Sdk{
 			return cb_setActionEscapeRequest_Lcom_ts_mobile_sdk_ActionEscapeRequest_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetActionEscapeRequest_Lcom_ts_mobile_sdk_ActionEscapeRequest_ (IntPtr jnienv, IntPtr native__this, IntPtr native_actionEscapeRequest)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IxdeDex.Mobile.Sdk.ConfirmationInput> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -151,7 +149,6 @@ namespace IxdeDex.Mobile.Sdk{
 			return cb_getUserChoice;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetUserChoice (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IxdeDex.Mobile.Sdk.ConfirmationInput> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -167,7 +164,6 @@ namespace IxdeDex.Mobile.Sdk{
 			return cb_setUserChoice_Ljava_lang_Integer_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetUserChoice_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_userChoice)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IxdeDex.Mobile.Sdk.ConfirmationInput> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -494,7 +490,6 @@ namespace IxdeDex.Mobile.Sdk{
 			return cb_getRequestType;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetRequestType (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IxdeDex.Mobile.Sdk.ControlRequest> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -509,7 +504,6 @@ namespace IxdeDex.Mobile.Sdk{
 			return cb_setRequestType_Lcom_ts_mobile_sdk_ControlRequestType_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetRequestType_Lcom_ts_mobile_sdk_ControlRequestType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_requestType)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IxdeDex.Mobile.Sdk.ControlRequest> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

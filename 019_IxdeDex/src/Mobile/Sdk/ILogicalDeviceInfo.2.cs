@@ -11,7 +11,7 @@ namespace IxdeDex.Mobile.Sdk
     /// 
     /// <since version="8.0"/>
 	[global::Android.Runtime.Register ("com/ts/mobile/sdk/LogicalDeviceInfo", "", "IxdeDex.Mobile.Sdk.ILogicalDeviceInfoInvoker")]
-	public interface ILogicalDeviceInfo : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	public partial interface ILogicalDeviceInfo : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <summary>
     /// Retreive the application identifier of this logical device.
     /// </summary>

@@ -52,7 +52,7 @@ namespace IxdeDex.Mobile.Sdk {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"ixdedex.mobile.sdk.OtpTarget"}'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"ixdedex.mobile.sdk.OtpTarget"}'.");
 			return handle;
 		}
 
@@ -252,7 +252,7 @@ namespace IxdeDex.Mobile.Sdk {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"ixdedex.mobile.sdk.PolicyAction"}'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"ixdedex.mobile.sdk.PolicyAction"}'.");
 			return handle;
 		}
 
@@ -518,7 +518,7 @@ namespace IxdeDex.Mobile.Sdk {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"ixdedex.mobile.sdk.ScanQrSession"}'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"ixdedex.mobile.sdk.ScanQrSession"}'.");
 			return handle;
 		}
 

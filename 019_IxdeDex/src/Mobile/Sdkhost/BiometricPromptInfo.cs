@@ -72,7 +72,7 @@ namespace IxdeDex.Mobile.Sdkhost
 		/// TransferLocalRef lets GetString free the returned local reference after copying it into
 		/// a managed string. A null Java result comes back as null.
 		/// </summary>
-		string? GetJavaString (string methodId)
+		unsafe string? GetJavaString (string methodId)
 		{
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (methodId, this, null);

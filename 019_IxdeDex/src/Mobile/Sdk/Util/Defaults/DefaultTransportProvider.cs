@@ -8,7 +8,7 @@ namespace IxdeDex.Mobile.Sdk.Util.Defaults {
 	/// only from the existing SDK class.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/ts/mobile/sdk/util/defaults/DefaultTransportProvider", DoNotGenerateAcw=true)]
-	public class DefaultTransportProvider : global::Java.Lang.Object, global::IxdeDex.Mobile.Sdk.Util.Defaults.ITransportProvider {
+	public class DefaultTransportProvider : global::Java.Lang.Object, global::IxdeDex.Mobile.Sdk.ITransportProvider {
 
 		/// <summary>
 		/// Handles come from the shared member table, so every instance refers to one global class

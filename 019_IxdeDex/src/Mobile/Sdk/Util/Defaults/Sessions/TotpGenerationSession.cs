@@ -6,7 +6,7 @@ namespace IxdeDex.Mobile.Sdk.Util.Defaults.Sessions
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ixdedex.mobile.sdk.util.defaults.sessions']/class[@name='TotpGenerationSession']"
 	[global::Android.Runtime.Register ("com/ts/mobile/sdk/util/defaults/sessions/TotpGenerationSession", DoNotGenerateAcw=true)]
-	public class TotpGenerationSession : global::Java.Lang.Object, global::IxdeDex.Mobile.Sdk.Util.Defaults.Sessions.IUITotpGenerationSession {
+	public class TotpGenerationSession : global::Java.Lang.Object, global::IxdeDex.Mobile.Sdk.IUITotpGenerationSession {
 
 
 		internal static new IntPtr class_ref {

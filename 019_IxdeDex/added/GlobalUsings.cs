@@ -1,0 +1,2 @@
+// The generated binding files name Java.Interop types (JniPeerMembers) unqualified; a few lack the using.
+global using Java.Interop;
