@@ -8,7 +8,40 @@ namespace IxdeDex.Mobile.Sdk
 	[Register ("com/ts/mobile/sdk/UserHandleType", DoNotGenerateAcw = true)]
 	public sealed partial class UserHandleType : Java.Lang.Enum
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ts/mobile/sdk/UserHandleType", typeof (UserHandleType));
+
 		internal UserHandleType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("UserId")]
+		public static UserHandleType UserId => Java.Lang.Object.GetObject<UserHandleType> (_members.StaticFields.GetObjectValue ("UserId.Lcom/ts/mobile/sdk/UserHandleType;").Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
+	// The password the app hands the password authenticator session.
+	[Register ("com/ts/mobile/sdk/PasswordInput", DoNotGenerateAcw = true)]
+	public partial class PasswordInput : InputResponseType
+	{
+		PasswordInput (string password)
+		{
+			Password = password;
+		}
+
+		public string Password { get; }
+
+		public static PasswordInput Create (string password) => new PasswordInput (password);
+	}
+
+	// The app's answer when the SDK reports an authenticator unregistered.
+	[Register ("com/ts/mobile/sdk/UnregistrationInput", DoNotGenerateAcw = true)]
+	public partial class UnregistrationInput : Java.Lang.Object
+	{
+		UnregistrationInput (Java.Lang.Integer userChoice)
+		{
+			UserChoice = userChoice;
+		}
+
+		public Java.Lang.Integer UserChoice { get; }
+
+		public static UnregistrationInput Create (Java.Lang.Integer userChoice) => new UnregistrationInput (userChoice);
 	}
 
 	[Register ("com/ts/mobile/sdk/UIAssetsDownloadMode", DoNotGenerateAcw = true)]

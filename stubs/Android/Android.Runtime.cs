@@ -1,6 +1,7 @@
 // Stand-in for Android.Runtime (Mono.Android): JNIEnv, JValue, handle ownership, the binding attributes,
 // the Java collection and stream wrappers and the other helpers generated bindings call.
-// No JVM here: JNI calls do nothing and return defaults (a zero handle, null, 0, false).
+// No JVM here: JNI calls do nothing and return defaults (a zero handle, null, 0, false), except that strings, static
+// fields and the results of static methods are kept by JavaHeap (end of file).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,15 +55,15 @@ namespace Android.Runtime
 	{
 		public static IntPtr Handle => IntPtr.Zero;
 
-		public static IntPtr FindClass (string classname) { return IntPtr.Zero; }
+		public static IntPtr FindClass (string classname) { return JavaHeap.Named ("class " + classname, classname); }
 		public static IntPtr FindClass (Type type) { return IntPtr.Zero; }
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) { return IntPtr.Zero; }
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) { return IntPtr.Zero; }
+		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) { return JavaHeap.Named ($"method {kls} {name}{signature}", name, signature); }
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) { return IntPtr.Zero; }
-		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) { return IntPtr.Zero; }
+		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) { return JavaHeap.Named ($"field {kls} {name}{signature}", name, signature); }
 		public static IntPtr GetObjectClass (IntPtr jobject) { return IntPtr.Zero; }
 		// JNI answers true for a null reference, and with no JVM every reference is null.
-		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) { return obj == IntPtr.Zero; }
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) { return true; }
 		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) { return ref1 == ref2; }
 		public static string GetClassNameFromInstance (IntPtr jobject) { return null; }
 		public static IntPtr NewGlobalRef (IntPtr jobject) { return jobject; }
@@ -70,8 +71,8 @@ namespace Android.Runtime
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
 		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
-		public static IntPtr NewString (string text) { return IntPtr.Zero; }
-		public static string GetString (IntPtr value, JniHandleOwnership transfer) { return null; }
+		public static IntPtr NewString (string text) { return JavaHeap.String (text); }
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) { return JavaHeap.ValueOf (value) as string; }
 		public static IntPtr ToLocalJniHandle (IJavaObject value) { return value == null ? IntPtr.Zero : value.Handle; }
 		public static IntPtr ToJniHandle (IJavaObject value) { return value == null ? IntPtr.Zero : value.Handle; }
 		public static void Throw (IntPtr obj) { }
@@ -177,9 +178,9 @@ namespace Android.Runtime
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return default; }
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { return default; }
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return default; }
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return default; }
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { return JavaHeap.Made (jmethod, null); }
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return JavaHeap.Made (jmethod, parms); }
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return JavaHeap.Made (jmethod, p); }
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) { return default; }
 		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) { return default; }
 		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) { return default; }
@@ -197,7 +198,7 @@ namespace Android.Runtime
 		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) { return default; }
 		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID) { return default; }
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) { return default; }
-		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) { return default; }
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) { return JavaHeap.Constant (jfieldID); }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) { }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val) { }
@@ -411,6 +412,149 @@ namespace Android.Runtime
 			if (cachedJniClassHandle == IntPtr.Zero)
 				cachedJniClassHandle = FindClass (classname);
 			return cachedJniClassHandle;
+		}
+	}
+}
+
+// ---- Added for the sign-in SDK stand-in (stubs/TransmitSdk): the Java side of the host, kept in managed memory ----
+namespace Android.Runtime
+{
+	/// <summary>
+	/// With no JVM, this heap is what a JNI handle names: a managed peer (given a handle the first time its Handle is
+	/// read), a string (NewString), a Java constant read from a static field (one object per field, named after it),
+	/// an object a static Java method returned (named after the method and keeping the arguments it was made from),
+	/// or a class or member id. Instance methods still do nothing: a made object only remembers how it was made.
+	/// Nothing is released: the host lives for one short run.
+	/// </summary>
+	public static unsafe class JavaHeap
+	{
+		sealed class Entry
+		{
+			public WeakReference Peer;
+			public object Value;
+			public string Name;
+			public string Signature;
+			public object[] Arguments;
+		}
+
+		static readonly Dictionary<IntPtr, Entry> entries = new Dictionary<IntPtr, Entry> ();
+		static readonly Dictionary<string, IntPtr> named = new Dictionary<string, IntPtr> ();
+		static long last;
+
+		static IntPtr Add (Entry entry)
+		{
+			lock (entries) {
+				var handle = new IntPtr (++last);
+				entries [handle] = entry;
+				return handle;
+			}
+		}
+
+		static Entry Find (IntPtr handle)
+		{
+			lock (entries)
+				return entries.TryGetValue (handle, out var entry) ? entry : null;
+		}
+
+		internal static IntPtr Register (object peer) => Add (new Entry { Peer = new WeakReference (peer) });
+
+		internal static IntPtr String (string value) => value == null ? IntPtr.Zero : Add (new Entry { Value = value });
+
+		internal static IntPtr Named (string key, string name, string signature = null)
+		{
+			lock (entries) {
+				if (!named.TryGetValue (key, out var handle))
+					named [key] = handle = Add (new Entry { Name = name, Signature = signature });
+				return handle;
+			}
+		}
+
+		// A static field read through a field id (JNIEnv.GetStaticFieldID) or by its encoded member ("Name.Ltype;").
+		internal static IntPtr Constant (IntPtr fieldId) => Named ("value " + fieldId, Find (fieldId)?.Name);
+
+		internal static IntPtr Constant (string typeName, string encodedMember) =>
+			Named ($"value {typeName}.{encodedMember}", encodedMember.Substring (0, encodedMember.IndexOf ('.')));
+
+		// A static method's result, through a method id (JNIEnv.GetStaticMethodID) or its encoded member ("name.(args)ret").
+		internal static IntPtr Made (IntPtr methodId, void* arguments)
+		{
+			var method = Find (methodId);
+			return method?.Signature == null ? IntPtr.Zero : Made (method.Name, method.Signature, (byte*) arguments);
+		}
+
+		internal static IntPtr Made (string encodedMember, void* arguments)
+		{
+			int dot = encodedMember.IndexOf ('.');
+			return Made (encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1), (byte*) arguments);
+		}
+
+		// JValue and JniArgumentValue are 8-byte unions, read here by the parameter types of the JNI signature.
+		static IntPtr Made (string name, string signature, byte* arguments)
+		{
+			var values = new List<object> ();
+			for (int p = signature.IndexOf ('(') + 1; arguments != null && signature [p] != ')'; p++) {
+				byte* slot = arguments + values.Count * 8;
+				switch (signature [p]) {
+				case 'Z': values.Add (*(bool*) slot); break;
+				case 'B': values.Add (*(sbyte*) slot); break;
+				case 'C': values.Add (*(char*) slot); break;
+				case 'S': values.Add (*(short*) slot); break;
+				case 'I': values.Add (*(int*) slot); break;
+				case 'J': values.Add (*(long*) slot); break;
+				case 'F': values.Add (*(float*) slot); break;
+				case 'D': values.Add (*(double*) slot); break;
+				default:
+					while (signature [p] == '[')
+						p++;
+					if (signature [p] == 'L')
+						p = signature.IndexOf (';', p);
+					var handle = *(IntPtr*) slot;
+					var argument = Find (handle);
+					if (argument != null && argument.Value == null)
+						argument.Value = argument.Peer?.Target;
+					values.Add (handle);
+					break;
+				}
+			}
+			return Add (new Entry { Name = name, Arguments = values.ToArray () });
+		}
+
+		/// <summary>The managed peer or string a handle names, or null.</summary>
+		public static object ValueOf (IntPtr handle)
+		{
+			var entry = Find (handle);
+			return entry?.Value ?? entry?.Peer?.Target;
+		}
+
+		/// <summary>The field a constant was read from, or the method a made object came from, or null.</summary>
+		public static string NameOf (IntPtr handle) => Find (handle)?.Name;
+
+		/// <summary>A made object's arguments: object arguments as handles (IntPtr), primitives boxed; null for others.</summary>
+		public static object[] ArgumentsOf (IntPtr handle) => Find (handle)?.Arguments;
+
+		/// <summary>The peer of the given type behind a handle; a constant or made object gets one on first ask.</summary>
+		public static object GetObject (IntPtr handle, Type type)
+		{
+			var entry = Find (handle);
+			if (entry == null)
+				return null;
+			lock (entry) {
+				var peer = entry.Value ?? entry.Peer?.Target;
+				if (peer == null || type.IsInstanceOfType (peer))
+					return peer ?? (entry.Value = Create (handle, type));
+				return Create (handle, type);
+			}
+		}
+
+		// Built with the (handle, ownership) constructor of the class, or of the invoker the binding generates for an
+		// interface or abstract class.
+		static object Create (IntPtr handle, Type type)
+		{
+			const System.Reflection.BindingFlags any = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+			if (type.IsAbstract || type.IsInterface)
+				type = type.Assembly.GetType (type.FullName + "Invoker");
+			var constructor = type == null || type.IsAbstract ? null : type.GetConstructor (any, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
+			return constructor?.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
 		}
 	}
 }

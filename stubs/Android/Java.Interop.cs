@@ -107,7 +107,7 @@ namespace Java.Interop
 			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods ();
 			InstanceFields = new JniInstanceFields ();
-			StaticFields = new JniStaticFields ();
+			StaticFields = new JniStaticFields (jniPeerTypeName);
 		}
 
 		public string JniPeerTypeName { get; }
@@ -167,7 +167,7 @@ namespace Java.Interop
 			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) { return default; }
 			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) { return default; }
 			public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) { return default; }
-			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { return default; }
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { return new JniObjectReference (JavaHeap.Made (encodedMember, parameters)); }
 		}
 
 		public sealed class JniInstanceFields
@@ -194,6 +194,8 @@ namespace Java.Interop
 
 		public sealed class JniStaticFields
 		{
+			readonly string typeName;
+			internal JniStaticFields (string typeName) { this.typeName = typeName; }
 			public bool GetBooleanValue (string encodedMember) { return default; }
 			public sbyte GetSByteValue (string encodedMember) { return default; }
 			public char GetCharValue (string encodedMember) { return default; }
@@ -202,7 +204,7 @@ namespace Java.Interop
 			public long GetInt64Value (string encodedMember) { return default; }
 			public float GetSingleValue (string encodedMember) { return default; }
 			public double GetDoubleValue (string encodedMember) { return default; }
-			public JniObjectReference GetObjectValue (string encodedMember) { return default; }
+			public JniObjectReference GetObjectValue (string encodedMember) { return new JniObjectReference (JavaHeap.Constant (typeName, encodedMember)); }
 			public void SetValue (string encodedMember, bool value) { }
 			public void SetValue (string encodedMember, sbyte value) { }
 			public void SetValue (string encodedMember, char value) { }
@@ -285,6 +287,8 @@ namespace Java.Interop
 				return null;
 			if (instance is TResult result)
 				return result;
+			if (JavaHeap.GetObject (instance.Handle, typeof (TResult)) is TResult peer)
+				return peer;
 			throw new InvalidCastException ($"Unable to convert instance of type '{instance.GetType ().FullName}' to type '{typeof (TResult).FullName}'.");
 		}
 	}

@@ -23,9 +23,9 @@ namespace Java.Lang
 			this.handle = handle;
 		}
 
-		public IntPtr Handle => handle;
+		public IntPtr Handle => handle != IntPtr.Zero ? handle : (handle = JavaHeap.Register (this));
 
-		public JniObjectReference PeerReference => new JniObjectReference (handle);
+		public JniObjectReference PeerReference => new JniObjectReference (Handle);
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 
@@ -49,20 +49,20 @@ namespace Java.Lang
 			handle = IntPtr.Zero;
 		}
 
-		// With no JVM there is no peer behind a handle: a handle gives no object.
+		// With no JVM the peer behind a handle comes from the host's managed heap (JavaHeap); other handles give no object.
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class
 		{
-			return null;
+			return JavaHeap.GetObject (handle, typeof (T)) as T;
 		}
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
 		{
-			return null;
+			return JavaHeap.GetObject (handle, typeof (T)) as T;
 		}
 
 		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type = null)
 		{
-			return null;
+			return JavaHeap.GetObject (handle, type ?? typeof (Object)) as Object;
 		}
 
 		public static implicit operator Object (bool value) => new Boolean (value);
@@ -101,9 +101,9 @@ namespace Java.Lang
 			this.handle = handle;
 		}
 
-		public IntPtr Handle => handle;
+		public IntPtr Handle => handle != IntPtr.Zero ? handle : (handle = JavaHeap.Register (this));
 
-		public JniObjectReference PeerReference => new JniObjectReference (handle);
+		public JniObjectReference PeerReference => new JniObjectReference (Handle);
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 
@@ -331,5 +331,16 @@ namespace Java.Lang
 	[Register ("java/lang/AutoCloseable", "", "Java.Lang.IAutoCloseableInvoker")]
 	public partial interface IAutoCloseable : IJavaObject, IJavaPeerable
 	{
+	}
+}
+
+// ---- Added for the sign-in SDK stand-in (stubs/TransmitSdk): Java enum constants are named after their field ----
+namespace Java.Lang
+{
+	public abstract partial class Enum
+	{
+		public string Name () => JavaHeap.NameOf (Handle);
+
+		public override string ToString () => Name () ?? base.ToString ();
 	}
 }

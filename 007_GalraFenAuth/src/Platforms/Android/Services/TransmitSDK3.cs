@@ -5,8 +5,6 @@ using GalraFen.Core.Models.Auth;
 using Android.Accounts;
 using Android.Security;
 using IxdeDex.Mobile.Sdk;
-using IxdeDex.Mobile.Sdk.Logout;
-using IxdeDex.Mobile.Sdk.UpdateProfile;
 using IxdeDex.Mobile.Sdk.Util;
 using IxdeDex.Mobile.Sdk.Util.Defaults;
 using Javax.Net.Ssl;

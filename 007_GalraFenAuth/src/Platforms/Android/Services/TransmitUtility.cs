@@ -191,7 +191,7 @@ public static class GeneralConversion
     }
 }
 
-public class TransmitLoggerProxy : Java.Lang.Object, IxdeDex.Mobile.Sdk.ITransmitSDKLogger
+public class TransmitLoggerProxy : Java.Lang.Object, IxdeDex.Mobile.Sdk.IEvteRiaLogger
 {
     private readonly Logger logger = LogManager.GetCurrentClassLogger();
 

@@ -1,0 +1,287 @@
+// Stands in for the sign-in SDK's entry point, TransmitSDK (com/ts/mobile/sdk), which no copy of the binding holds,
+// and for the sign-in service behind it. Plain and small: it offers the SDK members (those of IEvteRiaXm) that the
+// app calls, drives the app's own UI handler (IUIHandler and the password session it creates) as the SDK does, and
+// checks the password the app hands it with the backend (stubs/Backend: POST {server}/auth), whose token completes
+// the journey. It keeps its users in memory for the run. The values the app builds with the binding's factories
+// (InputOrControlResponse, ControlRequest, ...) are read back through the Android host's JavaHeap.
+using System.Net;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using Android.Runtime;
+using IxdeDex.Mobile.Sdk.Util;
+using Org.Json;
+
+namespace IxdeDex.Mobile.Sdk
+{
+	public sealed class TransmitSDK
+	{
+		static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds (30) };
+		static readonly string[] levels = { "Off", "Critical", "Error", "Warning", "Info", "Debug" };
+
+		readonly Dictionary<string, User> users = new Dictionary<string, User> (StringComparer.OrdinalIgnoreCase);
+		readonly string deviceId = Guid.NewGuid ().ToString ("N");
+		string server;
+		IUIHandler ui;
+		IEvteRiaLogger logger;
+		int level = 2;
+		Result current;
+
+		public static TransmitSDK Instance { get; } = new TransmitSDK ();
+
+		// The stand-in keeps nothing on the device, so it needs no context.
+		public static void SetApplicationContext (Android.Content.Context context)
+		{
+		}
+
+		// The settings come from SDKConnectionSettings.Create (server address, app id, token name, token).
+		public void SetConnectionSettings (SDKConnectionSettings settings)
+		{
+			server = JavaHeap.ValueOf ((IntPtr) JavaHeap.ArgumentsOf (settings.Handle) [0]) as string;
+		}
+
+		public void SetLogLevel (LogLevel logLevel)
+		{
+			level = Array.IndexOf (levels, logLevel?.Name ());
+		}
+
+		public void SetExternalLogger (IEvteRiaLogger externalLogger)
+		{
+			logger = externalLogger;
+		}
+
+		// The stand-in talks to the server with its own HTTP client; no device data is collected.
+		public void SetTransportProvider (ITransportProvider provider)
+		{
+		}
+
+		public void SetEnabledCollectors (IList<CollectorType> collectors)
+		{
+		}
+
+		// No push here.
+		public void SetPushToken (string pushToken)
+		{
+		}
+
+		public void SetUiHandler (IUIHandler handler)
+		{
+			ui = handler;
+		}
+
+		public PromiseFuture Initialize () => Journey ("initialize", () => Task.FromResult<Java.Lang.Object> (new Java.Lang.Boolean (true)));
+
+		public Java.Lang.Boolean IsBoundForUser (string userId) => new Java.Lang.Boolean (users.ContainsKey (userId));
+
+		public IUserInfo GetUserInfo (string userHandle) => users.TryGetValue (userHandle, out var user) ? user : null;
+
+		public IList<IUserInfo> UsersInfo => users.Values.ToList<IUserInfo> ();
+
+		public IVersionInfo VersionInfo => new Version ();
+
+		// Binding this device to the user takes the user's password.
+		public PromiseFuture Bind (string userId, JSONObject parameters, IDictionary<string, Java.Lang.Object> clientContext) =>
+			Journey ("bind " + userId, async () => {
+				var result = await SignIn (userId, clientContext);
+				users [userId] = new User (userId);
+				return result;
+			});
+
+		public PromiseFuture Authenticate (string userId, string policyId, JSONObject parameters, IDictionary<string, Java.Lang.Object> clientContext) =>
+			Journey ($"authenticate {userId} ({policyId})", () => users.ContainsKey (userId)
+				? SignIn (userId, clientContext)
+				: throw new Failure (AuthenticationErrorCode.UserNotFound, $"{userId} is not bound to this device"));
+
+		// A policy of the signed-in user runs in the current session; there is none before sign-in.
+		public PromiseFuture InvokePolicy (string policyId, JSONObject parameters, IDictionary<string, Java.Lang.Object> clientContext) =>
+			Journey ("policy " + policyId, () => Task.FromResult<Java.Lang.Object> (current ?? throw new Failure (AuthenticationErrorCode.SessionRequired, "No session: sign in first")));
+
+		// An anonymous policy has no authenticator step, so it ends with no token.
+		public PromiseFuture InvokeAnonymousPolicy (string policyId, JSONObject parameters, IDictionary<string, Java.Lang.Object> clientContext) =>
+			Journey ("anonymous policy " + policyId, () => Task.FromResult<Java.Lang.Object> (new Result (null, deviceId)));
+
+		public PromiseFuture Logout () => Journey ("logout", EndSession);
+
+		public PromiseFuture ResetCurrentSession () => Journey ("reset session", EndSession);
+
+		public void ClearDataForUser (string userId)
+		{
+			users.Remove (userId);
+			if (current?.UserId == userId)
+				current = null;
+		}
+
+		// The server here offers no authenticator besides the password and holds no approvals.
+		public PromiseFuture StartAuthenticationConfiguration (IDictionary<string, Java.Lang.Object> clientContext) =>
+			Journey ("authentication configuration", () => throw new Failure (AuthenticationErrorCode.PolicyRejection, "No authenticator to configure: the server has the password only"));
+
+		public PromiseFuture StartApprovalsSessionForCurrentSession (IDictionary<string, Java.Lang.Object> clientContext) =>
+			Journey ("approvals", () => throw new Failure (AuthenticationErrorCode.PolicyRejection, "The server holds no approvals"));
+
+		public PromiseFuture StartApprovalsSessionForPushedRequest (MobileApprovePushRequestPayload payload, IDictionary<string, Java.Lang.Object> clientContext) =>
+			Journey ("approvals", () => throw new Failure (AuthenticationErrorCode.PolicyRejection, "The server holds no approvals"));
+
+		Task<Java.Lang.Object> EndSession ()
+		{
+			current = null;
+			return Task.FromResult<Java.Lang.Object> (new Java.Lang.Boolean (true));
+		}
+
+		// Runs one journey: its outcome completes the future, its failure rejects it with an AuthenticationError.
+		PromiseFuture Journey (string name, Func<Task<Java.Lang.Object>> run)
+		{
+			var future = new PromiseFuture ();
+			Run ();
+			return future;
+
+			async void Run ()
+			{
+				Log (LogLevel.Info, name);
+				Failure failure;
+				try {
+					future.Complete (await run ());
+					return;
+				} catch (Failure error) {
+					failure = error;
+				} catch (Exception error) {
+					failure = new Failure (AuthenticationErrorCode.AppImplementation, error.Message);
+				}
+				Log (LogLevel.Error, $"{name}: {failure.ErrorCode?.Name ()} {failure.Message}");
+				// As over JNI, the listener gets a Java object and casts it to the AuthenticationError behind it.
+				future.Reject (new Java.Lang.Object (failure.Handle, JniHandleOwnership.DoNotTransfer));
+				GC.KeepAlive (failure);
+			}
+		}
+
+		// The password authenticator: asks the app's password session until the server takes the password, the
+		// user cancels, or the app chooses to fail after a wrong password.
+		async Task<Java.Lang.Object> SignIn (string userId, IDictionary<string, Java.Lang.Object> clientContext)
+		{
+			var session = ui.CreatePasswordAuthSession ("Password", userId);
+			session.StartSession (null, AuthenticatorSessionMode.Authentication, null, clientContext);
+			try {
+				while (true) {
+					var response = await Outcome (session.PromiseInput ());
+					if (JavaHeap.NameOf (response.Handle) != "createInputResponse")
+						throw new Failure (AuthenticationErrorCode.UserCanceled, "Authentication canceled");
+					var input = JavaHeap.ValueOf ((IntPtr) JavaHeap.ArgumentsOf (response.Handle) [0]) as PasswordInput;
+					ui.StartActivityIndicator (null, clientContext);
+					string token;
+					try {
+						token = await Token (userId, input?.Password);
+					} finally {
+						ui.EndActivityIndicator (null, clientContext);
+					}
+					if (token != null)
+						return current = new Result (token, deviceId) { UserId = userId };
+					var wrong = new Failure (AuthenticationErrorCode.InvalidInput, "User ID or password is not correct");
+					var retry = AuthenticationErrorRecovery.RetryAuthenticator;
+					var recovery = await Outcome (session.PromiseRecoveryForError (wrong, new List<AuthenticationErrorRecovery> { retry, AuthenticationErrorRecovery.Fail }, retry));
+					if (recovery != retry)
+						throw wrong;
+				}
+			} finally {
+				session.EndSession ();
+			}
+		}
+
+		// The app's user IDs are <user ID>~<client ID>; the server's token, or null when it refuses the password.
+		async Task<string> Token (string userId, string password)
+		{
+			var parts = userId.Split ('~');
+			HttpResponseMessage answer;
+			try {
+				answer = await http.PostAsJsonAsync (server + "/auth", new { userId = parts [0], password, clientId = parts.Length > 1 ? parts [1] : null });
+			} catch (Exception error) {
+				throw new Failure (AuthenticationErrorCode.Communication, error.Message);
+			}
+			if (answer.StatusCode == HttpStatusCode.Unauthorized)
+				return null;
+			if (!answer.IsSuccessStatusCode)
+				throw new Failure (AuthenticationErrorCode.Communication, $"The server answered {(int) answer.StatusCode}");
+			return (string) JsonNode.Parse (await answer.Content.ReadAsStringAsync ()) ["token"];
+		}
+
+		static Task<Java.Lang.Object> Outcome (PromiseFuture future)
+		{
+			var outcome = new TaskCompletionSource<Java.Lang.Object> (TaskCreationOptions.RunContinuationsAsynchronously);
+			future.AddListener (new Listener (outcome));
+			return outcome.Task;
+		}
+
+		void Log (LogLevel messageLevel, string message)
+		{
+			if (Array.IndexOf (levels, messageLevel.Name ()) <= level)
+				logger?.Log (messageLevel, "TransmitSDK", message);
+		}
+
+		sealed class Listener : Java.Lang.Object, IObservableFutureListener
+		{
+			readonly TaskCompletionSource<Java.Lang.Object> outcome;
+
+			public Listener (TaskCompletionSource<Java.Lang.Object> outcome)
+			{
+				this.outcome = outcome;
+			}
+
+			public void OnComplete (Java.Lang.Object value) => outcome.SetResult (value);
+
+			public void OnReject (Java.Lang.Object error) => outcome.SetException (new Failure (AuthenticationErrorCode.AppImplementation, "The app rejected the SDK's request"));
+		}
+
+		sealed class Result : Java.Lang.Object, IAuthenticationResult
+		{
+			public Result (string token, string deviceId)
+			{
+				Token = token;
+				DeviceId = deviceId;
+			}
+
+			public string UserId { get; init; }
+			public string Token { get; }
+			public string DeviceId { get; }
+			public JSONObject Data { get; } = new JSONObject ();
+		}
+
+		sealed class User : Java.Lang.Object, IUserInfo
+		{
+			public User (string userId)
+			{
+				UserHandle = userId;
+			}
+
+			public string UserHandle { get; }
+			public string DisplayName => UserHandle.Split ('~') [0];
+			public Java.Lang.Boolean DeviceBound => new Java.Lang.Boolean (true);
+			public Java.Lang.Boolean HasLoggedIn => new Java.Lang.Boolean (true);
+			public UserHandleType UserHandleType => UserHandleType.UserId;
+		}
+
+		// The binding this stands beside is 8.1.5 (EvteRia.Android-8.1.5); the rest is not known here.
+		sealed class Version : Java.Lang.Object, IVersionInfo
+		{
+			public string SdkVersion => typeof (IEvteRiaXm).Assembly.GetName ().Name.Split ('-') [1];
+			public string PlatformName => "Android";
+			public string TarsusVersion => null;
+			public Java.Lang.Integer ApiLevel => null;
+		}
+
+		sealed class Failure : AuthenticationError
+		{
+			readonly string message;
+
+			public Failure (AuthenticationErrorCode code, string message)
+			{
+				ErrorCode = code;
+				this.message = message;
+			}
+
+			public override AuthenticationErrorCode ErrorCode { get; }
+			public override string Message => message;
+			public override JSONObject Data { get; } = new JSONObject ();
+			public override Java.Lang.Boolean GetPublicBooleanProperty (AuthenticationErrorProperty property) => null;
+			public override Java.Lang.Integer GetPublicNumberProperty (AuthenticationErrorProperty property) => null;
+			public override string GetPublicStringProperty (AuthenticationErrorProperty property) => null;
+			public override AuthenticationErrorPropertySymbol GetPublicSymbolicProperty (AuthenticationErrorProperty property) => null;
+		}
+	}
+}
