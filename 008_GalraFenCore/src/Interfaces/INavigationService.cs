@@ -6,11 +6,6 @@ namespace GalraFen.Core.Interfaces
     public interface INavigationService
     {
         /// <summary>
-        /// The type parameter must be a Page.
-        /// </summary>
-        Task NavigateToScreen<T>(object parameter = null) where T : Page;
-
-        /// <summary>
         /// The flags default to false, so a plain call animates nothing, pushes without a modal and
         /// keeps the existing stack.
         /// </summary>
