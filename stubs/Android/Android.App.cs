@@ -43,4 +43,20 @@ namespace Android.App
 		public Dialog (Android.Content.Context context) { }
 		public Dialog (Android.Content.Context context, int themeResId) { }
 	}
+
+	public partial class Activity
+	{
+		Android.Views.IWindowManager windowManager;
+
+		public virtual Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; } = Android.Content.PM.ScreenOrientation.Unspecified;
+
+		public Android.Views.IWindowManager WindowManager => windowManager ??= new ActivityWindowManager (this);
+
+		class ActivityWindowManager : Java.Lang.Object, Android.Views.IWindowManager
+		{
+			public ActivityWindowManager (Activity activity) => DefaultDisplay = new Android.Views.Display (activity);
+
+			public Android.Views.Display DefaultDisplay { get; }
+		}
+	}
 }

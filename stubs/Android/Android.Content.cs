@@ -47,4 +47,26 @@ namespace Android.Content
 	public partial interface ISharedPreferencesEditor : IJavaObject, IJavaPeerable
 	{
 	}
+
+	// The intent's action, data and extras, kept in managed memory.
+	public partial class Intent
+	{
+		public const string ActionView = "android.intent.action.VIEW";
+
+		public Intent (string action) { Action = action; }
+
+		public string Action { get; set; }
+
+		public string DataString { get; set; }
+
+		public Android.OS.Bundle Extras { get; private set; }
+
+		public Intent PutExtra (string name, string value)
+		{
+			(Extras ??= new Android.OS.Bundle ()).PutString (name, value);
+			return this;
+		}
+
+		public string GetStringExtra (string name) => Extras?.GetString (name);
+	}
 }

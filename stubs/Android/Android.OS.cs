@@ -60,4 +60,22 @@ namespace Android.OS
 		None = 0,
 		ReturnValue = 1,
 	}
+
+	// Bundle's values (the app's extras), kept in managed memory.
+	public sealed partial class Bundle
+	{
+		readonly System.Collections.Generic.Dictionary<string, Java.Lang.Object> values = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> ();
+
+		public bool IsEmpty => values.Count == 0;
+
+		public bool ContainsKey (string key) => values.ContainsKey (key);
+
+		public Java.Lang.Object Get (string key) => values.TryGetValue (key, out var value) ? value : null;
+
+		public string GetString (string key) => Get (key)?.ToString ();
+
+		public void PutString (string key, string value) => values[key] = value == null ? null : new Java.Lang.String (value);
+
+		public System.Collections.Generic.ICollection<string> KeySet () => values.Keys;
+	}
 }

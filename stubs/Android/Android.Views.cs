@@ -77,4 +77,27 @@ namespace Android.Views
 	{
 		protected Surface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	public enum SurfaceOrientation
+	{
+		Rotation0 = 0,
+		Rotation90 = 1,
+		Rotation180 = 2,
+		Rotation270 = 3,
+	}
+
+	// The screen: turned as the activity's requested orientation asks (no sensor here).
+	public partial class Display : Java.Lang.Object
+	{
+		readonly Android.App.Activity activity;
+
+		internal Display (Android.App.Activity activity) { this.activity = activity; }
+
+		public SurfaceOrientation Rotation => activity.RequestedOrientation == Android.Content.PM.ScreenOrientation.Landscape ? SurfaceOrientation.Rotation90 : SurfaceOrientation.Rotation0;
+	}
+
+	public partial interface IWindowManager
+	{
+		Display DefaultDisplay { get; }
+	}
 }

@@ -14,6 +14,11 @@ public partial class FlyoutMenuContent : ContentView
 {
     private const string SpacerCardType = "spacer";
 
+    public FlyoutMenuContent()
+    {
+        InitializeComponent();
+    }
+
     /// <summary>
     /// Creates the template for a single menu entry: a clickable row with the title and an optional link icon.
     /// </summary>
@@ -24,7 +29,7 @@ public partial class FlyoutMenuContent : ContentView
         return new DataTemplate(() =>
         {
             var menuItem = new ClickableCustomGrid();
-            menuItem.SetValue(GalraFen.Core.Accessibility.AccessibilityTraitsProperty, GalraFen.Core.AccessibilityTrait.Button);
+            menuItem.SetValue(GalraFen.Core.Accessibility.AccessibilityTraitsProperty, GalraFen.Core.Accessibility.AccessibilityTrait.Button);
             // Screen-reader activation and the tap gesture below bind to the same command and
             // parameter, so both paths navigate identically with the item as argument.
             menuItem.SetBinding(A11yClickableCommandProperty, new Binding("BindingContext.NavigateCommand", source: flyoutContent));

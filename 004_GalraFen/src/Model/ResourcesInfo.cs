@@ -1,4 +1,3 @@
-using GalraFen.Core.Business;
 using GalraFen.Core.Models;
 using Newtonsoft.Json;
 using System;

@@ -1,4 +1,3 @@
-using GalraFen.Core.Models.Endpoints;
 using GalraFen.Core.Models;
 using GalraFen.Interfaces;
 using GalraFen.Model;
@@ -10,9 +9,7 @@ using System.Threading.Tasks;
 
 using System.Resources;
 using System.Linq.Expressions;
-using static GalraFen.Core.Enumeration.MidevoEnums;
 using GalraFen.Core.Util;
-using static GalraFen.Core.WelriTix;
 
 namespace GalraFen.Services
 {

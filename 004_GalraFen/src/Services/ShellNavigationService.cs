@@ -4,7 +4,6 @@ using GalraFen.Core.Constants;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.IOC.Services;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;

@@ -10,7 +10,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
 using GalraFen.Core.Extensions;
-using GalraFen.Helpers;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Constants;
 using GalraFen.Interfaces;

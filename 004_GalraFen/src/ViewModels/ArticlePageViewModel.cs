@@ -64,7 +64,7 @@ namespace GalraFen.ViewModels
                 SetProperty(ref _articleCardList, value);
                 if (_articleCardList.IsNullOrEmpty())
                 {
-                    ArticleCardLayoutState = LayoutState.NoData;
+                    ArticleCardLayoutState = LayoutState.Empty;
                 }
             }
         }
@@ -248,7 +248,7 @@ namespace GalraFen.ViewModels
                             }
                             index++;
                         }
-                        FetchPageDataLayoutState = LayoutState.Loaded;
+                        FetchPageDataLayoutState = LayoutState.Success;
                     }
                     if (!IsFaqViewAll)
                     {
@@ -257,7 +257,7 @@ namespace GalraFen.ViewModels
                     // Card state is set to Loaded in both modes, right after the fetch command has
                     // started, so it can be overwritten later by GetPromotionData or the
                     // ArticleCardList setter.
-                    ArticleCardLayoutState = LayoutState.Loaded;
+                    ArticleCardLayoutState = LayoutState.Success;
 
                 }
                 catch (Exception ex)
@@ -362,20 +362,20 @@ namespace GalraFen.ViewModels
                 }
                 else if (promoresponse?.Promotions != null && promoresponse?.Promotions?.Length > 0)
                 {
-                    FetchPageDataLayoutState = LayoutState.Loaded;
+                    FetchPageDataLayoutState = LayoutState.Success;
                     BannerPromotionList = promoresponse?.Promotions?.ToRangeObservableCollection();
                 }
                 //Setting cards
                 if (promoresponse != null && promoresponse?.Articles?.Length > 0)
                 {
-                    ArticleCardLayoutState = LayoutState.Loaded;
+                    ArticleCardLayoutState = LayoutState.Success;
 
                     // Going through the ArticleCardList setter switches the card state to NoData
                     // when the list is empty, which overrides Loaded set just above.
                     ArticleCardList = promoresponse?.Articles?.ToRangeObservableCollection();
                     ArticleTitle = promoresponse?.ArticleHeader;
                     ArticleHeaderTitle = string.Empty;
-                    ArticleCardLayoutState = LayoutState.Loaded;
+                    ArticleCardLayoutState = LayoutState.Success;
                 }
             }
             else
@@ -443,7 +443,7 @@ namespace GalraFen.ViewModels
                                 SelectedComponentName = "Promotion";
                                 AdditionalInfo Additionalinfo = LogSettings.Instance.AdditionalInfo;
                                 // Usage Logging
-                                var actionTxt = LinkType.INTERNAL.Equals(CommonUtil.GetLinkType(searchLink.LinkType)) ? "Internal Link" : "External Link";
+                                var actionTxt = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(searchLink.LinkType)) ? "Internal Link" : "External Link";
                                 UsageLogging.Instance.UsageEventAsync(actionTxt, "Link Click", searchLink?.LinkDisplayText, Additionalinfo, searchLink.LinkHref);
                                 await InternalProcessLink(searchLink).ConfigureAwait(true);
                             }

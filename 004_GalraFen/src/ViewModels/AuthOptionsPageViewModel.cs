@@ -512,8 +512,8 @@ namespace GalraFen.ViewModels
                             }
                         }
                     }
-                    FetchPageDataLayoutState = LayoutState.Loaded;
-                    NavBarLayoutState = LayoutState.Loaded;
+                    FetchPageDataLayoutState = LayoutState.Success;
+                    NavBarLayoutState = LayoutState.Success;
                 }
                 else
                 {

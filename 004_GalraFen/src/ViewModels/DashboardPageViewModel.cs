@@ -64,8 +64,8 @@ namespace GalraFen.ViewModels
         bool _itemShadowRequired;
         private string _expandToViewText;
         private YourNetworkCard yourNetworkCardData;
-        private LayoutState _cardTemplateLayoutState = LayoutState.LoadingState;
-        private LayoutState _yourNetworkLayoutState = LayoutState.LoadingState;
+        private LayoutState _cardTemplateLayoutState = LayoutState.Loading;
+        private LayoutState _yourNetworkLayoutState = LayoutState.Loading;
         private bool _callDashboardAPI;
 
         #endregion
@@ -645,7 +645,7 @@ namespace GalraFen.ViewModels
                 // Stops the cached promo call at the end of this method from running after a
                 // forced refresh.
                 _cachedPromocall = false;
-                ShortcutsLayoutState = LayoutState.LoadingState;
+                ShortcutsLayoutState = LayoutState.Loading;
                 var endpointUrls = await CoreUtility.Instance.getEndpointUrls();
                 var apiEndPointUrls = endpointUrls;
                 string refreshApsUri = apiEndPointUrls.CommonUrls.RefreshSessionForPerson;
@@ -667,7 +667,7 @@ namespace GalraFen.ViewModels
                     GlobalSettings.Instance.IraRefreshDashboard = false;
                     GlobalSettings.Instance.IraRefreshRLP = true;
                     GlobalSettings.Instance.IraPromoRefresh = true;
-                    ShortcutsLayoutState = LayoutState.SuccessState;
+                    ShortcutsLayoutState = LayoutState.Success;
                     // Runs with callAPI false. It reloads components only when the launch or
                     // deep-link state calls for it.
                     DashboardAPICalls();
@@ -762,7 +762,7 @@ namespace GalraFen.ViewModels
         /// </summary>
         private async Task UpdatePromo(bool overrideCache = false)
         {
-            ArticleCardLayoutState = LayoutState.SuccessState;
+            ArticleCardLayoutState = LayoutState.Success;
             apiEndPoints ??= await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
             if (string.IsNullOrWhiteSpace(_bannerPromoUrl))
             {
@@ -808,12 +808,12 @@ namespace GalraFen.ViewModels
                 // replaced.
                 UpdateBannerPeek();
                 BannerPromotionList.ForEach(x => x.IsLoading = false);
-                PromoCardLayoutState = LayoutState.SuccessState;
+                PromoCardLayoutState = LayoutState.Success;
             }
             else
             {
                 IsBannerPromosAvailable = false;
-                PromoCardLayoutState = LayoutState.NoDataState;
+                PromoCardLayoutState = LayoutState.Empty;
                 CheckIfDashboardIsEmpty();
                 LogUtil.Instance.Error(LoggerName, "BannerPromoUrl response is null: UpdatePromo");
             }
@@ -835,7 +835,7 @@ namespace GalraFen.ViewModels
         /// </summary>
         private async Task AddDataCardControls(bool overrideCache = false)
         {
-            CardTemplateLayoutState = LayoutState.LoadingState;
+            CardTemplateLayoutState = LayoutState.Loading;
             apiEndPoints ??= await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
             if (string.IsNullOrWhiteSpace(_dataCardListUrl))
             {
@@ -853,7 +853,7 @@ namespace GalraFen.ViewModels
             IsDCBusy = false;
             if (cardList != null && cardList?.DataCards?.Length > 0)
             {
-                CardTemplateLayoutState = LayoutState.SuccessState;
+                CardTemplateLayoutState = LayoutState.Success;
                 if (DeviceInfo.Platform == DevicePlatform.iOS)
                 {
                     // On iOS the collection is assigned through the dispatcher, so the binding
@@ -877,7 +877,7 @@ namespace GalraFen.ViewModels
             }
             else
             {
-                CardTemplateLayoutState = LayoutState.NoDataState;
+                CardTemplateLayoutState = LayoutState.Empty;
                 CheckIfDashboardIsEmpty();
                 // No data-card response was valid, so this section counts as empty for the
                 // dashboard check.
@@ -1248,21 +1248,21 @@ namespace GalraFen.ViewModels
                         // A card with neither title nor description counts as no data.
                         if (string.IsNullOrEmpty(YourNetworkCardData.Title) && string.IsNullOrEmpty(YourNetworkCardData.Description))
                         {
-                            YourNetworkLayoutState = LayoutState.NoDataState;
+                            YourNetworkLayoutState = LayoutState.Empty;
                         }
                         else
                         {
-                            YourNetworkLayoutState = LayoutState.SuccessState;
+                            YourNetworkLayoutState = LayoutState.Success;
                         }
                     }
                     else
                     {
-                        YourNetworkLayoutState = LayoutState.NoDataState;
+                        YourNetworkLayoutState = LayoutState.Empty;
                     }
                 }
                 else
                 {
-                    YourNetworkLayoutState = LayoutState.NoDataState;
+                    YourNetworkLayoutState = LayoutState.Empty;
                 }
             }
             catch (Exception e)

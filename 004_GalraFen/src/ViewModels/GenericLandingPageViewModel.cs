@@ -11,12 +11,12 @@ using GalraFen.Core.Extensions;
 using System.Threading;
 using GalraFen.Core.Constants;
 using Microsoft.Maui.Controls;
-using GalraFen.Core.LocalStorage;
 using System.Linq;
 using GalraFen.Core.Util;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Events;
 using GalraFen.Core.Helpers;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.ViewModels
 {
@@ -56,7 +56,7 @@ namespace GalraFen.ViewModels
 
         private RowModule _paidTimeOffCategoryList;
 
-        private LayoutState _bannerFetchPageDataLayoutState = LayoutState.Loaded;
+        private LayoutState _bannerFetchPageDataLayoutState = LayoutState.Success;
         private string _DestinationSpeechText;
         private bool _itemShadowRequired;
         #endregion
@@ -391,7 +391,7 @@ namespace GalraFen.ViewModels
             // refresh request.
             if (GlobalSettings.Instance.IraRefreshDashboard)
             {
-                await NavigationService.TryNavigateAsync($"{Constants.Pages.MenuPage}/NavigationPage/CommonDashboardPage", isRefreshDashBoardNeeded: true).ConfigureAwait(true);
+                await NavigationService.TryNavigateAsync($"{Constants.Pages.MenuPage}/NavigationPage/CommonDashboardPage").ConfigureAwait(true);
             }
 
             //Custom Page event logging for page presentation analytics
@@ -449,9 +449,9 @@ namespace GalraFen.ViewModels
                 if (GenericLandingData == null)
                 {
                     IsApiFailed = true;
-                    PageHeaderLayoutState = LayoutState.Failed;
+                    PageHeaderLayoutState = LayoutState.Error;
                     FetchCardLayoutState = LayoutState.Error;
-                    BannerFetchPageDataLayoutState = LayoutState.Failed;
+                    BannerFetchPageDataLayoutState = LayoutState.Error;
                 }
                 else
                 {
@@ -459,9 +459,9 @@ namespace GalraFen.ViewModels
                     // Otherwise the header area shows its failed state even though the other
                     // sections may load.
                     if (string.IsNullOrWhiteSpace(GenericLandingData?.ScreenHeaderTitle))
-                        PageHeaderLayoutState = LayoutState.Failed;
+                        PageHeaderLayoutState = LayoutState.Error;
                     else
-                        PageHeaderLayoutState = LayoutState.Loaded;
+                        PageHeaderLayoutState = LayoutState.Success;
 
                     CategoryList = GenericLandingData?.CategoryModuleList?.ToRangeObservableCollection();
 
@@ -471,9 +471,9 @@ namespace GalraFen.ViewModels
                     // The balance banner depends solely on BannerRowModule. When it is absent, the
                     // banner area is marked failed independently of the category cards.
                     if (PaidTimeOffList != null)
-                        BannerFetchPageDataLayoutState = LayoutState.Loaded;
+                        BannerFetchPageDataLayoutState = LayoutState.Success;
                     else
-                        BannerFetchPageDataLayoutState = LayoutState.Failed;
+                        BannerFetchPageDataLayoutState = LayoutState.Error;
 
                     if (CategoryList != null && CategoryList.Any())
                     {
@@ -502,10 +502,10 @@ namespace GalraFen.ViewModels
                             }
                         }
                         #endregion
-                        FetchCardLayoutState = LayoutState.Loaded;
+                        FetchCardLayoutState = LayoutState.Success;
                     }
                     else
-                        FetchCardLayoutState = LayoutState.Failed;
+                        FetchCardLayoutState = LayoutState.Error;
 
                     // The FSA/HSA promo analytics event is sent only when the promo flag is set
                     // and a non-empty analytics text exists.
@@ -604,12 +604,12 @@ namespace GalraFen.ViewModels
                                 SelectedComponentName = "Promotion";
                                 var additionalInfo = LogSettings.Instance.AdditionalInfo;
                                 //Internal Link within the App.
-                                if (LinkType.Internal.Equals(CommonUtil.GetLinkType(mobileLink.LinkType)))
+                                if (LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(mobileLink.LinkType)))
                                     UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", mobileLink?.LinkDisplayText, additionalInfo, mobileLink.LinkHref);
                                 else //External Link like s href="tel"/"email"/"https"
                                     UsageLogging.Instance.UsageEventAsync("External Link", "Link Click", mobileLink?.LinkDisplayText, additionalInfo, mobileLink.LinkHref);
 
-                                await InternalProcessLink(mobileLink, isRefreshDashBoardNeeded: true).ConfigureAwait(true);
+                                await InternalProcessLink(mobileLink).ConfigureAwait(true);
                             }
                         }
                     }

@@ -109,12 +109,12 @@ namespace GalraFen.ViewModels
                     FetchPageDataLayoutState = LayoutState.Success;
                 }
                 else {
-                    FetchPageDataLayoutState = LayoutState.Failure;
+                    FetchPageDataLayoutState = LayoutState.Error;
                 }
             }
             catch (Exception ex)
             {
-                FetchPageDataLayoutState = LayoutState.Failure;
+                FetchPageDataLayoutState = LayoutState.Error;
                 LogUtil.Instance.Error(LoggerName, ex, "LegalInformationPageViewModel FetchDataAsync Failed.");
             }
         }

@@ -6,7 +6,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.ViewModels;
 using CommunityToolkit.Maui.Core;
-using CommunityToolkit.Maui.Extensions;
 
 namespace GalraFen.ViewModels
 {

@@ -3,9 +3,6 @@ using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.ViewModels;
-using GalraFen.MissedHours;
-using GalraFen.Views.MobileHome;
-using GalraFen.Views.TimeOff.TimeOff;
 
 namespace GalraFen.ViewModels;
 /// <summary>
@@ -51,7 +48,7 @@ public class PerformanceViewModel : CommonViewModelBase
 
         // The token is kept so OnDisAppearing can unsubscribe; without that, handlers would pile
         // up on every appearance.
-        eventToken = Services.Messaging.Subscribe(this, Core.Enumeration.MessagingEnum.AddPerfomance, (source, msg) =>
+        eventToken = Services.Messaging.Subscribe(this, Core.Enumeration.MessagingEnum.StopWatchUpdate, (source, msg) =>
         {
             // The message payload is cast dynamically to Watch, so a payload of another type
             // throws at runtime.

@@ -16,8 +16,7 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using static GalraFen.Core.WelriTix;
-using GalraFen.Model.ModelHelper;
+using WelriTix = GalraFen.Core.WelriTix;
 
 namespace GalraFen.ViewModels
 {
@@ -259,7 +258,7 @@ namespace GalraFen.ViewModels
         /// <summary>
         /// This method fetches the data from Personal info API.
         /// </summary>
-        /// <returns>A Task that holds FetchPageDataLayoutState as LayoutState.Loaded.</returns>
+        /// <returns>A Task that holds FetchPageDataLayoutState as LayoutState.Success.</returns>
         public override async Task FetchDataAsync(CancellationToken cancellationToken)
         {
             try
@@ -364,7 +363,7 @@ namespace GalraFen.ViewModels
                         await showEmptyScreenInfo();
                     }
                     PersonalInfoDataList = personalInfoData;
-                    FetchPageDataLayoutState = LayoutState.Loaded;
+                    FetchPageDataLayoutState = LayoutState.Success;
                 }
                 else
                 {
@@ -377,7 +376,7 @@ namespace GalraFen.ViewModels
             {
                 // Loaded is set before the empty screen so the page leaves the loading state even
                 // on failure.
-                this.FetchPageDataLayoutState = LayoutState.Loaded;
+                this.FetchPageDataLayoutState = LayoutState.Success;
                 await showEmptyScreenInfo();
                 LogUtil.Instance.Error(nameof(PersonalInformationPageViewModel), ex.Message, "FetchDataAsync");
             }

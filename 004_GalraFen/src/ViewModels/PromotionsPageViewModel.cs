@@ -2,7 +2,6 @@ using CommunityToolkit.Maui.Core.Extensions;
 using GalraFen.Core;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Enumeration;
-using GalraFen.Core.EventsArgs;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
@@ -178,7 +177,7 @@ namespace GalraFen.ViewModels
                 // Loading, because neither branch runs.
                 if (promoresponse?.Promotions != null && promoresponse?.Promotions?.Length == 0)
                 {
-                    FetchPageDataLayoutState = LayoutState.NoData;
+                    FetchPageDataLayoutState = LayoutState.Empty;
                 }
                 else
                 {

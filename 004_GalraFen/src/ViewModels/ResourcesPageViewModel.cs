@@ -1,14 +1,12 @@
 using System.ComponentModel;
 using GalraFen.Core;
 using GalraFen.Core.Constants;
-using GalraFen.Core.Constants.CustomerServeyLoggingConstants;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Events;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using GalraFen.Core.Services.Interfaces;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
 using GalraFen.Interfaces;
@@ -200,7 +198,7 @@ namespace GalraFen.ViewModels
                 //If header and footer is not displayed, need to show top header for the page.
                 if (!HasFooterVisible)
                 {
-                    ((ViewModelBase)this).HeaderImageNeeded = false;
+                    this.HeaderImageNeeded = false;
                     // With no footer, the page supplies its own title, preferring the header title
                     // over the plain page title.
                     if (_resourcesInfo.PageHeader is not null)

@@ -3,11 +3,9 @@ using GalraFen.Core.Constants;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.LogWrapper;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
-using GalraFen.Core.Util.CommonEnumUtil;
 using GalraFen.Core.ViewModels;
 using CommunityToolkit.Mvvm.Input;
 using System;
@@ -66,8 +64,8 @@ namespace GalraFen.ViewModels
             // resign-activation subscription is skipped.
             if (GlobalSettings.Instance.IraRefreshDashboard)
             {
-                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Page_Loading;
-                NavBarLayoutState = Core.Enumeration.LayoutState.Page_Loading;
+                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Loading;
+                NavBarLayoutState = Core.Enumeration.LayoutState.Loading;
             }
             else
             {
@@ -99,8 +97,8 @@ namespace GalraFen.ViewModels
             }
             if (GlobalSettings.Instance.IraRefreshDashboard)
             {
-                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Page_Loading;
-                NavBarLayoutState = Core.Enumeration.LayoutState.Page_Loading;
+                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Loading;
+                NavBarLayoutState = Core.Enumeration.LayoutState.Loading;
                 // During a dashboard refresh this page is left so the refresh happens on the
                 // previous screen.
                 await NavigationService.TryNavigateBackAsync().ConfigureAwait(true);
@@ -111,7 +109,7 @@ namespace GalraFen.ViewModels
         {
             try
             {
-                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Page_Loading;
+                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Loading;
                 // The URL is built only once; a missing base URL still produces a string such as
                 // "?MyPage", so it is not rebuilt on later calls.
                 if (string.IsNullOrWhiteSpace(_slcUrl))
@@ -169,20 +167,20 @@ namespace GalraFen.ViewModels
                     }
                 }
 
-                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Page_Loaded;
+                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Success;
                 // A null list at this point means neither response supplied cards, which is shown
                 // as an error rather than an empty page.
                 if(SmallLinkCard == null)
                 {
                     SmallLinkCard = [];
-                    FetchPageDataLayoutState = Core.Enumeration.LayoutState.Page_Error;
+                    FetchPageDataLayoutState = Core.Enumeration.LayoutState.Error;
                 }
 
             }
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex, "****************** Failed in GetSLCData");
-                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Page_Error;
+                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Error;
             }
         }
 

@@ -1,11 +1,9 @@
-using GalraFen.Intf;
 using GalraFen.Core;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.LogWrapper;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
@@ -136,8 +134,8 @@ namespace GalraFen.ViewModels
         {
             try
             {
-                PageHeaderLayoutState = LayoutState.Page_Loading;
-                FetchPageDataLayoutState = LayoutState.Page_Loading;
+                PageHeaderLayoutState = LayoutState.Loading;
+                FetchPageDataLayoutState = LayoutState.Loading;
                 StatusTrackerList statustrackerData = null;
 
                 if (string.IsNullOrWhiteSpace(statustrackerUrl))
@@ -174,8 +172,8 @@ namespace GalraFen.ViewModels
                         HeaderImageNeeded = false;
                         Title = statustrackerData.TitleText;
                     }
-                    PageHeaderLayoutState = LayoutState.Page_Loaded;
-                    FetchPageDataLayoutState = LayoutState.Page_Loaded;
+                    PageHeaderLayoutState = LayoutState.Success;
+                    FetchPageDataLayoutState = LayoutState.Success;
 
                 }                
             }
@@ -184,7 +182,7 @@ namespace GalraFen.ViewModels
                 LogUtil.Instance.Error(LoggerName, ex?.StackTrace,nameof(GetStatusTrackerDataAsync));                
                 // Only the page content is set to error here; the page header state stays at
                 // Page_Loading.
-                FetchPageDataLayoutState = LayoutState.Page_Error;
+                FetchPageDataLayoutState = LayoutState.Error;
             }
         }
         public override async Task RetryDataAsync(System.Threading.CancellationToken cancellationToken)

@@ -1,4 +1,3 @@
-using GalraFen.Core.Interface.Service;
 using GalraFen.Core.ViewModels;
 
 namespace GalraFen.Views;

@@ -8,6 +8,7 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Services;
 using GalraFen.Core.ViewModels;
 using GalraFen.Model;
+using WelriTix = GalraFen.Core.WelriTix;
 
 namespace GalraFen.ViewModels.Styleguide
 {

@@ -4,7 +4,6 @@ using GalraFen.Core.Extensions;
 using GalraFen.Core.ViewModels;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.PubSub;
-using GalraFen.Core.BaseControllers;
 using GalraFen.Core.Events;
 using GalraFen.Core.Models;
 

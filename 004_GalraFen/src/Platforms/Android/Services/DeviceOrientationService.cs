@@ -52,9 +52,9 @@ namespace GalraFen.Platforms.Android.Services
             // User, which releases the lock.
             switch (orientation)
             {
-                case DeviceOrientation.Portrait:
+                case DeviceOrientation.portraitOnly:
                     return global::Android.Content.PM.ScreenOrientation.Portrait;
-                case DeviceOrientation.Landscape:
+                case DeviceOrientation.landscapeOnly:
                     return global::Android.Content.PM.ScreenOrientation.Landscape;
                 case DeviceOrientation.Undefined:
                     return global::Android.Content.PM.ScreenOrientation.User;
@@ -67,13 +67,13 @@ namespace GalraFen.Platforms.Android.Services
             switch (surfaceOrientation)
             {
                 case global::Android.Views.SurfaceOrientation.Rotation0:
-                    return DeviceOrientation.Portrait;
+                    return DeviceOrientation.portraitOnly;
                 case global::Android.Views.SurfaceOrientation.Rotation180:
-                    return DeviceOrientation.PortraitInverted;
+                    return DeviceOrientation.portraitFlipped;
                 case global::Android.Views.SurfaceOrientation.Rotation90:
-                    return DeviceOrientation.Landscape;
+                    return DeviceOrientation.landscapeOnly;
                 case global::Android.Views.SurfaceOrientation.Rotation270:
-                    return DeviceOrientation.LandscapeInverted;
+                    return DeviceOrientation.landscapeFlipped;
                 default:
                     return DeviceOrientation.Undefined;
             }
