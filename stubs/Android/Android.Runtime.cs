@@ -221,7 +221,7 @@ namespace Android.Runtime
 		public static T[] GetArray<T> (IntPtr array_ptr) { return null; }
 		public static T[] GetArray<T> (Java.Lang.Object[] array) { return array == null ? null : Array.ConvertAll (array, o => (T) (object) o); }
 		public static IntPtr NewArray<T> (T[] array) { return IntPtr.Zero; }
-		public static IntPtr NewArray (Array value, Type elementType) { return IntPtr.Zero; }
+		public static IntPtr NewArray (Array value, Type elementType = null) { return IntPtr.Zero; }
 		public static void CopyArray<T> (IntPtr src, T[] dest) { }
 		public static void CopyArray<T> (T[] src, IntPtr dest) { }
 		public static void CopyArray (IntPtr src, Array dest, Type elementType) { }

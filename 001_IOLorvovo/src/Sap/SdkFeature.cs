@@ -5,7 +5,7 @@ using Java.Interop;
 namespace IO.Lorvovo.Sap {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sap']/class[@name='SdkFeature']"
 	[global::Android.Runtime.Register ("io/lorvovo/sap/SdkFeature", DoNotGenerateAcw=true)]
-	public sealed partial class SdkFeature : global::Java.Lang.Enum {
+	public unsafe sealed partial class SdkFeature : global::Java.Lang.Enum {
 		/// <summary>
 		/// One JniPeerMembers per wrapper caches the Java class and the method and field IDs looked
 		/// up through it, so every accessor below resolves its member by the signature string it

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace IO.Lorvovo.Sap {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sap']/class[@name='SdkLicenseInfo']"
 	[global::Android.Runtime.Register ("io/lorvovo/sap/SdkLicenseInfo", DoNotGenerateAcw=true)]
-	public sealed partial class SdkLicenseInfo : global::Java.Lang.Object {
+	public unsafe sealed partial class SdkLicenseInfo : global::Java.Lang.Object {
 		/// <summary>
 		/// Member cache for io/lorvovo/sap/SdkLicenseInfo, whose getters and componentN methods
 		/// are looked up through it by signature.

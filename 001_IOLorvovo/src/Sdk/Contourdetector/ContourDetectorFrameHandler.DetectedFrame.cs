@@ -211,7 +211,7 @@ namespace IO.Lorvovo.Sdk.Contourdetector {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='io.lorvovo.sdk.contourdetector']/class[@name='ContourDetectorFrameHandler.DetectedFrame']/constructor[@name='ContourDetectorFrameHandler.DetectedFrame' and count(parameter)=8 and parameter[1][@type='io.lorvovo.sdk.core.contourdetector.DetectionStatus'] and parameter[2][@type='java.util.List&lt;android.graphics.PointF&gt;'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='double'] and parameter[7][@type='android.graphics.Rect'] and parameter[8][@type='java.util.List&lt;io.lorvovo.sdk.contourdetector.AspectRatio&gt;']]"
 			[Register (".ctor", "(Lio/lorvovo/sdk/core/contourdetector/DetectionStatus;Ljava/util/List;IIIDLandroid/graphics/Rect;Ljava/util/List;)V", "")]
-			public unsafe DetectedFrame (global::IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus detectionStatus, global::System.Collections.Generic.IList<global::Android.Graphics.PointF>? polygon, int frameOrientation, int frameWidth, int frameHeight, double detectionScore, global::Android.Graphics.Rect? finderRect, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Contourdetector.AspectRatio>? requiredPageAspectRatios) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe DetectedFrame (global::IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus detectionStatus, global::System.Collections.Generic.IList<global::Android.Graphics.PointF>? polygon, int frameOrientation, int frameWidth, int frameHeight, double detectionScore, global::Android.Graphics.Rect? finderRect, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio>? requiredPageAspectRatios) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Same guard as the shorter constructor: never create a second Java object for a
 				// peer that already has a handle.
@@ -221,7 +221,7 @@ namespace IO.Lorvovo.Sdk.Contourdetector {
 				var native_polygon = global::Android.Runtime.JavaList<global::Android.Graphics.PointF>.ToLocalJniHandle (polygon);
 				// Both lists are converted up front so the finally block releases both local
 				// references even if construction throws.
-				var native_requiredPageAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Contourdetector.AspectRatio>.ToLocalJniHandle (requiredPageAspectRatios);
+				var native_requiredPageAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (requiredPageAspectRatios);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [8];
 					__args [0] = new JniArgumentValue ((detectionStatus == null) ? IntPtr.Zero : ((global::Java.Lang.Object) detectionStatus).Handle);

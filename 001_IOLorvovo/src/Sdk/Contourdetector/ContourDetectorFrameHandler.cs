@@ -328,12 +328,12 @@ namespace IO.Lorvovo.Sdk.Contourdetector {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.contourdetector']/class[@name='ContourDetectorFrameHandler']/method[@name='setRequiredAspectRatios' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;io.lorvovo.sdk.contourdetector.AspectRatio&gt;']]"
 		[Register ("setRequiredAspectRatios", "(Ljava/util/List;)V", "")]
-		public unsafe void SetRequiredAspectRatios (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Contourdetector.AspectRatio>? requiredPageAspectRatios)
+		public unsafe void SetRequiredAspectRatios (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio>? requiredPageAspectRatios)
 		{
 			const string __id = "setRequiredAspectRatios.(Ljava/util/List;)V";
 			// A null list becomes a null Java reference; otherwise a Java list is built from the
 			// managed items and owned locally here.
-			var native_requiredPageAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Contourdetector.AspectRatio>.ToLocalJniHandle (requiredPageAspectRatios);
+			var native_requiredPageAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (requiredPageAspectRatios);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_requiredPageAspectRatios);

@@ -13,12 +13,12 @@ namespace IO.Lorvovo.Sdk.Persistence {
 		public global::IO.Lorvovo.Sdk.Core.Contourdetector.ContourDetector A {
 			// The field read returns a new local reference. TransferLocalRef hands it to
 			// GetObject, which releases it, so it must not be deleted again here.
-			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Core.Contourdetector.ContourDetector> (_members.InstanceFields.GetObjectValue ("a.Lio/lorvovo/sdk/core/contourdetector/ContourDetector;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Core.Contourdetector.ContourDetector> (_members.InstanceFields.GetObjectValue ("a.Lio/lorvovo/sdk/core/contourdetector/ContourDetector;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				// A null value yields a zero handle, which stores Java null in the field.
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("a.Lio/lorvovo/sdk/core/contourdetector/ContourDetector;", PeerReference, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("a.Lio/lorvovo/sdk/core/contourdetector/ContourDetector;", this, new JniObjectReference (native_value));
 				} finally {
 					// The local reference is only needed for the duration of the SetValue call,
 					// and the Java field holds its own reference afterwards. Deleting it in
@@ -34,11 +34,11 @@ namespace IO.Lorvovo.Sdk.Persistence {
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("b")]
 		public global::IO.Lorvovo.Sdk.Persistence.IPageStorage B {
-			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.IPageStorage> (_members.InstanceFields.GetObjectValue ("b.Lio/lorvovo/sdk/persistence/PageStorage;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.IPageStorage> (_members.InstanceFields.GetObjectValue ("b.Lio/lorvovo/sdk/persistence/PageStorage;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("b.Lio/lorvovo/sdk/persistence/PageStorage;", PeerReference, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("b.Lio/lorvovo/sdk/persistence/PageStorage;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -50,11 +50,11 @@ namespace IO.Lorvovo.Sdk.Persistence {
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("c")]
 		public global::IO.Lorvovo.Sdk.Persistence.PageStorageSettings C {
-			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.PageStorageSettings> (_members.InstanceFields.GetObjectValue ("c.Lio/lorvovo/sdk/persistence/PageStorageSettings;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.PageStorageSettings> (_members.InstanceFields.GetObjectValue ("c.Lio/lorvovo/sdk/persistence/PageStorageSettings;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("c.Lio/lorvovo/sdk/persistence/PageStorageSettings;", PeerReference, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("c.Lio/lorvovo/sdk/persistence/PageStorageSettings;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -62,11 +62,11 @@ namespace IO.Lorvovo.Sdk.Persistence {
 		}
 		[global::Android.Runtime.RegisterAttribute("d")]
 		public global::IO.Lorvovo.Sdk.Process.ImageProcessor D {
-			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Process.ImageProcessor> (_members.InstanceFields.GetObjectValue ("d.Lio/lorvovo/sdk/process/ImageProcessor;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Process.ImageProcessor> (_members.InstanceFields.GetObjectValue ("d.Lio/lorvovo/sdk/process/ImageProcessor;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("d.Lio/lorvovo/sdk/process/ImageProcessor;", PeerReference, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("d.Lio/lorvovo/sdk/process/ImageProcessor;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -74,11 +74,11 @@ namespace IO.Lorvovo.Sdk.Persistence {
 		}
 		[global::Android.Runtime.RegisterAttribute("e")]
 		public global::IO.Lorvovo.Sdk.Persistence.Fileio.IImageFileIOProcessor E {
-			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.Fileio.IImageFileIOProcessor> (_members.InstanceFields.GetObjectValue ("e.Lio/lorvovo/sdk/persistence/fileio/ImageFileIOProcessor;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.Fileio.IImageFileIOProcessor> (_members.InstanceFields.GetObjectValue ("e.Lio/lorvovo/sdk/persistence/fileio/ImageFileIOProcessor;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("e.Lio/lorvovo/sdk/persistence/fileio/ImageFileIOProcessor;", PeerReference, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("e.Lio/lorvovo/sdk/persistence/fileio/ImageFileIOProcessor;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -86,11 +86,11 @@ namespace IO.Lorvovo.Sdk.Persistence {
 		}
 		[global::Android.Runtime.RegisterAttribute("f")]
 		public global::IO.Lorvovo.Sdk.Util.Log.ILogger F {
-			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Util.Log.ILogger> (_members.InstanceFields.GetObjectValue ("f.Lio/lorvovo/sdk/util/log/Logger;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Util.Log.ILogger> (_members.InstanceFields.GetObjectValue ("f.Lio/lorvovo/sdk/util/log/Logger;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("f.Lio/lorvovo/sdk/util/log/Logger;", PeerReference, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("f.Lio/lorvovo/sdk/util/log/Logger;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}

@@ -11,22 +11,22 @@ namespace IO.Lorvovo.Sdk.Persistence
 			public bool A {
 				// "Z" is the JNI type code for boolean. The key must use it or the field lookup
 				// fails.
-				get { return _members.InstanceFields.GetBooleanValue ("a.Z", this.PeerReference); }
-				set { _members.InstanceFields.SetValue ("a.Z", PeerReference, value); }
+				get { return _members.InstanceFields.GetBooleanValue ("a.Z", this); }
+				set { _members.InstanceFields.SetValue ("a.Z", this, value); }
 			}
 			[global::Android.Runtime.RegisterAttribute("b")]
 			public bool B {
-				get { return _members.InstanceFields.GetBooleanValue ("b.Z", this.PeerReference); }
-				set { _members.InstanceFields.SetValue ("b.Z", PeerReference, value); }
+				get { return _members.InstanceFields.GetBooleanValue ("b.Z", this); }
+				set { _members.InstanceFields.SetValue ("b.Z", this, value); }
 			}
 			[global::Android.Runtime.RegisterAttribute("c")]
 			public global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration.Size C {
 				// Size is the nested Java class, so its JNI name uses '$' separators.
-				get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration.Size> (_members.InstanceFields.GetObjectValue ("c.Lio/lorvovo/sdk/persistence/PageStorageProcessor$Configuration$Size;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration.Size> (_members.InstanceFields.GetObjectValue ("c.Lio/lorvovo/sdk/persistence/PageStorageProcessor$Configuration$Size;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("c.Lio/lorvovo/sdk/persistence/PageStorageProcessor$Configuration$Size;", PeerReference, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("c.Lio/lorvovo/sdk/persistence/PageStorageProcessor$Configuration$Size;", this, new JniObjectReference (native_value));
 					} finally {
 						JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -36,25 +36,25 @@ namespace IO.Lorvovo.Sdk.Persistence
 			public float D {
 				// "F" is the JNI type code for float. A float field must be read with
 				// GetSingleValue and not with the int or double variants.
-				get { return _members.InstanceFields.GetSingleValue ("d.F", this.PeerReference); }
-				set { _members.InstanceFields.SetValue ("d.F", PeerReference, value); }
+				get { return _members.InstanceFields.GetSingleValue ("d.F", this); }
+				set { _members.InstanceFields.SetValue ("d.F", this, value); }
 			}
 			[global::Android.Runtime.RegisterAttribute("e")]
 			public int E {
-				get { return _members.InstanceFields.GetInt32Value ("e.I", this.PeerReference); }
-				set { _members.InstanceFields.SetValue ("e.I", PeerReference, value); }
+				get { return _members.InstanceFields.GetInt32Value ("e.I", this); }
+				set { _members.InstanceFields.SetValue ("e.I", this, value); }
 			}
 			[global::Android.Runtime.RegisterAttribute("f")]
 			public global::System.Collections.IList F {
 				// Returns a non-generic IList view over the Java list. It wraps the Java list
 				// rather than copying it, so writes through it reach the same Java list.
-				get { return global::Android.Runtime.JavaList.FromJniHandle (_members.InstanceFields.GetObjectValue ("f.Ljava/util/List;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Android.Runtime.JavaList.FromJniHandle (_members.InstanceFields.GetObjectValue ("f.Ljava/util/List;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					// JavaList.ToLocalJniHandle turns any managed IList into a Java list handle.
 					// The handle is deleted after the set call, like the object-valued fields.
 					IntPtr native_value = global::Android.Runtime.JavaList.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("f.Ljava/util/List;", PeerReference, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("f.Ljava/util/List;", this, new JniObjectReference (native_value));
 					} finally {
 						JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -62,11 +62,11 @@ namespace IO.Lorvovo.Sdk.Persistence
 			}
 			[global::Android.Runtime.RegisterAttribute("g")]
 			public global::Android.Graphics.RectF G {
-				get { return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (_members.InstanceFields.GetObjectValue ("g.Landroid/graphics/RectF;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (_members.InstanceFields.GetObjectValue ("g.Landroid/graphics/RectF;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("g.Landroid/graphics/RectF;", PeerReference, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("g.Landroid/graphics/RectF;", this, new JniObjectReference (native_value));
 					} finally {
 						JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -74,11 +74,11 @@ namespace IO.Lorvovo.Sdk.Persistence
 			}
 			[global::Android.Runtime.RegisterAttribute("h")]
 			public global::IO.Lorvovo.Sdk.Persistence.PageImageSource H {
-				get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.PageImageSource> (_members.InstanceFields.GetObjectValue ("h.Lio/lorvovo/sdk/persistence/PageImageSource;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Persistence.PageImageSource> (_members.InstanceFields.GetObjectValue ("h.Lio/lorvovo/sdk/persistence/PageImageSource;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("h.Lio/lorvovo/sdk/persistence/PageImageSource;", PeerReference, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("h.Lio/lorvovo/sdk/persistence/PageImageSource;", this, new JniObjectReference (native_value));
 					} finally {
 						JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -133,12 +133,12 @@ namespace IO.Lorvovo.Sdk.Persistence
 			}
 
 			[global::Android.Runtime.RegisterAttribute (".ctor", "(ZZLio/lorvovo/sdk/persistence/PageStorageProcessor$Configuration$Size;FILjava/util/List;Landroid/graphics/RectF;Lio/lorvovo/sdk/persistence/PageImageSource;)V", "")]
-			public unsafe Configuration (bool createPreview, bool createDocument, global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration.Size documentImageSizeLimit, float imageScale, int imageOrientation, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.AspectRatio> requiredAspectRatios, global::Android.Graphics.RectF rectOfInterest, global::IO.Lorvovo.Sdk.Persistence.PageImageSource pageImageSource) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+			public unsafe Configuration (bool createPreview, bool createDocument, global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration.Size documentImageSizeLimit, float imageScale, int imageOrientation, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> requiredAspectRatios, global::Android.Graphics.RectF rectOfInterest, global::IO.Lorvovo.Sdk.Persistence.PageImageSource pageImageSource) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 				if (Handle != IntPtr.Zero)
 					return;
 
 				// Metadata.xml XPath reference: path="/api/package[@name='io.lorvovo.sdk.persistence']/class[@name='PageStorageProcessor.Configuration']/constructor[@name='PageStorageProcessor.Configuration' and count(parameter)=8 and parameter[1][@type='boolean'] and parameter[2][@type='boolean'] and parameter[3][@type='io.lorvovo.sdk.persistence.PageStorageProcessor.Configuration.Size'] and parameter[4][@type='float'] and parameter[5][@type='int'] and parameter[6][@type='java.util.List&lt;io.lorvovo.sdk.persistence.AspectRatio&gt;'] and parameter[7][@type='android.graphics.RectF'] and parameter[8][@type='io.lorvovo.sdk.persistence.PageImageSource']]"
-				var native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
+				var native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
 				try {
 					// Eight slots, in the order of the JNI signature (ZZ, Size, F, I, List, RectF,
 					// PageImageSource). Reordering the arguments would pass values into the wrong
@@ -245,7 +245,7 @@ namespace IO.Lorvovo.Sdk.Persistence
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.persistence']/class[@name='PageStorageProcessor.Configuration']/method[@name='getRequiredAspectRatios' and count(parameter)=0]"
-	public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.AspectRatio> RequiredAspectRatios
+	public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> RequiredAspectRatios
 	{
 		[Register ("getRequiredAspectRatios", "()Ljava/util/List;", "")]
 		get {
@@ -253,7 +253,7 @@ namespace IO.Lorvovo.Sdk.Persistence
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// Wraps the returned Java list in a generic IList view. TransferLocalRef gives
 			// ownership of the local reference to that wrapper.
-			return global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.AspectRatio>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -313,11 +313,11 @@ namespace IO.Lorvovo.Sdk.Persistence
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.persistence']/class[@name='PageStorageProcessor.Configuration']/method[@name='component6' and count(parameter)=0]"
 	[Register ("component6", "()Ljava/util/List;", "")]
-	public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.AspectRatio> Component6 ()
+	public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> Component6 ()
 	{
 		const string __id = "component6.()Ljava/util/List;";
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-		return global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.AspectRatio>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.persistence']/class[@name='PageStorageProcessor.Configuration']/method[@name='component7' and count(parameter)=0]"
@@ -340,11 +340,11 @@ namespace IO.Lorvovo.Sdk.Persistence
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.persistence']/class[@name='PageStorageProcessor.Configuration']/method[@name='copy' and count(parameter)=8 and parameter[1][@type='boolean'] and parameter[2][@type='boolean'] and parameter[3][@type='io.lorvovo.sdk.persistence.PageStorageProcessor.Configuration.Size'] and parameter[4][@type='float'] and parameter[5][@type='int'] and parameter[6][@type='java.util.List&lt;io.lorvovo.sdk.persistence.AspectRatio&gt;'] and parameter[7][@type='android.graphics.RectF'] and parameter[8][@type='io.lorvovo.sdk.persistence.PageImageSource']]"
 	[Register ("copy", "(ZZLio/lorvovo/sdk/persistence/PageStorageProcessor$Configuration$Size;FILjava/util/List;Landroid/graphics/RectF;Lio/lorvovo/sdk/persistence/PageImageSource;)Lio/lorvovo/sdk/persistence/PageStorageProcessor$Configuration;", "")]
-	public unsafe global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration Copy (bool createPreview, bool createDocument, global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration.Size documentImageSizeLimit, float imageScale, int imageOrientation, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.AspectRatio> requiredAspectRatios, global::Android.Graphics.RectF rectOfInterest, global::IO.Lorvovo.Sdk.Persistence.PageImageSource pageImageSource)
+	public unsafe global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration Copy (bool createPreview, bool createDocument, global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration.Size documentImageSizeLimit, float imageScale, int imageOrientation, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> requiredAspectRatios, global::Android.Graphics.RectF rectOfInterest, global::IO.Lorvovo.Sdk.Persistence.PageImageSource pageImageSource)
 	{
 		// Copy follows the same argument layout as the eight-argument constructor, but returns a
 		// new Configuration and leaves this one unchanged on the Java side.
-		var native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
+		var native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [8];
 			__args [0] = new JniArgumentValue (createPreview);
@@ -439,13 +439,13 @@ namespace IO.Lorvovo.Sdk.Persistence
 			public int A {
 				// Field "a" is read and written directly, bypassing the Java getters Width and
 				// Height.
-				get { return _members.InstanceFields.GetInt32Value ("a.I", this.PeerReference); }
-				set { _members.InstanceFields.SetValue ("a.I", PeerReference, value); }
+				get { return _members.InstanceFields.GetInt32Value ("a.I", this); }
+				set { _members.InstanceFields.SetValue ("a.I", this, value); }
 			}
 			[global::Android.Runtime.RegisterAttribute("b")]
 			public int B {
-				get { return _members.InstanceFields.GetInt32Value ("b.I", this.PeerReference); }
-				set { _members.InstanceFields.SetValue ("b.I", PeerReference, value); }
+				get { return _members.InstanceFields.GetInt32Value ("b.I", this); }
+				set { _members.InstanceFields.SetValue ("b.I", this, value); }
 			}
 			static readonly JniPeerMembers _members = new XAPeerMembers ("io/lorvovo/sdk/persistence/PageStorageProcessor$Configuration$Size", typeof (global::IO.Lorvovo.Sdk.Persistence.PageStorageProcessor.Configuration.Size));
 			internal static new IntPtr class_ref {

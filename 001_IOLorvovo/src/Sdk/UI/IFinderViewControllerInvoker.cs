@@ -438,7 +438,7 @@ namespace IO.Lorvovo.Sdk.UI {
 			global::IO.Lorvovo.Sdk.UI.IFinderViewController __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.UI.IFinderViewController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The list wraps the borrowed Java handle rather than copying it. A zero handle gives
 			// null, which is passed on to the managed implementation as null.
-			global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.AspectRatio>? requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.AspectRatio>.FromJniHandle (native_requiredAspectRatios, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio>? requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.FromJniHandle (native_requiredAspectRatios, JniHandleOwnership.DoNotTransfer);
 			__this.SetRequiredAspectRatios (requiredAspectRatios!);
 		}
 #pragma warning restore 0169
@@ -448,13 +448,13 @@ namespace IO.Lorvovo.Sdk.UI {
 		/// The managed list is converted into a Java list before the call. An empty list is sent as
 		/// an empty Java list.
 		/// </summary>
-		public unsafe void SetRequiredAspectRatios (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.AspectRatio> requiredAspectRatios)
+		public unsafe void SetRequiredAspectRatios (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> requiredAspectRatios)
 		{
 			if (id_setRequiredAspectRatios_Ljava_util_List_ == IntPtr.Zero)
 				id_setRequiredAspectRatios_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setRequiredAspectRatios", "(Ljava/util/List;)V");
 			// ToLocalJniHandle creates a new local reference. It must be deleted after the call,
 			// below, or repeated calls would fill the local reference table.
-			IntPtr native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
+			IntPtr native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_requiredAspectRatios);
 			JNIEnv.CallVoidMethod  (Handle, id_setRequiredAspectRatios_Ljava_util_List_, __args);

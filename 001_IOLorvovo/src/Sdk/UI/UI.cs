@@ -389,7 +389,7 @@ public interface IFinderViewController : global::Android.Runtime.IJavaObject, gl
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui']/interface[@name='IFinderViewController']/method[@name='setRequiredAspectRatios' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;io.lorvovo.sdk.ui.AspectRatio&gt;']]"
 	[Register("setRequiredAspectRatios", "(Ljava/util/List;)V", "GetSetRequiredAspectRatios_Ljava_util_List_Handler:IO.Lorvovo.Sdk.UI.IFinderViewControllerInvoker, DocumentSDK.Droid")]
-	void SetRequiredAspectRatios(global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.AspectRatio> requiredAspectRatios);
+	void SetRequiredAspectRatios(global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> requiredAspectRatios);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui']/interface[@name='IFinderViewController']/method[@name='setSafeAreaInset' and count(parameter)=4 and parameter[1][@type='java.lang.Integer'] and parameter[2][@type='java.lang.Integer'] and parameter[3][@type='java.lang.Integer'] and parameter[4][@type='java.lang.Integer']]"
 	[Register("setSafeAreaInset", "(Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;)V", "GetSetSafeAreaInset_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Integer_Handler:IO.Lorvovo.Sdk.UI.IFinderViewControllerInvoker, DocumentSDK.Droid")]

@@ -8,7 +8,7 @@ namespace IO.Lorvovo.Sdk.Util {
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/util/LongOperationCancelCallback", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaInterfaceSpec ("io/lorvovo/sdk/util/LongOperationCancelCallback")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {})]
-	interface ILongOperationCancelCallback : global::Java.Interop.IJavaPeerable {
+	public interface ILongOperationCancelCallback : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Polled from the Java side. A managed implementation must answer quickly and must not
 		// throw.

@@ -8,7 +8,7 @@ namespace IO.Lorvovo.Sdk.Util {
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/util/ProgressCallback", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaInterfaceSpec ("io/lorvovo/sdk/util/ProgressCallback")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {})]
-	interface IProgressCallback : global::Java.Interop.IJavaPeerable {
+	public interface IProgressCallback : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// The attribute binds the Java method name, its (int,int) signature and the handler that
 		// Java uses to call managed implementations.

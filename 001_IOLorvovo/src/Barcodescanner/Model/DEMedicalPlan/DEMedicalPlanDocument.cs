@@ -288,8 +288,8 @@ namespace IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan {
 				// Patient and doctor are passed by their existing handles with no new local
 				// reference, so nothing is deleted for them in finally; a null value passes a zero
 				// handle, which the Java side receives as null.
-				__args [6] = new JniArgumentValue (((object) patient) == null ? IntPtr.Zero : ((object) patient).Handle);
-				__args [7] = new JniArgumentValue (((object) doctor) == null ? IntPtr.Zero : ((object) doctor).Handle);
+				__args [6] = new JniArgumentValue (((object) patient) == null ? IntPtr.Zero : ((global::Java.Lang.Object) patient).Handle);
+				__args [7] = new JniArgumentValue (((object) doctor) == null ? IntPtr.Zero : ((global::Java.Lang.Object) doctor).Handle);
 				__args [8] = new JniArgumentValue (native_subheadings);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;IILjava/lang/String;Ljava/lang/String;Ljava/lang/String;Lio/lorvovo/barcodescanner/model/DEMedicalPlan/DEMedicalPlanPatientInformation;Lio/lorvovo/barcodescanner/model/DEMedicalPlan/DEMedicalPlanDoctorInformation;Ljava/util/List;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -420,8 +420,8 @@ namespace IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan {
 				__args [3] = new JniArgumentValue (native_documentVersionNumber);
 				__args [4] = new JniArgumentValue (native_patchVersionNumber);
 				__args [5] = new JniArgumentValue (native_languageCountryCode);
-				__args [6] = new JniArgumentValue (((object) patient) == null ? IntPtr.Zero : ((object) patient).Handle);
-				__args [7] = new JniArgumentValue (((object) doctor) == null ? IntPtr.Zero : ((object) doctor).Handle);
+				__args [6] = new JniArgumentValue (((object) patient) == null ? IntPtr.Zero : ((global::Java.Lang.Object) patient).Handle);
+				__args [7] = new JniArgumentValue (((object) doctor) == null ? IntPtr.Zero : ((global::Java.Lang.Object) doctor).Handle);
 				__args [8] = new JniArgumentValue (native_subheadings);
 				// The result is wrapped by GetObject before finally runs, so deleting the argument
 				// references afterwards cannot invalidate it.

@@ -7,7 +7,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.Swissqr
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.barcodescanner.model.swissqr']/class[@name='SwissQRDocument']"
     [Register("io/lorvovo/barcodescanner/model/swissqr/SwissQRDocument", DoNotGenerateAcw = true)]
-    public sealed class SwissQRDocument : global::IO.Lorvovo.Barcodescanner.Model.Swissqr.BarCodeFormattedResult
+    public sealed class SwissQRDocument : global::IO.Lorvovo.Barcodescanner.Model.BarCodeFormattedResult
     {
         /// <summary>
         /// Hides the base class_ref so that calls made through this type use SwissQRDocument's own

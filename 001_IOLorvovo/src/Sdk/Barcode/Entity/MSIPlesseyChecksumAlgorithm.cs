@@ -37,7 +37,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 			get {
 				// If the field is null, __ret is null and dereferencing its Handle throws
 				// NullReferenceException.
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("b.[Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
+				var __ret = _members.StaticFields.GetObjectValue ("b.[Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
 				return JavaArray<MSIPlesseyChecksumAlgorithm>.FromJniHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -47,7 +47,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 			get {
 				// Each enum constant read looks up the static field and wraps the returned local
 				// ref. Compare constants with Equals rather than by managed reference identity.
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("Mod10.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
+				var __ret = _members.StaticFields.GetObjectValue ("Mod10.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
 				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm> (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -55,7 +55,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 		[global::Android.Runtime.Register ("Mod1010")]
 		public static global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm Mod1010 {
 			get {
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("Mod1010.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
+				var __ret = _members.StaticFields.GetObjectValue ("Mod1010.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
 				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm> (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -63,7 +63,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 		[global::Android.Runtime.Register ("Mod1110IBM")]
 		public static global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm Mod1110IBM {
 			get {
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("Mod1110IBM.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
+				var __ret = _members.StaticFields.GetObjectValue ("Mod1110IBM.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
 				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm> (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -71,7 +71,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 		[global::Android.Runtime.Register ("Mod1110NCR")]
 		public static global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm Mod1110NCR {
 			get {
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("Mod1110NCR.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
+				var __ret = _members.StaticFields.GetObjectValue ("Mod1110NCR.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
 				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm> (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -79,7 +79,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 		[global::Android.Runtime.Register ("Mod11IBM")]
 		public static global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm Mod11IBM {
 			get {
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("Mod11IBM.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
+				var __ret = _members.StaticFields.GetObjectValue ("Mod11IBM.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
 				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm> (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -87,7 +87,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 		[global::Android.Runtime.Register ("Mod11NCR")]
 		public static global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm Mod11NCR {
 			get {
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("Mod11NCR.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
+				var __ret = _members.StaticFields.GetObjectValue ("Mod11NCR.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
 				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm> (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -95,7 +95,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 		[global::Android.Runtime.Register ("None")]
 		public static global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm None {
 			get {
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("None.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
+				var __ret = _members.StaticFields.GetObjectValue ("None.Lio/lorvovo/sdk/barcode/entity/MSIPlesseyChecksumAlgorithm;");
 				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm> (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}

@@ -15,7 +15,7 @@ namespace IO.Lorvovo.Sdk.Barcode.Entity {
 		[global::Android.Runtime.Register ("CREATOR")]
 		public static global::Android.OS.IParcelableCreator? Creator {
 			get {
-				global::Java.Lang.Object? __ret = _members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;");
+				var __ret = _members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;");
 				// Unlike the enum constants, a null CREATOR field is passed through here as a null
 				// handle instead of being asserted non-null.
 				return global::Java.Lang.Object.GetObject<global::Android.OS.IParcelableCreator> (__ret.Handle, JniHandleOwnership.TransferLocalRef);

@@ -416,19 +416,19 @@ namespace IO.Lorvovo.Sdk.Docdetection.UI
 			global::IO.Lorvovo.Sdk.Docdetection.UI.IDocumentFinderViewController __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Docdetection.UI.IDocumentFinderViewController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A Java null list turns into a managed null here. The null-forgiving operator below
 			// passes that null straight to the implementation.
-			global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.AspectRatio>? requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.AspectRatio>.FromJniHandle (native_requiredAspectRatios, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio>? requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.FromJniHandle (native_requiredAspectRatios, JniHandleOwnership.DoNotTransfer);
 			__this.SetRequiredAspectRatios (requiredAspectRatios!);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setRequiredAspectRatios_Ljava_util_List_;
-		public unsafe void SetRequiredAspectRatios (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.AspectRatio>? requiredAspectRatios)
+		public unsafe void SetRequiredAspectRatios (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio>? requiredAspectRatios)
 		{
 			if (id_setRequiredAspectRatios_Ljava_util_List_ == IntPtr.Zero)
 				id_setRequiredAspectRatios_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setRequiredAspectRatios", "(Ljava/util/List;)V");
 			// The list is copied into a new Java list through a local reference, so changes made
 			// to the managed list afterwards do not reach the call already made.
-			IntPtr native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
+			IntPtr native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_requiredAspectRatios);
 			JNIEnv.CallVoidMethod (Handle, id_setRequiredAspectRatios_Ljava_util_List_, __args);

@@ -2,6 +2,7 @@ namespace IO.Lorvovo.Sdk.Docprocessing.Compose
 {
     using System;
     using Android.Runtime;
+    using Java.Interop;
     using System;
     using IO.Lorvovo.Pdf.Model;
 

@@ -9,7 +9,7 @@ using Java.Interop;
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.camera']/class[@name='FinderAspectRatio']"
 		[global::System.Obsolete ("This class is obsoleted in this android platform")]
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/camera/FinderAspectRatio", DoNotGenerateAcw=true)]
-		public sealed partial class FinderAspectRatio : global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio {
+		public sealed partial class FinderAspectRatio : global::IO.Lorvovo.Sdk.AspectRatio {
 
 			internal static IntPtr class_ref {
 				get {

@@ -406,14 +406,14 @@ using Java.Interop;
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "Managed constructor existence CANNOT BE statically for non-invariant case.")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050", Justification = "Managed constructor existence CANNOT BE statically for non-invariant case.")]
 			[global::Android.Runtime.Register ("handleDetectionResult", "(Ljava/util/List;Lio/lorvovo/sdk/core/contourdetector/DetectionStatus;IIILjava/util/List;)V", "")]
-			public unsafe void HandleDetectionResult (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio>? requiredAspectRatios, global::IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus? detectionStatus, int frameWidth, int frameHeight, int frameOrientation, global::System.Collections.Generic.IList<global::Android.Graphics.PointF>? polygon)
+			public unsafe void HandleDetectionResult (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio>? requiredAspectRatios, global::IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus? detectionStatus, int frameWidth, int frameHeight, int frameOrientation, global::System.Collections.Generic.IList<global::Android.Graphics.PointF>? polygon)
 			{
 				// The two lists are marshalled into temporary Java lists first. The int arguments
 				// pass by value in the order width, height, orientation.
 				const string __id = "handleDetectionResult.(Ljava/util/List;Lio/lorvovo/sdk/core/contourdetector/DetectionStatus;IIILjava/util/List;)V";
 				// A null list gives a zero handle, so Java receives null rather than an empty
 				// list.
-				IntPtr native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
+				IntPtr native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
 				IntPtr native_polygon = global::Android.Runtime.JavaList<global::Android.Graphics.PointF>.ToLocalJniHandle (polygon);
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [6];

@@ -619,18 +619,18 @@ namespace IO.Lorvovo.Sdk.UI.Camera
 		/// Each read wraps the Java list returned by the getter; whether that is a live view or a
 		/// copy depends on the Java implementation.
 		/// </summary>
-		public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio> RequiredAspectRatios {
+		public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> RequiredAspectRatios {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.camera']/class[@name='FinderOverlayView']/method[@name='getRequiredAspectRatios' and count(parameter)=0]"
 			[Register ("getRequiredAspectRatios", "()Ljava/util/List;", "")]
 			get {
-				return global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getRequiredAspectRatios.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getRequiredAspectRatios.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.camera']/class[@name='FinderOverlayView']/method[@name='setRequiredAspectRatios' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;io.lorvovo.sdk.ui.camera.AspectRatio&gt;']]"
 			[Register ("setRequiredAspectRatios", "(Ljava/util/List;)V", "")]
 			set {
 				// The managed list is turned into a Java list for the call; that temporary local
 				// reference is deleted afterwards and the Java side keeps what it needs.
-				global::System.IntPtr native_value = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio>.ToLocalJniHandle (value);
+				global::System.IntPtr native_value = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);
@@ -642,16 +642,16 @@ namespace IO.Lorvovo.Sdk.UI.Camera
 			}
 		}
 
-		public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio> RequiredAspectRatiosInternal {
+		public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio> RequiredAspectRatiosInternal {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.camera']/class[@name='FinderOverlayView']/method[@name='getRequiredAspectRatiosInternal' and count(parameter)=0]"
 			[Register ("getRequiredAspectRatiosInternal", "()Ljava/util/List;", "")]
 			get {
-				return global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getRequiredAspectRatiosInternal.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getRequiredAspectRatiosInternal.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.camera']/class[@name='FinderOverlayView']/method[@name='setRequiredAspectRatiosInternal' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;io.lorvovo.sdk.ui.camera.AspectRatio&gt;']]"
 			[Register ("setRequiredAspectRatiosInternal", "(Ljava/util/List;)V", "")]
 			set {
-				global::System.IntPtr native_value = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.Camera.AspectRatio>.ToLocalJniHandle (value);
+				global::System.IntPtr native_value = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);

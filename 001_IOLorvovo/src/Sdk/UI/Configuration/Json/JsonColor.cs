@@ -9,7 +9,7 @@ namespace IO.Lorvovo.Sdk.UI.Configuration.Json;
 /// instances can be written into a Parcel and passed between Android components.
 /// </summary>
 [global::Android.Runtime.Register ("io/lorvovo/sdk/ui/configuration/json/JsonColor", DoNotGenerateAcw=true)]
-public sealed class JsonColor : global::Java.Lang.Object, global::Android.OS.IParcelable {
+public unsafe sealed class JsonColor : global::Java.Lang.Object, global::Android.OS.IParcelable {
 	// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.ui.configuration.json']/class[@name='JsonColor']/field[@name='CREATOR']"
 	[global::Android.Runtime.Register ("CREATOR")]
 	public static global::Android.OS.IParcelableCreator? Creator {

@@ -14,7 +14,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode
 	/// wrapper is emitted, so the Java class must already exist in the bound library.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/barcode/BarcodeScannerActivity", DoNotGenerateAcw=true)]
-	public sealed class BarcodeScannerActivity : global::IO.Lorvovo.Sdk.UI.View.Barcode.InternalBarcodeScannerActivity {
+	public unsafe sealed class BarcodeScannerActivity : global::IO.Lorvovo.Sdk.UI.View.Barcode.InternalBarcodeScannerActivity {
 		internal static new IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
@@ -142,7 +142,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode
 		/// same order as component1 through component7 and the copy parameters.
 		/// </summary>
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/barcode/BarcodeScannerActivity$Result", DoNotGenerateAcw=true)]
-		public sealed class BarcodeScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Barcode.InternalBarcodeScannerActivity.IInternalResult, global::IO.Lorvovo.Sdk.UI.View.Barcode.ILorvovoActivityResult, IAutoCancellableResult {
+		public sealed class BarcodeScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Barcode.InternalBarcodeScannerActivity.IInternalResult, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult, IAutoCancellableResult {
 			internal static new IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}

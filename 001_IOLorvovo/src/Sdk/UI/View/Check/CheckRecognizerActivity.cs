@@ -139,7 +139,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Check
 		/// lookups by name must use the Java one.
 		/// </summary>
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/check/CheckRecognizerActivity$Result", DoNotGenerateAcw=true)]
-		public sealed class CheckRecognizerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Check.ILorvovoActivityResult {
+		public sealed class CheckRecognizerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult {
 
 			internal unsafe static new IntPtr class_ref {
 				get {

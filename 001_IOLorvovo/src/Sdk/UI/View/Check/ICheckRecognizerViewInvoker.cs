@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.UI.View.Check {
 	/// <summary>

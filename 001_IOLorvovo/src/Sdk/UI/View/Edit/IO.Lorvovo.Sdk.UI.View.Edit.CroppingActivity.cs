@@ -135,7 +135,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Edit {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.edit']/class[@name='CroppingActivity.Result']"
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/edit/CroppingActivity$Result", DoNotGenerateAcw=true)]
-		public sealed class CroppingActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Edit.ILorvovoActivityResult {
+		public sealed class CroppingActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult {
 			/// <summary>
 			/// Hides Java.Lang.Object's class_ref so that the nested Java class
 			/// CroppingActivity$Result is used.

@@ -171,7 +171,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Generictext {
 		}
 
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/generictext/TextDataScannerActivity$Result", DoNotGenerateAcw=true)]
-		public sealed partial class TextDataScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.ILorvovoActivityResult {
+		public sealed partial class TextDataScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult {
 			/// <summary>
 			/// Result wraps a four-field Java value object: result code, step results, license flag
 			/// and initialization flag.

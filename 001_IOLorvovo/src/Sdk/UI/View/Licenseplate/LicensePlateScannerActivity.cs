@@ -142,7 +142,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Licenseplate {
 		/// io/lorvovo/sdk/ui/view/licenseplate/LicensePlateScannerActivity$Result
 		/// </java-name>
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/licenseplate/LicensePlateScannerActivity$Result", DoNotGenerateAcw=true)]
-		public sealed class LicensePlateScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Licenseplate.ILorvovoActivityResult {
+		public sealed class LicensePlateScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult {
 
 			/// <summary>
 			/// The Java class is the nested Result type, though the managed class name differs;

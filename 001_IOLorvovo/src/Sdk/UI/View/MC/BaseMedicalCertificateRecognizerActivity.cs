@@ -9,7 +9,7 @@ namespace IO.Lorvovo.Sdk.UI.View.MC
 	/// across JNI.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/mc/BaseMedicalCertificateRecognizerActivity", DoNotGenerateAcw=true)]
-	public abstract class BaseMedicalCertificateRecognizerActivity : global::IO.Lorvovo.Sdk.UI.View.Base.NFBaseActivity, global::IO.Lorvovo.Sdk.UI.View.MC.Dialog.IMedicalCertificateErrorDialogInterface {
+	public unsafe abstract class BaseMedicalCertificateRecognizerActivity : global::IO.Lorvovo.Sdk.UI.View.Base.NFBaseActivity, global::IO.Lorvovo.Sdk.UI.View.MC.Dialog.IMedicalCertificateErrorDialogInterface {
 
 		internal static IntPtr class_ref {
 			get {

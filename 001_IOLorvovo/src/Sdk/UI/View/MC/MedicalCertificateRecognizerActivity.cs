@@ -136,7 +136,7 @@ namespace IO.Lorvovo.Sdk.UI.View.MC {
 		/// two setup flags.
 		/// </summary>
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/mc/MedicalCertificateRecognizerActivity$Result", DoNotGenerateAcw=true)]
-		public sealed class MedicalCertificateRecognizerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.MC.ILorvovoActivityResult {
+		public sealed class MedicalCertificateRecognizerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult {
 
 			internal static IntPtr class_ref {
 				get {

@@ -68,7 +68,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Vin {
 		{
 			// A non-zero handle means a subclass or the runtime already bound this object to a
 			// Java instance, so creating a second Java object here would orphan the first.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Android.Runtime.IJavaObject) this).Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -144,7 +144,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Vin {
 			{
 				// Skips Java construction when the peer is already bound, which happens when the
 				// runtime activates this type from an existing Java object.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Android.Runtime.IJavaObject) this).Handle != IntPtr.Zero)
 					return;
 
 				try {

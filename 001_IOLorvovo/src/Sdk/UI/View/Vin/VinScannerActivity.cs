@@ -179,7 +179,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Vin
         /// VinScannerActivity$Result must therefore already exist in the bound library.
         /// </summary>
         [global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/vin/VinScannerActivity$Result", DoNotGenerateAcw = true)]
-        public sealed class VinScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Base.ILorvovoActivityResult
+        public sealed class VinScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult
         {
 
             internal static new IntPtr class_ref

@@ -147,7 +147,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.barcode.batch']/class[@name='BatchBarcodeScannerActivity']/class[@name='Result']"
 		[Register ("io/lorvovo/sdk/ui/view/barcode/batch/BatchBarcodeScannerActivity$Result", DoNotGenerateAcw=true)]
-		public sealed class BatchBarcodeScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Barcode.Batch.InternalBatchBarcodeScannerActivity.IInternalResult, global::IO.Lorvovo.Sdk.UI.View.Base.ILorvovoActivityResult, global::IO.Lorvovo.Sdk.UI.View.Barcode.Dialog.BaseBarcodeScannerActivity.IAutoCancellableResult {
+		public sealed class BatchBarcodeScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Barcode.Batch.InternalBatchBarcodeScannerActivity.IInternalResult, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult, global::IO.Lorvovo.Sdk.UI.View.Barcode.BaseBarcodeScannerActivity.IAutoCancellableResult {
 			internal static IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;

@@ -606,12 +606,12 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera.Configuration {
 		}
 
 		[global::Android.Runtime.Register ("setRequiredAspectRatios", "(Ljava/util/ArrayList;)V", "")]
-		public unsafe void SetRequiredAspectRatios (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.UI.View.Camera.Configuration.AspectRatio>? requiredAspectRatios)
+		public unsafe void SetRequiredAspectRatios (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.AspectRatio>? requiredAspectRatios)
 		{
 			const string __id = "setRequiredAspectRatios.(Ljava/util/ArrayList;)V";
 			// ToLocalJniHandle builds a Java-side list from the managed one, which is why the
 			// signature names ArrayList. A null list gives a zero handle, and Java receives null.
-			IntPtr native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.UI.View.Camera.Configuration.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
+			IntPtr native_requiredAspectRatios = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.AspectRatio>.ToLocalJniHandle (requiredAspectRatios);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_requiredAspectRatios);

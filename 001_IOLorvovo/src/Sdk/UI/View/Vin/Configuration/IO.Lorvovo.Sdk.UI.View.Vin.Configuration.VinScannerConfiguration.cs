@@ -62,7 +62,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Vin.Configuration {
 		{
 			// Returns early when the runtime has already attached a Java instance, so no second
 			// Java object is created.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Android.Runtime.IJavaObject) this).Handle != IntPtr.Zero)
 				return;
 
 			// The null argument array matches the empty "()V" signature; adding parameters

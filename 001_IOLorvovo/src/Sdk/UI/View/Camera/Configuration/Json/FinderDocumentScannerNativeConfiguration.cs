@@ -11,7 +11,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera.Configuration.Json;
 /// Android components.
 /// </summary>
 [Register("io/lorvovo/sdk/ui/view/camera/configuration/json/FinderDocumentScannerNativeConfiguration", DoNotGenerateAcw = true)]
-public sealed class FinderDocumentScannerNativeConfiguration : Java.Lang.Object, IParcelable
+public unsafe sealed class FinderDocumentScannerNativeConfiguration : Java.Lang.Object, IParcelable
 {
     private static readonly JniPeerMembers _members = new XAPeerMembers("io/lorvovo/sdk/ui/view/camera/configuration/json/FinderDocumentScannerNativeConfiguration", typeof(FinderDocumentScannerNativeConfiguration));
 

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.UI.View.Hic.Configuration.Json {
 	/// <summary>

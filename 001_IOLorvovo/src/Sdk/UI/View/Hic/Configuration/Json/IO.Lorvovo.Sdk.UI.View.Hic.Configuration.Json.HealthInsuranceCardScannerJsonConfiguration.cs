@@ -8,7 +8,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic.Configuration.Json
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.hic.configuration.json']/class[@name='HealthInsuranceCardScannerJsonConfiguration']"
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/hic/configuration/json/HealthInsuranceCardScannerJsonConfiguration", DoNotGenerateAcw=true)]
-	public sealed class HealthInsuranceCardScannerJsonConfiguration : global::Java.Lang.Object, global::Android.OS.IParcelable
+	public unsafe sealed class HealthInsuranceCardScannerJsonConfiguration : global::Java.Lang.Object, global::Android.OS.IParcelable
 	{
 		/// <summary>
 		/// The JNI class name here must match the Register attribute above the class. Every method

@@ -1,0 +1,25 @@
+// Stand-in for IO.Lorvovo.Core of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Core
+{
+	[Register ("io/lorvovo/core/SelfDisposable", DoNotGenerateAcw = true)]
+	public abstract partial class SelfDisposable : Java.Lang.Object
+	{
+		protected SelfDisposable () { }
+		protected SelfDisposable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual long Ctor ()
+		{
+			return 0;
+		}
+
+		public virtual void Dtor (long nativeImplPtr)
+		{
+		}
+	}
+}

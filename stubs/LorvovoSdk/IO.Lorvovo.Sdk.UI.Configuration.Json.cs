@@ -1,0 +1,15 @@
+// Stand-in for IO.Lorvovo.Sdk.UI.Configuration.Json of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.UI.Configuration.Json
+{
+	[Register ("io/lorvovo/sdk/ui/configuration/json/JsonAspectRatio", DoNotGenerateAcw = true)]
+	public partial class JsonAspectRatio : Java.Lang.Object
+	{
+		protected JsonAspectRatio (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

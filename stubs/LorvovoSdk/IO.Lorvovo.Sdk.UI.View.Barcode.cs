@@ -1,0 +1,27 @@
+// Stand-in for IO.Lorvovo.Sdk.UI.View.Barcode of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.UI.View.Barcode
+{
+	[Register ("io/lorvovo/sdk/ui/view/barcode/BaseBarcodeScannerActivity", DoNotGenerateAcw = true)]
+	public abstract partial class BaseBarcodeScannerActivity : global::IO.Lorvovo.Sdk.UI.View.Base.NFBaseActivity
+	{
+		protected BaseBarcodeScannerActivity () { }
+		protected BaseBarcodeScannerActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("io/lorvovo/sdk/ui/view/barcode/BaseBarcodeScannerActivity$AutoCancellableResult", DoNotGenerateAcw = true)]
+		public partial interface IAutoCancellableResult : IJavaObject, IJavaPeerable
+		{
+			bool IsAutoCancelledByTimeout { get; }
+		}
+
+		public virtual int ProvideLayoutId ()
+		{
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+// Stand-in for IO.Lorvovo.Sdk.UI.View.Base.Configuration of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.UI.View.Base.Configuration
+{
+	[Register ("io/lorvovo/sdk/ui/view/base/configuration/CameraOrientationMode", DoNotGenerateAcw = true)]
+	public sealed partial class CameraOrientationMode : Java.Lang.Enum
+	{
+		CameraOrientationMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+	}
+
+	[Register ("io/lorvovo/sdk/ui/view/base/configuration/OrientationMode", DoNotGenerateAcw = true)]
+	public sealed partial class OrientationMode : Java.Lang.Enum
+	{
+		OrientationMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+	}
+}

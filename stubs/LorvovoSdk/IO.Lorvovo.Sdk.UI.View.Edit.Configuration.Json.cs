@@ -1,0 +1,21 @@
+// Stand-in for IO.Lorvovo.Sdk.UI.View.Edit.Configuration.Json of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration.Json
+{
+	[Register ("io/lorvovo/sdk/ui/view/edit/configuration/json/CroppingNativeConfiguration", DoNotGenerateAcw = true)]
+	public partial class CroppingNativeConfiguration : Java.Lang.Object
+	{
+		protected CroppingNativeConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("io/lorvovo/sdk/ui/view/edit/configuration/json/JsonCroppingAccessibilityConfiguration", DoNotGenerateAcw = true)]
+	public partial class JsonCroppingAccessibilityConfiguration : Java.Lang.Object
+	{
+		protected JsonCroppingAccessibilityConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for IO.Lorvovo.Sdk.UI.View.Hic of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.UI.View.Hic
+{
+	[Register ("io/lorvovo/sdk/ui/view/hic/BaseHealthInsuranceCardScannerActivity", DoNotGenerateAcw = true)]
+	public abstract partial class BaseHealthInsuranceCardScannerActivity : global::IO.Lorvovo.Sdk.UI.View.Base.NFBaseActivity
+	{
+		protected BaseHealthInsuranceCardScannerActivity () { }
+		protected BaseHealthInsuranceCardScannerActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

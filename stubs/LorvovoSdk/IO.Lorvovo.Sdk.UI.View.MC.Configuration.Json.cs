@@ -1,0 +1,15 @@
+// Stand-in for IO.Lorvovo.Sdk.UI.View.MC.Configuration.Json of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.UI.View.MC.Configuration.Json
+{
+	[Register ("io/lorvovo/sdk/ui/view/mc/configuration/json/JsonMedicalCertificateUserGuidanceStrings", DoNotGenerateAcw = true)]
+	public partial class JsonMedicalCertificateUserGuidanceStrings : Java.Lang.Object
+	{
+		protected JsonMedicalCertificateUserGuidanceStrings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
