@@ -1,5 +1,6 @@
 using System;
 using Android.App;
+using Application = Android.App.Application;
 using IxroDex.MAUI.Droid.Configurations;
 using Microsoft.Maui.Hosting;
 using Microsoft.Maui.ApplicationModel;

@@ -11,13 +11,17 @@ namespace Android.App
 	{
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Activity () { }
+		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public partial class Application : Android.Content.ContextWrapper
 	{
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Application () { }
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { Context = this; }
+		public Application () { Context = this; }
+		// The application context: the Application the host created last.
+		public static Android.Content.Context Context { get; private set; }
+		public virtual void OnCreate () { }
 	}
 
 	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]
@@ -38,5 +42,40 @@ namespace Android.App
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Dialog (Android.Content.Context context) { }
 		public Dialog (Android.Content.Context context, int themeResId) { }
+	}
+}
+
+// Added for 002's Android side (issue 4): the activity result codes, the [Activity] attribute and the activity
+// lifecycle members its proxy activity overrides and calls.
+namespace Android.App
+{
+	public enum Result
+	{
+		Canceled = 0,
+		FirstUser = 1,
+		Ok = -1,
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public string Theme { get; set; }
+	}
+
+	public partial class Activity
+	{
+		public virtual Android.Content.Intent Intent { get; set; }
+
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data)
+		{
+		}
+
+		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode)
+		{
+		}
+
+		public virtual void Finish ()
+		{
+		}
 	}
 }

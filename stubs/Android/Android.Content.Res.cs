@@ -18,3 +18,17 @@ namespace Android.Content.Res
 		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+// Added for 002's Android side (issue 4): the system resources' display metrics its screen metrics read. This host
+// has no display, so the metrics stay at zero.
+namespace Android.Content.Res
+{
+	public partial class Resources
+	{
+		Resources () { }
+
+		public static Resources System { get; } = new Resources ();
+
+		public virtual Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
+	}
+}

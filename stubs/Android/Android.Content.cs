@@ -48,3 +48,113 @@ namespace Android.Content
 	{
 	}
 }
+
+// Added for 002's Android side (issue 4): the intent, context and content resolver calls its ready-to-use screens and
+// image picker make. An intent keeps its action, type, data, flags and extras; no activity runs in this host, so
+// starting one does nothing.
+namespace Android.Content
+{
+	[Flags]
+	public enum ActivityFlags
+	{
+		NewTask = 0x10000000,
+	}
+
+	public abstract partial class Context
+	{
+		public virtual Context ApplicationContext => Android.App.Application.Context ?? this;
+
+		public virtual ContentResolver ContentResolver => new ContentResolver (this);
+
+		public virtual void StartActivity (Intent intent)
+		{
+		}
+	}
+
+	public partial class Intent
+	{
+		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+		public const string ActionChooser = "android.intent.action.CHOOSER";
+		public const string ExtraIntent = "android.intent.extra.INTENT";
+		public const string ExtraTitle = "android.intent.extra.TITLE";
+
+		readonly System.Collections.Generic.Dictionary<string, object> extras = new ();
+
+		public Intent (Context packageContext, Type type)
+		{
+			ComponentType = type;
+		}
+
+		public Type ComponentType { get; }
+
+		public string Action { get; private set; }
+
+		public string Type { get; private set; }
+
+		public ActivityFlags Flags { get; private set; }
+
+		public Android.Net.Uri Data { get; set; }
+
+		public string DataString => Data?.ToString ();
+
+		public Intent SetAction (string action)
+		{
+			Action = action;
+			return this;
+		}
+
+		public Intent SetType (string type)
+		{
+			Type = type;
+			return this;
+		}
+
+		public Intent AddFlags (ActivityFlags flags)
+		{
+			Flags |= flags;
+			return this;
+		}
+
+		public Intent PutExtra (string name, Android.OS.IParcelable value)
+		{
+			extras [name] = value;
+			return this;
+		}
+
+		public Intent PutExtra (string name, string value)
+		{
+			extras [name] = value;
+			return this;
+		}
+
+		public string GetStringExtra (string name) => extras.TryGetValue (name, out var value) ? value as string : null;
+
+		public Java.Lang.Object GetParcelableExtra (string name) => extras.TryGetValue (name, out var value) ? value as Java.Lang.Object : null;
+
+		public Android.OS.IParcelable[] GetParcelableArrayExtra (string name) => extras.TryGetValue (name, out var value) ? value as Android.OS.IParcelable[] : null;
+
+		public System.Collections.IList GetParcelableArrayListExtra (string name) => extras.TryGetValue (name, out var value) ? value as System.Collections.IList : null;
+
+		public static Intent CreateChooser (Intent target, string title)
+		{
+			var chooser = new Intent ().SetAction (ActionChooser).PutExtra (ExtraIntent, target);
+			return chooser.PutExtra (ExtraTitle, title);
+		}
+	}
+
+	// Opens the streams behind file URIs; this host has no content providers.
+	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
+	public partial class ContentResolver : Java.Lang.Object
+	{
+		public ContentResolver (Context context)
+		{
+		}
+
+		public System.IO.Stream OpenInputStream (Android.Net.Uri uri)
+		{
+			if (uri?.Scheme != "file")
+				throw new Java.IO.FileNotFoundException ("No content provider: " + uri);
+			return System.IO.File.OpenRead (uri.Path);
+		}
+	}
+}

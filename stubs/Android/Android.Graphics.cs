@@ -138,3 +138,79 @@ namespace Android.Graphics
 		protected Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+// Added for 002's Android side (issue 4): the bitmap, matrix, point and rectangle members its image code uses. There
+// is no graphics stack behind this host: no data decodes to a bitmap (the factory answers null, as Android does for
+// undecodable data), a bitmap carries its size only, and nothing encodes one.
+namespace Android.Graphics
+{
+	public sealed partial class Bitmap
+	{
+		Bitmap (int width, int height)
+		{
+			Width = width;
+			Height = height;
+		}
+
+		public int Width { get; }
+
+		public int Height { get; }
+
+		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
+			=> m != null && m.Rotation % 180 != 0 ? new Bitmap (height, width) : new Bitmap (width, height);
+
+		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap (dstWidth, dstHeight);
+
+		// No pixel data is held, so the array keeps what it had.
+		public void GetPixels (int[] pixels, int offset, int stride, int x, int y, int width, int height)
+		{
+		}
+
+		// No encoder: nothing is written.
+		public bool Compress (CompressFormat format, int quality, System.IO.Stream stream) => false;
+	}
+
+	public partial class Matrix
+	{
+		internal float Rotation { get; private set; }
+
+		public bool PostRotate (float degrees)
+		{
+			Rotation = (Rotation + degrees) % 360;
+			return true;
+		}
+	}
+
+	public partial class PointF
+	{
+		public float X;
+		public float Y;
+
+		public PointF (float x, float y)
+		{
+			X = x;
+			Y = y;
+		}
+	}
+
+	public partial class RectF
+	{
+		public float Left;
+		public float Top;
+		public float Right;
+		public float Bottom;
+
+		public float Width () => Right - Left;
+
+		public float Height () => Bottom - Top;
+	}
+
+	public partial class BitmapFactory
+	{
+		public static Bitmap DecodeFile (string pathName) => null;
+
+		public static Bitmap DecodeStream (System.IO.Stream stream) => null;
+
+		public static Bitmap DecodeByteArray (byte[] data, int offset, int length) => null;
+	}
+}

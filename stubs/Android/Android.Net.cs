@@ -12,3 +12,42 @@ namespace Android.Net
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+// Added for 002's Android side (issue 4): parsing a URI string or a file into a URI and reading its parts.
+namespace Android.Net
+{
+	public abstract partial class Uri
+	{
+		protected Uri () { }
+
+		public abstract string Scheme { get; }
+
+		public abstract string Path { get; }
+
+		public static Uri Parse (string uriString) => new StringUri (uriString);
+
+		public static Uri FromFile (Java.IO.File file) => new StringUri ("file://" + file.AbsolutePath);
+
+		sealed class StringUri : Uri
+		{
+			readonly string uriString;
+
+			public StringUri (string uriString)
+			{
+				this.uriString = uriString;
+			}
+
+			public override string Scheme
+			{
+				get {
+					var colon = uriString.IndexOf (':');
+					return colon > 0 ? uriString.Substring (0, colon) : null;
+				}
+			}
+
+			public override string Path => System.Uri.TryCreate (uriString, UriKind.Absolute, out var uri) ? System.Uri.UnescapeDataString (uri.AbsolutePath) : uriString;
+
+			public override string ToString () => uriString;
+		}
+	}
+}

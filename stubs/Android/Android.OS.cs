@@ -61,3 +61,22 @@ namespace Android.OS
 		ReturnValue = 1,
 	}
 }
+
+// Added for 002's Android side (issue 4): the platform version its SDK wrapper checks. This host stands in for the
+// Android release MAUI 10 targets (API level 36).
+namespace Android.OS
+{
+	public enum BuildVersionCodes
+	{
+		JellyBeanMr2 = 18,
+		Baklava = 36,
+	}
+
+	public static partial class Build
+	{
+		public static partial class VERSION
+		{
+			public static BuildVersionCodes SdkInt => BuildVersionCodes.Baklava;
+		}
+	}
+}

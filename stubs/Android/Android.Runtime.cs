@@ -238,7 +238,8 @@ namespace Android.Runtime
 		public static void UpdateIdValues () { }
 	}
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	// AllowMultiple: the partial files of one bound class (A.cs, A.2.cs, ...) each carry the class's Register.
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = true)]
 	public sealed class RegisterAttribute : Attribute
 	{
 		public RegisterAttribute (string name)
@@ -306,7 +307,7 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) { return items is IJavaObject o ? o.Handle : IntPtr.Zero; }
 	}
 
-	public class JavaList : Java.Lang.Object
+	public partial class JavaList : Java.Lang.Object, IEnumerable
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { return null; }
@@ -396,5 +397,15 @@ namespace Android.Runtime
 			: base (jniPeerTypeName, managedPeerType, isInterface)
 		{
 		}
+	}
+}
+
+// Added for 002's Android side (issue 4): enumerating a Java list. No JVM holds the list's elements here, so a list
+// wrapped around a handle enumerates none.
+namespace Android.Runtime
+{
+	public partial class JavaList
+	{
+		public IEnumerator GetEnumerator () => Array.Empty<object> ().GetEnumerator ();
 	}
 }

@@ -57,3 +57,34 @@ namespace Android.Util
 		public SparseIntArray () { }
 	}
 }
+
+// Added for 002's Android side (issue 4): the log its SDK wrapper writes (to the console here, as logcat would get it)
+// and the display metrics type.
+namespace Android.Util
+{
+	public static partial class Log
+	{
+		public static int Debug (string tag, string msg) => Write ("D", tag, msg);
+
+		public static int Info (string tag, string msg) => Write ("I", tag, msg);
+
+		public static int Error (string tag, string msg) => Write ("E", tag, msg);
+
+		static int Write (string priority, string tag, string msg)
+		{
+			var line = $"{priority}/{tag}: {msg}";
+			Console.WriteLine (line);
+			return line.Length;
+		}
+	}
+
+	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
+	public partial class DisplayMetrics : Java.Lang.Object
+	{
+		public DisplayMetrics () { }
+
+		public int HeightPixels { get; set; }
+
+		public int WidthPixels { get; set; }
+	}
+}

@@ -83,3 +83,18 @@ namespace Java.IO
 		protected BufferedReader (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+// Added for 002's Android side (issue 4): creating a directory with its parents.
+namespace Java.IO
+{
+	public partial class File
+	{
+		public bool Mkdirs ()
+		{
+			if (Exists ())
+				return false;
+			System.IO.Directory.CreateDirectory (Path);
+			return true;
+		}
+	}
+}

@@ -64,13 +64,6 @@ namespace Java.Lang
 		{
 			return null;
 		}
-
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (float value) => new Float (value);
-		public static implicit operator Object (double value) => new Double (value);
-		public static implicit operator Object (string value) => value == null ? null : new String (value);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
@@ -202,6 +195,7 @@ namespace Java.Lang
 		public Boolean (bool value) { this.value = value; }
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public bool BooleanValue () => value;
+		public static Boolean ValueOf (bool b) => new Boolean (b);
 		public override string ToString () => value ? "true" : "false";
 		public static explicit operator bool (Boolean value) => value.BooleanValue ();
 	}
@@ -331,5 +325,25 @@ namespace Java.Lang
 	[Register ("java/lang/AutoCloseable", "", "Java.Lang.IAutoCloseableInvoker")]
 	public partial interface IAutoCloseable : IJavaObject, IJavaPeerable
 	{
+	}
+}
+
+// Added for 002's Android side (issue 4): loading a native library, which this host has none of: nothing is loaded.
+namespace Java.Lang
+{
+	public static partial class JavaSystem
+	{
+		public static void LoadLibrary (string libname)
+		{
+		}
+	}
+}
+
+// Added for 002's Android side (issue 4): the name of an enum constant, which the stand-in enums give as their string form.
+namespace Java.Lang
+{
+	public abstract partial class Enum
+	{
+		public string Name () => ToString ();
 	}
 }

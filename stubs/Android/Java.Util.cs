@@ -66,3 +66,58 @@ namespace Java.Util
 		protected TimeZone (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+// Added for 002's Android side (issue 4): the collection calls its barcode settings make on an EnumSet. A managed
+// collection keeps its elements; EnumSet.Of makes one holding the given constant.
+namespace Java.Util
+{
+	public abstract partial class AbstractCollection
+	{
+		readonly System.Collections.Generic.List<Java.Lang.Object> elements = new ();
+
+		public virtual bool Add (Java.Lang.Object e)
+		{
+			if (this is AbstractSet && elements.Contains (e))
+				return false;
+			elements.Add (e);
+			return true;
+		}
+
+		public virtual void Clear () => elements.Clear ();
+	}
+
+	public abstract partial class EnumSet
+	{
+		EnumSet () { }
+
+		public static EnumSet Of (Java.Lang.Enum e)
+		{
+			var set = new ElementSet ();
+			set.Add (e);
+			return set;
+		}
+
+		sealed class ElementSet : EnumSet
+		{
+		}
+	}
+}
+
+// Added for 002's Android side (issue 4): random UUIDs for its temporary file names.
+namespace Java.Util
+{
+	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
+	public sealed partial class UUID : Java.Lang.Object
+	{
+		readonly Guid value;
+
+		UUID (Guid value)
+		{
+			this.value = value;
+		}
+
+		public static UUID RandomUUID () => new UUID (Guid.NewGuid ());
+
+		public override string ToString () => value.ToString ();
+	}
+}

@@ -11,5 +11,25 @@ namespace IO.Lorvovo.Barcodescanner.Model.BoardingPass
 	public partial class BoardingPassLegField : Java.Lang.Object
 	{
 		protected BoardingPassLegField (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Java.Lang.Object Type { get; set; }
+
+		public string Value { get; set; }
+	}
+
+	[Register ("io/lorvovo/barcodescanner/model/boardingpass/BoardingPassDocument", DoNotGenerateAcw = true)]
+	public partial class BoardingPassDocument : global::IO.Lorvovo.Barcodescanner.Model.BarCodeFormattedResult
+	{
+		protected BoardingPassDocument (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public int NumberOfLegs { get; set; }
+
+		public string Name { get; set; }
+
+		public bool ElectronicTicket { get; set; }
+
+		public string SecurityData { get; set; }
+
+		public System.Collections.IList Legs { get; set; }
 	}
 }

@@ -11,5 +11,30 @@ namespace IO.Lorvovo.Barcodescanner.Model.Gs1
 	public partial class Gs1DocumentField : Java.Lang.Object
 	{
 		protected Gs1DocumentField (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public string ApplicationIdentifier { get; set; }
+
+		public string Description { get; set; }
+
+		public string DataTitle { get; set; }
+
+		public string RawValue { get; set; }
+
+		public bool Standard { get; set; }
+
+		public Gs1SystemElementValidationStatus ValidationStatus { get; set; }
+	}
+
+	[Register ("io/lorvovo/barcodescanner/model/gs1/Gs1SystemElementValidationStatus", DoNotGenerateAcw = true)]
+	public sealed partial class Gs1SystemElementValidationStatus : Java.Lang.Enum
+	{
+		public static readonly Gs1SystemElementValidationStatus Valid = new Gs1SystemElementValidationStatus ("VALID");
+		public static readonly Gs1SystemElementValidationStatus FormatInvalid = new Gs1SystemElementValidationStatus ("FORMAT_INVALID");
+
+		readonly string name;
+
+		Gs1SystemElementValidationStatus (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { this.name = name; }
+
+		public override string ToString () => name;
 	}
 }

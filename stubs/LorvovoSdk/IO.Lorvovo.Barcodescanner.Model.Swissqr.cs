@@ -11,6 +11,10 @@ namespace IO.Lorvovo.Barcodescanner.Model.Swissqr
 	public partial class SwissQRDocumentField : Java.Lang.Object
 	{
 		protected SwissQRDocumentField (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Java.Lang.Object Type { get; set; }
+
+		public string Value { get; set; }
 	}
 
 	[Register ("io/lorvovo/barcodescanner/model/swissqr/SwissQRVersion", DoNotGenerateAcw = true)]

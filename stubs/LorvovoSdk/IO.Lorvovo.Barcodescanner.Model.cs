@@ -12,6 +12,10 @@ namespace IO.Lorvovo.Barcodescanner.Model
 	{
 		protected BarCodeFormattedResult () { }
 		protected BarCodeFormattedResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public string DocumentFormat { get; set; }
+
+		public bool ParsedSuccessful { get; set; }
 	}
 
 	[Register ("io/lorvovo/barcodescanner/model/BarcodeScannerConfig", DoNotGenerateAcw = true)]

@@ -11,5 +11,25 @@ namespace IO.Lorvovo.Pdf.Model
 	public partial class PdfConfig : Java.Lang.Object
 	{
 		protected PdfConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public PdfConfig (PdfAttributes pdfAttributes, PageSize pageSize, PageDirection pageDirection)
+		{
+			PdfAttributes = pdfAttributes;
+			PageSize = pageSize;
+			PageDirection = pageDirection;
+		}
+
+		public PdfAttributes PdfAttributes { get; }
+
+		public PageSize PageSize { get; }
+
+		public PageDirection PageDirection { get; }
+
+		public static PdfConfig DefaultConfig () => new PdfConfig (new PdfAttributes (), PageSize.A4, PageDirection.Auto);
+	}
+
+	[Register ("io/lorvovo/pdf/model/PdfAttributes", DoNotGenerateAcw = true)]
+	public partial class PdfAttributes : Java.Lang.Object
+	{
 	}
 }

@@ -11,4 +11,24 @@ namespace IO.Lorvovo.Sdk.Barcode
 	public partial interface IBarcodeFilter : IJavaObject, IJavaPeerable
 	{
 	}
+
+	[Register ("io/lorvovo/sdk/barcode/LorvovoBarcodeDetector", DoNotGenerateAcw = true)]
+	public partial interface ILorvovoBarcodeDetector : IJavaObject, IJavaPeerable
+	{
+		global::IO.Lorvovo.Sdk.Barcode.Entity.BarcodeScanningResult DetectFromBitmap (Android.Graphics.Bitmap bitmap, int frameOrientation);
+
+		void ModifyConfig (Kotlin.Jvm.Functions.IFunction1 mutatingFunc);
+	}
+
+	[Register ("io/lorvovo/sdk/barcode/BarcodeDetectorFrameHandler", DoNotGenerateAcw = true)]
+	public abstract partial class BarcodeDetectorFrameHandler : global::IO.Lorvovo.Sdk.Camera.FrameHandler
+	{
+		protected BarcodeDetectorFrameHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("io/lorvovo/sdk/barcode/BarcodeDetectorResultHandlerWrapper", DoNotGenerateAcw = true)]
+	public partial class BarcodeDetectorResultHandlerWrapper : Java.Lang.Object
+	{
+		protected BarcodeDetectorResultHandlerWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
 }

@@ -53,5 +53,15 @@ namespace IO.Lorvovo.Sdk.Camera
 	public partial class ZoomRange : Java.Lang.Object
 	{
 		protected ZoomRange (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public ZoomRange (float minZoom, float maxZoom)
+		{
+			MinZoom = minZoom;
+			MaxZoom = maxZoom;
+		}
+
+		public float MinZoom { get; }
+
+		public float MaxZoom { get; }
 	}
 }

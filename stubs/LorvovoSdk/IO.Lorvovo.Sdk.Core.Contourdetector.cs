@@ -12,10 +12,24 @@ namespace IO.Lorvovo.Sdk.Core.Contourdetector
 	{
 		protected ContourDetector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		public ContourDetector ()
+		{
+		}
+
+		// Detection runs in the SDK's native library, which this host lacks: no document is detected.
+		public DetectionResult Detect (Android.Graphics.Bitmap bitmap) => null;
+
 		[Register ("io/lorvovo/sdk/core/contourdetector/ContourDetector$Type", DoNotGenerateAcw = true)]
 		public sealed partial class Type : Java.Lang.Enum
 		{
-			Type () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+			public static readonly Type EdgeBased = new Type ("EDGE_BASED");
+			public static readonly Type MlBased = new Type ("ML_BASED");
+
+			readonly string name;
+
+			Type (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { this.name = name; }
+
+			public override string ToString () => name;
 		}
 	}
 

@@ -24,4 +24,10 @@ namespace IO.Lorvovo.Sdk.Entity
 	{
 		protected SnappingDraft (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	[Register ("io/lorvovo/sdk/entity/Blob", DoNotGenerateAcw = true)]
+	public partial class Blob : Java.Lang.Object
+	{
+		protected Blob (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
 }

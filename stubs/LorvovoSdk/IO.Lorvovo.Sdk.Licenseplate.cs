@@ -10,6 +10,31 @@ namespace IO.Lorvovo.Sdk.Licenseplate
 	[Register ("io/lorvovo/sdk/licenseplate/LicensePlateScanStrategy", DoNotGenerateAcw = true)]
 	public sealed partial class LicensePlateScanStrategy : Java.Lang.Enum
 	{
-		LicensePlateScanStrategy () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+		public static readonly LicensePlateScanStrategy LicensePlateClassic = new LicensePlateScanStrategy ("LICENSE_PLATE_CLASSIC");
+		public static readonly LicensePlateScanStrategy LicensePlateML = new LicensePlateScanStrategy ("LICENSE_PLATE_ML");
+
+		readonly string name;
+
+		LicensePlateScanStrategy (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { this.name = name; }
+
+		public override string ToString () => name;
+	}
+
+	[Register ("io/lorvovo/sdk/licenseplate/LicensePlateScanResult", DoNotGenerateAcw = true)]
+	public partial class LicensePlateScanResult : Java.Lang.Object
+	{
+		protected LicensePlateScanResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public string LicensePlate { get; set; }
+
+		public string CountryCode { get; set; }
+
+		public string RawString { get; set; }
+
+		public double ConfidenceValue { get; set; }
+
+		public bool ValidationSuccessful { get; set; }
+
+		public Android.Graphics.Bitmap CroppedImage { get; set; }
 	}
 }

@@ -11,5 +11,9 @@ namespace IO.Lorvovo.Sdk.Ocr.Process
 	public partial class OcrResult : Java.Lang.Object
 	{
 		protected OcrResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public System.Collections.IList OcrPages { get; set; }
+
+		public Java.IO.File SandwichedPdfDocumentFile { get; set; }
 	}
 }

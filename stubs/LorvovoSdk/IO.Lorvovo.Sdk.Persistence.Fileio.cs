@@ -8,7 +8,7 @@ using Java.Interop;
 namespace IO.Lorvovo.Sdk.Persistence.Fileio
 {
 	[Register ("io/lorvovo/sdk/persistence/fileio/FileIOProcessor", DoNotGenerateAcw = true)]
-	public partial interface IFileIOProcessor : IJavaObject, IJavaPeerable
+	public partial interface IFileIOProcessor : IBaseFileIOProcessor, IImageFileIOProcessor, IJavaPeerable
 	{
 	}
 }

@@ -13,6 +13,13 @@ namespace IO.Lorvovo.Sdk.Process
 	{
 		protected ImageProcessor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		public ImageProcessor ()
+		{
+		}
+
+		// The operations run in the SDK's native library, which this host lacks: no processed image is produced.
+		public Android.Graphics.Bitmap ProcessBitmap (Android.Graphics.Bitmap bitmap, Operation operation) => null;
+
 		[Register ("io/lorvovo/sdk/process/ImageProcessor$Type", DoNotGenerateAcw = true)]
 		public sealed partial class Type : Java.Lang.Enum
 		{
@@ -26,14 +33,32 @@ namespace IO.Lorvovo.Sdk.Process
 		protected Operation () { }
 		protected Operation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public abstract int DescribeContents ();
+		public virtual int DescribeContents ()
+		{
+			return 0;
+		}
 
-		public abstract void WriteToParcel (Parcel dest, ParcelableWriteFlags flags);
+		public virtual void WriteToParcel (Parcel dest, ParcelableWriteFlags flags)
+		{
+		}
 	}
 
 	[Register ("io/lorvovo/sdk/process/TuneOperation", DoNotGenerateAcw = true)]
 	public partial class TuneOperation : Java.Lang.Object
 	{
 		protected TuneOperation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("io/lorvovo/sdk/process/ResizeOperation", DoNotGenerateAcw = true)]
+	public partial class ResizeOperation : Operation
+	{
+		protected ResizeOperation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public ResizeOperation (int size)
+		{
+			Size = size;
+		}
+
+		public int Size { get; }
 	}
 }

@@ -11,6 +11,37 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Dialog
 	public partial class BarcodeConfirmationDialogConfiguration : Java.Lang.Object
 	{
 		protected BarcodeConfirmationDialogConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public BarcodeConfirmationDialogConfiguration (bool enabled, string title, string message, string confirmButtonTitle, string retryButtonTitle, Java.Lang.Float cornerRadius, bool showLogo, Java.Lang.Integer strokeColor, BarcodeDialogFormat format)
+		{
+			Enabled = enabled;
+			Title = title;
+			Message = message;
+			ConfirmButtonTitle = confirmButtonTitle;
+			RetryButtonTitle = retryButtonTitle;
+			CornerRadius = cornerRadius;
+			ShowLogo = showLogo;
+			StrokeColor = strokeColor;
+			Format = format;
+		}
+
+		public bool Enabled { get; }
+
+		public string Title { get; }
+
+		public string Message { get; }
+
+		public string ConfirmButtonTitle { get; }
+
+		public string RetryButtonTitle { get; }
+
+		public Java.Lang.Float CornerRadius { get; }
+
+		public bool ShowLogo { get; }
+
+		public Java.Lang.Integer StrokeColor { get; }
+
+		public BarcodeDialogFormat Format { get; }
 	}
 
 	[Register ("io/lorvovo/sdk/ui/view/barcode/dialog/BarcodeConfirmationDialogInterface", DoNotGenerateAcw = true)]

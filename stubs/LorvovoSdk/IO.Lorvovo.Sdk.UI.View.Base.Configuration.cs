@@ -10,12 +10,26 @@ namespace IO.Lorvovo.Sdk.UI.View.Base.Configuration
 	[Register ("io/lorvovo/sdk/ui/view/base/configuration/CameraOrientationMode", DoNotGenerateAcw = true)]
 	public sealed partial class CameraOrientationMode : Java.Lang.Enum
 	{
-		CameraOrientationMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+		public static readonly CameraOrientationMode Portrait = new CameraOrientationMode ("PORTRAIT");
+		public static readonly CameraOrientationMode Landscape = new CameraOrientationMode ("LANDSCAPE");
+
+		readonly string name;
+
+		CameraOrientationMode (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { this.name = name; }
+
+		public override string ToString () => name;
 	}
 
 	[Register ("io/lorvovo/sdk/ui/view/base/configuration/OrientationMode", DoNotGenerateAcw = true)]
 	public sealed partial class OrientationMode : Java.Lang.Enum
 	{
-		OrientationMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+		public static readonly OrientationMode Portrait = new OrientationMode ("PORTRAIT");
+		public static readonly OrientationMode Landscape = new OrientationMode ("LANDSCAPE");
+
+		readonly string name;
+
+		OrientationMode (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { this.name = name; }
+
+		public override string ToString () => name;
 	}
 }

@@ -11,5 +11,11 @@ namespace IO.Lorvovo.Sdk.Vin
 	public partial class VinScanResult : Java.Lang.Object
 	{
 		protected VinScanResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public string RawText { get; set; }
+
+		public double ConfidenceValue { get; set; }
+
+		public bool ValidationSuccessful { get; set; }
 	}
 }

@@ -335,7 +335,8 @@ namespace IxroDex.MAUI.Droid
         }
 
         /// <summary>
-        /// Optional members pass through as null. Each color is sent as an int only when it is set.
+        /// The stroke, text and text container colors are required; the highlighted ones are
+        /// optional and pass through as null, each sent as an Integer only when it is set.
         /// </summary>
         private static IO.Lorvovo.Sdk.UI.View.Barcode.SelectionOverlayConfiguration Convert(
             SelectionOverlayConfiguration config)
@@ -344,12 +345,12 @@ namespace IxroDex.MAUI.Droid
                        config.Enabled,
                        config.AutomaticSelectionEnabled,
                        config.OverlayTextFormat?.ToNative(),
-                       config.StrokeColor?.ToInt(),
-                       config.TextColor?.ToInt(),
-                       config.TextContainerColor?.ToInt(),
-                       config.HighlightedStrokeColor?.ToInt(),
-                       config.HighlightedTextColor?.ToInt(),
-                       config.HighlightedTextContainerColor?.ToInt()
+                       config.StrokeColor.ToInt(),
+                       config.TextColor.ToInt(),
+                       config.TextContainerColor.ToInt(),
+                       config.HighlightedStrokeColor == null ? null : new Java.Lang.Integer(config.HighlightedStrokeColor.ToInt()),
+                       config.HighlightedTextColor == null ? null : new Java.Lang.Integer(config.HighlightedTextColor.ToInt()),
+                       config.HighlightedTextContainerColor == null ? null : new Java.Lang.Integer(config.HighlightedTextContainerColor.ToInt())
                    );
         }
     }

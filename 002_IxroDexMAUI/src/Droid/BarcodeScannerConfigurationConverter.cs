@@ -2,8 +2,10 @@ using IO.Lorvovo.Sdk.UI.View.Barcode.Dialog;
 using Java.Lang;
 using IxroDex.MAUI.Configurations;
 using IxroDex.MAUI.Droid.Utils;
+using IxroDex.MAUI.Models;
+using BarcodeConfirmationDialogConfiguration = IO.Lorvovo.Sdk.UI.View.Barcode.Dialog.BarcodeConfirmationDialogConfiguration;
 
-namespace IxroDex.MAUI.Droid;
+namespace IxroDex.MAUI.Droid.Extensions;
 
 internal static class BarcodeScannerConfigurationConverter
 {
@@ -11,7 +13,7 @@ internal static class BarcodeScannerConfigurationConverter
     /// Maps the shared settings onto a new native configuration. A null config is accepted: every
     /// step below is skipped and only the full barcode format filter is applied.
     /// </summary>
-    internal static IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeScannerConfiguration Convert(Configurations.BarcodeScannerConfiguration config)
+    internal static IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeScannerConfiguration Convert(this global::IxroDex.MAUI.Configurations.BarcodeScannerConfiguration config)
     {
         // Starts from native defaults, so any setting left null keeps the SDK's own default
         // instead of being overwritten.
@@ -84,7 +86,7 @@ internal static class BarcodeScannerConfigurationConverter
                 cornerRadius: null,
                 showLogo: false,
                 strokeColor: null,
-                format: config.ConfirmationDialogConfiguration.TextFormat is IxroDex.MAUI.Constants.BarcodeTextFormat.Code
+                format: config.ConfirmationDialogConfiguration.TextFormat is global::IxroDex.MAUI.Constants.BarcodeTextFormat.Code
                     ? BarcodeDialogFormat.Code
                     : BarcodeDialogFormat.TypeAndCode
             ));

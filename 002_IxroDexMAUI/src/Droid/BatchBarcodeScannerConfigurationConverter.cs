@@ -1,8 +1,10 @@
 using IO.Lorvovo.Sdk.UI.View.Barcode.Batch.Configuration;
 using IxroDex.MAUI.Configurations;
 using IxroDex.MAUI.Droid.Utils;
+using IxroDex.MAUI.Models;
+using BatchBarcodeScannerConfiguration = IO.Lorvovo.Sdk.UI.View.Barcode.Batch.Configuration.BatchBarcodeScannerConfiguration;
 
-namespace IxroDex.MAUI.Droid;
+namespace IxroDex.MAUI.Droid.Extensions;
 
 /// <summary>
 /// Batch counterpart of the single-scan converter. It shares most setters and adds the batch list,
@@ -14,7 +16,7 @@ internal static class BatchBarcodeScannerConfigurationConverter
     /// A null config is accepted: only the barcode format filter is then applied, and all other
     /// values keep native defaults.
     /// </summary>
-    internal static BatchBarcodeScannerConfiguration Convert(Configurations.BatchBarcodeScannerConfiguration config)
+    internal static BatchBarcodeScannerConfiguration Convert(this global::IxroDex.MAUI.Configurations.BatchBarcodeScannerConfiguration config)
     {
         var nativeConfig = new BatchBarcodeScannerConfiguration();
         config?.CameraOverlayColor?.ToInt().SetValueIfNotNull(nativeConfig.SetCameraOverlayColor);

@@ -6,7 +6,7 @@ using IO.Lorvovo.Sdk.UI.View.Check.Configuration;
 using IxroDex.MAUI.Constants;
 using IxroDex.MAUI.Droid.Utils;
 
-namespace IxroDex.MAUI.Droid
+namespace IxroDex.MAUI.Droid.Extensions
 {
     /// <summary>
     /// Maps the cross-platform cheque reader settings onto the native check recognizer
@@ -18,7 +18,7 @@ namespace IxroDex.MAUI.Droid
         /// <summary>
         /// A null config is not an error: it yields a fresh native configuration with all defaults.
         /// </summary>
-        internal static IO.Lorvovo.Sdk.UI.View.Check.Configuration.CheckRecognizerConfiguration Convert(CheckRecognizerConfiguration config)
+        internal static IO.Lorvovo.Sdk.UI.View.Check.Configuration.CheckRecognizerConfiguration Convert(this CheckRecognizerConfiguration config)
         {
             IO.Lorvovo.Sdk.UI.View.Check.Configuration.CheckRecognizerConfiguration results = new IO.Lorvovo.Sdk.UI.View.Check.Configuration.CheckRecognizerConfiguration();
             if (config is null)

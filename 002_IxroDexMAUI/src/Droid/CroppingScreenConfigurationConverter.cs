@@ -2,7 +2,7 @@ using IO.Lorvovo.Sdk.Persistence;
 using IO.Lorvovo.Sdk.UI.View.Edit.Configuration;
 using IxroDex.MAUI.Droid.Utils;
 
-namespace IxroDex.MAUI.Droid
+namespace IxroDex.MAUI.Droid.Extensions
 {
     /// <summary>
     /// Maps the cross-platform cropping screen settings onto the native cropping configuration for
@@ -14,7 +14,7 @@ namespace IxroDex.MAUI.Droid
         /// The page is always given to the native configuration, even when config is null, so a
         /// null config still yields a screen for that page with native defaults.
         /// </summary>
-        internal static CroppingConfiguration Convert(CroppingScreenConfiguration config, IO.Lorvovo.Sdk.Persistence.Page page)
+        internal static CroppingConfiguration Convert(this CroppingScreenConfiguration config, IO.Lorvovo.Sdk.Persistence.Page page)
         {
             CroppingConfiguration results = new CroppingConfiguration(page);
             if (config is null)

@@ -39,9 +39,9 @@ internal static class GenericDocumentConverter
     internal static global::IxroDex.MAUI.Models.GenericDocumentRootDocumentType ToMaui(this IO.Lorvovo.Genericdocument.Entity.GenericDocument.Type type)
     {
         return new global::IxroDex.MAUI.Models.GenericDocumentRootDocumentType(
-            name: type.Name,
-            fullName: type.FullName,
-            normalizedName: type.NormalizedName);
+            Name: type.Name,
+            FullName: type.FullName,
+            NormalizedName: type.NormalizedName);
     }
 
     /// <summary>
@@ -66,16 +66,16 @@ internal static class GenericDocumentConverter
     internal static global::IxroDex.MAUI.Models.GenericDocumentFieldType ToMaui(this IO.Lorvovo.Genericdocument.Entity.Field.Type fieldType)
     {
         return new global::IxroDex.MAUI.Models.GenericDocumentFieldType(
-            name: fieldType.Name,
-            fullName: fieldType.FullName,
-            normalizedName: fieldType.NormalizedName);
+            Name: fieldType.Name,
+            FullName: fieldType.FullName,
+            NormalizedName: fieldType.NormalizedName);
     }
 
     internal static global::IxroDex.MAUI.Models.GenericDocumentOcrResult ToMaui(this IO.Lorvovo.Genericdocument.Entity.OcrResult ocrResult)
     {
         return new global::IxroDex.MAUI.Models.GenericDocumentOcrResult(
-            value: ocrResult.Text,
-            confidence: ocrResult.Confidence);
+            Text: ocrResult.Text,
+            Confidence: ocrResult.Confidence);
     }
 
     /// <summary>

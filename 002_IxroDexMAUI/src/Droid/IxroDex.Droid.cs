@@ -115,7 +115,7 @@ internal static class IxroDex_Droid
             Encrypt = true;
             var fileIOProcessor = new AESEncryptedFileIOProcessor(
                 configuration.Encryption.Password,
-                ToNative(configuration.Encryption.Mode)
+                configuration.Encryption.Mode.ToNative()
             );
             ixroDexInitializer.UseFileEncryption(true, fileIOProcessor);
         }

@@ -3,6 +3,8 @@ using Android.OS;
 using Android.Runtime;
 using IO.Lorvovo.Pdf.Model;
 using IO.Lorvovo.Sdk;
+using IO.Lorvovo.Sdk.Barcode;
+using IO.Lorvovo.Sdk.Barcode.Entity;
 using IO.Lorvovo.Sdk.Core.Contourdetector;
 using IO.Lorvovo.Sdk.Docprocessing;
 using IO.Lorvovo.Sdk.Persistence;
@@ -84,7 +86,7 @@ internal class LorvovoOperations : IIxroDexService, IBarcodeDetectionService
 
                     if (options.AdditionalParameters.MsiPlesseyChecksumAlgorithm is { } checksumAlgorithm)
                     {
-                        var checksumEnum = IxroDex.MAUI.Droid.Utils.ConvertEnums.ToNative(checksumAlgorithm);
+                        var checksumEnum = global::IxroDex.MAUI.Droid.Utils.ConvertEnums.ToNative(checksumAlgorithm);
                         // The SDK's shared default collection is cleared and refilled here, so the
                         // chosen algorithm becomes the only one accepted.
                         var checksum = IO.Lorvovo.Sdk.Barcode.Entity.BarcodeScannerAdditionalConfig.DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS;
@@ -311,7 +313,7 @@ internal class LorvovoOperations : IIxroDexService, IBarcodeDetectionService
         resultOptions = resultOptions ?? ResultOptions.Default;
         var nativeImage = await image.ToPlatformImageAsync();
         IxroDex_Droid.DebugLog($"Rotating image '{image}' by degrees: {degrees}");
-        return await nativeImage.RotateImage((float)degrees).ToImageSource(resultOptions);
+        return await ImageUtils_Droid.RotateImage(nativeImage, (float)degrees).ToImageSource(resultOptions);
     }
 
     public Task<OcrResult> PerformOcrAsync(IEnumerable<FileImageSource> sources, OcrConfig configuration = null, string pdfOutputPath = null)

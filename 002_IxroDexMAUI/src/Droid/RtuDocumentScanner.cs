@@ -9,6 +9,7 @@ using Android.Content;
 using IxroDex.MAUI.Models;
 using IxroDex.MAUI.Constants;
 using OperationResult = IxroDex.MAUI.Constants.OperationResult;
+using Result = Android.App.Result;
 
 namespace IxroDex.MAUI.Droid;
 

@@ -49,11 +49,11 @@ internal static class RtuHealthInsuranceCardScanner
         }
 
         // Status follows only the activity result code. When recognition data is missing,
-        // DetectionStatus is Error while Status can still be Ok.
+        // DetectionStatus is FailedDetection while Status can still be Ok.
         return new Models.HealthInsuranceCardScannerResult
         {
             Status = resultOk ? Constants.OperationResult.Ok : Constants.OperationResult.Canceled,
-            DetectionStatus = result != null ? HealthInsuranceConverters.ToMaui(result.Status) : Constants.HealthInsuranceCardDetectionStatus.Error,
+            DetectionStatus = result != null ? HealthInsuranceConverters.ToMaui(result.Status) : Constants.HealthInsuranceCardDetectionStatus.FailedDetection,
             Fields = hicFields
         };
     }

@@ -7,7 +7,7 @@ using Java.Lang;
 namespace IO.Lorvovo.Sdk.Persistence
 {
     [global::Android.Runtime.Register ("io/lorvovo/sdk/persistence/DraftPageStorage", DoNotGenerateAcw=true)]
-    internal partial class DraftPageStorageInvoker : DraftPageStorage
+    internal unsafe partial class DraftPageStorageInvoker : DraftPageStorage
     {
 
         /// <summary>

@@ -4,10 +4,10 @@ namespace IxroDex.MAUI.Droid.Utils
     using System.Collections.Generic;
 
     //IO.Lorvovo
-    using ImageType = IxroDex.MAUI.Constants.TiffCompressionOptions;
+    using ImageType = global::IxroDex.MAUI.Constants.TiffCompressionOptions;
     using PageSizeNative = IO.Lorvovo.Pdf.Model.PageSize;
     using PageDirectionNative = IO.Lorvovo.Pdf.Model.PageDirection;
-    using PatientFieldType = IxroDex.MAUI.Constants.PatientFieldType;
+    using PatientFieldType = global::IxroDex.MAUI.Constants.PatientFieldType;
     using McPatientInfoFieldType = IO.Lorvovo.Mcscanner.Model.McPatientInfoFieldType;
 
     /// <summary>
@@ -98,6 +98,11 @@ namespace IxroDex.MAUI.Droid.Utils
         /// </summary>
         public static Constants.LicenseStatus ToMauiStatus(this IO.Lorvovo.Sap.Status status)
         {
+            // Without a licence the SDK reports no status.
+            if (status == null)
+            {
+                return Constants.LicenseStatus.NO_LICENSE;
+            }
             if (status == IO.Lorvovo.Sap.Status.StatusFailureAppIDMismatch)
             {
                 return Constants.LicenseStatus.FailureAppIDMismatch;
@@ -200,43 +205,43 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Converts a native document contour detection status into the cross-platform status.
         /// </summary>
-        public static IxroDex.MAUI.Constants.DocumentDetectionStatus ToMaui(this IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus status)
+        public static global::IxroDex.MAUI.Constants.DocumentDetectionStatus ToMaui(this IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus status)
         {
             if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.Ok)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.Ok;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.Ok;
             }
             else if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.OkBarcode)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.OkBarcode;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.OkBarcode;
             }
             else if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.OkButTooSmall)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.OkButTooSmall;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.OkButTooSmall;
             }
             else if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.OkButBadAngles)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.OkButBadAngles;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.OkButBadAngles;
             }
             else if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.OkButBadAspectRatio)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.OkButBadAspectRatio;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.OkButBadAspectRatio;
             }
             else if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.OkOffCenter)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.OkOffCenter;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.OkOffCenter;
             }
             else if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.ErrorNothingDetected)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.ErrorNothingDetected;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.ErrorNothingDetected;
             }
             else if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.ErrorTooDark)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.ErrorTooDark;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.ErrorTooDark;
             }
             else if (status == IO.Lorvovo.Sdk.Core.Contourdetector.DetectionStatus.ErrorTooNoisy)
             {
-                return IxroDex.MAUI.Constants.DocumentDetectionStatus.ErrorTooNoisy;
+                return global::IxroDex.MAUI.Constants.DocumentDetectionStatus.ErrorTooNoisy;
             }
 
             // Native detection statuses not listed above throw, so adding a native status requires
@@ -248,13 +253,13 @@ namespace IxroDex.MAUI.Droid.Utils
         /// Not an extension method, so it must be called as ConvertEnums.ToNative(value). Only
         /// Portrait and Landscape are accepted; anything else throws.
         /// </summary>
-        public static IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode ToNative(IxroDex.MAUI.Constants.CameraOrientationMode value)
+        public static IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode ToNative(global::IxroDex.MAUI.Constants.CameraOrientationMode value)
         {
             switch (value)
             {
-                case IxroDex.MAUI.Constants.CameraOrientationMode.Landscape:
+                case global::IxroDex.MAUI.Constants.CameraOrientationMode.Landscape:
                     return IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode.Landscape;
-                case IxroDex.MAUI.Constants.CameraOrientationMode.Portrait:
+                case global::IxroDex.MAUI.Constants.CameraOrientationMode.Portrait:
                     return IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode.Portrait;
                 default:
                     throw new System.ArgumentException("value");
@@ -264,15 +269,15 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Orientation for the camera view. Auto is allowed here and yields null.
         /// </summary>
-        public static IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode ToNative(this IxroDex.MAUI.Constants.InterfaceOrientation value)
+        public static IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode ToNative(this global::IxroDex.MAUI.Constants.InterfaceOrientation value)
         {
             switch (value)
             {
-                case IxroDex.MAUI.Constants.InterfaceOrientation.Landscape:
+                case global::IxroDex.MAUI.Constants.InterfaceOrientation.Landscape:
                     return IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode.Landscape;
-                case IxroDex.MAUI.Constants.InterfaceOrientation.Portrait:
+                case global::IxroDex.MAUI.Constants.InterfaceOrientation.Portrait:
                     return IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode.Portrait;
-                case IxroDex.MAUI.Constants.InterfaceOrientation.Auto:
+                case global::IxroDex.MAUI.Constants.InterfaceOrientation.Auto:
                     // Auto has no native camera orientation, so null is returned and callers must
                     // treat null as "let the device decide". The null cast also shows the native
                     // type is a reference type, not a value enum.
@@ -285,13 +290,13 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Converts barcode density; only Low and High are accepted.
         /// </summary>
-        internal static IO.Lorvovo.Sdk.Barcode.Entity.BarcodeDensity ToNative(this IxroDex.MAUI.Constants.BarcodeDensity value)
+        internal static IO.Lorvovo.Sdk.Barcode.Entity.BarcodeDensity ToNative(this global::IxroDex.MAUI.Constants.BarcodeDensity value)
         {
             switch (value)
             {
-                case IxroDex.MAUI.Constants.BarcodeDensity.Low:
+                case global::IxroDex.MAUI.Constants.BarcodeDensity.Low:
                     return IO.Lorvovo.Sdk.Barcode.Entity.BarcodeDensity.Low;
-                case IxroDex.MAUI.Constants.BarcodeDensity.High:
+                case global::IxroDex.MAUI.Constants.BarcodeDensity.High:
                     return IO.Lorvovo.Sdk.Barcode.Entity.BarcodeDensity.High;
                 default:
                     throw new System.ArgumentException("value");
@@ -301,20 +306,20 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Forwards to the private Convert overload chosen by the parameter type.
         /// </summary>
-        internal static IO.Lorvovo.Sdk.Barcode.Entity.EngineMode ToNative(this IxroDex.MAUI.Constants.EngineMode value)
+        internal static IO.Lorvovo.Sdk.Barcode.Entity.EngineMode ToNative(this global::IxroDex.MAUI.Constants.EngineMode value)
         {
             return Convert(value);
         }
 
-        private static IO.Lorvovo.Sdk.Barcode.Entity.EngineMode Convert(IxroDex.MAUI.Constants.EngineMode value)
+        private static IO.Lorvovo.Sdk.Barcode.Entity.EngineMode Convert(global::IxroDex.MAUI.Constants.EngineMode value)
         {
             switch (value)
             {
-                case IxroDex.MAUI.Constants.EngineMode.Fast:
+                case global::IxroDex.MAUI.Constants.EngineMode.Fast:
                     // The cross-platform Fast mode maps to the native LegacyFast engine, not to a
                     // native value named Fast. Renaming either side must keep this pairing.
                     return IO.Lorvovo.Sdk.Barcode.Entity.EngineMode.LegacyFast;
-                case IxroDex.MAUI.Constants.EngineMode.NextGen:
+                case global::IxroDex.MAUI.Constants.EngineMode.NextGen:
                     return IO.Lorvovo.Sdk.Barcode.Entity.EngineMode.NextGen;
                 default:
                     throw new System.ArgumentException("value");
@@ -324,7 +329,7 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Forwards to the private Convert overload for checksum algorithms.
         /// </summary>
-        internal static IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm ToNative(this IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm algorithm)
+        internal static IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm ToNative(this global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm algorithm)
         {
             return Convert(algorithm);
         }
@@ -333,23 +338,23 @@ namespace IxroDex.MAUI.Droid.Utils
         /// None is a valid input and maps to the native None, so turning the checksum off never
         /// throws.
         /// </summary>
-        private static IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm Convert(IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm algorithm)
+        private static IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm Convert(global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm algorithm)
         {
             switch (algorithm)
             {
-                case IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod10:
+                case global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod10:
                     return IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm.Mod10;
-                case IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod1010:
+                case global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod1010:
                     return IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm.Mod1010;
-                case IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod1110IBM:
+                case global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod1110IBM:
                     return IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm.Mod1110IBM;
-                case IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod1110NCR:
+                case global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod1110NCR:
                     return IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm.Mod1110NCR;
-                case IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod11IBM:
+                case global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod11IBM:
                     return IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm.Mod11IBM;
-                case IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod11NCR:
+                case global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.Mod11NCR:
                     return IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm.Mod11NCR;
-                case IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.None:
+                case global::IxroDex.MAUI.Constants.MSIPlesseyChecksumAlgorithm.None:
                     return IO.Lorvovo.Sdk.Barcode.Entity.MSIPlesseyChecksumAlgorithm.None;
                 default:
                     throw new System.ArgumentException("algorithm");
@@ -359,18 +364,18 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Forwards to the private Convert overload for camera preview modes.
         /// </summary>
-        internal static IO.Lorvovo.Sdk.Camera.CameraPreviewMode ToNative(this IxroDex.MAUI.Constants.CameraPreviewMode value)
+        internal static IO.Lorvovo.Sdk.Camera.CameraPreviewMode ToNative(this global::IxroDex.MAUI.Constants.CameraPreviewMode value)
         {
             return Convert(value);
         }
 
-        private static IO.Lorvovo.Sdk.Camera.CameraPreviewMode Convert(IxroDex.MAUI.Constants.CameraPreviewMode value)
+        private static IO.Lorvovo.Sdk.Camera.CameraPreviewMode Convert(global::IxroDex.MAUI.Constants.CameraPreviewMode value)
         {
             switch (value)
             {
-                case IxroDex.MAUI.Constants.CameraPreviewMode.FillIn:
+                case global::IxroDex.MAUI.Constants.CameraPreviewMode.FillIn:
                     return IO.Lorvovo.Sdk.Camera.CameraPreviewMode.FillIn;
-                case IxroDex.MAUI.Constants.CameraPreviewMode.FitIn:
+                case global::IxroDex.MAUI.Constants.CameraPreviewMode.FitIn:
                     return IO.Lorvovo.Sdk.Camera.CameraPreviewMode.FitIn;
                 default:
                     throw new System.ArgumentException("value");
@@ -381,7 +386,7 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Forwards to the private Convert overload for image filters.
         /// </summary>
-        public static IO.Lorvovo.Sdk.Process.ImageFilterType ToNative(this IxroDex.MAUI.Constants.ImageFilter value)
+        public static IO.Lorvovo.Sdk.Process.ImageFilterType ToNative(this global::IxroDex.MAUI.Constants.ImageFilter value)
         {
             return Convert(value);
         }
@@ -390,35 +395,35 @@ namespace IxroDex.MAUI.Droid.Utils
         /// Each filter maps to the native filter of the same name; values absent from this list
         /// throw ArgumentException.
         /// </summary>
-        private static IO.Lorvovo.Sdk.Process.ImageFilterType Convert(IxroDex.MAUI.Constants.ImageFilter value)
+        private static IO.Lorvovo.Sdk.Process.ImageFilterType Convert(global::IxroDex.MAUI.Constants.ImageFilter value)
         {
             switch (value)
             {
-                case IxroDex.MAUI.Constants.ImageFilter.None:
+                case global::IxroDex.MAUI.Constants.ImageFilter.None:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.None;
-                case IxroDex.MAUI.Constants.ImageFilter.ColorEnhanced:
+                case global::IxroDex.MAUI.Constants.ImageFilter.ColorEnhanced:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.ColorEnhanced;
-                case IxroDex.MAUI.Constants.ImageFilter.Grayscale:
+                case global::IxroDex.MAUI.Constants.ImageFilter.Grayscale:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.Grayscale;
-                case IxroDex.MAUI.Constants.ImageFilter.Binarized:
+                case global::IxroDex.MAUI.Constants.ImageFilter.Binarized:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.Binarized;
-                case IxroDex.MAUI.Constants.ImageFilter.ColorDocument:
+                case global::IxroDex.MAUI.Constants.ImageFilter.ColorDocument:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.ColorDocument;
-                case IxroDex.MAUI.Constants.ImageFilter.PureBinarized:
+                case global::IxroDex.MAUI.Constants.ImageFilter.PureBinarized:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.PureBinarized;
-                case IxroDex.MAUI.Constants.ImageFilter.BackgroundClean:
+                case global::IxroDex.MAUI.Constants.ImageFilter.BackgroundClean:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.BackgroundClean;
-                case IxroDex.MAUI.Constants.ImageFilter.BlackAndWhite:
+                case global::IxroDex.MAUI.Constants.ImageFilter.BlackAndWhite:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.BlackAndWhite;
-                case IxroDex.MAUI.Constants.ImageFilter.OtsuBinarization:
+                case global::IxroDex.MAUI.Constants.ImageFilter.OtsuBinarization:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.OtsuBinarization;
-                case IxroDex.MAUI.Constants.ImageFilter.DeepBinarization:
+                case global::IxroDex.MAUI.Constants.ImageFilter.DeepBinarization:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.DeepBinarization;
-                case IxroDex.MAUI.Constants.ImageFilter.EdgeHighlight:
+                case global::IxroDex.MAUI.Constants.ImageFilter.EdgeHighlight:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.EdgeHighlight;
-                case IxroDex.MAUI.Constants.ImageFilter.LowLightBinarization:
+                case global::IxroDex.MAUI.Constants.ImageFilter.LowLightBinarization:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.LowLightBinarization;
-                case IxroDex.MAUI.Constants.ImageFilter.LowLightBinarization2:
+                case global::IxroDex.MAUI.Constants.ImageFilter.LowLightBinarization2:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.LowLightBinarization2;
                 default:
                     throw new System.ArgumentException("value");
@@ -428,13 +433,13 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Converts the overlay text format for detected barcodes.
         /// </summary>
-        public static IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat ToNative(this IxroDex.MAUI.Constants.BarcodeTextFormat format)
+        public static IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat ToNative(this global::IxroDex.MAUI.Constants.BarcodeTextFormat format)
         {
             switch (format)
             {
-                case IxroDex.MAUI.Constants.BarcodeTextFormat.None:
+                case global::IxroDex.MAUI.Constants.BarcodeTextFormat.None:
                     return IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat.None;
-                case IxroDex.MAUI.Constants.BarcodeTextFormat.Code:
+                case global::IxroDex.MAUI.Constants.BarcodeTextFormat.Code:
                     return IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat.Code;
                 default:
                     // Any format other than None and Code, including values added later, falls
@@ -448,15 +453,15 @@ namespace IxroDex.MAUI.Droid.Utils
         /// Converts how the barcode scanner produces its result image; values outside the three
         /// listed throw.
         /// </summary>
-        public static IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeImageGenerationType ToNative(this IxroDex.MAUI.Constants.BarcodeImageGenerationType value)
+        public static IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeImageGenerationType ToNative(this global::IxroDex.MAUI.Constants.BarcodeImageGenerationType value)
         {
             switch (value)
             {
-                case IxroDex.MAUI.Constants.BarcodeImageGenerationType.CapturedImage:
+                case global::IxroDex.MAUI.Constants.BarcodeImageGenerationType.CapturedImage:
                     return IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeImageGenerationType.CapturedImage;
-                case IxroDex.MAUI.Constants.BarcodeImageGenerationType.None:
+                case global::IxroDex.MAUI.Constants.BarcodeImageGenerationType.None:
                     return IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeImageGenerationType.None;
-                case IxroDex.MAUI.Constants.BarcodeImageGenerationType.VideoFrame:
+                case global::IxroDex.MAUI.Constants.BarcodeImageGenerationType.VideoFrame:
                     return IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeImageGenerationType.VideoFrame;
                 default:
                     throw new System.ArgumentException("value");
@@ -467,21 +472,21 @@ namespace IxroDex.MAUI.Droid.Utils
         /// Converts GS1 handling. Values outside None, Parse, Decode and Validate throw with the
         /// value in the message.
         /// </summary>
-        public static IO.Lorvovo.Sdk.Barcode.Entity.Gs1Handling ToNative(this IxroDex.MAUI.Constants.GS1Handling mode)
+        public static IO.Lorvovo.Sdk.Barcode.Entity.Gs1Handling ToNative(this global::IxroDex.MAUI.Constants.GS1Handling mode)
         {
-            if (mode == IxroDex.MAUI.Constants.GS1Handling.None)
+            if (mode == global::IxroDex.MAUI.Constants.GS1Handling.None)
             {
                 return IO.Lorvovo.Sdk.Barcode.Entity.Gs1Handling.None;
             }
-            else if (mode == IxroDex.MAUI.Constants.GS1Handling.Parse)
+            else if (mode == global::IxroDex.MAUI.Constants.GS1Handling.Parse)
             {
                 return IO.Lorvovo.Sdk.Barcode.Entity.Gs1Handling.Parse;
             }
-            else if (mode == IxroDex.MAUI.Constants.GS1Handling.Decode)
+            else if (mode == global::IxroDex.MAUI.Constants.GS1Handling.Decode)
             {
                 return IO.Lorvovo.Sdk.Barcode.Entity.Gs1Handling.Decode;
             }
-            else if (mode == IxroDex.MAUI.Constants.GS1Handling.Validate)
+            else if (mode == global::IxroDex.MAUI.Constants.GS1Handling.Validate)
             {
                 return IO.Lorvovo.Sdk.Barcode.Entity.Gs1Handling.Validate;
             }
@@ -493,13 +498,13 @@ namespace IxroDex.MAUI.Droid.Utils
         /// Orientation lock for the scanner screen, separate from the camera orientation returned
         /// by ToNative.
         /// </summary>
-        public static IO.Lorvovo.Sdk.UI.View.Base.Configuration.OrientationMode ToNativeOrientation(this IxroDex.MAUI.Constants.InterfaceOrientation mask)
+        public static IO.Lorvovo.Sdk.UI.View.Base.Configuration.OrientationMode ToNativeOrientation(this global::IxroDex.MAUI.Constants.InterfaceOrientation mask)
         {
             switch (mask)
             {
-                case IxroDex.MAUI.Constants.InterfaceOrientation.Portrait:
+                case global::IxroDex.MAUI.Constants.InterfaceOrientation.Portrait:
                     return IO.Lorvovo.Sdk.UI.View.Base.Configuration.OrientationMode.Portrait;
-                case IxroDex.MAUI.Constants.InterfaceOrientation.Landscape:
+                case global::IxroDex.MAUI.Constants.InterfaceOrientation.Landscape:
                     return IO.Lorvovo.Sdk.UI.View.Base.Configuration.OrientationMode.Landscape;
                 default:
                     // Every value other than Portrait and Landscape, including Auto, gives null
@@ -513,23 +518,23 @@ namespace IxroDex.MAUI.Droid.Utils
         /// Binarization filters share the native ImageFilterType with ToNative for ImageFilter.
         /// SensitiveBinarization is reachable only through this overload.
         /// </summary>
-        public static IO.Lorvovo.Sdk.Process.ImageFilterType ToNative(this IxroDex.MAUI.Constants.BinarizationFilter filter)
+        public static IO.Lorvovo.Sdk.Process.ImageFilterType ToNative(this global::IxroDex.MAUI.Constants.BinarizationFilter filter)
         {
             switch (filter)
             {
-                case IxroDex.MAUI.Constants.BinarizationFilter.Binarized:
+                case global::IxroDex.MAUI.Constants.BinarizationFilter.Binarized:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.Binarized;
-                case IxroDex.MAUI.Constants.BinarizationFilter.PureBinarized:
+                case global::IxroDex.MAUI.Constants.BinarizationFilter.PureBinarized:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.PureBinarized;
-                case IxroDex.MAUI.Constants.BinarizationFilter.OtsuBinarization:
+                case global::IxroDex.MAUI.Constants.BinarizationFilter.OtsuBinarization:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.OtsuBinarization;
-                case IxroDex.MAUI.Constants.BinarizationFilter.DeepBinarization:
+                case global::IxroDex.MAUI.Constants.BinarizationFilter.DeepBinarization:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.DeepBinarization;
-                case IxroDex.MAUI.Constants.BinarizationFilter.LowLightBinarization:
+                case global::IxroDex.MAUI.Constants.BinarizationFilter.LowLightBinarization:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.LowLightBinarization;
-                case IxroDex.MAUI.Constants.BinarizationFilter.LowLightBinarization2:
+                case global::IxroDex.MAUI.Constants.BinarizationFilter.LowLightBinarization2:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.LowLightBinarization2;
-                case IxroDex.MAUI.Constants.BinarizationFilter.SensitiveBinarization:
+                case global::IxroDex.MAUI.Constants.BinarizationFilter.SensitiveBinarization:
                     return IO.Lorvovo.Sdk.Process.ImageFilterType.SensitiveBinarization;
                 default:
                     // This throws a plain System.Exception, so a catch for ArgumentException will
@@ -634,17 +639,17 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Converts the camera module to use.
         /// </summary>
-        public static IO.Lorvovo.Sdk.Camera.CameraModule ToNative(this IxroDex.MAUI.Constants.CameraModule cameraModule)
+        public static IO.Lorvovo.Sdk.Camera.CameraModule ToNative(this global::IxroDex.MAUI.Constants.CameraModule cameraModule)
         {
             switch (cameraModule)
             {
-                case IxroDex.MAUI.Constants.CameraModule.Front:
+                case global::IxroDex.MAUI.Constants.CameraModule.Front:
                     return IO.Lorvovo.Sdk.Camera.CameraModule.Front;
-                case IxroDex.MAUI.Constants.CameraModule.Back:
+                case global::IxroDex.MAUI.Constants.CameraModule.Back:
                     return IO.Lorvovo.Sdk.Camera.CameraModule.Back;
                 // None is not rejected: it resolves to the back camera, so callers cannot tell
                 // from the result whether a camera was explicitly chosen.
-                case IxroDex.MAUI.Constants.CameraModule.None:
+                case global::IxroDex.MAUI.Constants.CameraModule.None:
                     // We return back camera by default. 
                     return IO.Lorvovo.Sdk.Camera.CameraModule.Back;
             }
@@ -655,13 +660,13 @@ namespace IxroDex.MAUI.Droid.Utils
         /// <summary>
         /// Converts the license plate scan strategy; only Classic and ML are accepted.
         /// </summary>
-        public static IO.Lorvovo.Sdk.Licenseplate.LicensePlateScanStrategy ToNative(this IxroDex.MAUI.Constants.LicensePlateScannerStrategy scannerStrategy)
+        public static IO.Lorvovo.Sdk.Licenseplate.LicensePlateScanStrategy ToNative(this global::IxroDex.MAUI.Constants.LicensePlateScannerStrategy scannerStrategy)
         {
             switch (scannerStrategy)
             {
-                case IxroDex.MAUI.Constants.LicensePlateScannerStrategy.Classic:
+                case global::IxroDex.MAUI.Constants.LicensePlateScannerStrategy.Classic:
                     return IO.Lorvovo.Sdk.Licenseplate.LicensePlateScanStrategy.LicensePlateClassic;
-                case IxroDex.MAUI.Constants.LicensePlateScannerStrategy.ML:
+                case global::IxroDex.MAUI.Constants.LicensePlateScannerStrategy.ML:
                     return IO.Lorvovo.Sdk.Licenseplate.LicensePlateScanStrategy.LicensePlateML;
             }
 

@@ -3,19 +3,16 @@ using IxroDex.MAUI.Constants;
 using IxroDex.MAUI.Models;
 using IO.Lorvovo.Mcscanner.Model;
 using IO.Lorvovo.Mrzscanner.Model;
-using IO.Lorvovo.Ocr.Process;
 using IO.Lorvovo.Sdk.Barcode.Entity;
-using IO.Lorvovo.Sdk.Barcode.Entity.Formats;
 using IO.Lorvovo.Sdk.Core.Contourdetector;
 using IO.Lorvovo.Sdk.Persistence.Fileio;
 using IO.Lorvovo.Sdk.Mcrecognizer.Entity;
-using IO.Lorvovo.Sdk.Persistence.Fileio.TIFF_Writer;
-using IO.Lorvovo.Sdk.Mc.Process;
 using IO.Lorvovo.Sdk.Process;
 using AspectRatio = IxroDex.MAUI.Models.AspectRatio;
-using BarcodeFormatType = IxroDex.MAUI.Constants.BarcodeFormatType;
+using BarcodeFormatType = IxroDex.MAUI.Constants.BarcodeFormat;
 using DocumentDetectionStatus = IxroDex.MAUI.Constants.DocumentDetectionStatus;
 using Debug = System.Diagnostics.Debug;
+using CheckBox = IO.Lorvovo.Mcscanner.Model.CheckBox;
 using IO.Lorvovo.Barcodescanner.Model;
 
 namespace IxroDex.MAUI.Droid.Utils
@@ -207,7 +204,7 @@ namespace IxroDex.MAUI.Droid.Utils
             
             barcode.Format = BarcodeFormatConverters.ToMaui(item.BarcodeFormat);
             barcode.RawBytes = item.GetRawBytes();
-            barcode.FormattedResult = IxroDex.MAUI.Platforms.Utils.FormattedResultFactory
+            barcode.FormattedResult = global::IxroDex.MAUI.Platforms.Utils.FormattedResultFactory
                 .CreateBarCodeFormatTypeResult(item.FormattedResult);
             return barcode;
         }
@@ -358,7 +355,7 @@ namespace IxroDex.MAUI.Droid.Utils
             // other user of it.
             var recognizer = LorvovoOperations.OcrRecognizer;
             
-            if (config.OcrMode == Constants.OcrRecognitionMode.Tesseract) {
+            if (config.OcrMode == Constants.OCRMode.Legacy) {
                 IO.Lorvovo.Sdk.Ocr.IOpticalCharacterRecognizer.OcrConfig ocrConfig = 
                     new IO.Lorvovo.Sdk.Ocr.IOpticalCharacterRecognizer.OcrConfig(
                         IO.Lorvovo.Sdk.Ocr.IOpticalCharacterRecognizer.EngineMode.Tesseract,

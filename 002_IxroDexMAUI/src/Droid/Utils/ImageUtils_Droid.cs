@@ -7,9 +7,7 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Graphics;
 using IO.Lorvovo.Sdk;
 using Android.Provider;
-using IO.Lorvovo.Sdk.ImageProcessing;
 using IO.Lorvovo.Sdk.Persistence.Fileio;
-using IO.Lorvovo.Sdk.Process.Operations;
 using IO.Lorvovo.Sdk.Util;
 using IxroDex.MAUI.Droid.Utils;
 using IO.Lorvovo.Sdk.Persistence;
@@ -18,7 +16,6 @@ using FileChooserUtils = IO.Lorvovo.Sdk.Util.FileChooserUtils;
 using Android.Webkit;
 using File = Java.IO.File;
 using ResultOptions = IxroDex.MAUI.Models.ResultOptions;
-using AndroidX.ExifInterface.Media;
 using System.Diagnostics;
 
 namespace IxroDex.MAUI.Droid.Utils;

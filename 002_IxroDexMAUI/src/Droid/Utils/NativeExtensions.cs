@@ -3,7 +3,7 @@ using IO.Lorvovo.Sdk.Persistence.Fileio;
 namespace IxroDex.MAUI.Droid.Utils {
     public static class NativeExtensions
     {
-        public static void SafeMoveFile(string sourceFileName, string destinationFileName) {
+        public static void SafeMoveFile(this string sourceFileName, string destinationFileName) {
             try {
                 // Move throws if the destination exists.
                 File.Move(sourceFileName, destinationFileName);

@@ -6,8 +6,6 @@ using Android.Content.Res;
 using Android.Graphics;
 using Android.Net;
 using Android.OS;
-using AndroidX.Activity;
-using AndroidX.ActivityResult;
 using IxroDex.MAUI.Constants;
 using IxroDex.MAUI.Models;
 using IxroDex.MAUI.Services;

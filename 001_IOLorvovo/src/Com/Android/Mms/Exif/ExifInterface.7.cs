@@ -5,7 +5,6 @@ using Java.Util;
 using Java.Nio;
 using Java.Lang.Annotation;
 using Java.Lang.Ref;
-using Android.Hardware.Camera2.Params;
 using Android.Locations;
 using Java.IO;
 

@@ -54,7 +54,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode {
 		internal SelectionOverlayConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "(ZZLio/lorvovo/sdk/barcode/ui/BarcodeOverlayTextFormat;IIILjava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;)V", "")]
-		unsafe internal SelectionOverlayConfiguration (bool overlayEnabled, bool automaticSelectionEnabled, global::IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat textFormat, int polygonColor, int textColor, int textContainerColor, global::Java.Lang.Integer highlightedPolygonColor, global::Java.Lang.Integer highlightedTextColor, global::Java.Lang.Integer highlightedTextContainerColor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SelectionOverlayConfiguration (bool overlayEnabled, bool automaticSelectionEnabled, global::IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat textFormat, int polygonColor, int textColor, int textContainerColor, global::Java.Lang.Integer highlightedPolygonColor, global::Java.Lang.Integer highlightedTextColor, global::Java.Lang.Integer highlightedTextContainerColor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means this wrapper is bound to an existing Java object,
 			// so creating a second Java instance here would replace that binding. Returning early

@@ -1,0 +1,27 @@
+// Stand-in for IO.Lorvovo.Barcodescanner.Model.MedicalCertificate of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate
+{
+	[Register ("io/lorvovo/barcodescanner/model/medicalcertificate/MedicalCertificateDocument", DoNotGenerateAcw = true)]
+	public partial class MedicalCertificateDocument : global::IO.Lorvovo.Barcodescanner.Model.BarCodeFormattedResult
+	{
+		protected MedicalCertificateDocument (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public System.Collections.IList Fields { get; set; }
+	}
+
+	[Register ("io/lorvovo/barcodescanner/model/medicalcertificate/MedicalCertificateDocumentField", DoNotGenerateAcw = true)]
+	public partial class MedicalCertificateDocumentField : Java.Lang.Object
+	{
+		protected MedicalCertificateDocumentField (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Java.Lang.Object Type { get; set; }
+
+		public string Value { get; set; }
+	}
+}

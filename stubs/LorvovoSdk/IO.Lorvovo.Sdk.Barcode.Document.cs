@@ -1,0 +1,15 @@
+// Stand-in for IO.Lorvovo.Sdk.Barcode.Document of the native document-scanner SDK binding (DocumentSDK.Droid): the types of that
+// package which 001_IOLorvovo doesn't hold and its kept files or 002's Android side name, with only the members they call.
+// No native SDK here: a plain managed stand-in; values set on an object are kept, nothing is scanned or recognised.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Lorvovo.Sdk.Barcode.Document
+{
+	[Register ("io/lorvovo/sdk/barcode/document/BarcodeDocumentParser", DoNotGenerateAcw = true)]
+	public partial interface IBarcodeDocumentParser : IJavaObject, IJavaPeerable
+	{
+		global::IO.Lorvovo.Barcodescanner.Model.BarCodeFormattedResult ParseDocument (string input);
+	}
+}
