@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.Barcode {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.barcode' or @managedName='IO.Lorvovo.Sdk.Barcode']/class[@name='SuccessFrameDebouncer']"

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.Barcode.Document {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.document' or @managedName='IO.Lorvovo.Sdk.Barcode.Document']/interface[@name='BarcodeDocumentParser']"
