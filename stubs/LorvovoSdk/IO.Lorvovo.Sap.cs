@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace IO.Lorvovo.Sap
 {
-	[Register ("io/lorvovo/sap/IxroDexLicenseErrorHandler", DoNotGenerateAcw = true)]
+	[Register ("io/lorvovo/sap/IIxroDexLicenseErrorHandler", DoNotGenerateAcw = true)]
 	public partial interface IIxroDexLicenseErrorHandler : IJavaObject, IJavaPeerable
 	{
 	}

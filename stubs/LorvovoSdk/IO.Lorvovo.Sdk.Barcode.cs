@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.Barcode
 {
-	[Register ("io/lorvovo/sdk/barcode/BarcodeFilter", DoNotGenerateAcw = true)]
+	[Register ("io/lorvovo/sdk/barcode/IBarcodeFilter", DoNotGenerateAcw = true)]
 	public partial interface IBarcodeFilter : IJavaObject, IJavaPeerable
 	{
 	}

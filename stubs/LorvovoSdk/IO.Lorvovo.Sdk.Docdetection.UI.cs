@@ -7,17 +7,17 @@ using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.Docdetection.UI
 {
-	[Register ("io/lorvovo/sdk/docdetection/ui/DocumentScannerPolygonViewController", DoNotGenerateAcw = true)]
+	[Register ("io/lorvovo/sdk/docdetection/ui/IDocumentScannerPolygonViewController", DoNotGenerateAcw = true)]
 	public partial interface IDocumentScannerPolygonViewController : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("io/lorvovo/sdk/docdetection/ui/DocumentScannerViewCallback", DoNotGenerateAcw = true)]
+	[Register ("io/lorvovo/sdk/docdetection/ui/IDocumentScannerViewCallback", DoNotGenerateAcw = true)]
 	public partial interface IDocumentScannerViewCallback : IJavaObject, IJavaPeerable
 	{
 	}
 
-	[Register ("io/lorvovo/sdk/docdetection/ui/DocumentScannerViewCameraConfiguration", DoNotGenerateAcw = true)]
+	[Register ("io/lorvovo/sdk/docdetection/ui/IDocumentScannerViewCameraConfiguration", DoNotGenerateAcw = true)]
 	public partial interface IDocumentScannerViewCameraConfiguration : IJavaObject, IJavaPeerable
 	{
 	}

@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.UI.View.Base
 {
-	[Register ("io/lorvovo/sdk/ui/view/base/PermissionViewModel", DoNotGenerateAcw = true)]
+	[Register ("io/lorvovo/sdk/ui/view/base/IPermissionViewModel", DoNotGenerateAcw = true)]
 	public partial interface IPermissionViewModel : IJavaObject, IJavaPeerable
 	{
 	}
