@@ -44,3 +44,38 @@ namespace Android.App
 		public Dialog (Android.Content.Context context, int themeResId) { }
 	}
 }
+
+// Added for 002's Android side (issue 4): the activity result codes, the [Activity] attribute and the activity
+// lifecycle members its proxy activity overrides and calls.
+namespace Android.App
+{
+	public enum Result
+	{
+		Canceled = 0,
+		FirstUser = 1,
+		Ok = -1,
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public string Theme { get; set; }
+	}
+
+	public partial class Activity
+	{
+		public virtual Android.Content.Intent Intent { get; set; }
+
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data)
+		{
+		}
+
+		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode)
+		{
+		}
+
+		public virtual void Finish ()
+		{
+		}
+	}
+}
