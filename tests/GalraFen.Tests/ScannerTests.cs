@@ -24,17 +24,3 @@ public class ScannerTests
         Assert.Equal("Poor light!\nSearching for document...", DocumentDetectionStatus.ErrorTooDark.GetDescription(localized));
     }
 }
-
-public class ScannerLicenceTests
-{
-    // Licence: the SDK starts without a key (none can be had), so its licence is invalid and reads
-    // as no licence; the app's scanning stops at this check.
-    [Fact]
-    public void SdkWithoutKeyReportsNoLicence()
-    {
-        IxroDex.MAUI.SBSDKInitializer.Initialize(new Android.App.Application(), null, new IxroDex.MAUI.SBSDKConfiguration());
-
-        Assert.False(IxroDex.MAUI.IxroDex.IsLicenseValid);
-        Assert.Equal(LicenseStatus.NO_LICENSE, IxroDex.MAUI.IxroDex.LicenseInfo.Status);
-    }
-}

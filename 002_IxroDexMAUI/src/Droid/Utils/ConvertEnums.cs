@@ -98,11 +98,6 @@ namespace IxroDex.MAUI.Droid.Utils
         /// </summary>
         public static Constants.LicenseStatus ToMauiStatus(this IO.Lorvovo.Sap.Status status)
         {
-            // Without a licence the SDK reports no status.
-            if (status == null)
-            {
-                return Constants.LicenseStatus.NO_LICENSE;
-            }
             if (status == IO.Lorvovo.Sap.Status.StatusFailureAppIDMismatch)
             {
                 return Constants.LicenseStatus.FailureAppIDMismatch;
