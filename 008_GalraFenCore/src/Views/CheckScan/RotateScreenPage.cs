@@ -1,0 +1,8 @@
+namespace GalraFen.Core.Views.CheckScan;
+
+/// <summary>
+/// The page CoreModules registers for the rotate-phone route; its view model arrives as the BindingContext.
+/// </summary>
+public class RotateScreenPage : BaseModalView
+{
+}

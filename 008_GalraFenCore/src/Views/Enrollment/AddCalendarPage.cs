@@ -1,0 +1,8 @@
+namespace GalraFen.Core.Views.Enrollment;
+
+/// <summary>
+/// The page CoreModules registers for the add-calendar route; its view model arrives as the BindingContext.
+/// </summary>
+public class AddCalendarPage : BaseModalView
+{
+}

@@ -1,0 +1,8 @@
+namespace GalraFen.Core.Views.SharedAccess;
+
+/// <summary>
+/// The page CoreModules registers for the shared access education route; its view model arrives as the BindingContext.
+/// </summary>
+public class SharedAccessEducationPage : BaseModalView
+{
+}

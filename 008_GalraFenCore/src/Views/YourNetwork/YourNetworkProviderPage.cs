@@ -1,0 +1,8 @@
+namespace GalraFen.Core.Views.YourNetwork;
+
+/// <summary>
+/// The page CoreModules registers for the your-network provider route; its view model arrives as the BindingContext.
+/// </summary>
+public class YourNetworkProviderPage : BaseModalView
+{
+}
