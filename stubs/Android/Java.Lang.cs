@@ -328,13 +328,25 @@ namespace Java.Lang
 	}
 }
 
-// ---- Added for the sign-in SDK stand-in (stubs/TransmitSdk): Java enum constants are named after their field ----
+// Added for 002's Android side (issue 4): loading a native library, which this host has none of: nothing is loaded.
+namespace Java.Lang
+{
+	public static partial class JavaSystem
+	{
+		public static void LoadLibrary (string libname)
+		{
+		}
+	}
+}
+
+// ---- Added for the sign-in SDK stand-in (stubs/TransmitSdk) and 002's Android side: Java enum constants are named
+// after their field; the scanner SDK's stand-in enums give their name as their string form ----
 namespace Java.Lang
 {
 	public abstract partial class Enum
 	{
-		public string Name () => JavaHeap.NameOf (Handle);
+		public string Name () => JavaHeap.NameOf (Handle) ?? ToString ();
 
-		public override string ToString () => Name () ?? base.ToString ();
+		public override string ToString () => JavaHeap.NameOf (Handle) ?? base.ToString ();
 	}
 }
