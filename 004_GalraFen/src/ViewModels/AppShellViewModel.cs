@@ -230,7 +230,7 @@ namespace GalraFen.ViewModels
                     SharedAccessModel sharedAccessModel= new SharedAccessModel();
                     sharedAccessModel.IsNavigateFromAppShell = true;
                     sharedAccessModel.SetSelectedRole = SelectedRole;
-                    navParams.Add(NavigationParamsConstant.NavDataSelectedRole, sharedAccessModel);
+                    navParams.Add(NavigationParamConstants.NavDataSelectedRole, sharedAccessModel);
                     UsageLogging.Instance.UsageEventAsync(Constants.AnalyticsEventCategory.InternalLink_label, Constants.AnalyticsEventAction.HamburgerItemClick_label, SelectedRole, null, null, Constants.AnalyticsEventName.Generic_Event, null);
                     // The requisite-data page is reloaded with the chosen role, and the flag marks
                     // that the switch came from the menu.

@@ -233,7 +233,7 @@ namespace GalraFen.ViewModels
 				if (selectedCardItem.Name.Equals("A1M_UCE_CM_ASK_LISA_SUPPORT_ASSET_GROUP"))
 				{
 					parameters = new NavigationParameters();
-					parameters.Add(key: NavNames.TabbedPage, value: false);
+					parameters.Add(key: PageParameters.TabbedPage, value: false);
 
 					// When the mobile assistant is enabled, the card's own link is ignored and the
 					// global assistant URL opens in a single-tab web view.
@@ -248,8 +248,8 @@ namespace GalraFen.ViewModels
 						
 						GlobalSettings.Instance.IsAskLisaHtmlMobileImpl = true;
 
-						parameters.Add(NavNames.LaunchAskLisaHtmlTemplate, true);
-						parameters.Add(NavNames.WebURI, GlobalSettings.Instance.IvaHtmlUrl);
+						parameters.Add(PageParameters.LaunchAskLisaHtmlTemplate, true);
+						parameters.Add(PageParameters.WebURI, GlobalSettings.Instance.IvaHtmlUrl);
 
 
 						await NavigationService.TryNavigateAsync(name: Pages.CoreModule.SingleTabWebView, parameters, false, true).ConfigureAwait(true);

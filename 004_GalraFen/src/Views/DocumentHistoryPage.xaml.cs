@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class DocumentHistoryPage : ContentPage
+{
+    public DocumentHistoryPage()
+    {
+        InitializeComponent();
+    }
+}

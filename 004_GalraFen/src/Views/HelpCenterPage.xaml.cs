@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class HelpCenterPage : ContentPage
+{
+    public HelpCenterPage()
+    {
+        InitializeComponent();
+    }
+}

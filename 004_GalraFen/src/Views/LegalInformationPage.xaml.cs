@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class LegalInformationPage : ContentPage
+{
+    public LegalInformationPage()
+    {
+        InitializeComponent();
+    }
+}

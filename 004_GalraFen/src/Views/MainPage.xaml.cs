@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class MainPage : ContentPage
+{
+    public MainPage()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class NoNetworkPage : ContentPage
+{
+    public NoNetworkPage()
+    {
+        InitializeComponent();
+    }
+}

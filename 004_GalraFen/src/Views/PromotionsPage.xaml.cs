@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class PromotionsPage : ContentPage
+{
+    public PromotionsPage()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class ResourcesPage : ContentPage
+{
+    public ResourcesPage()
+    {
+        InitializeComponent();
+    }
+}

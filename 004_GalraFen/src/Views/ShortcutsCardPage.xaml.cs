@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class ShortcutsCardPage : ContentPage
+{
+    public ShortcutsCardPage()
+    {
+        InitializeComponent();
+    }
+}

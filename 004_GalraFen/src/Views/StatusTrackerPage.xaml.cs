@@ -1,0 +1,9 @@
+namespace GalraFen.Views;
+
+public partial class StatusTrackerPage : ContentPage
+{
+    public StatusTrackerPage()
+    {
+        InitializeComponent();
+    }
+}
