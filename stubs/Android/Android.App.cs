@@ -43,4 +43,25 @@ namespace Android.App
 		public Dialog (Android.Content.Context context) { }
 		public Dialog (Android.Content.Context context, int themeResId) { }
 	}
+
+	// The activity lifecycle calls and attribute MH's MHSDKActivity uses.
+	public partial class Activity
+	{
+		public virtual void OnUserInteraction () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnStop () { }
+		public virtual void Finish () { }
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
+		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+		public bool MainLauncher { get; set; }
+		public bool Exported { get; set; }
+		public bool Immersive { get; set; }
+		public bool ExcludeFromRecents { get; set; }
+	}
 }

@@ -11,4 +11,21 @@ namespace Android.Content.PM
 	{
 		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	// Activity launch mode and handled configuration changes (the values MH's MHSDKActivity names).
+	public enum LaunchMode
+	{
+		SingleTask = 2,
+	}
+
+	[Flags]
+	public enum ConfigChanges
+	{
+		Orientation = 0x80,
+		ScreenLayout = 0x100,
+		UiMode = 0x200,
+		ScreenSize = 0x400,
+		SmallestScreenSize = 0x800,
+		FontScale = 0x40000000,
+	}
 }

@@ -32,4 +32,42 @@ namespace AndroidX.Fragment.App
 	{
 		protected FragmentManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	// The fragment calls MH's TalreVexService makes (back navigation and push links inside the vendor SDK's screen).
+	// An activity keeps one fragment manager. No JVM here: nothing attaches a fragment (the SDK that would runs
+	// in the JVM), so a manager finds none and its back stack stays empty.
+	public partial class FragmentActivity
+	{
+		FragmentManager supportFragmentManager;
+		public FragmentManager SupportFragmentManager => supportFragmentManager ??= new ActivityFragmentManager ();
+
+		sealed class ActivityFragmentManager : FragmentManager
+		{
+		}
+	}
+
+	public partial class Fragment
+	{
+		public FragmentManager FragmentManager { get; internal set; }
+	}
+
+	public abstract partial class FragmentManager
+	{
+		protected FragmentManager () { }
+		public virtual int BackStackEntryCount => 0;
+		public virtual Fragment FindFragmentById (int id) => null;
+		public virtual void PopBackStack () { }
+		public virtual FragmentTransaction BeginTransaction () => new ManagerTransaction ();
+
+		sealed class ManagerTransaction : FragmentTransaction
+		{
+		}
+	}
+
+	[Register ("androidx/fragment/app/FragmentTransaction", DoNotGenerateAcw = true)]
+	public abstract partial class FragmentTransaction : Java.Lang.Object
+	{
+		public virtual FragmentTransaction Remove (Fragment fragment) => this;
+		public virtual int Commit () => 0;
+	}
 }

@@ -337,4 +337,10 @@ namespace Java.Lang
 
 		public override string ToString () => Name () ?? base.ToString ();
 	}
+
+	// Mono.Android converts a string to a java.lang.String peer where a Java object is expected.
+	public partial class Object
+	{
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+	}
 }

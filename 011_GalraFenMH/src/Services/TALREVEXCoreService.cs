@@ -9,6 +9,7 @@ using GalraFen.MH.Configuration;
 using GalraFen.MH.Interfaces;
 using GalraFen.MH.Util;
 using GalraFen.Core;
+using static GalraFen.Core.Constants.Pages;
 using System;
 using System.Threading.Tasks;
 

@@ -1,15 +1,12 @@
 using GalraFen.Core;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using GalraFen.Core.Refactor;
 using GalraFen.MH.Configuration;
-using GalraFen.MH.Events;
 using GalraFen.MH.Interfaces;
 using Com.Welnetra.Talrevex;
 using Controls.UserDialogs.Maui;
 using Java.Lang;
 using AndroidX.Fragment.App;
-using GalraFen.Core.Settings.Refactor;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Platform;
 using _Microsoft.Android.Resource.Designer;

@@ -4,7 +4,6 @@ using GalraFen.Core.Events;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
-using GalraFen.Core.Refactor;
 using GalraFen.Core.ViewModels;
 using GalraFen.MH.Configuration;
 using GalraFen.MH.Interfaces;

@@ -1,5 +1,5 @@
 using GalraFen.Core;
-using GalraFen.MH.Viewmodels;
+using GalraFen.MH.ViewModels;
 using Microsoft.Maui.Controls;
 
 namespace GalraFen.MH.Views;
