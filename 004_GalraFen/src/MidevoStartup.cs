@@ -10,7 +10,9 @@ using GalraFen.Droid.Services;
 using GalraFen.HM;
 using GalraFen.Interfaces;
 using GalraFen.MH;
+#if ANDROID
 using GalraFen.Platforms.Android.NativeControls;
+#endif
 using GalraFen.Platforms.Android.Services;
 using GalraFen.Services;
 using GalraFen.ViewModels;
@@ -54,9 +56,11 @@ namespace GalraFen
         static void AddHandlers(this IMauiHandlersCollection handlers)
         {
             handlers.AddHandler(typeof(MidevoWebViewPlatformControl), typeof(CalriRen));
+#if ANDROID
             // Every Shell, AppShell included, is drawn by ValvoniaShellRenderer instead of the
             // default Shell handler.
             handlers.AddHandler(typeof(Shell), typeof(ValvoniaShellRenderer));
+#endif
         }
 
         /// <summary>

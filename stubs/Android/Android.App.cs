@@ -59,6 +59,25 @@ namespace Android.App
 			public Android.Views.Display DefaultDisplay { get; }
 		}
 	}
+
+	// The activity lifecycle calls and attribute MH's MHSDKActivity uses.
+	public partial class Activity
+	{
+		public virtual void OnUserInteraction () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnStop () { }
+	}
+
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
+		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+		public bool MainLauncher { get; set; }
+		public bool Exported { get; set; }
+		public bool Immersive { get; set; }
+		public bool ExcludeFromRecents { get; set; }
+	}
 }
 
 // Added for 002's Android side (issue 4): the activity result codes, the [Activity] attribute and the activity

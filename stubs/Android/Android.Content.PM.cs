@@ -19,4 +19,21 @@ namespace Android.Content.PM
 		Portrait = 1,
 		User = 2,
 	}
+
+	// Activity launch mode and handled configuration changes (the values MH's MHSDKActivity names).
+	public enum LaunchMode
+	{
+		SingleTask = 2,
+	}
+
+	[Flags]
+	public enum ConfigChanges
+	{
+		Orientation = 0x80,
+		ScreenLayout = 0x100,
+		UiMode = 0x200,
+		ScreenSize = 0x400,
+		SmallestScreenSize = 0x800,
+		FontScale = 0x40000000,
+	}
 }
