@@ -109,6 +109,7 @@ namespace GalraFen
             AndroidX.AppCompat.App.AppCompatDelegate.DefaultNightMode = AndroidX.AppCompat.App.AppCompatDelegate.ModeNightNo;
             // The chrome client set here answers both the legacy openFileChooser call, which this
             // lambda serves with an image-only picker, and OnShowFileChooser in ObdaDor.
+#if ANDROID // CalriRen, the web view handler, needs MAUI's Android build
             CalriRen.SetChromClient(new ObdaDor((uploadMsg, acceptType, capture) => { 
                 // The callback is kept so a later activity result can hand the picked file back to
                 // the web view.
@@ -119,6 +120,7 @@ namespace GalraFen
                 intent.SetType("image/*");
                 StartActivityForResult(Intent.CreateChooser(intent, "File Chooser"), FILE_CHOOSER_RESULT_CODE);
             }, this));
+#endif
 
             // The keyboard flag is changed only for Yes or No. Any other HardKeyboardHidden value
             // leaves the earlier setting unchanged.

@@ -55,8 +55,8 @@ namespace GalraFen
 
         static void AddHandlers(this IMauiHandlersCollection handlers)
         {
-            handlers.AddHandler(typeof(MidevoWebViewPlatformControl), typeof(CalriRen));
 #if ANDROID
+            handlers.AddHandler(typeof(MidevoWebViewPlatformControl), typeof(CalriRen));
             // Every Shell, AppShell included, is drawn by ValvoniaShellRenderer instead of the
             // default Shell handler.
             handlers.AddHandler(typeof(Shell), typeof(ValvoniaShellRenderer));

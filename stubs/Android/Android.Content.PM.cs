@@ -24,6 +24,7 @@ namespace Android.Content.PM
 	public enum LaunchMode
 	{
 		SingleTask = 2,
+		SingleInstance = 3,
 	}
 
 	[Flags]
@@ -34,6 +35,7 @@ namespace Android.Content.PM
 		UiMode = 0x200,
 		ScreenSize = 0x400,
 		SmallestScreenSize = 0x800,
+		Density = 0x1000,
 		FontScale = 0x40000000,
 	}
 }

@@ -87,6 +87,7 @@ namespace Android.OS
 	public enum BuildVersionCodes
 	{
 		JellyBeanMr2 = 18,
+		Tiramisu = 33,
 		Baklava = 36,
 	}
 

@@ -20,6 +20,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using TaskExtensions = GalraFen.Core.Extensions.TaskExtensions;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.ViewModels
 {
@@ -546,7 +547,7 @@ namespace GalraFen.ViewModels
 
                         // Promos and components reload only when the link opens in a tab, which
                         // leaves the dashboard in place. Any other target skips the reload.
-                        if (target == LinkTarget.NewTab || target == LinkTarget.CurrentTab)
+                        if (target == LinkTarget.DEVICE || target == LinkTarget.WEBVIEW)
                         {
                             TaskExtensions.AsyncVoidHandle(UpdatePromo(),
                            e =>
@@ -623,7 +624,7 @@ namespace GalraFen.ViewModels
             {
                 // Notification routing parameters arrive through navigation. Routing is started
                 // here without being awaited.
-                parameters.TryGetValue(Routes.DashboardRoutingParams, out NotificationRoutingParams routingParams);
+                parameters.TryGetValue(NavigationParamConstants.DashboardRoutingParams, out NotificationRoutingParams routingParams);
                 if (routingParams != null)
                 {
                     DashboardNotification(routingParams);
@@ -640,7 +641,7 @@ namespace GalraFen.ViewModels
                 // The banner loading flags bind to UI, so they are set on the dispatcher.
                 Microsoft.Maui.Controls.Application.Current.Dispatcher.Dispatch(() =>
                 {
-                    BannerPromotionList.ForEach(x => x.IsLoading = true);
+                    BannerPromotionList.ToList().ForEach(x => x.IsLoading = true);
                 });
                 // Stops the cached promo call at the end of this method from running after a
                 // forced refresh.
@@ -680,7 +681,7 @@ namespace GalraFen.ViewModels
                 HasPromoUpdated = true;
                 Microsoft.Maui.Controls.Application.Current.Dispatcher.Dispatch(() =>
                 {
-                    BannerPromotionList.ForEach(x => x.IsLoading = true);
+                    BannerPromotionList.ToList().ForEach(x => x.IsLoading = true);
                 });
 
                 _cachedPromocall = false;
@@ -707,7 +708,7 @@ namespace GalraFen.ViewModels
                 {
                     var cancellationToken = new CancellationTokenSource().Token;
                     await FetchShortcutCardsDataAsync(shortCutQuery,
-                                                    cancellationToken, overrideCache: true, type: null);
+                                                    cancellationToken, overrideCache: true, pageName: null);
                 }
             }
 
@@ -807,7 +808,7 @@ namespace GalraFen.ViewModels
                 // Peeks depend on the promo count, so they are computed after the list is
                 // replaced.
                 UpdateBannerPeek();
-                BannerPromotionList.ForEach(x => x.IsLoading = false);
+                BannerPromotionList.ToList().ForEach(x => x.IsLoading = false);
                 PromoCardLayoutState = LayoutState.Success;
             }
             else
@@ -924,7 +925,7 @@ namespace GalraFen.ViewModels
                     addInfo.UniqueIdentifier = selectedPromo.UniqueId;
 
                     // Internal links log IN_LINK; every other link type logs EX_LINK.
-                    string eventName = LinkType.Internal.Equals(CommonUtil.GetLinkType(selectedPromo.Link.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
+                    string eventName = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(selectedPromo.Link.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
 
                     UsageLogging.Instance.UsageEventAsync(eventName, Constants.Tokens.CLICK, selectedPromo.TitleText, addInfo, selectedPromo.Link.LinkHref);
 
@@ -973,7 +974,7 @@ namespace GalraFen.ViewModels
                         addInfo.Container = Constants.Tokens.Link + Constants.Tokens.Hyphen + addInfo.PageName;
                         addInfo.ContentType = Constants.Tokens.Link;
 
-                        string eventName = LinkType.Internal.Equals(CommonUtil.GetLinkType(selectedWellbeing?.Link?.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
+                        string eventName = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(selectedWellbeing?.Link?.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
 
                         UsageLogging.Instance.UsageEventAsync(eventName, Constants.Tokens.CARD_CLICK, selectedWellbeing?.CategoryButtonText, addInfo, selectedWellbeing?.Link?.LinkHref);
 
@@ -1010,7 +1011,7 @@ namespace GalraFen.ViewModels
                         addInfo.Container = Constants.Tokens.Link + Constants.Tokens.Hyphen + addInfo.PageName;
                         addInfo.ContentType = Constants.Tokens.Link;
 
-                        string eventName = LinkType.Internal.Equals(CommonUtil.GetLinkType(selectedJourney?.Link?.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
+                        string eventName = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(selectedJourney?.Link?.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
 
                         UsageLogging.Instance.UsageEventAsync(eventName, Constants.Tokens.CARD_CLICK, selectedJourney.CategoryButtonText, addInfo, selectedJourney?.Link?.LinkHref);
 
@@ -1040,7 +1041,7 @@ namespace GalraFen.ViewModels
                 addInfo.Container = Constants.Tokens.Link + Constants.Tokens.Hyphen + addInfo.PageName;
                 addInfo.ContentType = Constants.Tokens.Link;
 
-                string eventName = LinkType.Internal.Equals(CommonUtil.GetLinkType(PromoHeader.Link.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
+                string eventName = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(PromoHeader.Link.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
 
                 UsageLogging.Instance.UsageEventAsync(eventName, Constants.Tokens.CLICK, PromoHeader.Title, addInfo, PromoHeader.Link.LinkHref);
 
@@ -1070,7 +1071,7 @@ namespace GalraFen.ViewModels
             InterstitialCommand.Execute(new InterstitialCommandParameter { ScreenName = ConfigPageName });
             // One-shot: the interstitial runs once after the rating prompt closes, and then the
             // handler unsubscribes.
-            PubSubManager.Instance.EventUnSubscriber<GalraFen.Core.Events.EVENT_IN_APP_RATINGS_DISMISSED>(new Action(HandleInAppRatingsDismissed));
+            PubSubManager.Instance.EventUnSubscriber<GalraFen.Core.Events.EVENT_IN_APP_RATINGS_DISMISSED>(new System.Action(HandleInAppRatingsDismissed));
         }
 
         public void UpdateDataCardsEmptyStatus()
@@ -1099,7 +1100,7 @@ namespace GalraFen.ViewModels
                 addInfo.Domain = selectedArticle.Domain;
                 addInfo.ContentType = Constants.Tokens.Article;
 
-                string eventName = LinkType.Internal.Equals(CommonUtil.GetLinkType(selectedArticle.Link.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
+                string eventName = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(selectedArticle.Link.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
 
                 UsageLogging.Instance.UsageEventAsync(eventName, Constants.Tokens.CLICK, selectedArticle.TitleText, addInfo, selectedArticle.Link.LinkHref);
                 var parameter = new NavigationParameters();
@@ -1282,7 +1283,7 @@ namespace GalraFen.ViewModels
                     addInfo.Container = yourNetworkCard.Title + "  " + addInfo.PageName;
                     addInfo.ContentType = yourNetworkCard.Title;
 
-                    string eventName = LinkType.Internal.Equals(CommonUtil.GetLinkType(yourNetworkCard.Link.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
+                    string eventName = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(yourNetworkCard.Link.LinkType)) ? Constants.Tokens.IN_LINK : Constants.Tokens.EX_LINK;
 
                     UsageLogging.Instance.UsageEventAsync(eventName, Constants.Tokens.CLICK, yourNetworkCard.Title, addInfo, yourNetworkCard.Link.LinkHref, null, "your_network_event");
 
