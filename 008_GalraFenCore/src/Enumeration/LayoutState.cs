@@ -13,7 +13,12 @@ namespace GalraFen.Core.Enumeration
         Success,
         Error,
         Empty,
-        Hide
+        Hide,
+        Failed,
+        Failure,
+        Loaded,
+        NoDataAvailable,
+        InternetConnection
     }
 }
 

@@ -7,6 +7,8 @@ namespace GalraFen.Core.Enumeration
     {
         WEBVIEW,
         INAPP,
-        DEVICE
+        DEVICE,
+        Blank,
+        None
     }
 }

@@ -15,6 +15,8 @@ namespace GalraFen.Core.Enumeration
         PDF,
         APPLAUNCH,
 		DEFAULT,
-        CMSFILE
+        CMSFILE,
+        External,
+        None
     }
 }
