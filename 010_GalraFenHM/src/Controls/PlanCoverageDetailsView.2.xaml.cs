@@ -4,8 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace GalraFen.HM.Controls;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
-[ExcludeFromCodeCoverage]
 public partial class PlanCoverageDetailsView : ContentView
 {
     /// <summary>

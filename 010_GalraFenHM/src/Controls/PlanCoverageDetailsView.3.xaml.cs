@@ -5,15 +5,8 @@ using GalraFen.Core.Controls.Layout;
 
 namespace GalraFen.HM.Controls;
 
-[ExcludeFromCodeCoverage]
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class PlanCoverageDetailsView : ContentView
 {
-	public PlanCoverageDetailsView()
-	{
-		InitializeComponent();
-	}
-
 	/// <summary>
 	/// Builds the row template for one coverage element, binding its Label, Description and
 	/// AccessibilityHelpText properties.

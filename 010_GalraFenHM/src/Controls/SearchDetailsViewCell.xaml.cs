@@ -1,7 +1,5 @@
-using GalraFen.Core.Utils;
 using GalraFen.Core.Controls.Layout;
 using Microsoft.Maui.Layouts;
-using GalraFen.Core.Converter;
 using Microsoft.Maui.Controls.Internals;
 
 namespace GalraFen.HM.Controls

@@ -55,6 +55,6 @@ namespace GalraFen.HM.Interfaces
         /// <summary>
         /// Adding a favourite can be cancelled, unlike the health-nav favourite read above.
         /// </summary>
-        Task<ProviderFavoriteResponseBody> ProviderResultCreateFavourite(ProviderFavoriteRequestBody providerFavoriteRequestBody, CancellationToken cancellationToken);
+        Task<ProviderFavoriteResponseBody> ProviderResultCreateFavourite(ProviderFavoriteRequestBody providerFavoriteRequestBody, CancellationToken cancellationToken = default);
     }
 }

@@ -95,6 +95,9 @@ namespace GalraFen.HM.Models
 
         [JsonProperty("displayNetworkModal")] 
         public bool DisplayNetworkModal { get; set; }  
+
+        [JsonProperty("displayGenericSearchModal")]
+        public bool DisplayGenericSearchModal { get; set; }
         /// <summary>
         /// The JSON key is spelled "subNeworkModal"; correcting the spelling in the attribute
         /// changes the key that is sent and read.

@@ -3,7 +3,6 @@ using GalraFen.Core.Util;
 using GalraFen.HM.Constants;
 using GalraFen.HM.Interfaces;
 using GalraFen.HM.Models;
-using GalraFen.HM.Util;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,6 +1,5 @@
 using System;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Database;
 using GalraFen.HM.Models;
 using GalraFen.HM.Interfaces;
 using System.Collections.ObjectModel;

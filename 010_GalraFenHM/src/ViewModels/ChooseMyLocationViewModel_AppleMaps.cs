@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Database;
 using GalraFen.HM.Models;
 using GalraFen.HM.Interfaces;
 using System.Collections.ObjectModel;

@@ -19,6 +19,7 @@ using System.Threading.Tasks;
 #endregion
 
 namespace GalraFen.HM.ViewModels;
+using Constants = GalraFen.Core.Constants.AppConstants.CountConstants;
 
 /// <summary>
 /// Shows numbered driving steps to a provider address, or a no-route message when the address,

@@ -7,7 +7,6 @@ using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
 using GalraFen.HM.Interfaces;
 using GalraFen.HM.Models;
-using GalraFen.HM.Util;
 using System.Text;
 
 namespace GalraFen.HM.ViewModels

@@ -17,8 +17,8 @@ using Controls.UserDialogs.Maui;
 using Maui.GoogleMaps;
 using System.Collections.ObjectModel;
 using System.Text.RegularExpressions;
-using ListItemsLayout = GalraFen.Core.Models.ListItemsLayout;
 using UserDialogs = Controls.UserDialogs.Maui.UserDialogs;
+using Position = Maui.GoogleMaps.Position;
 
 namespace GalraFen.HM.ViewModels
 {

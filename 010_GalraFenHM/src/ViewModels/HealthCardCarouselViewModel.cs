@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using GalraFen.Core;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.Resources;
 using GalraFen.Core.Services;
 using GalraFen.Core.ViewModels;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,4 +1,5 @@
 using CommunityToolkit.Maui.Core.Extensions;
+using Microsoft.Maui.Controls.Internals;
 using GalraFen.Core;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Controls.Common;
@@ -313,7 +314,7 @@ namespace GalraFen.HM.ViewModels
                 link.LinkHref = SelectedProvider;
                 link.LinkType = "phone";
                 var linkAnalytics = new AnalyticsModel { Action = "Dialer", Label = link.LinkDisplayText, EventID = "health_nav_event" };
-                await InternalProcessLink(link, null, linkAnalytics, IsMemberBenefits: false).ConfigureAwait(true);
+                await InternalProcessLink(link, null, linkAnalytics).ConfigureAwait(true);
 
             }
             catch (Exception exception)

@@ -14,6 +14,8 @@ using System.Windows.Input;
 
 namespace GalraFen.HM.ViewModels
 {
+    using Constants = GalraFen.Core.Constants;
+    using Util = GalraFen.Core.Util;
     /// <summary>
     /// Lists the life and disability insurance plans for the health section and offers a retry when
     /// loading fails.

@@ -18,6 +18,7 @@ using System.Windows.Input;
 
 namespace GalraFen.HM.ViewModels
 {
+    using Constants = GalraFen.Core.Constants;
     /// <summary>
     /// Shows one health plan's details, coverage, highlights and contact links, and records page
     /// views and link taps for usage analytics.

@@ -260,7 +260,7 @@ namespace GalraFen.HM.ViewModels
             if (IsUxPageEventSendCheck && !IsQuickLinksBusy && !IsFetchDataAvailable && !IsHelpBusy)
             {
                 // This call is started and not awaited, so logging never delays the page.
-                UsageLogging.Instance.UsagePageViewAsync(additionalInfo, StartTime, CommonUtil.GetCurrentDateTime()).ConfigureAwait(false);
+                UsageLogging.Instance.UsagePageViewAsync(additionalInfo, StartTime, CommonUtil.GetCurrentDateTime());
                 IsUxPageEventSendCheck = false;
             }
         }

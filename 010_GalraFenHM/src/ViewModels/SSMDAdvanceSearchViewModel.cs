@@ -14,8 +14,6 @@ using GalraFen.HM.Configuration;
 using GalraFen.HM.Constants;
 using GalraFen.HM.Interfaces;
 using GalraFen.HM.Models;
-using GalraFen.HM.Resources;
-using GalraFen.HM.Util;
 using GalraFen.HM.Views;
 using Microsoft.Maui.Controls;
 

@@ -287,7 +287,7 @@ namespace GalraFen.HM.ViewModels
                 parameters.Add("EstimatedCostTooltip", EstimatedCostTooltipValue);
                 parameters.Add("ExpertiseTooltip", ExpertiseTooltipValue);
                 parameters.Add("ComparisonInfoValues",ComparisonInfoLabelsData);
-                await NavigationService.TryNavigateAsync(HMModule.SsmdProviderComparisonView, parameters, false, false, false, false, false).ConfigureAwait(true);
+                await NavigationService.TryNavigateAsync(Pages.HMModule.SsmdProviderComparisonView, parameters, false, false, false, false, false).ConfigureAwait(true);
             }
             catch(Exception ex)
             {
@@ -304,7 +304,7 @@ namespace GalraFen.HM.ViewModels
                 // non-ProviderResult argument throws here, and the exception is logged.
                 HMGlobalSettings.Instance.SetFinalPhysicianRequestBodyValue.ProviderId = provider.ProviderId.ToString(); 
                 Core.Util.UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", provider.FullName, null, null, "health_nav_event", null);
-                await NavigationService.TryNavigateAsync(HMModule.SsmdProviderDetailsView).ConfigureAwait(true);
+                await NavigationService.TryNavigateAsync(Pages.HMModule.SsmdProviderDetailsView).ConfigureAwait(true);
             }
             catch (Exception ex)
             {
@@ -330,7 +330,7 @@ namespace GalraFen.HM.ViewModels
 						NavigationParameters parameters = new NavigationParameters();
 						parameters.Add("OverAllScoreTooltip", OverAllScoreTooltipValue);
 
-						var result = (await this.NavigationService.DisplayPopups(HMModule.SsmdDetailsBottomPopUpView, parameters).ConfigureAwait(true)); // Wait for the page to be popped
+						var result = (await this.NavigationService.DisplayPopups(Pages.HMModule.SsmdDetailsBottomPopUpView, parameters).ConfigureAwait(true)); // Wait for the page to be popped
 						// Runs after DisplayPopups completes, so the gate reopens before the 1000
 						// ms delay that follows.
 						CloseDialogCallback(result as INavigationParameters); // Execute the callback after popping
@@ -341,7 +341,7 @@ namespace GalraFen.HM.ViewModels
 					{
 						NavigationParameters parameters = new NavigationParameters();
 						parameters.Add("EstimatedCostTooltip", EstimatedCostTooltipValue);
-						var result = (await this.NavigationService.DisplayPopups(HMModule.SsmdDetailsBottomPopUpView, parameters).ConfigureAwait(true)); // Wait for the page to be popped
+						var result = (await this.NavigationService.DisplayPopups(Pages.HMModule.SsmdDetailsBottomPopUpView, parameters).ConfigureAwait(true)); // Wait for the page to be popped
 						CloseDialogCallback(result as INavigationParameters); // Execute the callback after popping
 						await Task.Delay(1000);
 					}
@@ -367,7 +367,7 @@ namespace GalraFen.HM.ViewModels
                 // OnDoctorNameClicked.
                 parameters.Add("false", "true");
                 Core.Util.UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", provider.FullName, null, null, "health_nav_event", null);
-                await NavigationService.TryNavigateAsync(HMModule.SsmdProviderDetailsView, parameters).ConfigureAwait(true);
+                await NavigationService.TryNavigateAsync(Pages.HMModule.SsmdProviderDetailsView, parameters).ConfigureAwait(true);
             }
             catch (Exception ex)
             {

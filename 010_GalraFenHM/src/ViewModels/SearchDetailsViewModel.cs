@@ -344,7 +344,7 @@ namespace GalraFen.HM.ViewModels
 
                 // The search is limited to the id passed in through navigation. It is empty when
                 // no id was given.
-                var initialRequest = await _searchService.GetSearchRequestModelAsync(selectedprovider: selectedProviderId).ConfigureAwait(true);
+                var initialRequest = await _searchService.GetSearchRequestModelAsync(providerIds: selectedProviderId).ConfigureAwait(true);
                 var results = await _findADoctorService.GetSearchResponseAsync(initialRequest, cancellationToken).ConfigureAwait(true);
                 if (results != null)
                 {
@@ -509,7 +509,7 @@ namespace GalraFen.HM.ViewModels
             // The tapped object is passed on unchanged as the "Address" parameter for the
             // directions page.
             var navigationParameters = new NavigationParameters { { "Address", obj } };
-            await NavigationService.TryNavigateAsync(Pages.HMModule.DirectionsView,navigationParameters, useModalNavigation: false).ConfigureAwait(true);
+            await NavigationService.TryNavigateAsync(Pages.HMModule.DirectionsView,navigationParameters, useModel: false).ConfigureAwait(true);
         }
     }
 }

@@ -11,8 +11,6 @@ using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
 using GalraFen.HM.Configuration;
 using GalraFen.HM.Models;
-using GalraFen.HM.Resources;
-using GalraFen.HM.Util;
 using GalraFen.HM.Views;
 using Microsoft.Maui.Controls;
 

@@ -5,7 +5,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.ViewModels;
 using GalraFen.HM.Models;
-using GalraFen.HM.Properties;
 using CommunityToolkit.Mvvm.Input;
 
 using System.Collections.ObjectModel;

@@ -1,6 +1,7 @@
 namespace GalraFen.HM.ViewModels
 {
     using GalraFen.Core;
+    using Microsoft.Maui.Controls.Internals;
     using GalraFen.Core.Constants;
     using GalraFen.Core.Enumeration;
     using GalraFen.Core.Extensions;

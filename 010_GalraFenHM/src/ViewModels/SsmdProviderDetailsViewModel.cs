@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using GalraFen.Core;
 using GalraFen.Core.Constants;
-using GalraFen.Core.Constants.PopupMenu;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Enumeration;
@@ -1348,7 +1347,7 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
                 Action = "Dialer",
                 Label = ProviderProfileCompleteData?.BasicDetails?.Phone?.Link?.LinkDisplayText
             };
-            await InternalProcessLink(ProviderProfileCompleteData?.BasicDetails?.Phone?.Link, supportAnalytics: analyticsModel).ConfigureAwait(true);
+            await InternalProcessLink(ProviderProfileCompleteData?.BasicDetails?.Phone?.Link, analyticsModel: analyticsModel).ConfigureAwait(true);
             UsageLogging.Instance.UsageEventAsync("Internal Link", "Dialer", ProviderProfileCompleteData?.BasicDetails?.Phone?.Link?.LinkDisplayText);
         }
         catch (Exception ex)
@@ -1371,7 +1370,7 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
                 Action = "Link Click",
                 Label = ProviderProfileCompleteData?.BasicDetails?.Website?.Link?.LinkDisplayText
             };
-            await InternalProcessLink(ProviderProfileCompleteData?.BasicDetails?.Website?.Link, supportAnalytics: analyticsModel).ConfigureAwait(true);
+            await InternalProcessLink(ProviderProfileCompleteData?.BasicDetails?.Website?.Link, analyticsModel: analyticsModel).ConfigureAwait(true);
 
             UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ProviderProfileCompleteData?.BasicDetails?.Website?.Link?.LinkDisplayText);
         }
@@ -1419,7 +1418,7 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
                     Action = "Dialer",
                     Label = ProviderContact.Phone.Link.LinkDisplayText
                 };
-                await InternalProcessLink(ProviderContact.Phone.Link, supportAnalytics: analyticsModel).ConfigureAwait(true);
+                await InternalProcessLink(ProviderContact.Phone.Link, analyticsModel: analyticsModel).ConfigureAwait(true);
             }
         }
         catch (Exception ex)

@@ -1459,7 +1459,7 @@ namespace GalraFen.HM.ViewModels
                                 }
                                 else
                                 {
-                                    base.ZenveRel.Alert("Maps are not open");
+                                    base.MidevoUserDialog.Alert("Maps are not open");
                                 }
                             }
                             catch (Exception ex)
@@ -1549,25 +1549,25 @@ namespace GalraFen.HM.ViewModels
                                 }
                                 else
                                 {
-                                    base.ZenveRel.Alert("Permission denied. Please grant contact permissions to proceed.");
+                                    base.MidevoUserDialog.Alert("Permission denied. Please grant contact permissions to proceed.");
                                 }
                             }
                             else
                             {
-                                base.ZenveRel.Alert("This platform is not supported for adding contacts.");
+                                base.MidevoUserDialog.Alert("This platform is not supported for adding contacts.");
                             }
                         }
                         catch (ArgumentNullException ex)
                         {
                             // This check is done in order to test whether any of the values are null in SelectedObj
                             Console.WriteLine($"Error: {ex.Message}");
-                            base.ZenveRel.Alert("The selected contact information is incomplete or missing.");
+                            base.MidevoUserDialog.Alert("The selected contact information is incomplete or missing.");
                         }
                         catch (Exception ex)
                         {
                             // General exception handling for other unexpected issues
                             Console.WriteLine($"Error: {ex.Message}");
-                            base.ZenveRel.Alert("An issue occurred while adding this contact. Please try again.");
+                            base.MidevoUserDialog.Alert("An issue occurred while adding this contact. Please try again.");
                         }
                     }
                 }

@@ -232,7 +232,7 @@ namespace GalraFen.HM.ViewModels
                     // The results screen receives only the search id under the key
                     // "SearchHistoryID".
                     parameters.Add("SearchHistoryID", history.Id);
-                    await NavigationService.TryNavigateAsync(HMModule.SsmdResultView, parameters).ConfigureAwait(true);
+                    await NavigationService.TryNavigateAsync(Pages.HMModule.SsmdResultView, parameters).ConfigureAwait(true);
                 }
 
             }

@@ -17,7 +17,6 @@ using GalraFen.HM.Views;
 using Microsoft.Maui.Controls;
 using GalraFen.Core.Events;
 using GalraFen.Core.Extensions;
-using GalraFen.HM.Resources;
 
 namespace GalraFen.HM.ViewModels
 {

@@ -2,11 +2,6 @@ using GalraFen.Core.Models;
 using GalraFen.Core.Services;
 using GalraFen.Core.ViewModels;
 using GalraFen.HM.ViewModels;
-using GalraFen.Core.Enums.HealthCards;
-using CommunityToolkit.Maui.Views;
-using static GalraFen.Core.Constants.MidevoColors;
-using GalraFen.Core.Utilities;
-using static GalraFen.HM.Utilities.MidevoColors;
 
 namespace GalraFen.HM.Views;
 

@@ -1,20 +1,11 @@
 using GalraFen.Core;
 using GalraFen.Core.Views;
-using GalraFen.HM.Views.BottomSheets;
-using GalraFen.HM.Views.Popups;
 using CommunityToolkit.Maui.Core;
-using CommunityToolkit.Maui.Views;
 using Controls.UserDialogs.Maui;
 using Maui.GoogleMaps;
-using Maui.GoogleMaps.Events;
 using Plugin.ImageEdit.Abstractions;
-using Shared.Base.Enums;
-using Shared.Base.ViewModels;
-using Shared.Base.Views;
 using System.ComponentModel;
 using Microsoft.Maui.Maps;
-using AppEntryService;
-using Microsoft.Maui.Controls.Handlers.Compatibility;
 using Microsoft.Maui.Controls.Maps;
 
 namespace GalraFen.HM.Views;

@@ -4,7 +4,6 @@ using Microsoft.Maui.Layouts;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using GalraFen.Core.ViewModels;
-using GalraFen.HM.Messages;
 using GalraFen.Core.Views;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Elements;

@@ -1,8 +1,6 @@
 using System.ComponentModel;
-using GalraFen.Core.Common;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Templates;
-using GalraFen.Core.ViewModel.HealthManagement;
 using GalraFen.Core.Views;
 using GalraFen.Core;
 using GalraFen.HM.Controls;

@@ -1,10 +1,8 @@
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
-using GalraFen.Core.CommandsApp;
 using GalraFen.Core.WelriTix;
 using GalraFen.Core.Models;
-using GalraFen.Core.Logger;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.ViewModels;

@@ -1,11 +1,7 @@
 using GalraFen.Core.WelriTix;
 using GalraFen.Core.Converters;
-using GalraFen.Core.A11yHelper;
 using CommunityToolkit.Maui.Behaviors;
-using GalraFen.HM.CustomElements;
 using GalraFen.HM.ViewModels;
-using GalraFen.HM.ViewModels.InterviewVideo;
-using CommunityToolkit.Maui.Views;
 
 namespace GalraFen.HM.Views;
 /// <summary>

@@ -3,8 +3,6 @@ using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.ViewModels;
 using GalraFen.Core.Views;
-using GalraFen.HM.Models.ViewModels;
-using GalraFen.HM.Utils;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;

@@ -6,7 +6,6 @@ using GalraFen.Core.Converters;
 using System.Diagnostics.CodeAnalysis;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-[ExcludeFromCodeCoverage]
 public partial class BasicAutoCompleteView : ContentView
 {
     /// <summary>
@@ -18,11 +17,6 @@ public partial class BasicAutoCompleteView : ContentView
     private Label helperTextName;
     private Label lbError;
     private VerticalStackLayout quickSearchItems;
-
-    public BasicAutoCompleteView()
-    {
-        InitializeComponent();
-    }
 
     private void InitializeComponent()
     {
