@@ -223,7 +223,7 @@ namespace Android.Runtime
 		public static T[] GetArray<T> (IntPtr array_ptr, JniHandleOwnership transfer) { return null; }
 		public static T[] GetArray<T> (Java.Lang.Object[] array) { return array == null ? null : Array.ConvertAll (array, o => (T) (object) o); }
 		public static IntPtr NewArray<T> (T[] array) { return IntPtr.Zero; }
-		public static IntPtr NewArray (Array value, Type elementType) { return IntPtr.Zero; }
+		public static IntPtr NewArray (Array value, Type elementType = null) { return IntPtr.Zero; }
 		public static void CopyArray<T> (IntPtr src, T[] dest) { }
 		public static void CopyArray<T> (T[] src, IntPtr dest) { }
 		public static void CopyArray (IntPtr src, Array dest, Type elementType) { }
@@ -309,7 +309,7 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) { return items is IJavaObject o ? o.Handle : IntPtr.Zero; }
 	}
 
-	public class JavaList : Java.Lang.Object
+	public partial class JavaList : Java.Lang.Object, IEnumerable
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { return null; }
@@ -557,5 +557,15 @@ namespace Android.Runtime
 			var constructor = type == null || type.IsAbstract ? null : type.GetConstructor (any, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
 			return constructor?.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
 		}
+	}
+}
+
+// Added for 002's Android side (issue 4): enumerating a Java list. No JVM holds the list's elements here, so a list
+// wrapped around a handle enumerates none.
+namespace Android.Runtime
+{
+	public partial class JavaList
+	{
+		public IEnumerator GetEnumerator () => Array.Empty<object> ().GetEnumerator ();
 	}
 }
