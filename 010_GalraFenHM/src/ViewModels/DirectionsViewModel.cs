@@ -142,7 +142,7 @@ public class DirectionsViewModel : ViewModelBase
 
 	public override async Task FetchDataAsync(CancellationToken cancellationToken)
 	{
-		FetchPageDataLayoutState = LayoutState.Loading;
+		FetchPageDataLayoutState = Core.Enumeration.LayoutState.Loading;
 
 		// ConfigureAwait(false) means the following property sets and GetDirections may resume off
 		// the captured context.
@@ -153,7 +153,7 @@ public class DirectionsViewModel : ViewModelBase
 		AboutText = string.IsNullOrEmpty(commonTexts.AboutText) ? ", About" : ", " + commonTexts.AboutText;
 
 		await GetDirections(navParameter);
-		FetchPageDataLayoutState = LayoutState.Success;
+		FetchPageDataLayoutState = Core.Enumeration.LayoutState.Success;
 	}
 
 	public override void OnNavigatedTo(INavigationParameters parameters)

@@ -24,6 +24,7 @@ using Microsoft.Maui.Graphics;
 using Color = Microsoft.Maui.Graphics.Color;
 
 namespace GalraFen.HM.ViewModels;
+using Constants = GalraFen.Core.Constants;
 
 /// <summary>
 /// View model for the insurance ID card wallet. It switches between the landing, list, add and
@@ -288,7 +289,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(ReorderMedicalCards), sourceFilePath:"D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 266);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(ReorderMedicalCards), file:"D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 266);
         }
     }
 
@@ -523,7 +524,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         {
             // This runs on every path, including errors, so the page layout always leaves its
             // loading state.
-            FetchPageDataLayoutState = Enumeration.LayoutState.Success;
+            FetchPageDataLayoutState = Core.Enumeration.LayoutState.Success;
         }
     }
     public override void OnAppearing()
@@ -546,7 +547,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnGetStartedClick), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 500);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnGetStartedClick), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 500);
         }
     }
 
@@ -561,7 +562,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnNavigatedTo), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 514);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnNavigatedTo), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 514);
         }
     }
 
@@ -575,7 +576,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
             // Share, Edit and Remove.
             string[] arr = { CardServiceText.EditShareText, CardServiceText.EditRemoveText, CardServiceText.EditCardText };
             var result = await MidevoUserDialog.ActionSheetAsync(buttons: new[] { CardServiceText.EditShareText, CardServiceText.EditCardText },
-                                             cancel: CardServiceText.EditCancelText, destruction: CardServiceText.EditRemoveText);
+                                             cancel: CardServiceText.EditCancelText, destructive: CardServiceText.EditRemoveText);
             UsageLogging.Instance.UsageEventAsync("Action Sheet Open", "Button Click", "... Displays Options", null, null, "healthid_card_event");
             // Edit the card
             if (result == CardServiceText.EditCardText)
@@ -712,7 +713,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnSubmenuClicked), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 694);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnSubmenuClicked), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 694);
         }
     }
     /// <summary>
@@ -765,7 +766,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(DrawImageInCanvas), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 740);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(DrawImageInCanvas), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 740);
         }
     }
 
@@ -806,7 +807,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(SaveCanvas), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 776);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(SaveCanvas), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 776);
         }
         finally
         {
@@ -836,7 +837,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnAddACardClick), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 810);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnAddACardClick), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 810);
         }
     }
 
@@ -859,11 +860,11 @@ public class HealthIDCardViewModel : HealthViewModelBase
             NavigationParameters navParams = new NavigationParameters();
             navParams.Add("PageTitle", title);
             navParams.Add("SelectedCard", cardModel);
-            await NavigationService.TryNavigateAsync(Constants.Pages.HMModule.AddCardView, navParams, isAnimation: false).ConfigureAwait(true); ;
+            await NavigationService.TryNavigateAsync(Constants.Pages.HMModule.AddCardView, navParams, animation: false).ConfigureAwait(true); ;
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(NavigateToAddCardPage), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 842);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(NavigateToAddCardPage), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 842);
         }
     }
 
@@ -876,11 +877,11 @@ public class HealthIDCardViewModel : HealthViewModelBase
             UsageLogging.Instance.UsageEventAsync("On Screen Actions", "Button Click", "Enlarge View", null, null, "healthid_card_event");
             NavigationParameters navParams = new NavigationParameters();
             navParams.Add("SelectedHealthCard", card);
-            await NavigationService.TryNavigateAsync(Constants.Pages.HMModule.HealthCardCarouselView, navParams, isAnimation: false).ConfigureAwait(true);
+            await NavigationService.TryNavigateAsync(Constants.Pages.HMModule.HealthCardCarouselView, navParams, animation: false).ConfigureAwait(true);
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnImageTapped), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 868);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(OnImageTapped), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 868);
         }
     }
     /// <summary>
@@ -904,7 +905,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(ShowReOrder), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 902);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(ShowReOrder), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 902);
         }
     }
 
@@ -919,7 +920,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
         }
         catch (Exception ex)
         {
-            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(ShowReOrderStack), sourceFilePath: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", sourceLineNumber: 917);
+            LogUtil.Instance.Error(LoggerName, ex.Message, nameof(ShowReOrderStack), file: "D:\\MidevoMAUI\\GalraFen.HM\\ViewModels\\HealthIDCardViewModel.cs", lineNumber: 917);
         }
     }
     public Command DoneCommand => new Command(UpdateOrder);

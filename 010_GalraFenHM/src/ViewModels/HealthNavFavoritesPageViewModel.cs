@@ -1,5 +1,4 @@
 using CommunityToolkit.Maui.Core.Extensions;
-using Microsoft.Maui.Controls.Internals;
 using GalraFen.Core;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Controls.Common;
@@ -233,7 +232,7 @@ namespace GalraFen.HM.ViewModels
                         IsResultsNotAvailable = false;
                         // Every favourite gets the same ProviderQuickActions reference before the
                         // collections are built.
-                        response?.favorites.ForEach(q =>
+                        response?.favorites.ToList().ForEach(q =>
                         {
                             q.ProviderQuickActions = ProviderQuickActions;
                         });

@@ -394,9 +394,9 @@ namespace GalraFen.HM.ViewModels
                 {
                     LinkDisplayText = provider.Phone,
                     LinkHref = provider.Phone,
-                    LinkTargetEnum = LinkTarget.SelfTarget,
+                    LinkTargetEnum = Core.Enumeration.LinkTarget.DEVICE,
                     LinkType = "phone",
-                    LinkTypeEnum = LinkType.Phone,
+                    LinkTypeEnum = Core.Enumeration.LinkType.DIALER,
                 };
 
                 // The dialed number becomes the analytics label.

@@ -1,7 +1,6 @@
 namespace GalraFen.HM.ViewModels
 {
     using GalraFen.Core;
-    using Microsoft.Maui.Controls.Internals;
     using GalraFen.Core.Constants;
     using GalraFen.Core.Enumeration;
     using GalraFen.Core.Extensions;
@@ -507,7 +506,7 @@ namespace GalraFen.HM.ViewModels
                             // Matching is by Value. If no valid value matches, SelectedGender
                             // becomes null while nothing is marked as selected.
                             var selectedGender = GenderField.ValidValues.FirstOrDefault(q => q.Value == genderValue);
-                            GenderField.ValidValues.Where(q => q.Value == genderValue).ForEach(q => { q.Selected = true; });
+                            GenderField.ValidValues.Where(q => q.Value == genderValue).ToList().ForEach(q => { q.Selected = true; });
                             SelectedGender = selectedGender;
                         }
                         else
@@ -3396,7 +3395,7 @@ namespace GalraFen.HM.ViewModels
                 GenderField.ValidValues.ForEach(q => { q.Selected = false; });
                 // Selection is by display text, and all options are cleared first, so only one
                 // gender is ever marked.
-                GenderField.ValidValues.Where(q => q.DisplayText == value.DisplayText).ForEach(q => { q.Selected = true; });
+                GenderField.ValidValues.Where(q => q.DisplayText == value.DisplayText).ToList().ForEach(q => { q.Selected = true; });
                 SelectedGender = value;
             }
             catch (Exception ex)
