@@ -3,7 +3,8 @@
 // "{{expr}}" inside a longer string is replaced by its text. Objects with these keys are computed:
 // "$each" makes a list from the list it names: "$where" keeps items whose field equals a value
 // ("field=expr", not applied when the value is unset) or is found in a text ("field~expr"),
-// "$match" keeps items holding the given text (in the "$on" fields, else anywhere), "$item" is
+// "$match" keeps items holding the given text (in the "$on" fields, else anywhere), "$skip" and
+// "$take" page through what is kept, "$item" is
 // the template for each item. "$with" binds one value for its "$item". "$if" picks "$then" or
 // "$else". "$as" names the bound value (default "item").
 // expr: a|b (first that is set), a=b (true when equal), a+b (lists joined), 'text', true, 12, or
@@ -71,6 +72,14 @@ namespace GalraFen.Backend
             {
                 var fields = obj["$on"] is JsonValue on ? ((string)on).Split(',') : null;
                 items = items.Where(x => fields == null ? Holds(x, match) : fields.Any(f => Holds(Lookup(x, f), match)));
+            }
+            if (obj["$skip"] is JsonValue skip && int.TryParse(Text(Eval((string)skip, vars)), out var skipped))
+            {
+                items = items.Skip(skipped);
+            }
+            if (obj["$take"] is JsonValue take && int.TryParse(Text(Eval((string)take, vars)), out var taken))
+            {
+                items = items.Take(taken);
             }
             var list = new JsonArray();
             var index = 0;
