@@ -9,6 +9,7 @@ public partial class ChooseMyLocationView_AppleMaps : BaseModalView
 {
 	public ChooseMyLocationView_AppleMaps()
 	{
+		InitializeComponent();
 	}
 
 	private DataTemplate CreateQuickSearchItemTemplate()

@@ -14,12 +14,6 @@ namespace GalraFen.HM.Views;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class FindADoctorView : BaseModalView
 {
-    public FindADoctorView()
-    {
-        InitializeComponent();
-
-    }
-
     private DataTemplate CreateSearchItemTemplate()
     {
         return new DataTemplate(() =>

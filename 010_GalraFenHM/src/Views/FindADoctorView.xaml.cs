@@ -8,7 +8,7 @@ using Plugin.ImageEdit.Abstractions;
 using System.Linq;
 using System.Threading.Tasks;
 
-public partial class FindADoctorView : BaseModalView
+public partial class FindADoctorView : Core.Views.BaseModalView
 {
     CancellationTokenSource validationcancelToken;
 

@@ -6,11 +6,6 @@ namespace GalraFen.HM.Views;
 
 public partial class SearchResultView : BaseModalView
 {
-    public SearchResultView()
-	{
-		InitializeComponent();
-	}
-
 	/// <summary>
 	/// Shared static template; each result gets its own new Pin.
 	/// </summary>

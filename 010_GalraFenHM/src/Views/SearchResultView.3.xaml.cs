@@ -6,11 +6,6 @@ namespace GalraFen.HM.Views;
 
 public partial class SearchResultView : GalraFen.Core.Views.BaseModalView
 {
-	public SearchResultView()
-	{
-		InitializeComponent();
-	}
-
 	/// <summary>
 	/// Builds one list entry per provider, a clickable stack wrapping ProviderDetailsView.
 	/// </summary>

@@ -13,11 +13,6 @@ namespace GalraFen.HM.Views;
 
 public partial class SearchResultView : BaseModalView
 {
-	public SearchResultView()
-	{
-		InitializeComponent();
-	}
-
 	private DataTemplate CreateSearchResultItemTemplate()
 	{
 		return new DataTemplate(() =>

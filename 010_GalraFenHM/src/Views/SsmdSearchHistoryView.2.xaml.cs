@@ -12,11 +12,6 @@ namespace GalraFen.HM.Views;
 public partial class SsmdSearchHistoryView : BaseModalView
 {
 
-	public SsmdSearchHistoryView()
-	{
-		InitializeComponent();
-	}
-
 	private DataTemplate CreateSearchHistoryItemTemplate()
 	{
 		return new DataTemplate(() =>

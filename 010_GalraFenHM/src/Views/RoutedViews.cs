@@ -1,0 +1,265 @@
+using GalraFen.Core.Views;
+using MauiPopup.Views;
+
+namespace GalraFen.HM.Views;
+
+// The routed pages no file held, each in its plainest working form: the title and the views its
+// view model binds (the view model comes from the route, HMModules).
+
+/// <summary>
+/// Builds the controls the pages below share: labels, buttons and lists bound to the view model.
+/// </summary>
+static class PlainView
+{
+    public static Label Text(string path, bool bold = false)
+    {
+        var label = new Label { FontAttributes = bold ? FontAttributes.Bold : FontAttributes.None };
+        label.SetBinding(Label.TextProperty, path);
+        return label;
+    }
+
+    public static Button Button(string textPath, string commandPath, string text = null)
+    {
+        var button = new Button { Text = text };
+        if (textPath != null)
+        {
+            button.SetBinding(Microsoft.Maui.Controls.Button.TextProperty, textPath);
+        }
+        button.SetBinding(Microsoft.Maui.Controls.Button.CommandProperty, commandPath);
+        return button;
+    }
+
+    public static CollectionView List(string itemsPath, params string[] itemPaths)
+    {
+        var list = new CollectionView
+        {
+            ItemTemplate = new DataTemplate(() =>
+            {
+                var item = new VerticalStackLayout { Padding = new Thickness(20, 10) };
+                foreach (var path in itemPaths)
+                {
+                    item.Children.Add(Text(path));
+                }
+                return item;
+            })
+        };
+        list.SetBinding(ItemsView.ItemsSourceProperty, itemsPath);
+        return list;
+    }
+
+    public static void Show(ContentPage page, params View[] views)
+    {
+        page.SetBinding(Page.TitleProperty, "Title");
+        var layout = new VerticalStackLayout { Padding = new Thickness(20), Spacing = 10 };
+        var busy = new ActivityIndicator();
+        busy.SetBinding(ActivityIndicator.IsRunningProperty, "IsBusy");
+        layout.Children.Add(busy);
+        foreach (var view in views)
+        {
+            layout.Children.Add(view);
+        }
+        page.Content = new ScrollView { Content = layout };
+    }
+}
+
+public class FindADoctorFilterView : BaseModalView
+{
+    public FindADoctorFilterView()
+    {
+        var inNetwork = new CheckBox();
+        inNetwork.SetBinding(CheckBox.IsCheckedProperty, "IsOutOfNetwork");
+        var accepting = new CheckBox();
+        accepting.SetBinding(CheckBox.IsCheckedProperty, "IsAcceptingPatients");
+        var male = new CheckBox();
+        male.SetBinding(CheckBox.IsCheckedProperty, "IsMaleSelected");
+        var female = new CheckBox();
+        female.SetBinding(CheckBox.IsCheckedProperty, "IsFemaleSelected");
+        var certified = new CheckBox();
+        certified.SetBinding(CheckBox.IsCheckedProperty, "IsBoardCertified");
+        PlainView.Show(this,
+            PlainView.Text("Outofnetworkhelptext"), inNetwork,
+            PlainView.Text("PatientSectionhelptext"), accepting,
+            PlainView.Text("Gendermalehelptext"), male,
+            PlainView.Text("Genderfemalehelptext"), female,
+            PlainView.Text("BoardCertificationhelptext"), certified,
+            PlainView.Button("Sepecialityhelptext", "SpecialitySelectCommand"),
+            PlainView.Button("Languagehelptext", "LanguageSelectCommand"),
+            PlainView.Button(null, "ClearFiltersCommand", "Clear"),
+            PlainView.Button(null, "ApplyCommand", "Apply"),
+            PlainView.Button(null, "CancelCommand", "Cancel"));
+    }
+}
+
+public class ChooseMyLocationView : BaseModalView
+{
+    public ChooseMyLocationView()
+    {
+        var search = new Entry();
+        search.SetBinding(Entry.TextProperty, "SearchText");
+        var places = PlainView.List("Places", "Description");
+        places.SetBinding(VisualElement.IsVisibleProperty, "ShowSearchSuggestions");
+        PlainView.Show(this, search,
+            PlainView.Button(null, "CurrentLocationClickCommand", "Current location"),
+            PlainView.Button(null, "PinnedLocationClickCommand", "Pinned location"),
+            places);
+    }
+}
+
+public class DirectionsPage : BaseModalView
+{
+    public DirectionsPage()
+    {
+        var steps = PlainView.List("Locations", "Index", "HtmlInstructions", "Distance.Text");
+        steps.SetBinding(VisualElement.IsVisibleProperty, "IsDirectionsVisible");
+        var none = PlainView.Text("NoDirectionMessage");
+        none.SetBinding(VisualElement.IsVisibleProperty, "IsNoDirectionsVisible");
+        PlainView.Show(this, PlainView.Text("StartLocation", true), PlainView.Text("EndLocation", true),
+            PlainView.Text("TotalDistance"), steps, none, PlainView.Text("MapVersion"));
+    }
+}
+
+public class SpecialityOrLanguageView : BaseModalView
+{
+    public SpecialityOrLanguageView()
+    {
+        PlainView.Show(this, PlainView.List("SpecialitiesOrLanguages", "Description"),
+            PlainView.Button("SaveText", "SaveCommand"), PlainView.Button("CancelText", "BackCommand"));
+    }
+}
+
+public class HealthCardCarouselView : BaseModalView
+{
+    public HealthCardCarouselView()
+    {
+        var images = new CarouselView { ItemTemplate = new DataTemplate(() =>
+        {
+            var image = new Image();
+            image.SetBinding(Image.SourceProperty, ".");
+            return image;
+        }) };
+        images.SetBinding(ItemsView.ItemsSourceProperty, "Images");
+        var indicator = new IndicatorView();
+        indicator.SetBinding(VisualElement.IsVisibleProperty, "ShowIndicator");
+        images.IndicatorView = indicator;
+        PlainView.Show(this, images, indicator);
+    }
+}
+
+public class SupplementalHealthPlanDetailsView : BaseModalView
+{
+    public SupplementalHealthPlanDetailsView()
+    {
+        PlainView.Show(this, PlainView.Text("ErrorTitle", true), PlainView.Text("ApiErrorMessage"),
+            PlainView.Button("TryAgainText", "TryAgainCommand"));
+    }
+}
+
+public class LifeDisabilityView : BaseModalView
+{
+    public LifeDisabilityView()
+    {
+        PlainView.Show(this, PlainView.List("AllPlans", "CategoryHeaderText"), PlainView.Text("ErrorTitle", true),
+            PlainView.Text("ApiErrorMessage"), PlainView.Button("TryAgainText", "TryAgainCommand"));
+    }
+}
+
+public class PlanDetailsView : BaseModalView
+{
+    public PlanDetailsView()
+    {
+        PlainView.Show(this, PlainView.Text("PrimaryCoverageDetailsHeaderText", true),
+            PlainView.List("PrimaryCoverages", "Label", "Amount"), PlainView.List("PlanElements", "Label", "Description"),
+            PlainView.Button(null, "NavigateToCoverageHighlightsCommand", "Coverage highlights"));
+    }
+}
+
+public class PrescriptionDetailsView : BaseModalView
+{
+    public PrescriptionDetailsView()
+    {
+        PlainView.Show(this, PlainView.Text("PrimaryCoverageDetailsHeaderText", true),
+            PlainView.List("PrimaryCoverages", "Label", "Amount"), PlainView.List("PlanElements", "Label", "Description"),
+            PlainView.Button(null, "NavigateToCoverageHighlightsCommand", "Coverage highlights"));
+    }
+}
+
+public class CoverageHighlightsView : BaseModalView
+{
+    public CoverageHighlightsView()
+    {
+        var tabs = PlainView.List("Tabs", "Title");
+        tabs.SetBinding(VisualElement.IsVisibleProperty, "IsTabVisible");
+        tabs.SelectionMode = SelectionMode.Single;
+        tabs.SetBinding(SelectableItemsView.SelectionChangedCommandProperty, "CoverageTypeTabCommnd");
+        PlainView.Show(this, tabs, PlainView.List("CoverageDetails", "Label", "Description"));
+    }
+}
+
+public class SsmdLandingView : BaseModalView
+{
+    public SsmdLandingView()
+    {
+        var location = new Entry();
+        location.SetBinding(Entry.TextProperty, "SearchText");
+        location.SetBinding(Entry.PlaceholderProperty, "LocationFieldTextValue.PlaceHolderText");
+        var places = PlainView.List("Places", "DisplayText");
+        places.SetBinding(VisualElement.IsVisibleProperty, "ShowSearchSuggestions");
+        places.SelectionMode = SelectionMode.Single;
+        places.SetBinding(SelectableItemsView.SelectionChangedCommandProperty, "SearchItemClickCommand");
+        places.SetBinding(SelectableItemsView.SelectionChangedCommandParameterProperty, new Binding("SelectedItem", source: places));
+        var specialty = new Entry();
+        specialty.SetBinding(Entry.TextProperty, "SpecialtySearchText");
+        specialty.SetBinding(Entry.PlaceholderProperty, "OmniSearchTextValue.PlaceHolderText");
+        PlainView.Show(this, PlainView.Text("PageDescription"), location, PlainView.Text("LocationError"), places, specialty,
+            PlainView.Button("FindYourProviderButtonName", "ContinueBtnCommand"));
+    }
+}
+
+public class SsmdLocationSearchView : BaseModalView
+{
+    public SsmdLocationSearchView()
+    {
+        var search = new Entry();
+        search.SetBinding(Entry.TextProperty, "SearchText");
+        search.SetBinding(Entry.PlaceholderProperty, "SearchPlaceholder");
+        var noResult = PlainView.Text("NoResultFound");
+        noResult.SetBinding(VisualElement.IsVisibleProperty, "NoResultFoundVisible");
+        PlainView.Show(this, PlainView.Text("SearchTitle", true), search, PlainView.List("Places", "DisplayText"), noResult,
+            PlainView.Button("AccessibilityClearSearchText", "ClearCommand"));
+    }
+}
+
+public class SsmdProviderDetailsView : BaseModalView
+{
+    public SsmdProviderDetailsView()
+    {
+        PlainView.Show(this, PlainView.Text("Name", true), PlainView.Text("SpecialtyCombinedText"), PlainView.Text("LabelNetworkStatus"),
+            PlainView.Text("AddressLine"), PlainView.Text("Distance"), PlainView.Text("Phone"),
+            PlainView.List("Positions", "Label", "Address"), PlainView.List("RecommendationItemSource", "Title"));
+    }
+}
+
+public class SsmdProviderComparisonView : BaseModalView
+{
+    public SsmdProviderComparisonView()
+    {
+        PlainView.Show(this, PlainView.List("ComparisonListDataFromResultScreen", "FullName", "SpecialtyText", "DistanceText"),
+            PlainView.List("NewComparisonScreenData", "Title", "Value"));
+    }
+}
+
+/// <summary>
+/// Bottom popup with a provider detail's description and its additional expertise.
+/// </summary>
+public class SsmdDetailsBottomPopUpView : BasePopupPage
+{
+    public SsmdDetailsBottomPopUpView()
+    {
+        var layout = new VerticalStackLayout { Padding = new Thickness(20), Spacing = 10 };
+        layout.Children.Add(PlainView.Text("PopupTitle", true));
+        layout.Children.Add(PlainView.Text("DetailsDescription"));
+        layout.Children.Add(PlainView.List("AdditionalExpertiseListItemSource", "Title", "Score"));
+        layout.Children.Add(PlainView.Button("CloseHelpText", "CancelCommand"));
+        Content = layout;
+    }
+}
