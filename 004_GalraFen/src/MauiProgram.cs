@@ -24,11 +24,35 @@ using PendoMAUIPlugin;
 using Plugin.Firebase.Core.Platforms.Android;
 using Android.Webkit;
 using GalraFen.Core.SateManage;
+using GalraFen.Core.Enumeration;
+using CommunityToolkit.Maui;
 
 namespace GalraFen;
 
 public static class MauiProgram
 {
+	public static MauiApp CreateMauiApp()
+	{
+		var builder = MauiApp.CreateBuilder();
+		builder
+			.UseMauiApp<App>()
+			.UseMauiCommunityToolkit()
+			.UseSkiaSharp()
+			.UseUserDialogs()
+			.UseFFImageLoading()
+			.Configure()
+			.RegisterFirebaseServices();
+		var app = builder.Build();
+
+		// Services and settings are read through ServiceResolver/IOC from here on, the App's own
+		// construction included.
+		ServiceResolver.UseServiceColection(app.Services);
+		EnvironmentEnum.Default.LoadEnvironmentSettings();
+		EnvironmentEnum.Default.LoadDeveloperSettings();
+		EnvironmentEnum.Default.LoadGlobalSettings();
+		return app;
+	}
+
 
 	static  MauiAppBuilder RegisterFirebaseServices(this MauiAppBuilder builder)
 	{

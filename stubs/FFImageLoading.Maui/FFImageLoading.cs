@@ -68,3 +68,15 @@ namespace FFImageLoading.Maui
         }
     }
 }
+
+// The package's builder hook. CachedImage is a MAUI Image here, drawn by MAUI's own image handler, so there is
+// no handler of its own to register.
+namespace FFImageLoading.Maui
+{
+    using Microsoft.Maui.Hosting;
+
+    public static class MauiAppBuilderExtensions
+    {
+        public static MauiAppBuilder UseFFImageLoading(this MauiAppBuilder builder) => builder;
+    }
+}

@@ -15,9 +15,6 @@ using Microsoft.Maui;
 using Microsoft.Maui.Hosting;
 using Xunit;
 
-// The test classes share the app's static settings (session token, endpoints, service resolver).
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace GalraFen.Tests;
 
 // The backend stand-in and the app's services, started once: Core keeps the endpoint URLs it
