@@ -235,7 +235,7 @@ public partial class MapView
             return;
         }
         IA11yService? _a11yService = DependencyService.Get<IA11yService>();
-        IDeviceService deviceService = App.Current.MainPage.Handler.MauiContext.Services.GetService<IDeviceService>();
+        IDeviceService deviceService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<IDeviceService>();
         // Screen-reader roles are only applied when a hardware keyboard is connected or
         // accessibility is on; otherwise the layouts keep their plain tap gestures.
         if (_a11yService is null || deviceService is null || !GlobalSettings.Instance.IsBluetoothHardwareKeyboardConnected && !deviceService.IsAccessibityTurnedOn())

@@ -368,7 +368,7 @@ public partial class ProviderDetailsView : ContentView
                         await Task.Delay(1000);
                         MainThread.BeginInvokeOnMainThread(() =>
                         {
-                            _a11yService.SetControlType(view.LabelMobileNo, ControlType.HyperLink);
+                            _a11yService.SetControlType(view.LabelMobileNo, ControlType.Link);
                             _a11yService.SetIsClickable(view.LabelMobileNo, true, () =>
                             {
                                 // Reads LabelMobileNo.Text when the click happens, not when the
