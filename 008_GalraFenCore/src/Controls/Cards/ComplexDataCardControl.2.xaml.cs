@@ -21,7 +21,7 @@ public partial class ComplexDataCardControl : DataCardBaseContentView
     /// </summary>
     private object LoadComplexDataCardTemplate()
     {
-        var card = this.FindByName<Element>("ComplexDataCard");
+        var card = ComplexDataCard;
 
         var frame = new CustomFrameShadow
         {
@@ -131,9 +131,9 @@ public partial class ComplexDataCardControl : DataCardBaseContentView
         });
         planDetailsRowsTrigger.Setters.Add(new Setter { Property = VisualElement.IsVisibleProperty, Value = true });
         planDetailsRows.Triggers.Add(planDetailsRowsTrigger);
-        // Each item in PlanDetailsItem is rendered with LoadPlanDetailsRowTemplate once the
+        // Each item in PlanDetailsItem is rendered with the plan details row template once the
         // ItemsSource binding resolves.
-        BindableLayout.SetItemTemplate(planDetailsRows, new DataTemplate(LoadPlanDetailsRowTemplate));
+        BindableLayout.SetItemTemplate(planDetailsRows, CreatePlanDetailsTemplate());
         grid.Children.Add(planDetailsRows);
 
         var rightArrow = new LinkIconView

@@ -108,7 +108,7 @@ public partial class MultiComboACustomDataCardControl : DataCardBaseContentView
         };
         itemsLayout.SetBinding(BindableLayout.ItemsSourceProperty, "DataCardDetails.ItemDetails");
         itemsLayout.BackgroundColor = Colors.Transparent;
-        BindableLayout.SetItemTemplate(itemsLayout, new DataTemplate(LoadDataTemplate));
+        BindableLayout.SetItemTemplate(itemsLayout, new DataTemplate(LoadComboCardTemplate));
         successLayout.Children.Add(itemsLayout);
 
         stateView.SetValue(MelreVel.SuccessViewProperty, successLayout);
