@@ -3,7 +3,9 @@ using Microsoft.Maui.Controls.Platform;
 using System.Linq;
 using System;
 using Microsoft.Maui.Graphics;
+#if ANDROID
 using View = Android.Views.View;
+#endif
 
 namespace GalraFen.Core.Effects
 {
@@ -21,6 +23,7 @@ namespace GalraFen.Core.Effects
         public float DistanceY { get; set; }
     }
 
+#if ANDROID
     public class DropShadowPlatformEffect : PlatformEffect
     {
         protected override void OnAttached()
@@ -51,4 +54,5 @@ namespace GalraFen.Core.Effects
         {
         }
     }
+#endif
 }

@@ -1,5 +1,6 @@
 using Android.Views;
 using Android.Views.Accessibility;
+using View = Android.Views.View;
 using GalraFen.Core.Interfaces;
 
 namespace GalraFen.Core.Services.PlatformServices

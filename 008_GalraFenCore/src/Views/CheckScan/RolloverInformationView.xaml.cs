@@ -131,7 +131,7 @@ public partial class RolloverInformationView : BaseModalView
             HasShadow = false,
             HorizontalOptions = LayoutOptions.FillAndExpand
         };
-        dropdownFrame.SetDynamicResource(Frame.BorderColorProperty, "defaulttext");
+        dropdownFrame.SetDynamicResource(Microsoft.Maui.Controls.Frame.BorderColorProperty, "defaulttext");
 
         var frameTap = new TapGestureRecognizer();
         frameTap.SetBinding(TapGestureRecognizer.CommandProperty, "DropdownTappedCommand");
@@ -143,7 +143,7 @@ public partial class RolloverInformationView : BaseModalView
             Binding = new Binding("DropdownFocusEventRaised"),
             Value = "True"
         };
-        framePaddingFocused.Setters.Add(new Setter { Property = Frame.PaddingProperty, Value = new Thickness(10, 5, 10, 10) });
+        framePaddingFocused.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.PaddingProperty, Value = new Thickness(10, 5, 10, 10) });
         dropdownFrame.Triggers.Add(framePaddingFocused);
 
         var framePaddingUnfocused = new DataTrigger(typeof(Frame))
@@ -151,7 +151,7 @@ public partial class RolloverInformationView : BaseModalView
             Binding = new Binding("DropdownFocusEventRaised"),
             Value = "False"
         };
-        framePaddingUnfocused.Setters.Add(new Setter { Property = Frame.PaddingProperty, Value = new Thickness(20) });
+        framePaddingUnfocused.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.PaddingProperty, Value = new Thickness(20) });
         dropdownFrame.Triggers.Add(framePaddingUnfocused);
 
         var dropdownStack = new StackLayout
