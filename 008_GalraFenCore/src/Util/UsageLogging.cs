@@ -138,7 +138,7 @@ namespace GalraFen.Core.Util
         #endregion Page Viewed
 
         #region Event Viewed
-        public async void UsageEventAsync(
+        public async Task UsageEventAsync(
             string category,
             string action,
             string label,
@@ -179,7 +179,7 @@ namespace GalraFen.Core.Util
         // Calls that pass null after the label mean this overload (a destination), not the
         // AdditionalInfo one; the priority settles what would otherwise be ambiguous.
         [System.Runtime.CompilerServices.OverloadResolutionPriority(1)]
-        public async void UsageEventAsync(
+        public async Task UsageEventAsync(
             string category,
             string action,
             string label,

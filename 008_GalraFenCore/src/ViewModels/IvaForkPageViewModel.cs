@@ -1,4 +1,5 @@
 using GalraFen.Core.Enumeration;
+using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
@@ -135,7 +136,7 @@ namespace GalraFen.Core.ViewModels
                 await Task.Delay(50);
 
 
-                await NavigationService.TryNavigateBackAsync(navParam, animated: false).ConfigureAwait(true);
+                await NavigationService.TryNavigateBackAsync(navParam, animation: false).ConfigureAwait(true);
             }
             // Cookies are cleared on every arrival, including when navigating back above.
             IDeviceService deviceService = ServiceResolver.Resolve<IDeviceService>();

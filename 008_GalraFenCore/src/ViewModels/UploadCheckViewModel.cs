@@ -170,7 +170,7 @@ namespace GalraFen.Core.ViewModels
 
         public async void ViewExamples()
         {
-            Util.UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "View Examples", detailsString: "CheckScan Examples Screen", detailsString2: "Wealth: Check Scan Upload Check Screen", eventId: "check_scan_event");
+            Util.UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "View Examples", destination: "CheckScan Examples Screen", message: "Wealth: Check Scan Upload Check Screen", eventId: "check_scan_event");
             await NavigationService.TryNavigateAsync(Pages.CoreModule.CheckExamplesPage);
         }
 
@@ -341,7 +341,7 @@ namespace GalraFen.Core.ViewModels
             try
             {
                 Models.ApiEndPointUrls apiEndPointUrls = await GalraFen.Core.Util.CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
-                var result = await _commonServices.GetCheckScanData(CommonUtil.GetUri(apiEndPointUrls?.WealthUrls?.CheckScanWidgetUrl), commonAPIErrorEnabled: false).ConfigureAwait(true);
+                var result = await _commonServices.GetCheckScanData(CommonUtil.GetUri(apiEndPointUrls?.WealthUrls?.CheckScanWidgetUrl)).ConfigureAwait(true);
                 CheckScanService = result;
                 if (CheckScanService != null)
                 {

@@ -286,9 +286,9 @@ namespace GalraFen.Core.ViewModels.Cards
                     
                     // The same click is logged twice, once under each option setting name.
                     UsageLogging.Instance.UsageEventAsync(linkType, "Card Click", contentName,
-                        additionalInfo, DataCardDetails.Link.LinkHref, optionSettingName: "generic_event");
+                        additionalInfo, DataCardDetails.Link.LinkHref, eventId: "generic_event");
                     UsageLogging.Instance.UsageEventAsync(linkType, "Card Click", contentName,
-                                    additionalInfo, DataCardDetails.Link.LinkHref, optionSettingName: "datacards_event");
+                                    additionalInfo, DataCardDetails.Link.LinkHref, eventId: "datacards_event");
 
                     await InternalProcessLink(DataCardDetails?.Link).ConfigureAwait(true);
                 }

@@ -87,7 +87,7 @@ namespace GalraFen.Core.ViewModels.Cards
                     var linkType = Enumeration.LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(DataCardDetails.ItemDetails[0]?.LinkDetails.LinkType)) ? "Internal Link" : "External Link";
 
                     UsageLogging.Instance.UsageEventAsync(linkType, "Card Click", DataCardDetails.CardName,
-                        additionalInfo, DataCardDetails.ItemDetails[0]?.LinkDetails?.LinkHref, optionSettingName: "generic_event");
+                        additionalInfo, DataCardDetails.ItemDetails[0]?.LinkDetails?.LinkHref, eventId: "generic_event");
 
                     await InternalProcessLink(DataCardDetails.ItemDetails[0]?.LinkDetails).ConfigureAwait(true);
                 }

@@ -245,7 +245,7 @@ namespace GalraFen.Core.ViewModels.Cards
                     var linkType = Enumeration.LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(DataCardDetails.Link.LinkType)) ? "Internal Link" : "External Link";                    
 
                     UsageLogging.Instance.UsageEventAsync(linkType, "Card Click", DataCardDetails.TitleText,
-                        additionalInfo, DataCardDetails.Link.LinkHref, optionSettingName: "datacards_event");
+                        additionalInfo, DataCardDetails.Link.LinkHref, eventId: "datacards_event");
 
                     await InternalProcessLink(DataCardDetails?.Link).ConfigureAwait(true);
                 }

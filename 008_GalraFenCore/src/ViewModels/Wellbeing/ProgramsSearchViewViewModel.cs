@@ -1095,7 +1095,7 @@ namespace GalraFen.Core.ViewModels.Wellbeing
                     UsageLogging.Instance.UsageEventAsync("Internal Link",
                                                                   "Button Click",
                                                                   JsonConvert.SerializeObject(response),
-                                                           info: info);
+                                                           additionalInfo: info);
                     CommonUtil.HideLoading();
 
                 }
