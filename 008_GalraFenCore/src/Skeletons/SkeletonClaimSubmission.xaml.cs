@@ -7,7 +7,6 @@ using FFImageLoading.Maui;
 namespace GalraFen.Core.Skeletons
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Skeletons\\SkeletonClaimSubmission.xaml")]
     public partial class SkeletonClaimSubmission : ContentView
     {
         /// <summary>

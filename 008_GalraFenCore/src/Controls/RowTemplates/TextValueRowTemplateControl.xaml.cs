@@ -32,7 +32,7 @@ public partial class TextValueRowTemplateControl : RowTemplateBase
         catch (Exception ex)
         {
             // Errors are logged rather than rethrown.
-            _ = LogUtil.Instance.Error(LoggerName, ex);
+            LogUtil.Instance.Error(LoggerName, ex);
         }
     }
 }
