@@ -1,4 +1,6 @@
+#if ANDROID
 using Microsoft.Maui.Controls.Handlers.Compatibility;
+#endif
 using SkiaSharp;
 using SkiaSharp.Views.Maui.Handlers;
 

@@ -27,7 +27,7 @@ public partial class TextValueRowTemplateControl : RowTemplateBase
             BindingContext = texvalue_vm;
             // ConfigureAwait(true) keeps the continuation on the UI thread, since bindings update
             // after loading.
-            _ = await texvalue_vm.GetRowModuleDataAsync(rowModuleData).ConfigureAwait(true);
+            await texvalue_vm.GetRowModuleDataAsync(rowModuleData).ConfigureAwait(true);
         }
         catch (Exception ex)
         {
