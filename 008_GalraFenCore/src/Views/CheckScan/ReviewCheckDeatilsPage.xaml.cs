@@ -149,10 +149,10 @@ namespace GalraFen.Core.Views.CheckScan
                 HasShadow = false,
                 HorizontalOptions = LayoutOptions.FillAndExpand
             };
-            dropdownFrame.SetDynamicResource(Frame.BorderColorProperty, "defaulttext");
+            dropdownFrame.SetDynamicResource(Microsoft.Maui.Controls.Frame.BorderColorProperty, "defaulttext");
             dropdownFrame.GestureRecognizers.Add(CreateDropdownTap());
-            dropdownFrame.Triggers.Add(CreateFocusTrigger(typeof(Frame), "True", Frame.PaddingProperty, new Thickness(10, 5, 10, 10)));
-            dropdownFrame.Triggers.Add(CreateFocusTrigger(typeof(Frame), "False", Frame.PaddingProperty, new Thickness(20)));
+            dropdownFrame.Triggers.Add(CreateFocusTrigger(typeof(Frame), "True", Microsoft.Maui.Controls.Frame.PaddingProperty, new Thickness(10, 5, 10, 10)));
+            dropdownFrame.Triggers.Add(CreateFocusTrigger(typeof(Frame), "False", Microsoft.Maui.Controls.Frame.PaddingProperty, new Thickness(20)));
 
             var dropdownContent = new StackLayout
             {
@@ -236,7 +236,7 @@ namespace GalraFen.Core.Views.CheckScan
                 Spacing = 0
             };
             planItemsStack.SetBinding(BindableLayout.ItemsSourceProperty, "PlanItems");
-            BindableLayout.SetItemTemplate(planItemsStack, new DataTemplate(LoadPlanItemTemplate));
+            BindableLayout.SetItemTemplate(planItemsStack, new DataTemplate(new PlanRowTemplate(this).LoadDataTemplate));
             planListFrame.Content = planItemsStack;
             planStack.Children.Add(planListFrame);
 

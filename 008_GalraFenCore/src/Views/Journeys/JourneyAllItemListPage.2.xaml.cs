@@ -8,10 +8,6 @@ namespace GalraFen.Core.Views.Journeys;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class JourneyAllItemListPage : BaseModalView
 {
-	public JourneyAllItemListPage()
-    {
-		InitializeComponent();
-    }
 
 	/// <summary>
 	/// Builds each row in code rather than XAML; the row template reads its item (title,

@@ -16,7 +16,7 @@ public partial class ProgramsSearchView : ContentPage
     {
         // Set before InitializeComponent so XAML bindings resolve against the view model on first
         // load.
-        BindingContext = DependencyService.Resolve<ProgramsSearchViewModel>();
+        BindingContext = DependencyService.Resolve<ViewModels.Wellbeing.ProgramsSearchViewViewModel>();
         InitializeComponent();
     }
 }
