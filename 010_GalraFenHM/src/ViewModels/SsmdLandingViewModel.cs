@@ -506,7 +506,7 @@ namespace GalraFen.HM.ViewModels
                             // Matching is by Value. If no valid value matches, SelectedGender
                             // becomes null while nothing is marked as selected.
                             var selectedGender = GenderField.ValidValues.FirstOrDefault(q => q.Value == genderValue);
-                            GenderField.ValidValues.Where(q => q.Value == genderValue).ForEach(q => { q.Selected = true; });
+                            GenderField.ValidValues.Where(q => q.Value == genderValue).ToList().ForEach(q => { q.Selected = true; });
                             SelectedGender = selectedGender;
                         }
                         else
@@ -3395,7 +3395,7 @@ namespace GalraFen.HM.ViewModels
                 GenderField.ValidValues.ForEach(q => { q.Selected = false; });
                 // Selection is by display text, and all options are cleared first, so only one
                 // gender is ever marked.
-                GenderField.ValidValues.Where(q => q.DisplayText == value.DisplayText).ForEach(q => { q.Selected = true; });
+                GenderField.ValidValues.Where(q => q.DisplayText == value.DisplayText).ToList().ForEach(q => { q.Selected = true; });
                 SelectedGender = value;
             }
             catch (Exception ex)
