@@ -89,7 +89,7 @@ namespace Maui.GoogleMaps
         public double Zoom { get; }
     }
 
-    public static class CameraUpdateFactory
+    public static partial class CameraUpdateFactory
     {
         public static CameraUpdate NewPositionZoom(Position position, double zoom) => new(position, zoom);
     }
@@ -105,7 +105,7 @@ namespace Maui.GoogleMaps
         }
     }
 
-    public class Pin : BindableObject
+    public partial class Pin : BindableObject
     {
         public Position Position { get; set; }
         public string Label { get; set; }
@@ -121,13 +121,13 @@ namespace Maui.GoogleMaps
         public bool Handled { get; set; }
     }
 
-    public sealed class UiSettings
+    public sealed partial class UiSettings
     {
         public bool ZoomControlsEnabled { get; set; }
         public bool ScrollGesturesEnabled { get; set; }
     }
 
-    public class Map : View
+    public partial class Map : View
     {
         public static readonly BindableProperty MapTypeProperty = BindableProperty.Create(nameof(MapType), typeof(MapType), typeof(Map), MapType.Street);
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(System.Collections.IEnumerable), typeof(Map));

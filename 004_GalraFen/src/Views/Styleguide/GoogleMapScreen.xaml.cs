@@ -1,7 +1,6 @@
 using GalraFen.Core;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using CommunityToolkit.Maui.Converters;
 using Maui.GoogleMaps;
 
 namespace GalraFen.Views.Styleguide;
