@@ -30,11 +30,9 @@ using GalraFen.Core.Constants;
 using GalraFen.Core.Models;
 using GalraFen.Core.Extensions;
 
-using GalraFen.Core.LaunchDarkly;
 using GalraFen.Core.Events;
 using System.Threading;
 using GalraFen.Core.PubSub;
-using GalraFen.Core.Logging;
 
 using Microsoft.Maui.Storage;
 using Microsoft.Maui.Graphics;

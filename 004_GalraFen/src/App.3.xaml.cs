@@ -20,6 +20,7 @@ using Microsoft.Maui.Networking;
 using Newtonsoft.Json;
 using Plugin.Firebase.CloudMessaging;
 using ILogger = Microsoft.Extensions.Logging.ILogger;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen
 {

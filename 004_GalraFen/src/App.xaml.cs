@@ -12,13 +12,13 @@ using GalraFen.Core.Util;
 using Plugin.Firebase.Core;
 using GalraFen.Core.Models;
 using GalraFen.Core.Extensions;
-using GalraFen.Core.Enums;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Microsoft.Maui.Networking;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Events;
 using Microsoft.Maui.Devices;
+using TaskExtensions = GalraFen.Core.Extensions.TaskExtensions;
 namespace GalraFen
 {
     public partial class App : Application
@@ -51,7 +51,7 @@ namespace GalraFen
             CheckForDebugger();
             LogUtil.Instance.Initialize();
             var page = ServiceCollectionRegistrationExtention.ResolvePageForNavigation(_serviceProvider, "AppShell");
-            NavigationPageLifeCycleManager.Instance.SubscribePageLifeCycle(page);
+            NavigationPageLifeCycleManager.Instance.SubscribePageLifeCycle(page, null);
 
             MainPage = page;
             // Initialization runs without being awaited so the constructor returns at once. Its
@@ -228,7 +228,7 @@ namespace GalraFen
                         // that is not awaited.
                         await Task.Run(async () =>
                         {
-                            await _coreServices.LogoutProcessAsync(isByTimeout: true).ConfigureAwait(continueOnCapturedContext: true);
+                            await _coreServices.LogoutProcessAsync(true).ConfigureAwait(continueOnCapturedContext: true);
                             SessionManager.Instance.EndTrackSession();
                         }).ContinueWith(t =>
                         {
@@ -319,7 +319,7 @@ namespace GalraFen
                     // shared login is not valid. Otherwise the tap is dropped.
                     if (!GlobalSettings.Instance.IsSharedAccessEnabled || !GlobalSettings.Instance.IsvalidSharedLogin)
                     {
-                        Dispatcher.Dispatch(new Action(async () =>
+                        Dispatcher.Dispatch(new System.Action(async () =>
                         {
                             var nv_service = ServiceResolver.Resolve<INavigationService>();
                             await SharedUtil.Instance.GetClientName();
@@ -355,9 +355,9 @@ namespace GalraFen
                     if (payload.PushSource.Equals("auth") && payload.PushContent.PushType.Equals("approval"))
                     {
                         _isNotification = true;
-                        Dispatcher.Dispatch(new Action(() =>
+                        Dispatcher.Dispatch(new System.Action(() =>
                         {
-                            AuthenticationServicesRefactor _authService = new AuthenticationServicesRefactor();
+                            IAuthenticationServices _authService = serviceProvider.GetService<IAuthenticationServices>();
                             _authService.InvokeApprovalJourney(payloaddata, "PUSH");
                         }));
                         GlobalSettings.Instance.IsNotificationLaunch = false;
@@ -454,7 +454,7 @@ namespace GalraFen
                         if (payload.PushSource.Equals("auth") && payload.PushContent.PushType.Equals("approval"))
                         {
                             LogUtil.Instance.Debug(_loggerName, "In notification received handler - doing popup mode", false, nameof(LogType.App_Debug));
-                            Dispatcher.Dispatch(new Action(() =>
+                            Dispatcher.Dispatch(new System.Action(() =>
                             {
 
 

@@ -41,9 +41,9 @@ namespace GalraFen
       {
         if (!FlyoutIsPresented)
         {
-          if ((FlyoutContent as Control.FlyoutMenuContent)?.NativeView != null)
+          if ((FlyoutContent as Control.FlyoutMenuContent)?.Handler?.PlatformView != null)
           {
-            var nativeView = (FlyoutContent as Control.FlyoutMenuContent)?.NativeView as Android.Views.View;
+            var nativeView = (FlyoutContent as Control.FlyoutMenuContent)?.Handler?.PlatformView as Android.Views.View;
             nativeView?.RequestFocus();
             nativeView?.RequestFocusFromTouch();
           }

@@ -1,6 +1,6 @@
 using GalraFen.Control;
 using GalraFen.Core;
-using GalraFen.Core.Constants.Pages;
+using static GalraFen.Core.Constants.Pages;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;

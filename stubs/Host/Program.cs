@@ -1,18 +1,15 @@
-// Android's part in starting the app, on this machine: install the device, build the app as MainApplication does
-// (MauiProgram.CreateMauiApp), resolve the App, create its window as the launcher activity does, then print the
-// page the app lands on and that page's visible text. "--offline" starts it with the network off.
+// Android's part in starting the app, on this machine: install the device, then start the app as Android does
+// (MainApplication builds it through MauiProgram.CreateMauiApp, the launcher activity MainActivity creates its
+// window), then print the page the app lands on and that page's visible text. "--offline" starts it with the
+// network off.
 using GalraFen;
 using GalraFen.Host;
-using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 
 AndroidDevice.Install (online: !args.Contains ("--offline"));
-var mauiApp = MauiProgram.CreateMauiApp ();
-var app = (Microsoft.Maui.Controls.Application) mauiApp.Services.GetRequiredService<IApplication> ();
-var window = ((IApplication) app).CreateWindow (new ActivationState (new MauiContext (mauiApp.Services)));
-((IWindow) window).Created ();
-((IWindow) window).Activated ();
+AndroidDevice.Launch<MainApplication, MainActivity> ();
+var window = ((Microsoft.Maui.Controls.Application) MauiApplication.Current.Application).Windows[0];
 
 // The first page is shown once the app's start-up navigation has run (it is not awaited by the App).
 Page page = null;

@@ -13,6 +13,8 @@ using Microsoft.Maui.Devices;
 using Newtonsoft.Json;
 using GalraFen.Auth.Util;
 using Microsoft.Maui.Storage;
+using GalraFen.Core.WelriTix;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.ViewModels
 {
@@ -231,7 +233,7 @@ namespace GalraFen.ViewModels
                     sharedAccessModel.IsNavigateFromAppShell = true;
                     sharedAccessModel.SetSelectedRole = SelectedRole;
                     navParams.Add(NavigationParamConstants.NavDataSelectedRole, sharedAccessModel);
-                    UsageLogging.Instance.UsageEventAsync(Constants.AnalyticsEventCategory.InternalLink_label, Constants.AnalyticsEventAction.HamburgerItemClick_label, SelectedRole, null, null, Constants.AnalyticsEventName.Generic_Event, null);
+                    UsageLogging.Instance.UsageEventAsync(Constants.AnalyticEvent.InternalLink, AnalyticsConfig.Action.HamburgerMenuItem, SelectedRole, null, null, Constants.AnalyticKeyValue.GenericEvent, null);
                     // The requisite-data page is reloaded with the chosen role, and the flag marks
                     // that the switch came from the menu.
                     await NavigationService.TryNavigateAsync("NavigationPage/" + Constants.Pages.AuthModule.LoadRequisiteDataPage, navParams).ConfigureAwait(true);
@@ -350,7 +352,7 @@ namespace GalraFen.ViewModels
             if (selected.Link.LinkHref.Equals(Pages.AuthModule.PasswordView))
             {
                 await ServiceResolver.Resolve<ICoreServices>().LogoutProcessAsync(true).ConfigureAwait(true);
-                NavigateToSignOffSessionTimeoutPage();
+                NavigateToSignOffSessionTimeoutPage(null);
             }
             else
             {
@@ -359,7 +361,7 @@ namespace GalraFen.ViewModels
                 Shell.Current.FlyoutIsPresented = false;
                 AnalyticsModel analyticsModel = new AnalyticsModel()
                 {
-                    Action = AnalyticsEventAction.HamburgerItemClick_label,
+                    Action = AnalyticsConfig.Action.HamburgerMenuItem,
                     Label = selected.TitleText,
                     Destination = selected.Link.LinkHref
                 };
@@ -381,7 +383,7 @@ namespace GalraFen.ViewModels
         {
             try
             {
-                UsageLogging.Instance.UsageEventAsync(AnalyticsEventCategory.InternalLink_label, AnalyticsEventAction.LabelClick_label, UpdateNowText, "Common: About This App Screen", null, AnalyticsEventName.Generic_Event, null);
+                UsageLogging.Instance.UsageEventAsync(AnalyticEvent.InternalLink, AnalyticsConfig.Action.labelClick, UpdateNowText, "Common: About This App Screen", null, AnalyticKeyValue.GenericEvent, null);
                 // Rebadged builds look up their own package in the store, while other builds use
                 // the fixed store listing for each platform.
                 if(GlobalSettings.Instance.Rebadge)
@@ -486,11 +488,10 @@ namespace GalraFen.ViewModels
                         OpensEmployeeHelpText = EmployeeText + Environment.NewLine + primaryMenuData.SharedAccessContent.OpensEmployeeViewText;
                         OpensSharedAccessHelpText = SharedAccessText + Environment.NewLine + primaryMenuData.SharedAccessContent.OpenSharedAccessViewText;
                     }
-                    // Footers and DisplayPicEnabled are read without null checks; if either is
-                    // missing the exception lands in the catch below and the menu falls back to
-                    // the Sign out card.
+                    // Footers is read without a null check; if it is missing the exception lands
+                    // in the catch below and the menu falls back to the Sign out card.
                     FooterTabs = primaryMenuData.Footers.ToRangeObservableCollection();
-                    IsProfilePicEnabled = primaryMenuData.DisplayPicEnabled.Value;
+                    IsProfilePicEnabled = primaryMenuData.DisplayPicEnabled;
                     Initials = primaryMenuData.DPProfileContent?.InitialNameText;
                     WelcomeMessage = primaryMenuData.DPProfileContent?.WelcomeText + " "
                                                                                     + primaryMenuData.DPProfileContent?.FirstNameText;
@@ -501,7 +502,7 @@ namespace GalraFen.ViewModels
                     var menuCards = await getMenuCards(primaryMenuData).ConfigureAwait(true);
                     MenuDataList = menuCards != null ? menuCards.ToRangeObservableCollection() : null;
                     ShowLastLoginText = primaryMenuData?.DPProfileContent?.LastLoginEnabled ?? false;
-                    string lastLoginDateTime = await _storageService.GetSecureStorage(Constants.KeyConstants.LAST_LOGIN_DATE_TIME, string.Empty);
+                    string lastLoginDateTime = await _storageService.GetSecureStorage(Constants.SessionConstants.LastLoginDateTime, string.Empty);
                     LastloginText = lastLoginDateTime;
                     // Role text applies only to company-couple menus. With no role passed in, the
                     // view defaults to the employee role.

@@ -17,11 +17,9 @@ using Microsoft.Maui.Devices;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using System.Threading;
-using GalraFen.Auth.Extensions;
 using GalraFen.Auth.Util;
 using GalraFen.Auth.ViewModels;
 using GalraFen.Auth.Interfaces;
-using GalraFen.Core.ViewModels.Dialogs;
 
 #pragma warning disable S3168
 
@@ -191,7 +189,7 @@ namespace GalraFen.ViewModels
                     {
                         // Only the usage-log label depends on this. Links whose type resolves to
                         // App are logged as internal and all others as external.
-                        var linkType = LinkType.App.Equals(CommonUtil.GetLinkType(mutlitpleLoginLink.MultiLink.LinkType)) ? "Internal Link" : "External Link";
+                        var linkType = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(mutlitpleLoginLink.MultiLink.LinkType)) ? "Internal Link" : "External Link";
                         UsageLogging.Instance.UsageEventAsync(linkType, "Bottom Navigation Click", mutlitpleLoginLink.TitleText, mutlitpleLoginLink.MultiLink.LinkHref);
                         // This name check runs before the App link type check. Custom-asset and
                         // chat links therefore always open as a single-tab internal page with
@@ -207,7 +205,7 @@ namespace GalraFen.ViewModels
 
                             await InternalProcessLink(mutlitpleLoginLink?.MultiLink, p, null, false, false).ConfigureAwait(true);
                         }
-                        else if (LinkType.App.Equals(CommonUtil.GetLinkType(mutlitpleLoginLink.MultiLink.LinkType)))
+                        else if (LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(mutlitpleLoginLink.MultiLink.LinkType)))
                         {
                             await InternalProcessLink(mutlitpleLoginLink.MultiLink).ConfigureAwait(true);
                         }
@@ -217,7 +215,7 @@ namespace GalraFen.ViewModels
                             p.Add("WebURI", mutlitpleLoginLink?.MultiLink?.LinkHref);
                             // The navigation is started without awaiting it. A failure is only
                             // logged, and the tap handler returns straight away.
-                            _ = NavigationService.TryNavigateAsync(Pages.AuthModule.AuthWebview, p, false, false, false, false)
+                            NavigationService.TryNavigateAsync(Pages.AuthModule.AuthWebview, p, false, false, false, false)
                                 .AsyncVoidHandle(async e =>
                                 {
                                     LogUtil.Instance.Error(LoggerName, e);
@@ -287,7 +285,7 @@ namespace GalraFen.ViewModels
                 // navigation.
                 if (IsCloseBtnAvailable)
                 {
-                    await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.ClientSearchView, animated: true, useModalNavigation: true).ConfigureAwait(true);
+                    await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.ClientSearchView, null, animation: true, useModel: true).ConfigureAwait(true);
                 }
                 else
                 {
@@ -309,7 +307,7 @@ namespace GalraFen.ViewModels
             // A new GUID is appended as the state parameter on every tap, so each sign-in attempt
             // carries its own state value.
             p.Add("WebURI", authLink?.MultiLink?.LinkHref + "&state=" + CommonUtil.CreateGuid());
-            _ = NavigationService.TryNavigateAsync(Pages.AuthModule.AuthWebview, p, false, false, false, false)
+            NavigationService.TryNavigateAsync(Pages.AuthModule.AuthWebview, p, false, false, false, false)
                 .AsyncVoidHandle(async e =>
                 {
                     LogUtil.Instance.Error(LoggerName, e);
@@ -504,7 +502,7 @@ namespace GalraFen.ViewModels
                                 DeveloperSettings.Instance.IsOverrideConfig = true; // Set true force override config to show
                                 FetchPageDataLayoutState = LayoutState.Error;
                                 NavBarLayoutState = LayoutState.Error;
-                                _ = NavigationService.TryNavigateAsync(Pages.AuthModule.OverrideConfigView, null, false)
+                                NavigationService.TryNavigateAsync(Pages.AuthModule.OverrideConfigView, null, false)
                                 .AsyncVoidHandle(async e =>
                                 {
                                     LogUtil.Instance.Error(LoggerName, e.Message);
@@ -712,7 +710,7 @@ namespace GalraFen.ViewModels
                     {
                         var p = new NavigationParameters();
                         p.Add("WebURI", link?.MultiLink?.LinkHref);
-                        _ = NavigationService.TryNavigateAsync(Pages.AuthModule.AuthWebview, p, false, false, false, false)
+                        NavigationService.TryNavigateAsync(Pages.AuthModule.AuthWebview, p, false, false, false, false)
                             .AsyncVoidHandle(async e =>
                             {
                                 LogUtil.Instance.Error(LoggerName, e);

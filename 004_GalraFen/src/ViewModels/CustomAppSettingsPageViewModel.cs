@@ -1,5 +1,5 @@
 using GalraFen.Core;
-using GalraFen.Core.Constants.Pages;
+using static GalraFen.Core.Constants.Pages;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Interfaces;
 using GalraFen.Auth.Interfaces;

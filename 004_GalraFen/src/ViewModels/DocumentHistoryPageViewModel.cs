@@ -170,7 +170,7 @@ namespace GalraFen.ViewModels
                 LogSettings.Instance.AdditionalInfo.ContentType = LogSettings.Instance.AdditionalInfo.PageName;
                 // Any link type other than internal_link, including an unrecognised one, is
                 // reported as "External Link".
-                string datatype = LinkType.internal_link.Equals(CommonUtil.GetLinkType(selecteddoc.Link.LinkType))
+                string datatype = LinkType.APPPAGE.Equals(CommonUtil.GetLinkType(selecteddoc.Link.LinkType))
                                                                             ? "Internal Link" : "External Link";
                 // Not awaited, so the link opens without waiting for the usage event to be sent.
                 UsageLogging.Instance.UsageEventAsync(datatype, "Click", selecteddoc.ActivityDescriptionText, LogSettings.Instance.AdditionalInfo, selecteddoc.Link.LinkHref);

@@ -11,7 +11,6 @@ using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
 using GalraFen.Interfaces;
 using GalraFen.Model;
-using GalraFen.WM.Interfaces.Shared;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Graphics.Text;
 
@@ -252,7 +251,7 @@ namespace GalraFen.ViewModels
 						parameters.Add(PageParameters.WebURI, GlobalSettings.Instance.IvaHtmlUrl);
 
 
-						await NavigationService.TryNavigateAsync(name: Pages.CoreModule.SingleTabWebView, parameters, false, true).ConfigureAwait(true);
+						await NavigationService.TryNavigateAsync(path: Pages.CoreModule.SingleTabWebView, parameters, false, true).ConfigureAwait(true);
 					}
 					else
 					{

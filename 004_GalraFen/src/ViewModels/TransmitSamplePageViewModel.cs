@@ -289,7 +289,7 @@ namespace GalraFen.ViewModels
                     if (DeveloperSettings.Instance.IsStyleGuideApp)
                     {
                         FetchPageDataLayoutState = LayoutState.Success;
-                        await NavigationService.TryNavigateBackAsync(useModalNavigation: false).ConfigureAwait(true);
+                        await NavigationService.TryNavigateBackAsync(useModel: false).ConfigureAwait(true);
                         return;
                     }
 
@@ -346,7 +346,7 @@ namespace GalraFen.ViewModels
             try
             {
                 var uri = CommonUtil.GetUri("https://api-dv.example/api/channel/mobileauthentication/preauthWidget");
-                PreAuthWidgetDetails = await _coreService.GetPreAuthClientInformation(uri, true, isfromTransmitSample: true).ConfigureAwait(true);
+                PreAuthWidgetDetails = await _coreService.GetPreAuthClientInformation(uri, true).ConfigureAwait(true);
                 // Nothing is built when an app upgrade is pending, and TestCfgList and
                 // OverrideConfig keep their earlier values.
                 if (PreAuthWidgetDetails != null && PreAuthWidgetDetails.AppUpgradeDetails == null)

@@ -1,5 +1,4 @@
 using GalraFen.Core.Controls.Common;
-using GalraFen.Auth.Access;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.Media;
 using Microsoft.Maui.Platform;

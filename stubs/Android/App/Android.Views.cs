@@ -48,6 +48,11 @@ namespace Android.Views
 	{
 		public virtual void ClearFocus () { }
 
+		// No view takes the focus in this host.
+		public bool RequestFocus () => false;
+
+		public bool RequestFocusFromTouch () => false;
+
 		// The view is in no window here.
 		public Android.OS.IBinder WindowToken => null;
 	}
