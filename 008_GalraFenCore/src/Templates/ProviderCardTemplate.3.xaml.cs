@@ -8,12 +8,6 @@ namespace GalraFen.Core.Templates;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class ProviderCardTemplate : Frame
 {
-    public ICommand PhoneTapCommand { get; set; }
-
-    /// <summary>
-    /// Bindings go through this bindable property, not through the auto-property above it. Setting
-    /// PhoneTapCommand in code stores a separate value that bindings do not see.
-    /// </summary>
     public static readonly BindableProperty PhoneTapCommandProperty
         = BindableProperty.Create(nameof(PhoneTapCommand), typeof(ICommand), typeof(ProviderCardTemplate), null);
 
@@ -24,19 +18,11 @@ public partial class ProviderCardTemplate : Frame
     public static readonly BindableProperty PhoneNumberObjProperty
         = BindableProperty.Create(nameof(PhoneNumberObj), typeof(PhoneNumber), typeof(ProviderCardTemplate), null, propertyChanged: OnPhoneNumberObjChanged);
 
-    /// <summary>
-    /// This auto-property keeps its own value apart from PhoneNumberObjProperty. The change handler
-    /// fires only when the bindable property is set.
-    /// </summary>
-    public PhoneNumber PhoneNumberObj { get; set; }
-
     public static readonly BindableProperty GetDirectionTextProperty
         = BindableProperty.Create(nameof(GetDirectionText), typeof(string), typeof(ProviderCardTemplate), string.Empty, propertyChanged: OnGetDirectionTextChanged);
-    public string GetDirectionText { get; set; }
 
     public static readonly BindableProperty GetDirectionAccessibilityTextProperty
         = BindableProperty.Create(nameof(GetDirectionAccessibilityText), typeof(string), typeof(ProviderCardTemplate), string.Empty, propertyChanged: OnGetDirectionAccessibilityTextChanged);
-    public string GetDirectionAccessibilityText { get; set; }
 
     /// <summary>
     /// This defaults to true, so the card treats a phone number as present until a binding sets
@@ -44,7 +30,6 @@ public partial class ProviderCardTemplate : Frame
     /// </summary>
     public static readonly BindableProperty DoesPhoneNumberExistProperty
         = BindableProperty.Create(nameof(DoesPhoneNumberExist), typeof(bool), typeof(ProviderCardTemplate), true);
-    public bool DoesPhoneNumberExist { get; set; }
 
     /// <summary>
     /// This defaults to true, so every card counts as a non-last row unless a binding sets it to
@@ -52,15 +37,12 @@ public partial class ProviderCardTemplate : Frame
     /// </summary>
     public static readonly BindableProperty IsNotLastRowProperty
         = BindableProperty.Create(nameof(IsNotLastRow), typeof(bool), typeof(ProviderCardTemplate), true, propertyChanged: OnIsNotLastRowChanged);
-    public bool IsNotLastRow { get; set; }
 
     public static readonly BindableProperty NetworkLabelProperty
         = BindableProperty.Create(nameof(NetworkLabel), typeof(string), typeof(ProviderCardTemplate), string.Empty, propertyChanged: OnNetworkLabelChanged);
-    public string NetworkLabel { get; set; }
 
     public static readonly BindableProperty ProviderNameProperty
         = BindableProperty.Create(nameof(ProviderName), typeof(string), typeof(ProviderCardTemplate), string.Empty, propertyChanged: OnProviderNameChanged);
-    public string ProviderName { get; set; }
 
     /// <summary>
     /// The default is null, so the change handler can receive a null collection before any binding
@@ -68,7 +50,6 @@ public partial class ProviderCardTemplate : Frame
     /// </summary>
     public static readonly BindableProperty SpecialityTypeProperty
         = BindableProperty.Create(nameof(SpecialityType), typeof(ObservableCollection<string>), typeof(ProviderCardTemplate), null, propertyChanged: OnSpecialityTypeChanged);
-    public ObservableCollection<string> SpecialityType { get; set; }
 
     /// <summary>
     /// This uses the same null default as SpecialityType. Its handler is named
@@ -76,11 +57,9 @@ public partial class ProviderCardTemplate : Frame
     /// </summary>
     public static readonly BindableProperty AddressLinesProperty
         = BindableProperty.Create(nameof(AddressLines), typeof(ObservableCollection<string>), typeof(ProviderCardTemplate), null, propertyChanged: OnAddressListChanged);
-    public ObservableCollection<string> AddressLines { get; set; }
 
     public static readonly BindableProperty NativeMapsDirectionsCommandProperty
         = BindableProperty.Create(nameof(NativeMapsDirectionsCommand), typeof(ICommand), typeof(ProviderCardTemplate), null);
-    public ICommand NativeMapsDirectionsCommand { get; set; }
 
     /// <summary>
     /// The clear button is off by default. AccessibilityClearText has no change handler, so a
@@ -88,9 +67,7 @@ public partial class ProviderCardTemplate : Frame
     /// </summary>
     public static readonly BindableProperty IsClearButtonProperty
         = BindableProperty.Create(nameof(IsClearButton), typeof(bool), typeof(ProviderCardTemplate), false);
-    public bool IsClearButton { get; set; }
 
     public static readonly BindableProperty AccessibilityClearTextProperty
         = BindableProperty.Create(nameof(AccessibilityClearText), typeof(string), typeof(ProviderCardTemplate), string.Empty);
-    public string AccessibilityClearText { get; set; }
 }
