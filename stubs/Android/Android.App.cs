@@ -43,4 +43,74 @@ namespace Android.App
 		public Dialog (Android.Content.Context context) { }
 		public Dialog (Android.Content.Context context, int themeResId) { }
 	}
+
+	public partial class Activity
+	{
+		Android.Views.IWindowManager windowManager;
+
+		public virtual Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; } = Android.Content.PM.ScreenOrientation.Unspecified;
+
+		public Android.Views.IWindowManager WindowManager => windowManager ??= new ActivityWindowManager (this);
+
+		class ActivityWindowManager : Java.Lang.Object, Android.Views.IWindowManager
+		{
+			public ActivityWindowManager (Activity activity) => DefaultDisplay = new Android.Views.Display (activity);
+
+			public Android.Views.Display DefaultDisplay { get; }
+		}
+	}
+
+	// The activity lifecycle calls and attribute MH's MHSDKActivity uses.
+	public partial class Activity
+	{
+		public virtual void OnUserInteraction () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnStop () { }
+	}
+
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
+		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+		public bool MainLauncher { get; set; }
+		public bool Exported { get; set; }
+		public bool Immersive { get; set; }
+		public bool ExcludeFromRecents { get; set; }
+	}
+}
+
+// Added for 002's Android side (issue 4): the activity result codes, the [Activity] attribute and the activity
+// lifecycle members its proxy activity overrides and calls.
+namespace Android.App
+{
+	public enum Result
+	{
+		Canceled = 0,
+		FirstUser = 1,
+		Ok = -1,
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public string Theme { get; set; }
+	}
+
+	public partial class Activity
+	{
+		public virtual Android.Content.Intent Intent { get; set; }
+
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data)
+		{
+		}
+
+		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode)
+		{
+		}
+
+		public virtual void Finish ()
+		{
+		}
+	}
 }

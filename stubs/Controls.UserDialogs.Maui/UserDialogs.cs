@@ -302,3 +302,19 @@ namespace Controls.UserDialogs.Maui
         }
     }
 }
+
+// The package's builder hook. Its dialogs are MAUI page dialogs here (UserDialogs.Instance), so there is no
+// platform activity to capture and nothing more to set up.
+namespace Controls.UserDialogs.Maui
+{
+    using Microsoft.Maui.Hosting;
+
+    public static class MauiAppBuilderExtensions
+    {
+        public static MauiAppBuilder UseUserDialogs(this MauiAppBuilder builder, Action configure = null)
+        {
+            configure?.Invoke();
+            return builder;
+        }
+    }
+}
