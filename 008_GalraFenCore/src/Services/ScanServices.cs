@@ -12,7 +12,6 @@ using Microsoft.Maui.Storage;
 using Microsoft.Maui.ApplicationModel;
 using System.IO;
 using Microsoft.Maui.Controls;
-using IxroDex.MAUI.Controls;
 using GalraFen.Core.Util;
 
 namespace GalraFen.Core.Services
@@ -162,7 +161,7 @@ namespace GalraFen.Core.Services
             var IxroDexText = response.IxroDexText;
             configuration = new IxroDex.MAUI.DocumentScannerConfiguration
             {
-                CameraPreviewMode = CameraPreviewMode.Fit_In,
+                CameraPreviewMode = CameraPreviewMode.FitIn,
                 IgnoreBadAspectRatio = true,
                 MultiPageEnabled = false,
                 UserGuidanceTextColor = Colors.Black,
