@@ -11,4 +11,17 @@ namespace Android.Content.PM
 	{
 		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	public abstract partial class PackageManager
+	{
+		public const string FeatureFingerprint = "android.hardware.fingerprint";
+
+		// The system features this device declares: none (no fingerprint or face hardware here).
+		public virtual bool HasSystemFeature (string featureName) => false;
+
+		internal sealed class Device : PackageManager
+		{
+			internal Device () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+		}
+	}
 }

@@ -47,4 +47,11 @@ namespace Android.Content
 	public partial interface ISharedPreferencesEditor : IJavaObject, IJavaPeerable
 	{
 	}
+
+	public abstract partial class Context
+	{
+		Android.Content.PM.PackageManager packageManager;
+
+		public virtual Android.Content.PM.PackageManager PackageManager => packageManager ??= new Android.Content.PM.PackageManager.Device ();
+	}
 }

@@ -21,4 +21,12 @@ namespace Javax.Net.Ssl
 	{
 		protected TrustManagerFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	[Register ("javax/net/ssl/X509TrustManager", "", "Javax.Net.Ssl.IX509TrustManagerInvoker")]
+	public partial interface IX509TrustManager : ITrustManager
+	{
+		void CheckClientTrusted (Java.Security.Cert.X509Certificate[] chain, string authType);
+		void CheckServerTrusted (Java.Security.Cert.X509Certificate[] chain, string authType);
+		Java.Security.Cert.X509Certificate[] GetAcceptedIssuers ();
+	}
 }
