@@ -19,6 +19,7 @@ using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
 using Microsoft.Maui.Controls;
+using Action = System.Action;
 
 namespace GalraFen.Auth.Transmit
 {

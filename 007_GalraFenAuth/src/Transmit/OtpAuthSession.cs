@@ -9,7 +9,6 @@ using GalraFen.Core.Models;
 using GalraFen.Core.Models.Auth;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
-using GalraFen.Core.ViewModels.Auth;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using GalraFen.Core.Enumeration;

@@ -8,7 +8,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Services;
 using GalraFen.Auth.ViewModels;
 using GalraFen.Core.Constants;
-using GalraFen.Auth.Common;
 
 namespace GalraFen.Auth.Transmit
 {

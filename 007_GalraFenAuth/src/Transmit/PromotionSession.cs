@@ -3,13 +3,10 @@ using GalraFen.Core.Exceptions;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
 using GalraFen.Core.Interfaces;
-using GalraFen.Auth.Common;
 using System.Collections.Generic;
 using System;
-using GalraFen.Core.Enums;
 using GalraFen.Core.Services;
 using GalraFen.Auth.ViewModels;
-using Plugin.Firebase.CloudMessaging;
 using GalraFen.Core.Constants;
 
 namespace GalraFen.Auth.Transmit

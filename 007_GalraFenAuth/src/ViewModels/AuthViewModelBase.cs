@@ -11,7 +11,6 @@ using GalraFen.Core.Models;
 using GalraFen.Core.Models.Auth;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
-using GalraFen.Core.ValidationRules;
 using GalraFen.Core.ViewModels;
 using GalraFen.Core.Events;
 using CommunityToolkit.Mvvm.Input;

@@ -6,8 +6,6 @@ using GalraFen.Core.Events;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
-using GalraFen.Core.Util.Biometric;
-using GalraFen.Core.Util.LocationUtils;
 using Microsoft.Maui.Controls;
 using CoreUtility = GalraFen.Core.Util.CoreUtility;
 

@@ -1,5 +1,11 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using GalraFen.Core;
+using GalraFen.Core.Helpers;
+using GalraFen.Core.Interfaces;
+using GalraFen.Core.Models;
+using GalraFen.Auth.Interfaces;
+using Microsoft.Maui.Controls;
 
 namespace GalraFen.Auth.ViewModels;
 

@@ -1,4 +1,9 @@
 using GalraFen.Core.Models;
+using GalraFen.Core;
+using GalraFen.Core.Helpers;
+using GalraFen.Core.Interfaces;
+using GalraFen.Auth.Interfaces;
+using Microsoft.Maui.Controls;
 
 namespace GalraFen.Auth.ViewModels;
 

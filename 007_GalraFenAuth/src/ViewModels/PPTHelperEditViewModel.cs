@@ -9,8 +9,6 @@ using GalraFen.Core;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Extensions;
-using GalraFen.Core.Handlers;
-using GalraFen.Core.Handlers.AuthHandler;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;

@@ -15,7 +15,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using GalraFen.Core.Helpers.Logger;
 
 namespace GalraFen.Auth.ViewModels
 {

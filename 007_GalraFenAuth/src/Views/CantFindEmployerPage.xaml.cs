@@ -1,4 +1,3 @@
-using GalraFen.Core.Enums;
 using GalraFen.Core.ViewModels;
 
 namespace GalraFen.Auth.Views;

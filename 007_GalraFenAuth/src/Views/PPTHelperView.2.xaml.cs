@@ -1,19 +1,12 @@
 using GalraFen.Core.Behaviours;
-using GalraFen.Core.Shared;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;
 
 namespace GalraFen.Auth.Views;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class PPTHelperView : ContentPage
 {
-	public PPTHelperView()
-	{
-		InitializeComponent();
-	}
-
 	/// <summary>
 	/// Builds one account card: a 3:7 caption/value grid of four rows, then two side-by-side links,
 	/// then the alternate link.

@@ -81,7 +81,7 @@ public partial class PPTHelperView : ContentPage
         var detailsLayout = new StackLayout();
         detailsLayout.HorizontalOptions = LayoutOptions.FillAndExpand;
         detailsLayout.SetBinding(BindableLayout.ItemsSourceProperty, "PPTDetails");
-        BindableLayout.SetItemTemplate(detailsLayout, new DataTemplate(LoadPptDetailTemplate));
+        BindableLayout.SetItemTemplate(detailsLayout, new DataTemplate(LoadPptItemTemplate));
         mainLayout.Children.Add(detailsLayout);
 
         scrollView.Content = mainLayout;

@@ -6,7 +6,7 @@ namespace GalraFen.Auth.Views;
 
 public partial class TextMeCodePage : ContentPage
 {
-	public TextMeCodePage(TextMeCodeViewModel viewModel)
+	public TextMeCodePage(TextMeCodePageViewModel viewModel)
 	{
 		InitializeComponent();
 		BindingContext = viewModel;

@@ -1,4 +1,3 @@
-using GalraFen.Core.Constant;
 using Android.Content;
 using IxdeDex.Mobile.Sdk.Util.Defaults.Authsessions;
 using Java.Lang;

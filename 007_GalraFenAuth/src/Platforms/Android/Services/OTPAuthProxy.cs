@@ -2,7 +2,6 @@ using System.Collections;
 using Android.Runtime;
 using Android.Security;
 using GalraFen.Core;
-using GalraFen.Core.Enums;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models.Auth;

@@ -1,6 +1,5 @@
 using Android.Runtime;
 using Android.Security;
-using GalraFen.Core.Enums;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models.Auth;

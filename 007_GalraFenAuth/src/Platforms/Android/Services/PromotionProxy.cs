@@ -1,6 +1,5 @@
 using Android.Graphics.Drawables;
 using Android.Provider;
-using GalraFen.Core.Enums;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using IxdeDex.Mobile.Sdk;

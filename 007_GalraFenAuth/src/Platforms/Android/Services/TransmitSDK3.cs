@@ -1,5 +1,4 @@
 using GalraFen.Core.Extensions;
-using GalraFen.Core.GlobalEnums;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models.Auth;
 using Android.Accounts;

@@ -11,6 +11,7 @@ using Microsoft.Maui.Graphics.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Org.Json;
+using AuthenticationError = IxdeDex.Mobile.Sdk.AuthenticationError;
 using Boolean = Java.Lang.Boolean;
 using Exception = System.Exception;
 using Integer = Java.Lang.Integer;
