@@ -569,3 +569,17 @@ namespace Android.Runtime
 		public IEnumerator GetEnumerator () => Array.Empty<object> ().GetEnumerator ();
 	}
 }
+
+// ---- Added for Auth (issue 9): Mono.Android's JavaCast in Android.Runtime, which Auth imports. On a Java object or
+// throwable it is the closer match, so files importing Java.Interop too still resolve one method; both read JavaHeap.
+namespace Android.Runtime
+{
+	public static class Extensions
+	{
+		public static TResult JavaCast<TResult> (this Java.Lang.Object instance)
+			where TResult : class, IJavaObject => Java.Interop.JavaObjectExtensions.JavaCast<TResult> (instance);
+
+		public static TResult JavaCast<TResult> (this Java.Lang.Throwable instance)
+			where TResult : class, IJavaObject => Java.Interop.JavaObjectExtensions.JavaCast<TResult> (instance);
+	}
+}

@@ -350,3 +350,20 @@ namespace Java.Lang
 		public override string ToString () => JavaHeap.NameOf (Handle) ?? base.ToString ();
 	}
 }
+
+// ---- Added for Auth (issue 9): Mono.Android's conversions between strings and Java objects; String.EqualsIgnoreCase ----
+namespace Java.Lang
+{
+	public partial class Object
+	{
+		// A string becomes a java.lang.String peer where a Java object is expected, and an object its string form.
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+
+		public static explicit operator string (Object value) => value?.ToString ();
+	}
+
+	public sealed partial class String
+	{
+		public bool EqualsIgnoreCase (string anotherString) => string.Equals (ToString (), anotherString, StringComparison.OrdinalIgnoreCase);
+	}
+}

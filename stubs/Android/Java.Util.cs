@@ -121,3 +121,14 @@ namespace Java.Util
 		public override string ToString () => value.ToString ();
 	}
 }
+
+// ---- Added for Auth (issue 9): walking an iterator (JSONObject.Keys) ----
+namespace Java.Util
+{
+	public partial interface IIterator
+	{
+		bool HasNext { get; }
+
+		Java.Lang.Object Next ();
+	}
+}
