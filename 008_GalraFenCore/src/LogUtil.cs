@@ -36,9 +36,9 @@ public class LogUtil
 	/// <param name="logger">Class calling this method</param>
 	/// <param name="message">Message to be loged</param>
 	/// <param name="member">Caller member name (don't pass argument for this)</param>
-	/// <param name="file">Caller file path (don't pass argument for this)</param>
-	/// <param name="lineNumber">Caller line number (don't pass argument for this)</param>
-	public void Error(string logger, string message, [CallerMemberName] string member = null, [CallerFilePath] string file = null, [CallerLineNumber] int lineNumber = -1)
+	/// <param name="sourceFilePath">Caller file path (don't pass argument for this)</param>
+	/// <param name="sourceLineNumber">Caller line number (don't pass argument for this)</param>
+	public void Error(string logger, string message, [CallerMemberName] string member = null, [CallerFilePath] string sourceFilePath = null, [CallerLineNumber] int sourceLineNumber = -1)
     {
         try
         {
@@ -50,9 +50,9 @@ public class LogUtil
 
 				// Path separators, spaces and a few symbols become ':' so the last piece is the
 				// file name, e.g. C:\src\My Page.cs gives "Page.cs".
-				string[] split = Regex.Replace(file, @"(\s+|@|&|'|\(|\)|<|>|#|/|\\)", ":")?.Split(":");
+				string[] split = Regex.Replace(sourceFilePath, @"(\s+|@|&|'|\(|\)|<|>|#|/|\\)", ":")?.Split(":");
 
-				UsageLogging.Instance.UsageErrorAsync(message, $"{split?.LastOrDefault()}: {member}: {lineNumber}", "App_Error");
+				UsageLogging.Instance.UsageErrorAsync(message, $"{split?.LastOrDefault()}: {member}: {sourceLineNumber}", "App_Error");
 
 			}).ConfigureAwait(false);
         }
@@ -136,7 +136,7 @@ public class LogUtil
         }
     }
 
-    public void Debug(string logger, string message, bool eventLogging = false, string userAction = "App_Debug")
+    public void Debug(string logger, string message, bool toSendToUsageLogging = false, string userAction = "App_Debug")
     {
         try
         {
@@ -148,7 +148,7 @@ public class LogUtil
                 {
                     LogManager.GetLogger(logger).Debug(message);
 
-                    if (eventLogging)
+                    if (toSendToUsageLogging)
                     UsageLogging.Instance.UsageDebugAsync(message, "UxDebug", "UxDebug", userAction);
 
                 }).ConfigureAwait(false);

@@ -208,4 +208,17 @@ public static class CollectionExtensions
             }
         }
     }
+
+    /// <summary>
+    /// Index of the first item the predicate matches, or -1 when none does.
+    /// </summary>
+    public static int IndexOf<T>(this IList<T> source, Func<T, bool> predicate)
+    {
+        for (int index = 0; index < source.Count; index++)
+        {
+            if (predicate(source[index]))
+                return index;
+        }
+        return -1;
+    }
 }

@@ -11,7 +11,7 @@ namespace GalraFen.Core.Interfaces
         /// </summary>
         Task<bool> AddOrUpdateSecureStorage(string key, string value);
 
-        Task<string> GetSecureStorage(string key, string defaultValue);
+        Task<string> GetSecureStorage(string key, string defaultValue = "");
 
         bool RemoveSecureValue(string key);
 

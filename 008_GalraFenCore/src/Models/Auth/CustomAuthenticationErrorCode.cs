@@ -130,5 +130,34 @@ public enum CustomAuthenticationErrorCode
     /// <summary>
     /// OTP authenticator was locked after failing the 2DE for the configured number of retries
     /// </summary>
-    OtpLocked
+    OtpLocked,
+
+    /// <summary>
+    /// The app's own codes (sign-in screens, biometrics, approvals), matched by name with the
+    /// server's error list like the SDK codes above; Undefined stands for an SDK code not listed.
+    /// </summary>
+    Undefined,
+    TooManyRetries,
+    Timeout,
+    InvalidAccessCode,
+    PageNavigation,
+    AccountLockedPleaseContactYourEmployer,
+    AccountTemporarilyLocked,
+    CodeHasBeenLockedTryAgainLater,
+    IncorrectUsernamePasswordCombination,
+    PleaseEnterTheWebLoginTypeCaptchaToVerifyYouAreNotAComputer,
+    CreateKeyAlreadyExists,
+    CancelledByPhone,
+    CommonBindingEvents,
+    BiometricCurrentVersionNotSupported,
+    MissingApprovalRequest,
+    RequestExpired,
+    RequestDenied,
+    MissingSession,
+    ExchangeFailed,
+    AuthFlowCancelled,
+    ApprovalRequestDenied,
+    ApprovalRequestCompleted,
+    ApprovalRequestExpired,
+    ApprovalRequestInvalid
 }
