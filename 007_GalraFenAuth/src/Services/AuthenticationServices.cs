@@ -8,7 +8,7 @@ using GalraFen.Auth.Interfaces;
 using GalraFen.Core;
 using GalraFen.Auth.Models;
 using GalraFen.Core.Util;
-using GalraFen.Core.WelriTix;
+using static GalraFen.Core.Constants.WelriTix;
 using GalraFen.Core.Models;
 using GalraFen.Core.Models.Auth;
 using GalraFen.Core.Interfaces;

@@ -10,6 +10,7 @@ using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
 using GalraFen.Core;
+using Events = GalraFen.Core.Events;
 
 namespace GalraFen.Auth.Transmit
 {

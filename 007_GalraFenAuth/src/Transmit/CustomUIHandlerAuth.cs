@@ -58,7 +58,7 @@ namespace GalraFen.Auth.Transmit
                 // as not registered until the user registers again.
                 await StorageService.AddOrUpdateSecureStorage(CoreUtility.Instance.Encode(GlobalSettings.Instance.UserName) + "_" + GlobalSettings.Instance.ClientId + "_app_biometric_status", string.Empty).ConfigureAwait(true);
                 PubSubManager.Instance.Publisher<bool, Events.EVENT_IS_BIOMETRIC_AVAILABLE>(false);
-                await ZenveRel.AlertAsync("For your security, please re-register to use biometrics.", "Biometrics Altered on Device", "Ok").ConfigureAwait(true);
+                await MidevoUserDialog.AlertAsync("For your security, please re-register to use biometrics.", "Biometrics Altered on Device", "Ok").ConfigureAwait(true);
                 // Only a page whose view model derives from ViewModelBase, and is not a
                 // CommonViewModelBase, is switched to its error layout.
                 if (Shell.Current.CurrentPage.BindingContext != null && (Shell.Current.CurrentPage.BindingContext is not CommonViewModelBase))

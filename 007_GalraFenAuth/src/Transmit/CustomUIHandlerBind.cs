@@ -42,7 +42,7 @@ namespace GalraFen.Auth.Transmit
             var navigationParam = new NavigationParameters();
             navigationParam.Add("BiometricAvailable", biometricAvailable);
             // Passes the availability flag to the password page through its navigation parameters.
-            await NavigationService.TryNavigateAsync(Pages.AuthModule.PasswordView, navigationParam, isAnimated: true).ConfigureAwait(true);
+            await NavigationService.TryNavigateAsync(Pages.AuthModule.PasswordView, navigationParam, animation: true).ConfigureAwait(true);
         }
     }
 }

@@ -105,7 +105,7 @@ namespace GalraFen.Auth.Transmit
                         .ConfigureAwait(true);
                     }
                 }
-                await MidevoUserDialog.AlertAsync(editTextContent?.InvalidAccessCodeDescText, editTextContent?.RequestTimedOutTitleText, commonTextContents?.TryAgainText);
+                await ZenveRel.AlertAsync(editTextContent?.InvalidAccessCodeDescText, editTextContent?.RequestTimedOutTitleText, commonTextContents?.TryAgainText);
             }
             else if (CustomAuthenticationErrorCode.InvalidAccessCode.Equals(errorDetails.ErrorCode))
             {
@@ -142,11 +142,11 @@ namespace GalraFen.Auth.Transmit
                 if (DeviceInfo.Platform == DevicePlatform.Android)
                 {
                     handler(defaultRecoveryOption, failedFuture);
-                    await MidevoUserDialog.AlertAsync(message, header, buttonLabel);
+                    await ZenveRel.AlertAsync(message, header, buttonLabel);
                 }
                 else
                 {
-                    await MidevoUserDialog.AlertAsync(message, header, buttonLabel);
+                    await ZenveRel.AlertAsync(message, header, buttonLabel);
                     handler(defaultRecoveryOption, failedFuture);
                 }
                 UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", buttonLabel,
@@ -169,7 +169,7 @@ namespace GalraFen.Auth.Transmit
             var navigationParamDictionary = new NavigationParameters();
             navigationParamDictionary.Add("otpAuthSession", this);
             navigationParamDictionary.Add("availableTargets", _availableTargets);
-            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.TextMeCodeView, navigationParamDictionary, isAnimated: true).ConfigureAwait(true);
+            await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.TextMeCodeView, navigationParamDictionary, animation: true).ConfigureAwait(true);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace GalraFen.Auth.Transmit
             navigationParam.Add("targetSelected", _selectedTarget);
             if (!_isfreshSessionInstantiated)
             {
-                await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.EnterOtpView, navigationParam, isAnimated: true).ConfigureAwait(true);
+                await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.EnterOtpView, navigationParam, animation: true).ConfigureAwait(true);
                 _isfreshSessionInstantiated = true;
             }
         }

@@ -8,6 +8,7 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Services;
 using GalraFen.Auth.ViewModels;
 using GalraFen.Core.Constants;
+using GalraFen.Core.Extensions;
 
 namespace GalraFen.Auth.Transmit
 {

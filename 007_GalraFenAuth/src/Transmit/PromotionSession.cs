@@ -8,6 +8,8 @@ using System;
 using GalraFen.Core.Services;
 using GalraFen.Auth.ViewModels;
 using GalraFen.Core.Constants;
+using Constants = GalraFen.Core.Constants;
+using GalraFen.Core.Extensions;
 
 namespace GalraFen.Auth.Transmit
 {

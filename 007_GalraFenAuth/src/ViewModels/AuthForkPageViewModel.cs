@@ -893,7 +893,7 @@ namespace GalraFen.Auth.ViewModels
                                     // Navigation here is fire-and-forget; failures are logged
                                     // through AsyncVoidHandle rather than reaching the surrounding
                                     // catch.
-                                    _ = NavigationService.TryNavigateAsync("NavigationPage/" + multipleLoginLink.MultiLink.LinkHref, null, true, false, false, true, false).AsyncVoidHandle(e => { LogUtil.Instance.Error(LoggerName, e); });
+                                    NavigationService.TryNavigateAsync("NavigationPage/" + multipleLoginLink.MultiLink.LinkHref, null, true, false, false, true, false).AsyncVoidHandle(e => { LogUtil.Instance.Error(LoggerName, e); });
                                 }
                                 // The credential type is recorded as "midevo" for every non-web
                                 // option, including when the navigation above was not awaited.
@@ -1009,7 +1009,7 @@ namespace GalraFen.Auth.ViewModels
         private void BackTapped()
         {
             UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, "Authentication: Employer Selection Screen");
-            _ = NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.ClientSearchView, null, true, false, false, false, false).AsyncVoidHandle(e => { LogUtil.Instance.Error(LoggerName, e); });
+            NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.ClientSearchView, null, true, false, false, false, false).AsyncVoidHandle(e => { LogUtil.Instance.Error(LoggerName, e); });
         }
 
         private async void BiometricTapped()

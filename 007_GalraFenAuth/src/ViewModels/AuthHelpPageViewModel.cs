@@ -12,6 +12,7 @@ using GalraFen.Core.Util;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Controls;
+using GalraFen.Core.Constants;
 
 namespace GalraFen.Auth.ViewModels
 {

@@ -571,7 +571,7 @@ namespace GalraFen.Auth.ViewModels
                             // still shows the mapped error.
                             if (result.ErrorCode.Equals(Core.Models.Auth.CustomAuthenticationErrorCode.AccountLockedPleaseContactYourEmployer))
                             {
-                                await NavigateToNextAuthPageAsync();
+                                await NavigateToNextAuthPageAsync(null);
                             }
 
                             //Handle all other errors
@@ -1592,7 +1592,7 @@ namespace GalraFen.Auth.ViewModels
                     }
                     else
                     {
-                        await InitializeAuthenticationFlow(false);
+                        await InitializeAuthenticationFlow(false, false);
                     }
                 }
             }
@@ -1655,7 +1655,7 @@ namespace GalraFen.Auth.ViewModels
                     navParameters.Add("WebURI", multipleLoginLink.MultiLink.LinkHref);
                     // Navigation is started without awaiting it. Errors are routed to the log, and
                     // the credential type is stored immediately afterwards.
-                    _ = NavigationService.TryNavigateAsync(Pages.AuthModule.AuthWebview, navParameters).AsyncVoidHandle(e => LogUtil.Instance.Error(LoggerName, e));
+                    NavigationService.TryNavigateAsync(Pages.AuthModule.AuthWebview, navParameters).AsyncVoidHandle(e => LogUtil.Instance.Error(LoggerName, e));
 
                     await _storageService.AddOrUpdateSecureStorage("app_credential_type", "corporate").ConfigureAwait(false);
                 }

@@ -207,7 +207,7 @@ public class AuthWebviewPageViewModel : ViewModelBase
 
                 // Navigation is fire-and-forget; failures reach only the error handler passed to
                 // AsyncVoidHandle.
-                _ = NavigationServiceExtensions.TryNavigateAsync(NavigationService,
+                NavigationServiceExtensions.TryNavigateAsync(NavigationService,
                     "NavigationPage/" +
                     PreAuthWidgetDetails?.AuthenticationOptions?.AuthenticationOptionLink?.LinkHref,
                     navigationParams,
@@ -340,7 +340,7 @@ public class AuthWebviewPageViewModel : ViewModelBase
 
                 // This navigation is not awaited, so its errors bypass the catch below and are
                 // only logged through AsyncVoidHandle.
-                _ = NavigationServiceExtensions.TryNavigateAsync(NavigationService,
+                NavigationServiceExtensions.TryNavigateAsync(NavigationService,
                     "NavigationPage/" +
                     Pages.AuthModule.ForkView,
                     navigationParams,
@@ -388,8 +388,8 @@ public class AuthWebviewPageViewModel : ViewModelBase
                 SetUIElements();
             }
 
-            FetchPageDataLayoutState = LayoutState.Available;
-            NavBarLayoutState = LayoutState.Available;
+            FetchPageDataLayoutState = LayoutState.Success;
+            NavBarLayoutState = LayoutState.Success;
         }
         private void SetUIElements()
         {

@@ -15,6 +15,7 @@ using GalraFen.Core.Constants;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Maui.Devices;
+using Enumeration = GalraFen.Core.Enumeration;
 
 namespace GalraFen.Auth.ViewModels
 {

@@ -22,6 +22,7 @@ using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Graphics.Text;
 using Microsoft.Maui.Layouts;
 using Newtonsoft.Json;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.Auth.ViewModels
 {
@@ -293,7 +294,7 @@ namespace GalraFen.Auth.ViewModels
             // Pre-login widget call made with the placeholder client id set just above, before any
             // employer is chosen. A null result leaves the page in FailWithRetry, and
             // RetryDataAsync recovers from it by running FetchDataCommand.
-            ClientPageWidgetModel clientPageWidgetResponse = await _coreService.GetClientPageWidgetData(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ClientApiEndpoint, serviceUnavailableScreen: true).ConfigureAwait(true);
+            ClientPageWidgetModel clientPageWidgetResponse = await _coreService.GetClientPageWidgetData(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ClientApiEndpoint).ConfigureAwait(true);
             ClientPageWidgetDetails = clientPageWidgetResponse;
             // Normal setup runs only when the widget loaded and carries no upgrade details. When
             // upgrade details are present, the forced update runs first and the page still ends in
@@ -313,7 +314,7 @@ namespace GalraFen.Auth.ViewModels
                 {
                     await ForceUpdate(ClientPageWidgetDetails.AppUpgradeDetails);
                 }
-                FetchPageDataLayoutState = LayoutState.FailWithRetry;
+                FetchPageDataLayoutState = LayoutState.Error;
             }
             NavBarLayoutState = LayoutState.Success;
             watch.End("ClientSelectionPageViewModel:GetApiData:End");
@@ -621,7 +622,7 @@ namespace GalraFen.Auth.ViewModels
                 materialSearchView.ResetToUnFocus();
                 // A failed pre-auth call shows the retry state. RetryDataAsync then reloads the
                 // page widget rather than repeating this call.
-                FetchPageDataLayoutState = LayoutState.FailWithRetry; 
+                FetchPageDataLayoutState = LayoutState.Error; 
                 materialSearchView.Text = string.Empty;
 
             }
@@ -643,7 +644,7 @@ namespace GalraFen.Auth.ViewModels
                     Action = "Label Click",
                     Label = CantFindEmployerText
                 };
-                await InternalProcessLink(link: link, navigationParam: null, analytics: analyticsModel).ConfigureAwait(true);
+                await InternalProcessLink(link, null, analyticsModel).ConfigureAwait(true);
             }
             catch (Exception ex)
             {
@@ -663,8 +664,8 @@ namespace GalraFen.Auth.ViewModels
             // or a null picker, is ignored.
             switch (environment)
             {
-                case nameof(EnvironmentEnum.Dev):
-                    EnvironmentEnum.Dev.LoadEnvironmentSettings();
+                case nameof(EnvironmentEnum.DV):
+                    EnvironmentEnum.DV.LoadEnvironmentSettings();
                     break;
                 case nameof(EnvironmentEnum.QA):
                     EnvironmentEnum.QA.LoadEnvironmentSettings();

@@ -185,7 +185,7 @@ namespace GalraFen.Auth.ViewModels
 
             // Failures in navigation are handled by AsyncVoidHandle and logged under this view
             // model's logger name.
-            NavigateToNextAuthPageAsync()
+            NavigateToNextAuthPageAsync(null)
                 .AsyncVoidHandle(e => LogUtil.Instance.Error(LoggerName, e));
         }
 

@@ -69,8 +69,8 @@ namespace GalraFen.Auth.ViewModels
             // ContentType as set here.
             additionalInfo = LogSettings.Instance.AdditionalInfo;
             additionalInfo.Domain = "Auth";
-            additionalInfo.Container = AppConstants.Pages.AuthModule.LimitUsersView;
-            additionalInfo.ContentType = AppConstants.Pages.AuthModule.LimitUsersView;
+            additionalInfo.Container = Pages.AuthModule.LimitUsersView;
+            additionalInfo.ContentType = Pages.AuthModule.LimitUsersView;
         }
 
         #endregion Constructors
@@ -124,7 +124,7 @@ namespace GalraFen.Auth.ViewModels
             UsageLogging.Instance.UsageEventAsync(
                     EventType,
                     "Button Click",
-                    AppConstants.Pages.AuthModule.LimitUsersView+" Close button tapped",
+                    Pages.AuthModule.LimitUsersView+" Close button tapped",
                     additionalInfo,
                     $"NavigationPage/{RedirectBackTo}",
                     null
@@ -145,7 +145,7 @@ namespace GalraFen.Auth.ViewModels
             UsageLogging.Instance.UsageEventAsync(
                     EventType,
                     "Button Click",
-                    AppConstants.Pages.AuthModule.LimitUsersView + " Retry button tapped",
+                    Pages.AuthModule.LimitUsersView + " Retry button tapped",
                     additionalInfo,
                     $"NavigationPage/{RedirectBackTo}",
                     null

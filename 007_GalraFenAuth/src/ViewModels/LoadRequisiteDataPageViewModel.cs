@@ -8,6 +8,7 @@ using GalraFen.Core.Models;
 using GalraFen.Core.Models.Auth;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.Auth.ViewModels
 {
@@ -110,7 +111,7 @@ namespace GalraFen.Auth.ViewModels
             }
             else
             {
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Started", "Common: MAUI Interim Screen before Dashboard", eventsubType: "generic_event");
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Started", "Common: MAUI Interim Screen before Dashboard", eventId: "generic_event");
                 // Starts FetchDataAsync; the header image and text below are set without waiting
                 // for it to finish.
                 FetchDataCommand.Execute(null);
@@ -202,7 +203,7 @@ namespace GalraFen.Auth.ViewModels
                             logInfo.ContentType = "UNIVERSAL LINK";
                             logInfo.Domain = "HM";
                             logInfo.UniqueIdentifier = "";
-                            UsageLogging.Instance.UsageEventAsync("App Open", "Universal link click", GlobalSettings.Instance.UniversalDeepLinkId, additionalInfo: logInfo, additionalInfoOverrideEndPoint: GlobalSettings.Instance.UniversalDeepLinkId, eventsubType: "universal_link");
+                            UsageLogging.Instance.UsageEventAsync("App Open", "Universal link click", GlobalSettings.Instance.UniversalDeepLinkId, additionalInfo: logInfo, destination: GlobalSettings.Instance.UniversalDeepLinkId, eventId: "universal_link");
                         }
                         else if (GlobalSettings.Instance.UniversalMELLETIANavLink != null)
                         {
@@ -219,7 +220,7 @@ namespace GalraFen.Auth.ViewModels
                             logInfo.ContentType = "UNIVERSAL LINK";
                             logInfo.Domain = "HM";
                             logInfo.UniqueIdentifier = "";
-                            UsageLogging.Instance.UsageEventAsync("App Open", "Universal link click", GlobalSettings.Instance.UniversalMELLETIANavLink, additionalInfo: logInfo, additionalInfoOverrideEndPoint: GlobalSettings.Instance.UniversalMELLETIANavLink, eventsubType: "universal_link");
+                            UsageLogging.Instance.UsageEventAsync("App Open", "Universal link click", GlobalSettings.Instance.UniversalMELLETIANavLink, additionalInfo: logInfo, destination: GlobalSettings.Instance.UniversalMELLETIANavLink, eventId: "universal_link");
                         }
                         else if (GlobalSettings.Instance.UniversalApptoAppNavLink != null)
                         {
@@ -232,7 +233,7 @@ namespace GalraFen.Auth.ViewModels
                             logInfo.ContentType = "UNIVERSAL LINK";
                             logInfo.Domain = "HM";
                             logInfo.UniqueIdentifier = "";
-                            UsageLogging.Instance.UsageEventAsync("App Open", "Universal link click", GlobalSettings.Instance.UniversalApptoAppNavLink, additionalInfo: logInfo, additionalInfoOverrideEndPoint: GlobalSettings.Instance.UniversalApptoAppNavLink, eventsubType: "universal_link");
+                            UsageLogging.Instance.UsageEventAsync("App Open", "Universal link click", GlobalSettings.Instance.UniversalApptoAppNavLink, additionalInfo: logInfo, destination: GlobalSettings.Instance.UniversalApptoAppNavLink, eventId: "universal_link");
                         }
                         ProgressValue = 0.75f;
                         // routingParams and nv are filled in inside this task and only read by the
@@ -240,7 +241,7 @@ namespace GalraFen.Auth.ViewModels
                         // this task ends.
                         await Task.Run(async () =>
                        {
-                           UsageLogging.Instance.UsageEventAsync("Remote Push Notification", "Started", "Common: MAUI Interim Screen before Dashboard", eventsubType: "generic_event");
+                           UsageLogging.Instance.UsageEventAsync("Remote Push Notification", "Started", "Common: MAUI Interim Screen before Dashboard", eventId: "generic_event");
                            if (!string.IsNullOrEmpty(GlobalSettings.Instance.DeepLinkUrl))
                            {
                                // Push deep links are routed only when the user is not in a valid
@@ -351,7 +352,7 @@ namespace GalraFen.Auth.ViewModels
                                // dashboard reads it.
                                GlobalSettings.Instance.DeepLinkUrl = string.Empty;
                            }
-                           UsageLogging.Instance.UsageEventAsync("Remote Push Notification", "Completed", "Common: MAUI Interim Screen before Dashboard", eventsubType: "generic_event");
+                           UsageLogging.Instance.UsageEventAsync("Remote Push Notification", "Completed", "Common: MAUI Interim Screen before Dashboard", eventId: "generic_event");
 
                            nv.Add("DashboardRoutingParams", routingParams);
                            ProgressValue = 0.85f;
@@ -365,7 +366,7 @@ namespace GalraFen.Auth.ViewModels
                        });
                         // This event is logged right after the push-routing task is started, so it
                         // can be recorded before the dashboard opens.
-                        UsageLogging.Instance.UsageEventAsync("Internal Link", "Started", "Common: Home Screen", eventsubType: "generic_event");
+                        UsageLogging.Instance.UsageEventAsync("Internal Link", "Started", "Common: Home Screen", eventId: "generic_event");
                     });
                 }
                 else

@@ -6,6 +6,7 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Auth.Interfaces;
 using Microsoft.Maui.Controls;
+using GalraFen.Core.Extensions;
 
 namespace GalraFen.Auth.ViewModels;
 

@@ -4,6 +4,9 @@ using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;
 using GalraFen.Auth.Interfaces;
 using Microsoft.Maui.Controls;
+using Enumeration = GalraFen.Core.Enumeration;
+using GalraFen.Core.Util;
+using GalraFen.Core.Extensions;
 
 namespace GalraFen.Auth.ViewModels;
 

@@ -179,8 +179,8 @@ namespace GalraFen.Auth.ViewModels
                 {
                     // A null response is treated as a failed load for both the page and the nav
                     // bar.
-                    FetchPageDataLayoutState = LayoutState.Fail;
-                    NavBarLayoutState = LayoutState.Fail;
+                    FetchPageDataLayoutState = LayoutState.Error;
+                    NavBarLayoutState = LayoutState.Error;
                 }
             }
             catch (Exception ex)
@@ -188,8 +188,8 @@ namespace GalraFen.Auth.ViewModels
                 // Any exception from the request or the UI setup ends in the failed state rather
                 // than propagating.
                 LogUtil.Instance.Error("NavOnlyViewModel", ex.Message);
-                FetchPageDataLayoutState = LayoutState.Fail;
-                NavBarLayoutState = LayoutState.Fail;
+                FetchPageDataLayoutState = LayoutState.Error;
+                NavBarLayoutState = LayoutState.Error;
             }
         }
         /// <summary>

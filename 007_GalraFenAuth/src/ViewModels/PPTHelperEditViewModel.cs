@@ -129,7 +129,7 @@ namespace GalraFen.Auth.ViewModels
         private async void QCLogin(object obj)
         {
             FetchPageDataLayoutState = LayoutState.Loading;
-            PreAuthWidgetDetails = await _coreService.GetPreAuthClientInformation(CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.PreAuthWidget), preAuthClientLogin: true, showLoading: false, setLang: false).ConfigureAwait(true);
+            PreAuthWidgetDetails = await _coreService.GetPreAuthClientInformation(CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.PreAuthWidget)).ConfigureAwait(true);
 
             string client_id_url = string.Empty;
             string system_instance_id_url = string.Empty;
@@ -275,7 +275,7 @@ namespace GalraFen.Auth.ViewModels
 
                 // Menu data is loaded before navigating, so the dashboard opens with the menu
                 // already populated.
-                await _coreServices.GetPrimaryMenuData(CommonUtil.GetUri(primaryMenuUrl), hideLoading: false).ConfigureAwait(true);
+                await _coreServices.GetPrimaryMenuData(CommonUtil.GetUri(primaryMenuUrl)).ConfigureAwait(true);
                 await NavigationService.NavigateToDashboard();
                 GlobalSettings.Instance.InterstitialCardVisibility = false;
             }

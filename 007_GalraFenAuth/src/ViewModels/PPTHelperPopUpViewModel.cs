@@ -8,6 +8,7 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
+using GalraFen.Core;
 
 namespace GalraFen.Auth.ViewModels
 {

@@ -26,6 +26,7 @@ using System.Collections.Generic;
 using CommunityToolkit.Maui.Alerts;
 using System.Runtime.CompilerServices;
 using System.Globalization;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.Auth.ViewModels
 {
@@ -910,7 +911,7 @@ namespace GalraFen.Auth.ViewModels
         public async Task NavToHelpPage()
         {
             // The usage event is not awaited, so navigation does not wait for logging.
-            UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpText, pageName: "Authentication: Authentication Help Screen");
+            UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpText, pagename: "Authentication: Authentication Help Screen");
             await NavigationService.TryNavigateAsync(Constants.Pages.AuthModule.AuthHelpPageView).ConfigureAwait(true);
         }
 
@@ -929,7 +930,7 @@ namespace GalraFen.Auth.ViewModels
             {
                 ChangeUser();
             }         
-           await NavigateToNextAuthPageAsync();
+           await NavigateToNextAuthPageAsync(null);
         }
         /// <summary>
         /// Agreement text tapped command
@@ -1135,7 +1136,7 @@ namespace GalraFen.Auth.ViewModels
                 }
                 // The language is checked here without the loader, since the page already shows
                 // its loading state.
-                await CheckLangauge(enableLoader: false);
+                await CheckLangauge();
             }
             catch (Exception ex)
             {
@@ -1230,7 +1231,7 @@ namespace GalraFen.Auth.ViewModels
             // override page.
             _passwordAuthSession?.SetPassword("");
            // Navigation is fire-and-forget. Failures are only logged.
-           _=NavigationService.TryNavigateAsync(Constants.Pages.AuthModule.OverrideConfigView).AsyncVoidHandle((e) =>
+           NavigationService.TryNavigateAsync(Constants.Pages.AuthModule.OverrideConfigView).AsyncVoidHandle((e) =>
              {
                  
                  LogUtil.Instance.Error(LoggerName, e.Message, "OverrideConfig"); });
@@ -1450,7 +1451,7 @@ namespace GalraFen.Auth.ViewModels
                 // sign-in.
                 if(PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen != null && PreAuthWidgetDetails.PageDisplayContents.LimitLoginScreen.HasLimitLoginReached)
                 {
-                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Password ScreenBiometricLink tapped", pageName:"Authentication: Auth Limit users Screen");
+                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Password ScreenBiometricLink tapped", pagename:"Authentication: Auth Limit users Screen");
                     await RouteToLimitUsersScreen(Constants.Pages.AuthModule.PasswordView);
                     return;
 
@@ -1508,7 +1509,7 @@ namespace GalraFen.Auth.ViewModels
                 // of authenticating.
                 if (PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen?.HasLimitLoginReached == true)
                 {
-                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Password ScreenSignIn button tapped", pageName: "Authentication: Auth Limit users Screen");
+                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Password ScreenSignIn button tapped", pagename: "Authentication: Auth Limit users Screen");
                     await RouteToLimitUsersScreen(Constants.Pages.AuthModule.PasswordView);
                     return;
 
@@ -1609,12 +1610,12 @@ namespace GalraFen.Auth.ViewModels
                 GlobalSettings.Instance.UserName = string.Empty;
                 // The usage event is tagged with the employer selection screen as the destination
                 // page.
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, pageName: "Authentication: Employer Selection Screen");
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, pagename: "Authentication: Employer Selection Screen");
                 await NavigationService.TryNavigateAsync("NavigationPage/" + Constants.Pages.AuthModule.ClientSearchView, null, true, false, false, true).ConfigureAwait(true);
             }
             else
             {
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, pageName: "Authentication: User Name Screen");
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, pagename: "Authentication: User Name Screen");
                 await NavigationService.TryNavigateAsync("NavigationPage/" + Constants.Pages.AuthModule.UsernameView, null, true, false, false, true).ConfigureAwait(true);
             }
         }

@@ -663,7 +663,7 @@ namespace GalraFen.Auth.ViewModels
         {
             // The navigation task is discarded, and its failures are only logged through the
             // handler.
-            _ = NavigationService.TryNavigateAsync(Pages.AuthModule.OverrideConfigView).AsyncVoidHandle(e =>
+            NavigationService.TryNavigateAsync(Pages.AuthModule.OverrideConfigView).AsyncVoidHandle(e =>
             {
                 LogUtil.Instance.Error(LoggerName, e.Message);
             });
@@ -752,7 +752,7 @@ namespace GalraFen.Auth.ViewModels
                         NavigationParameters navigationParameters = new NavigationParameters();
                         navigationParameters.Add("InitializeTransmit", true);
 
-                        await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, navigationParameters, useModalNavigation: true)
+                        await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.PasswordView, navigationParameters, useModel: true)
                             .ConfigureAwait(true);
                     }
                     else
@@ -915,7 +915,7 @@ namespace GalraFen.Auth.ViewModels
             try
             {
                 UsageLogging.Instance.UsageEventAsync("Internal Link", "Label Click", ChangeText, "Authentication: Employer Selection Screen", null, "generic_event", null);
-                await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.ClientSearchView, useModalNavigation: true)
+                await NavigationService.TryNavigateAsync("NavigationPage/" + Pages.AuthModule.ClientSearchView, null, useModel: true)
                     .ConfigureAwait(true);
             }
             catch (Exception ex)

@@ -110,7 +110,7 @@ namespace GalraFen.Auth.ViewModels
 
             // An Unknown orientation gets the portrait layout, so a device that cannot report one
             // still shows a usable design.
-            if (orientation.Equals(DeviceOrientation.Portrait) || orientation.Equals(DeviceOrientation.Unknown))
+            if (orientation.Equals(DeviceOrientation.portraitOnly) || orientation.Equals(DeviceOrientation.Undefined))
             {
                 DeviceOrientations = true;
             }
@@ -213,7 +213,7 @@ namespace GalraFen.Auth.ViewModels
         {
             // Discarded task: the usage event must not delay navigation. ClientPageWidgetDetails
             // is read without a null check, so a tap before or after a failed load throws.
-            _ = Core.Util.UsageLogging.Instance.UsageEventAsync(
+            Core.Util.UsageLogging.Instance.UsageEventAsync(
                "Internal Link",
                "Link Click",
                ClientPageWidgetDetails.AppLaunchScreenContents.SearchForEmployer,
@@ -224,7 +224,7 @@ namespace GalraFen.Auth.ViewModels
 
         public async Task NavToHelpPage()
         {
-            _ = Core.Util.UsageLogging.Instance.UsageEventAsync(
+            Core.Util.UsageLogging.Instance.UsageEventAsync(
                "Internal Link",
                "Link Click",
                "Help",

@@ -672,7 +672,7 @@ namespace GalraFen.Auth.Views
         /// </summary>
         private void TouchID()
         {
-            _ = UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Biometric Toggle");
+            UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Biometric Toggle");
             IsCloseEnabled = false;
             // The direction is fixed once, before the loop, from the switch state at the time of
             // the tap. Callbacks that change IsToggle during the loop do not change what the
@@ -860,8 +860,8 @@ namespace GalraFen.Auth.Views
 
         private void TermsnAndConditionTapped()
         {
-            _ = UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ConditionsText);
-            Core.Extensions.TaskExtensions.AsyncVoidHandle(NavigationService.TryNavigateAsync(Pages.AuthModule.TermsnConditionView, isLinkedToInternet: true),
+            UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ConditionsText);
+            Core.Extensions.TaskExtensions.AsyncVoidHandle(NavigationService.TryNavigateAsync(Pages.AuthModule.TermsnConditionView),
                 e =>
                 {
                     LogUtil.Instance.Error(LoggerName, e);
@@ -874,7 +874,7 @@ namespace GalraFen.Auth.Views
         /// </summary>
         private async void AccountStatusChangeTappedAsync()
         {
-            _ = UsageLogging.Instance.UsageEventAsync("Internal Link", "Card Click", AccountLockData.AccountLockMessage);
+            UsageLogging.Instance.UsageEventAsync("Internal Link", "Card Click", AccountLockData.AccountLockMessage);
             if (AccountLockData.Link != null && AccountLockData.Link.LinkHref != null)
             {
                 await InternalProcessLink(AccountLockData.Link).ConfigureAwait(true);

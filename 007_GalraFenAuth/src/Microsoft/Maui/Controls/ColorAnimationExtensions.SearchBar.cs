@@ -35,7 +35,7 @@ static internal class ColorAnimationExtensions_SearchBar
 
 		if (textStyle.TextColor is null)
 		{
-			textStyle.TextColor = Colors.Transparent;
+			element.TextColor = Colors.Transparent;
 		}
 
 		TaskCompletionSource<bool> animationCompletionSource = new ();

@@ -17,6 +17,7 @@ using Exception = System.Exception;
 using Integer = Java.Lang.Integer;
 using Object = Java.Lang.Object;
 using String = Java.Lang.String;
+using Android.Runtime;
 
 namespace GalraFen.Auth.Platforms.Android.Services
 {
