@@ -1,4 +1,5 @@
 using GalraFen.Core.ViewModels;
+using GalraFen.Auth.ViewModels;
 
 namespace GalraFen.Auth.Views;
 
@@ -13,7 +14,7 @@ public partial class CantFindEmployerPage
 
     private void CantFindEmployerPage_BindingContextChanged(object? sender, EventArgs e)
     {
-        if (BindingContext is not CantFindEmployerViewModel viewModel)
+        if (BindingContext is not CantFindEmployerPageViewModel viewModel)
             return;
         
         // The view model's thank-you signal closes this page by popping it; other binding contexts
@@ -27,7 +28,7 @@ public partial class CantFindEmployerPage
     
     protected override bool OnBackButtonPressed()
     {
-        if(BindingContext is CantFindEmployerViewModel viewModel)
+        if(BindingContext is CantFindEmployerPageViewModel viewModel)
             viewModel.PageBackButtonCommand.Execute(null);
         // Returning true blocks the default back navigation, so leaving the page is left entirely
         // to the view model's back command.

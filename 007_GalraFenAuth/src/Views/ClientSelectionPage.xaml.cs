@@ -183,7 +183,7 @@ public partial class ClientSelectionPage : ContentPage
         footerLayout.Children.Add(footerDivider);
 
         employerList.Footer = footerLayout;
-        employerList.ItemTemplate = new DataTemplate(LoadEmployerItemTemplate);
+        employerList.ItemTemplate = CreateClientItemTemplate();
         mainLayout.Children.Add(employerList);
 
         var noResultScroll = new ScrollView

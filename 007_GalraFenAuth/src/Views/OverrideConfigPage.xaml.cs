@@ -6,6 +6,10 @@ namespace GalraFen.Auth.Views;
 
 public partial class OverrideConfigPage
 {
+    OverrideConfigPage AlternateLogin;
+    ScrollView scrollContainer;
+    Entry PersonId, UserId, Password, ClientId, Locale, SystemDate, UdpTestCfg;
+
     public OverrideConfigPage()
     {
         InitializeComponent();
@@ -131,7 +135,7 @@ public partial class OverrideConfigPage
         testCfgList.HorizontalOptions = LayoutOptions.FillAndExpand;
         testCfgList.Spacing = 20;
         testCfgList.VerticalOptions = LayoutOptions.FillAndExpand;
-        BindableLayout.SetItemTemplate(testCfgList, new DataTemplate(LoadTestCfgTemplate));
+        BindableLayout.SetItemTemplate(testCfgList, new DataTemplate(CreateOverrideItemView));
         content.Children.Add(testCfgList);
 
         var loginButton = CreateButton("Login", "LoginUsingPersonIdCommand");

@@ -1,6 +1,7 @@
 using GalraFen.Auth.ViewModels;
 using GalraFen.Core;
 using GalraFen.Core.Controls.Layout;
+using static GalraFen.Core.Accessibility;
 
 namespace GalraFen.Auth.Views;
 

@@ -9,6 +9,12 @@ namespace GalraFen.Auth.Views;
 
 public partial class TextMeCodePage : ContentPage
 {
+	ScrollView parentScroll;
+	VerticalStackLayout otpList;
+	global::GalraFen.Core.Controls.Layout.ClickableCustomStack PersonalInfoStack;
+	Label PersonalInfoLabelTap;
+	Label SAPersonalInfoLabelTap;
+
 	/// <summary>
 	/// Builds the page tree in code; MemberNotNull lets callers rely on these five fields being
 	/// assigned here.
@@ -95,8 +101,7 @@ public partial class TextMeCodePage : ContentPage
 		otpList.Spacing = 10;
 		otpList.VerticalOptions = LayoutOptions.FillAndExpand;
 		AutomationProperties.SetIsInAccessibleTree(otpList, false);
-		var otpTargetTemplate = new OtpTargetTemplate { root = this };
-		BindableLayout.SetItemTemplate(otpList, new DataTemplate(otpTargetTemplate.LoadDataTemplate));
+		BindableLayout.SetItemTemplate(otpList, CreateTargetNumberTemplate());
 		topStack.Children.Add(otpList);
 		rootStack.Children.Add(topStack);
 

@@ -1,0 +1,14 @@
+using GalraFen.Core.Views;
+
+namespace GalraFen.Auth.Views;
+
+/// <summary>
+/// Developer dialog: the user ID and password the participant helper's DV login sends.
+/// </summary>
+public partial class PPTHelperPopUp : ZennoTix
+{
+    public PPTHelperPopUp()
+    {
+        InitializeComponent();
+    }
+}
