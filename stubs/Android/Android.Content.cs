@@ -54,6 +54,26 @@ namespace Android.Content
 
 		public virtual Android.Content.PM.PackageManager PackageManager => packageManager ??= new Android.Content.PM.PackageManager.Device ();
 	}
+
+	// The intent's extras read back as a Bundle (null when it carries none), as Android hands them to an activity.
+	public partial class Intent
+	{
+		public const string ActionView = "android.intent.action.VIEW";
+
+		public Intent (string action) { Action = action; }
+
+		public Android.OS.Bundle Extras
+		{
+			get {
+				if (extras.Count == 0)
+					return null;
+				var bundle = new Android.OS.Bundle ();
+				foreach (var extra in extras)
+					bundle.PutString (extra.Key, extra.Value?.ToString ());
+				return bundle;
+			}
+		}
+	}
 }
 
 // Added for 002's Android side (issue 4): the intent, context and content resolver calls its ready-to-use screens and

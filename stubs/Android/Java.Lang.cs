@@ -349,16 +349,20 @@ namespace Java.Lang
 
 		public override string ToString () => JavaHeap.NameOf (Handle) ?? base.ToString ();
 	}
+
+	// Mono.Android converts a string to a java.lang.String peer where a Java object is expected.
+	public partial class Object
+	{
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+	}
 }
 
-// ---- Added for Auth (issue 9): Mono.Android's conversions between strings and Java objects; String.EqualsIgnoreCase ----
+// ---- Added for Auth (issue 9): Mono.Android's conversion from a Java object to string; String.EqualsIgnoreCase ----
 namespace Java.Lang
 {
 	public partial class Object
 	{
-		// A string becomes a java.lang.String peer where a Java object is expected, and an object its string form.
-		public static implicit operator Object (string value) => value == null ? null : new String (value);
-
+		// An object converts to its string form, as in Mono.Android.
 		public static explicit operator string (Object value) => value?.ToString ();
 	}
 

@@ -117,3 +117,17 @@ namespace SkiaSharp.Views.Maui.Handlers
         protected override object CreatePlatformView() => new object();
     }
 }
+
+// The package's builder hook: registers the canvas view's handler, as UseSkiaSharp does.
+namespace SkiaSharp.Views.Maui.Controls.Hosting
+{
+    using Microsoft.Maui.Hosting;
+    using SkiaSharp.Views.Maui.Controls;
+    using SkiaSharp.Views.Maui.Handlers;
+
+    public static class AppHostBuilderExtensions
+    {
+        public static MauiAppBuilder UseSkiaSharp(this MauiAppBuilder builder) =>
+            builder.ConfigureMauiHandlers(handlers => handlers.AddHandler<SKCanvasView, SKCanvasViewHandler>());
+    }
+}

@@ -203,7 +203,7 @@ namespace GalraFen.Auth.ViewModels
                             }
                             catch (Exception ex)
                             {
-                                LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), sourceFilePath: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
+                                LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), file: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
                             }
                         }
                     }
@@ -245,7 +245,7 @@ namespace GalraFen.Auth.ViewModels
                             }
                             catch (Exception ex)
                             {
-                                LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), sourceFilePath: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
+                                LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), file: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
                             }
                         }
                     }
@@ -256,7 +256,7 @@ namespace GalraFen.Auth.ViewModels
             }
             catch (Exception exception)
             {
-                LogUtil.Instance.Error("Exception while call PreAuthWidgetDetails/GetClientPageWidgetData Api call !", exception?.StackTrace, nameof(GetApiData), sourceFilePath: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
+                LogUtil.Instance.Error("Exception while call PreAuthWidgetDetails/GetClientPageWidgetData Api call !", exception?.StackTrace, nameof(GetApiData), file: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
             }
         }
     }
