@@ -356,3 +356,18 @@ namespace Java.Lang
 		public static implicit operator Object (string value) => value == null ? null : new String (value);
 	}
 }
+
+// ---- Added for Auth (issue 9): Mono.Android's conversion from a Java object to string; String.EqualsIgnoreCase ----
+namespace Java.Lang
+{
+	public partial class Object
+	{
+		// An object converts to its string form, as in Mono.Android.
+		public static explicit operator string (Object value) => value?.ToString ();
+	}
+
+	public sealed partial class String
+	{
+		public bool EqualsIgnoreCase (string anotherString) => string.Equals (ToString (), anotherString, StringComparison.OrdinalIgnoreCase);
+	}
+}
