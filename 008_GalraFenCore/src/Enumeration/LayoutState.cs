@@ -13,7 +13,19 @@ namespace GalraFen.Core.Enumeration
         Success,
         Error,
         Empty,
-        Hide
+        Hide,
+        Custom,
+        // Names the module view models set for the states above.
+        Loaded = Success,
+        Completed = Success,
+        Normal = Success,
+        Busy = Loading,
+        Fail = Error,
+        Failed = Error,
+        Failure = Error,
+        ApiFailure = Error,
+        ApiCallFailure = Error,
+        ErrorLayout = Error
     }
 }
 
