@@ -208,4 +208,13 @@ public static class CollectionExtensions
             }
         }
     }
+
+    /// <summary>
+    /// Runs the action on each item in order.
+    /// </summary>
+    public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+    {
+        foreach (var item in source)
+            action(item);
+    }
 }
