@@ -7,7 +7,7 @@ using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Services;
 using GalraFen.TORVEMEX.Views;
 using GalraFen.TORVEMEX.ViewModels;
-using GalraFen.Core.Constants.Pages;
+using static GalraFen.Core.Constants.Pages;
 
 namespace GalraFen.TORVEMEX
 {

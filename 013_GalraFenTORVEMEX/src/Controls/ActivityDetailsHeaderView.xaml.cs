@@ -2,9 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Models;
-using GalraFen.TORVEMEX.Mobile.Models;
 using GalraFen.TORVEMEX.Models;
-using GalraFen.TORVEMEX.Resources;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace GalraFen.TORVEMEX.Controls;

@@ -3,7 +3,6 @@ using GalraFen.Core.Models;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using static GalraFen.Core.WelriTix.IconFontConstant;
 
 namespace GalraFen.TORVEMEX.Controls;
 

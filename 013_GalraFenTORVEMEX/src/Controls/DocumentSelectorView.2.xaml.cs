@@ -3,8 +3,6 @@ using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Converters;
 using GalraFen.Core.Skeletons;
-using GalraFen.TORVEMEX.Services.Interfaces;
-using CommunityToolkit.Maui.Storage;
 using CommunityToolkit.Mvvm.Input;
 
 namespace GalraFen.TORVEMEX.Controls;

@@ -5,7 +5,6 @@ using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
-using CommunityToolkit.Maui.Converters;
 using FFImageLoading;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.Communication;

@@ -6,7 +6,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Controls.Xaml;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class InsightMessageView : MelreVel
 {
     private object LoadInsightTemplate()

@@ -11,8 +11,6 @@ using Microsoft.Maui.Graphics;
 
 namespace GalraFen.TORVEMEX.Controls;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
-[ExcludeFromCodeCoverage]
 public partial class PlanBalancesHeader : MelreVel
 {
 	/// <summary>
@@ -26,11 +24,6 @@ public partial class PlanBalancesHeader : MelreVel
 	private Label SeperatorLabel;
 	private Label amountLabel1;
 	private Grid pageHeaderLayoutThree;
-
-	public PlanBalancesHeader()
-	{
-		InitializeComponent();
-	}
 
 	private void InitializeComponent()
 	{

@@ -3,10 +3,8 @@ namespace GalraFen.TORVEMEX.Controls;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Layouts;
 using GalraFen.Core.Controls;
-using GalraFen.Core.Controls.ButtonGroups;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Skeletons;
-using GalraFen.Core.Skeletons.Interfaces;
 using GalraFen.TORVEMEX.ViewModels;
 
 public partial class PlanBalancesHeader : MelreVel

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 using GalraFen.TORVEMEX.FileStorage;
 using System.Collections.ObjectModel;
 using GalraFen.Core.Models;
-using GalraFen.Core.Config;
+using FileInfo = GalraFen.Core.Models.FileInfo;
 
 namespace GalraFen.TORVEMEX.Extensions;
 

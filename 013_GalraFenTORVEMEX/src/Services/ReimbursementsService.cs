@@ -388,7 +388,7 @@ public class ReimbursementsService : IReimbursementsService
             }
             var reimbursementUri = CommonUtil.GetUri(addDocumentUrl);
 
-            return await _httpClient.ImageUpload<UploadedDocInfo>(reimbursementUri, body, token, listOfImage, requestBodyKey, queryParameters: requestParams).ConfigureAwait(true);
+            return await _httpClient.ImageUpload<UploadedDocInfo>(reimbursementUri, body, token, listOfImage, requestBodyKey, requestParams: requestParams).ConfigureAwait(true);
         }
         catch (Exception ex)
         {
@@ -553,7 +553,7 @@ public class ReimbursementsService : IReimbursementsService
             var requestparams = JsonConvert.SerializeObject(RequestParam);
 
             UpdateDetails = await _httpClient.PutAsync<HSAChangeContributionCommitModel>(
-                    reimbursementUri, requestparams, token: cancellationToken
+                    reimbursementUri, requestparams, cancellation: cancellationToken
                 );
 
             // A response with neither an annual contribution nor a link is marked as a successful
@@ -599,7 +599,7 @@ public class ReimbursementsService : IReimbursementsService
             var Updaterequestparams = JsonConvert.SerializeObject(RequestParam);
 
             UpdateAmountDetails = await _httpClient.PutAsync<AnnualContributionAmount>(
-                    UpdateContributionUrl, Updaterequestparams, token: cancellationToken
+                    UpdateContributionUrl, Updaterequestparams, cancellation: cancellationToken
                 );
         }
         catch (Exception ex)

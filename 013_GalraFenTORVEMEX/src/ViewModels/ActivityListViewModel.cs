@@ -12,7 +12,6 @@ using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
-using GalraFen.TORVEMEX.Constants;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
 using System.Linq;
@@ -799,7 +798,7 @@ namespace GalraFen.TORVEMEX.ViewModels
             // Only activities with a valid link can be opened. Taps on other entries are ignored.
             if (activity != null && activity.HasValidLink)
             {
-                UsageLogging.Instance.UsageEventAsync(analyticsations: "Internal Link", analyticsacts: "Button Click", analyticslbls: activity.TransactionDisplayName, pagename: "account_activity");
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", activity.TransactionDisplayName, pagename: "account_activity");
                 await NavigationService.TryNavigateAsync(activity.Link.LinkHref);
             }
         }
@@ -821,8 +820,8 @@ namespace GalraFen.TORVEMEX.ViewModels
                     { "FilterAndSortText",  activityWidget?.FilterAndSortContents }
                 };
 
-            UsageLogging.Instance.UsageEventAsync(analyticsations: "Internal Link",
-              analyticsacts: "Button Click", analyticslbls: FilterText, pagename: "account_activity");
+            UsageLogging.Instance.UsageEventAsync("Internal Link",
+              "Button Click", FilterText, pagename: "account_activity");
 
             await NavigationService.TryNavigateAsync(Pages.TORVEMEXModule.FilterActivityView, navigationParams);
         }

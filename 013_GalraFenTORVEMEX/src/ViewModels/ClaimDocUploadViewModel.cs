@@ -943,7 +943,7 @@ public class ClaimDocUploadViewModel : ReimbursementViewModelBase
             else
             {
                 UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click",
-                    DocumentWidget.SubmitText, additionalInformation: WelriTix.TORVEMEX.ClaimSubmissionEvent);
+                    DocumentWidget.SubmitText, eventId: WelriTix.TORVEMEX.ClaimSubmissionEvent);
                 // The list is saved before navigating so the review screen reads the current
                 // documents.
                 UpdateInLocalStorage();

@@ -715,7 +715,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
             try
             {
-                await _storageService.IncrementFileUploadCounterAsync(canSendMessage: true);
+                await _storageService.IncrementFileUploadCounterAsync(doInit: true);
 
                 var response = await _reimbursementsService.GetClaimEntryWidgetAsync(PlanId, PlanType, PlanAdministrator, IsSubmitNewClaim, cancellationToken, true);
 

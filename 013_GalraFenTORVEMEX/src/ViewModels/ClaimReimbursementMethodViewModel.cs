@@ -4,7 +4,6 @@ using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
-using GalraFen.TORVEMEX.Enumeration;
 using GalraFen.TORVEMEX.Extensions;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;

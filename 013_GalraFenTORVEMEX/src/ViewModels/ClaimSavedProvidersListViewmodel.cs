@@ -1,7 +1,6 @@
 #region
 
 using System.Windows.Input;
-using GalraFen.TORVEMEX.Constants;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.TORVEMEX.Models;
@@ -266,7 +265,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                             UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", method.Title, null, null, WelriTix.TORVEMEX.ClaimSubmissionEvent, null);
 
                             //storing the selected sevice provider
-                            rawData = await _storageService.GetSecureStorage("ClaimEntryKey");
+                            rawData = await _storageService.GetSecureStorage("ClaimEntryKey", string.Empty);
                             var claimEntries = JsonConvert.DeserializeObject<Dictionary<string, string>>(rawData);
                             // The "PRVD-NM-LDSC-TX" key takes precedence. "service_provider" is
                             // only written when that key is absent. If neither key exists, no new
@@ -294,7 +293,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                             rawData = JsonConvert.SerializeObject(claimEntries);
                             await _storageService.AddOrUpdateSecureStorage("ClaimEntryKey", rawData);
 
-                            rawData = await _storageService.GetSecureStorage(Pages.TORVEMEXModule.ClaimAccountNoConfirmView);
+                            rawData = await _storageService.GetSecureStorage(Pages.TORVEMEXModule.ClaimAccountNoConfirmView, string.Empty);
                             var accountNoConfirm = JsonConvert.DeserializeObject<AccountNoConfirmWidget>(rawData);
                             // The account confirmation data is only updated when it was stored
                             // earlier. Otherwise nothing is written under that key.
@@ -305,7 +304,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                                 await _storageService.AddOrUpdateSecureStorage(Pages.TORVEMEXModule.ClaimAccountNoConfirmView, rawData);
                             }
 
-                            rawData = await _storageService.GetSecureStorage(Pages.TORVEMEXModule.ReviewClaimView);
+                            rawData = await _storageService.GetSecureStorage(Pages.TORVEMEXModule.ReviewClaimView, string.Empty);
                             var claimEntry = JsonConvert.DeserializeObject<ReviewClaimWidget>(rawData);
                             // Review rows are matched by title against AccountNameLabel from the
                             // page content. FetchDataAsync must have filled that label first. The

@@ -8,6 +8,7 @@ using GalraFen.Core.Util;
 using GalraFen.TORVEMEX.Extensions;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
+using FileInfo = GalraFen.Core.Models.FileInfo;
 using Microsoft.Maui.Controls;
 using Newtonsoft.Json;
 using System;

@@ -368,7 +368,7 @@ public class ClaimSignatureViewModel : ReimbursementViewModelBase
                 // Saves CapturedScreen, not SignaturePad, so whatever filled CapturedScreen before
                 // this call is what gets stored.
                 await _storageService.SaveSignatureImageAsync (CapturedScreen);
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", TypeDoneButtonText, pageName: WelriTix.TORVEMEX.ClaimSubmissionEvent);
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", TypeDoneButtonText, eventId: WelriTix.TORVEMEX.ClaimSubmissionEvent);
                 // Set before navigating so a rotation event raised while leaving does not toggle
                 // orientation or open the warning popup.
                 _isPageGoingOut = true;

@@ -8,7 +8,6 @@ using GalraFen.Core.Models;
 using GalraFen.Core.Services;
 using GalraFen.Core.Util;
 using GalraFen.TORVEMEX.Extensions;
-using GalraFen.TORVEMEX.Helper;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
 using Newtonsoft.Json;

@@ -8,7 +8,6 @@ using GalraFen.Core.Util;
 using GalraFen.TORVEMEX.Extensions;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
-using FFImageLoading.Helpers.Gif;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;

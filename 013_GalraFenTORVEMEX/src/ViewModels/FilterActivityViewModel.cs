@@ -6,7 +6,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.ViewModels;
-using GalraFen.TORVEMEX.Constants;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
 using System;
@@ -272,7 +271,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                     }
                     var navParam = new NavigationParameters();
                     navParam.Add("customDateRangeText", CustomDateRangeTexts);
-                    await NavigationService.TryNavigateAsync(Pages.TORVEMEXModule.CustomDateRange, navigationParameters: navParam, isModal: false);
+                    await NavigationService.TryNavigateAsync(Pages.TORVEMEXModule.CustomDateRange, parameters: navParam);
                 }
             }
             catch (Exception e)

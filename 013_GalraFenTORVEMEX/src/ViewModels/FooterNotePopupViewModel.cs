@@ -1,4 +1,3 @@
-using GalraFen.Core.LocalDataStorage.Models;
 using GalraFen.Core.Models;
 using GalraFen.Core.ViewModels;
 using GalraFen.Core.Interfaces;

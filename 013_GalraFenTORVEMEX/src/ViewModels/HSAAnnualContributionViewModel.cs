@@ -6,10 +6,10 @@ using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
+using Events = GalraFen.Core.Events;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
 using System.Timers;
-using CommunityToolkit.Maui.Extensions;
 using GalraFen.Core.Util;
 using Microsoft.Maui.Controls;
 using Controls.UserDialogs.Maui;
@@ -280,7 +280,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 // set takes the next branch instead.
                 if (!FromEligiblityScreen && EligibilityContentData?.MessageContent != null && EligibilityContentData?.IsEligible == "true")
                 {
-                    INavigationParameters parameters = new NavigationParameters
+                    NavigationParameters parameters = new NavigationParameters
                         {
                             { "EligiblityData", EligibilityContentData }
                         };
@@ -456,7 +456,7 @@ namespace GalraFen.TORVEMEX.ViewModels
             {
                 if (CheckNumberValid(ContributionAmount))
                 {
-                    INavigationParameters keyValues = new NavigationParameters
+                    NavigationParameters keyValues = new NavigationParameters
                     {
                         { "planDetails", HSAData?.PlanDetails},
                         { "annualContribution", ContributionAmount.ToString() },

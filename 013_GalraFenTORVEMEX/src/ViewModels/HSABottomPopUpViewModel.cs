@@ -4,7 +4,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
-using GalraFen.TORVEMEX.Mappers;
 using GalraFen.TORVEMEX.Models;
 using CommunityToolkit.Mvvm.Input;
 

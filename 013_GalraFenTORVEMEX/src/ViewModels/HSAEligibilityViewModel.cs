@@ -6,6 +6,8 @@ using GalraFen.Core.Models;
 using GalraFen.Core.Util;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
+using Message = GalraFen.TORVEMEX.Models.Message;
+using MessageContent = GalraFen.TORVEMEX.Models.MessageContent;
 using GalraFen.Core.Enumeration;
 using System;
 using System.Collections.Generic;

@@ -18,6 +18,9 @@ using Microsoft.Maui.Devices;
 using GalraFen.Core;
 using GalraFen.Core.Constants;
 using GalraFen.TORVEMEX.Models;
+using Message = GalraFen.Core.Models.Message;
+using Constants = GalraFen.Core.Constants;
+using Enumeration = GalraFen.Core.Enumeration;
 
 namespace GalraFen.TORVEMEX.ViewModels
 {
@@ -232,8 +235,8 @@ namespace GalraFen.TORVEMEX.ViewModels
                 PageHeaderLayoutState = Enumeration.LayoutState.Loading;
                 FetchPageDataLayoutState = Enumeration.LayoutState.Loading;
 
-                // isCleanRefresh asks for fresh plan details each time the screen loads.
-                var planDetails = await _reimbursementsService.GetReimbursementsPlanDetailsAsync(PlanId, PlanType, cancellationToken, isCleanRefresh: true);
+                // overideCache asks for fresh plan details each time the screen loads.
+                var planDetails = await _reimbursementsService.GetReimbursementsPlanDetailsAsync(PlanId, PlanType, cancellationToken, overideCache: true);
 
                 if (planDetails == null)
                 {

@@ -11,18 +11,17 @@ using GalraFen.Core.Models;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
 using GalraFen.TORVEMEX.Services;
-using GalraFen.TORVEMEX.Util;
 using GalraFen.TORVEMEX.ViewModels;
 using Microsoft.Maui.Controls;
 using FFImageLoading;
 using Microsoft.Maui.Storage;
 using GalraFen.Core.Services;
 using GalraFen.Core.PubSub;
-using GalraFen.Core.Events.PubSubEvents;
 using GalraFen.Core;
 using Newtonsoft.Json;
 using GalraFen.Core.Util;
 using GalraFen.Core.ViewModels;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.TORVEMEX.ViewModels
 {

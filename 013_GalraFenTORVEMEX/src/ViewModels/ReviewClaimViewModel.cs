@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using GalraFen.Core;
-using GalraFen.Core.Communication;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Extensions;

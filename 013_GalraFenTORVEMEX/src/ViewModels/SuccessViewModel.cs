@@ -1,7 +1,6 @@
 using GalraFen.Core;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Enumeration;
-using GalraFen.Core.Extension;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;

@@ -1,8 +1,6 @@
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
-using GalraFen.Core.Enums;
-using GalraFen.Core.Services.Common;
 using GalraFen.Core.Skeletons;
 using GalraFen.TORVEMEX.Controls;
 using GalraFen.TORVEMEX.ViewModels;

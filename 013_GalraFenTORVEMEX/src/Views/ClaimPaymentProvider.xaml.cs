@@ -1,16 +1,8 @@
 namespace GalraFen.TORVEMEX.Views;
 
 using CommunityToolkit.Mvvm.Messaging;
-using GalraFen.Core.API;
 using GalraFen.Core.Helpers;
-using GalraFen.Core.Messages;
-using GalraFen.TORVEMEX.Models.Requests;
-using GalraFen.TORVEMEX.Models.Responses;
-using GalraFen.TORVEMEX.Models.Responses.Lists;
-using GalraFen.TORVEMEX.Strings;
-using GalraFen.TORVEMEX.Navigation;
 using System.Runtime.CompilerServices;
-using GalraFen.TORVEMEX.ViewModels.Claims;
 using GalraFen.TORVEMEX.Controls; 
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Common;

@@ -1,7 +1,6 @@
 using GalraFen.Core.WelriTix;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Views;
-using GalraFen.TORVEMEX.Resources;
 
 namespace GalraFen.TORVEMEX.Views;
 

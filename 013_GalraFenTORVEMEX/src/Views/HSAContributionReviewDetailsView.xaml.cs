@@ -3,9 +3,7 @@ using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Controls.Views;
-using GalraFen.Core.Models.Templates;
 using GalraFen.Core.Skeletons;
-using GalraFen.Core.ViewModels.Base;
 using GalraFen.Core.Views;
 using GalraFen.TORVEMEX.Controls;
 using GalraFen.TORVEMEX.ViewModels;
@@ -18,7 +16,7 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
     private NonClickableStackLayout RowExpantion;
     private StackLayout ReviewDetailsTermsConditionsLink;
 
-    public HSAContributionReviewDetailsView(HSAContributionConfirmationViewModel viewModel) : base(viewModel)
+    public HSAContributionReviewDetailsView(ReviewDetailsViewModel viewModel) : base(viewModel)
     {
         // InitializeComponent creates RowExpantion and ReviewDetailsTermsConditionsLink, so it
         // must run before they are used below.

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using GalraFen.Core;
-using GalraFen.Core.AppNavigation;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Interfaces;

@@ -9,7 +9,6 @@ using GalraFen.Core.WelriTix;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces; // For IA11yService
-using GalraFen.TORVEMEX.Util;
 
 using FFImageLoading.Maui;
 

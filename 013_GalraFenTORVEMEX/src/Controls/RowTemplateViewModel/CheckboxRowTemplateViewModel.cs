@@ -1,7 +1,6 @@
 using CommunityToolkit.Mvvm.Messaging.Messages;
 using GalraFen.TORVEMEX.Models;
 using GalraFen.Core.Util;
-using GalraFen.Core.Models;
 using GalraFen.Core.Interfaces;
 using System.Runtime.CompilerServices;
 using GalraFen.Core.Enumeration;

@@ -1,5 +1,4 @@
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.Models;
 using GalraFen.TORVEMEX.Models;
 using GalraFen.TORVEMEX.ViewModels;
 using CommunityToolkit.Mvvm.Messaging;

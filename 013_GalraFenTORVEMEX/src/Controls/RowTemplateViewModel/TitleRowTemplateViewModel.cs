@@ -1,6 +1,5 @@
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.Models;
 using GalraFen.TORVEMEX.Models;
 using GalraFen.TORVEMEX.ViewModels;
 using System;

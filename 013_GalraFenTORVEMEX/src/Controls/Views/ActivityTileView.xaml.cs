@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 using GalraFen.Core;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Models;
-using GalraFen.Core.Enums;
 using GalraFen.Core.Extensions;
 
 namespace GalraFen.TORVEMEX.Controls.Views

@@ -2,7 +2,6 @@ using GalraFen.Core;
 using GalraFen.Core.Interfaces;
 using GalraFen.TORVEMEX.Controls.RowTemplateViewModel;
 using GalraFen.TORVEMEX.Helpers;
-using GalraFen.TORVEMEX.Messaging;
 using GalraFen.TORVEMEX.Models;
 using Microsoft.Extensions.DependencyInjection;
 
