@@ -7,5 +7,6 @@ namespace GalraFen.Core.Enumeration
     {
         Left,
         Right,
+        TopLeft,
     }
 }
