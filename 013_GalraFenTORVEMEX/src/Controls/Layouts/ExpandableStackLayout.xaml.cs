@@ -232,7 +232,7 @@ public partial class ExpandableStackLayout
                     await Task.Delay(1000); // Delay to allow the layout to settle
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        _a11yService.SetControlType(showMoreFrame, ControlType.ControlTypeButton);
+                        _a11yService.SetControlType(showMoreFrame, ControlType.Button);
                         // Keyboard activation goes through the same ExpandGridTapped path as a
                         // tap, so both input methods stay in sync.
                         _a11yService.SetIsClickable(showMoreFrame, true, () =>
