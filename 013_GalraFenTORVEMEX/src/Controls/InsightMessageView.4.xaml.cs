@@ -185,7 +185,7 @@ public partial class InsightMessageView : MelreVel
                 buttonFrame.SetBinding(ClickableCustomFrame.A11yClickableCommandParamProperty, new Binding("."));
                 AutomationProperties.SetIsInAccessibleTree(buttonFrame, true);
                 buttonFrame.SetDynamicResource(VisualElement.BackgroundColorProperty, "primarybutton");
-                buttonFrame.SetDynamicResource(Frame.BorderColorProperty, "primarybutton");
+                buttonFrame.SetDynamicResource(Microsoft.Maui.Controls.Frame.BorderColorProperty, "primarybutton");
                 // IsButtonLink and IsInlineLink choose between the two link styles. If both are
                 // true, both the button and the arrow are shown.
                 buttonFrame.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsButtonLink"));
@@ -268,16 +268,15 @@ public partial class InsightMessageView : MelreVel
             }
 
             /// <summary>
-            /// Searches the parent chain from nearest to farthest and returns the first match. Only
-            /// parents whose resource dictionaries have already been created are checked, so none
-            /// get created as a side effect. If no parent has the key, the application resources
-            /// are searched next, and null is returned when the key is found nowhere.
+            /// Searches the parent chain from nearest to farthest and returns the first match. If
+            /// no parent has the key, the application resources are searched next, and null is
+            /// returned when the key is found nowhere.
             /// </summary>
             private object FindResource(string key)
             {
                 foreach (var parent in parentValues)
                 {
-                    if (parent is IResourcesProvider provider && provider.IsResourcesCreated && provider.Resources.TryGetValue(key, out var value))
+                    if (parent is VisualElement provider && provider.Resources.TryGetValue(key, out var value))
                     {
                         return value;
                     }

@@ -16,6 +16,7 @@ public partial class InsightMessageView : MelreVel
     public InsightMessageView()
     {
         InitializeComponent();
+        BindableLayout.SetItemTemplate(messageLayout, new DataTemplate(LoadInsightTemplate));
         // Inner commands are created once here so the item template can bind to them before the
         // host sets its own commands.
         MessageLinkTappedCommand = new Command<Message>(OnMessageLinkTapped);
