@@ -83,7 +83,7 @@ public partial class CarouselInsightMessageView : MelreVel
                 Value = "True"
             };
             readOuterFrameTrigger.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = Colors.White });
-            readOuterFrameTrigger.Setters.Add(new Setter { Property = Frame.PaddingProperty, Value = new Thickness(-1) });
+            readOuterFrameTrigger.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.PaddingProperty, Value = new Thickness(-1) });
             outerFrame.Triggers.Add(readOuterFrameTrigger);
 
             var innerFrame = new Frame
@@ -104,7 +104,7 @@ public partial class CarouselInsightMessageView : MelreVel
                 Value = "True"
             };
             readInnerFrameTrigger.Setters.Add(new Setter { Property = VisualElement.BackgroundColorProperty, Value = Colors.Transparent });
-            readInnerFrameTrigger.Setters.Add(new Setter { Property = Frame.PaddingProperty, Value = new Thickness(0) });
+            readInnerFrameTrigger.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.PaddingProperty, Value = new Thickness(0) });
             innerFrame.Triggers.Add(readInnerFrameTrigger);
 
             var cardContent = new StackLayout
@@ -145,7 +145,7 @@ public partial class CarouselInsightMessageView : MelreVel
             };
             optionsImage.SetValue(AutomationProperties.IsInAccessibleTreeProperty, false);
             optionsImage.SetBinding(CachedImage.SourceProperty, "Icon.Url");
-            nameScope.RegisterName("optionsImage", optionsImage);
+            ((INameScope)nameScope).RegisterName("optionsImage", optionsImage);
 
             iconLayout.Children.Add(optionsImage);
             contentGrid.Children.Add(iconLayout);
@@ -160,7 +160,7 @@ public partial class CarouselInsightMessageView : MelreVel
             messagesLayout.SetValue(AutomationProperties.IsInAccessibleTreeProperty, false);
             messagesLayout.SetBinding(BindableLayout.ItemsSourceProperty, "Messages");
             BindableLayout.SetItemTemplate(messagesLayout, CreateMessageTemplate());
-            nameScope.RegisterName("messagesLayout", messagesLayout);
+            ((INameScope)nameScope).RegisterName("messagesLayout", messagesLayout);
 
             contentGrid.Children.Add(messagesLayout);
             cardContent.Children.Add(contentGrid);

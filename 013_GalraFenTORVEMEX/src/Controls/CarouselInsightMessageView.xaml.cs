@@ -42,7 +42,7 @@ public partial class CarouselInsightMessageView : global::GalraFen.Core.Controls
         carouselView.Loop = false;
         carouselView.SetBinding(global::Microsoft.Maui.Controls.CarouselView.PeekAreaInsetsProperty, new Binding("AlertPeeks", source: this));
         carouselView.VerticalOptions = LayoutOptions.FillAndExpand;
-        carouselView.ItemTemplate = new DataTemplate(() => new global::GalraFen.TORVEMEX.Controls.Card.InsightCard());
+        carouselView.ItemTemplate = CreateInsightCardTemplate();
 
         var itemsLayout = new LinearItemsLayout(ItemsLayoutOrientation.Horizontal)
         {

@@ -133,7 +133,7 @@ public partial class PlanBalancesHeader : MelreVel
 		};
 		AutomationProperties.SetIsInAccessibleTree(balanceList, false);
 		balanceList.SetBinding(BindableLayout.ItemsSourceProperty, HeaderBinding("PlanBalances"));
-		BindableLayout.SetItemTemplate(balanceList, new DataTemplate(LoadPlanBalanceItemTemplate));
+		BindableLayout.SetItemTemplate(balanceList, CreatePlanBalanceTemplate());
 		pageHeaderLayoutThree.Children.Add(balanceList);
 
 		content.Children.Add(pageHeaderLayoutThree);

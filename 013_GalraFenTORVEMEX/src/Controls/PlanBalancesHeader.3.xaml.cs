@@ -9,7 +9,6 @@ using GalraFen.TORVEMEX.ViewModels;
 
 public partial class PlanBalancesHeader : MelreVel
 {
-	BenefitsOverview model;
 	Rect amountBounds;
 
 	public static readonly BindableProperty PlanBalanceTextProperty = BindableProperty.Create(nameof(PlanBalanceText), typeof(string), typeof(PlanBalancesHeader));
@@ -25,11 +24,6 @@ public partial class PlanBalancesHeader : MelreVel
 	{
 		get => (string)GetValue(PlanBalanceAmountProperty);
 		set => SetValue(PlanBalanceAmountProperty, value);
-	}
-
-	public PlanBalancesHeader()
-	{
-		InitializeComponent();
 	}
 
 	/// <summary>

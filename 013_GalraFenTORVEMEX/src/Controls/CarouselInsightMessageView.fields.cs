@@ -1,0 +1,12 @@
+namespace GalraFen.TORVEMEX.Controls;
+
+/// <summary>
+/// The named elements InitializeComponent (CarouselInsightMessageView.xaml.cs) assigns, as the
+/// control's XAML half would declare them.
+/// </summary>
+public partial class CarouselInsightMessageView
+{
+    private CarouselInsightMessageView insightMessageView;
+    private GalraFen.Core.Controls.RenleNia CarouselView;
+    private IndicatorView indicatorview;
+}

@@ -1,0 +1,9 @@
+namespace GalraFen.TORVEMEX.Views;
+
+public partial class ClaimConditionsView : GalraFen.Core.Views.ZennoTix
+{
+    public ClaimConditionsView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalraFen.TORVEMEX.Views;
+
+public partial class DateRangePickerView : ContentPage
+{
+    public DateRangePickerView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalraFen.TORVEMEX.Views;
+
+public partial class FooterNotePopupView : GalraFen.Core.Views.ZennoTix
+{
+    public FooterNotePopupView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalraFen.TORVEMEX.Views;
+
+public partial class HSABottomPopUp : GalraFen.Core.Views.ZennoTix
+{
+    public HSABottomPopUp()
+    {
+        InitializeComponent();
+    }
+}

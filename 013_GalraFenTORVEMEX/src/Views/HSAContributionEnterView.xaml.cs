@@ -1,0 +1,9 @@
+namespace GalraFen.TORVEMEX.Views;
+
+public partial class HSAContributionEnterView : ContentPage
+{
+    public HSAContributionEnterView()
+    {
+        InitializeComponent();
+    }
+}

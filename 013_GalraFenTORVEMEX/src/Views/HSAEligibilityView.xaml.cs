@@ -1,0 +1,9 @@
+namespace GalraFen.TORVEMEX.Views;
+
+public partial class HSAEligibilityView : ContentPage
+{
+    public HSAEligibilityView()
+    {
+        InitializeComponent();
+    }
+}
