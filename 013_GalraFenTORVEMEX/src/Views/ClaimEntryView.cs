@@ -113,7 +113,7 @@ public partial class ClaimEntryView : ContentPage
 		successViewStack.SetValue(View.VerticalOptionsProperty, LayoutOptions.FillAndExpand);
 
 		var imageGrid = new Grid();
-		imageGrid.SetValue(Layout.PaddingProperty, new Thickness(10, 35, 10, 4));
+		imageGrid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, new Thickness(10, 35, 10, 4));
 		imageGrid.SetValue(Grid.ColumnDefinitionsProperty, new ColumnDefinitionCollection(
 			new ColumnDefinition(new GridLength(100)),
 			new ColumnDefinition(GridLength.Star)));
@@ -152,7 +152,7 @@ public partial class ClaimEntryView : ContentPage
 		successViewStack.Children.Add(imageGrid);
 
 		var entriesStack = new NonClickableStackLayout();
-		entriesStack.SetValue(Layout.PaddingProperty, new Thickness(20, 10, 20, 0));
+		entriesStack.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, new Thickness(20, 10, 20, 0));
 		entriesStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
 		AutomationProperties.SetIsInAccessibleTree(entriesStack, false);
 		entriesStack.SetValue(View.VerticalOptionsProperty, LayoutOptions.FillAndExpand);

@@ -7,7 +7,7 @@ namespace GalraFen.TORVEMEX.Views;
 
 public partial class ClaimEntryView : ContentPage
 {
-    private sealed partial class AutoCompleteEntryTemplate
+    internal sealed partial class AutoCompleteEntryTemplate
     {
         internal object LoadDataTemplate()
         {

@@ -1,5 +1,6 @@
 using GalraFen.Core.Controls.Elements;
 using GalraFen.TORVEMEX.Controls.Elements;
+using ImageDatePickerView = GalraFen.TORVEMEX.Controls.Elements.ImageDatePickerView;
 
 namespace GalraFen.TORVEMEX.Views;
 
@@ -14,7 +15,7 @@ public partial class ClaimPaymentProvider : ContentPage
 	/// Each call builds a fresh date picker per item, so no two items share a view; future dates
 	/// are blocked and vertical padding is fixed here.
 	/// </summary>
-	private static DataTemplate CreateDatePickerTemplate() => new DataTemplate(() =>
+	internal static DataTemplate CreateDatePickerTemplate() => new DataTemplate(() =>
 	{
 		var datePicker = new ImageDatePickerView()
 		{

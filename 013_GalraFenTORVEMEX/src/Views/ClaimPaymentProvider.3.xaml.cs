@@ -14,7 +14,7 @@ namespace GalraFen.TORVEMEX.Views
         /// Loads the data template.
         /// </summary>
         /// <returns>The picker entry view bound to the field.</returns>
-        private static object LoadDataTemplate()
+        internal static object LoadDataTemplate()
         {
             // A fresh view is built per call, so each field gets its own bindings.
             var stack = new PickerEntryView()

@@ -16,7 +16,7 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
     private NonClickableStackLayout RowExpantion;
     private StackLayout ReviewDetailsTermsConditionsLink;
 
-    public HSAContributionReviewDetailsView(ReviewDetailsViewModel viewModel) : base(viewModel)
+    public HSAContributionReviewDetailsView(ReviewDetailsViewModel viewModel) : base(null)
     {
         // InitializeComponent creates RowExpantion and ReviewDetailsTermsConditionsLink, so it
         // must run before they are used below.
@@ -25,7 +25,7 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
         // ReviewDetails and later list changes are not shown.
         RowExpantion.Children.Clear();
         // When ReviewDetails is null the lifted comparison is false and no rows are added.
-        for (int i = 0; i < viewModel.ReviewDetails?.RowExpantion.RowDescriptionList.Count; i++)
+        for (int i = 0; i < viewModel.ReviewDetails?.RowExpantion.RowDescriptionList.Length; i++)
         {
             RowTemplate rowTemplate = new RowTemplate(viewModel.ReviewDetails?.RowExpantion.RowDescriptionList[i], false);
             RowExpantion.Children.Add(rowTemplate);
@@ -194,7 +194,7 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
         };
         rowDescriptionList.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("ReviewDetails.RowExpantion.RowDescriptionList"));
         AutomationProperties.SetIsInAccessibleTree(rowDescriptionList, false);
-        BindableLayout.SetItemTemplate(rowDescriptionList, new DataTemplate(CreateRowDescriptionTemplate));
+        BindableLayout.SetItemTemplate(rowDescriptionList, CreateDescriptionTemplate());
         RowExpantion.Children.Add(rowDescriptionList);
 
         accordionView.AccordionContentView = RowExpantion;
