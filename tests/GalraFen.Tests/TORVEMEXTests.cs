@@ -8,6 +8,7 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Services;
 using GalraFen.Host;
+using GalraFen.TORVEMEX.Extensions;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Services;
 using GalraFen.TORVEMEX.ViewModels;
@@ -15,14 +16,29 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
+using Pages = GalraFen.Core.Constants.Pages.TORVEMEXModule;
+
 namespace GalraFen.Tests;
 
 // The TORVEMEX module over Core's HTTP stack, signed in (jrivera) to the backend stand-in started
 // in-process; the app's settings are loaded and pointed at it. Navigation records the routes taken.
 [CollectionDefinition(nameof(TORVEMEXTests), DisableParallelization = true)]
 [Collection(nameof(TORVEMEXTests))]
-public class TORVEMEXTests : IAsyncLifetime
+public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend>
 {
+    // One server for the class: the app keeps the pre-auth widget (and the URLs it hands out) for
+    // the process. Each test signs in again, so each has its own session data.
+    public sealed class Backend : IAsyncLifetime
+    {
+        public WebApplication Server;
+        public async Task InitializeAsync()
+        {
+            Server = BackendServer.Create(Array.Empty<string>(), "http://127.0.0.1:0");
+            await Server.StartAsync();
+        }
+        public async Task DisposeAsync() => await Server.DisposeAsync();
+    }
+
     sealed class Navigation : INavigationService
     {
         public readonly List<(string Route, INavigationParameters Parameters)> Routes = new();
@@ -52,16 +68,24 @@ public class TORVEMEXTests : IAsyncLifetime
         public void SetUserId(string userId) { }
     }
 
+    // The screen orientation is the Android host's (004's platform service): here it stays portrait.
+    sealed class Orientation : IDeviceOrientationService
+    {
+        public void LockOrientation(DeviceOrientation orientation) { }
+        public DeviceOrientation GetOrientation() => DeviceOrientation.portraitOnly;
+        public void ResetOrientation() { }
+    }
+
     readonly Navigation _navigation = new();
-    WebApplication _server;
+    readonly Backend _backend;
     ServiceProvider _provider;
+
+    public TORVEMEXTests(Backend backend) => _backend = backend;
 
     public async Task InitializeAsync()
     {
         AndroidDevice.Install();
-        _server = BackendServer.Create(Array.Empty<string>(), "http://127.0.0.1:0");
-        await _server.StartAsync();
-        var url = _server.Urls.First() + "/";
+        var url = _backend.Server.Urls.First() + "/";
 
         var services = new ServiceCollection();
         services.AddSingleton<IAppServices, AppServices>().AddSingleton<IGlobalService, GlobalService>()
@@ -69,6 +93,7 @@ public class TORVEMEXTests : IAsyncLifetime
             .AddSingleton<ICacheService, CacheService>().AddSingleton<IMessagingService, MessagingService>()
             .AddSingleton<IEnvironmentService, EnvironmentService>().AddSingleton<IDeveloperService, DeveloperService>()
             .AddSingleton<INavigationService>(_navigation).AddSingleton<VeltaRia, TelroBex>().AddSingleton<IFirebaseAnalytics, Analytics>()
+            .AddSingleton<IDeviceOrientationService, Orientation>()
             .AddSingleton<IHttpClientService, HttpClientService>().AddSingleton<ICustomRequestProvider, CustomRequestProvider>()
             .AddSingleton<ICustomHttpClient, CustomHttpClient>().AddSingleton<ICommonServices, CommonServices>()
             // Core's registrations (CoreModules) aren't built yet; sign-in, analytics and Pendo aren't used here.
@@ -90,10 +115,10 @@ public class TORVEMEXTests : IAsyncLifetime
         GlobalSettings.Instance.MidevoPersonSessionToken = (await http.SendAsync(logon)).Headers.GetValues("midevoPersonSessionToken").First();
     }
 
-    public async Task DisposeAsync()
+    public Task DisposeAsync()
     {
         GlobalSettings.Instance.MidevoPersonSessionToken = string.Empty;
-        await _server.DisposeAsync();
+        return Task.CompletedTask;
     }
 
     T ViewModel<T>() => ActivatorUtilities.CreateInstance<T>(_provider);
@@ -115,7 +140,7 @@ public class TORVEMEXTests : IAsyncLifetime
 
         activity.ShowFilterPageCommand.Execute(null);
         var (route, parameters) = _navigation.Routes.Last();
-        Assert.Equal(Core.Constants.Pages.TORVEMEXModule.FilterActivityView, route);
+        Assert.Equal(Pages.FilterActivityView, route);
         var filter = ViewModel<FilterActivityViewModel>();
         filter.Initialize(parameters);
         filter.SelectedStatus = new(filter.StatusGroup.Where(x => x.Label == "Paid"));
@@ -124,6 +149,61 @@ public class TORVEMEXTests : IAsyncLifetime
         activity.OnNavigatedTo(_navigation.Routes.Last().Parameters);
         await WaitFor(() => activity.ResultText == "2 results");
         Assert.Equal(new[] { "TX-5001", "TX-5004" }, activity.FilteredActivities.Select(x => x.TransactionId));
+    }
+
+    // A claim from its form through validation, a receipt uploaded and deleted (and one kept),
+    // the signature and the review to its submission, which then shows in the plan's activity.
+    [Fact]
+    public async Task ClaimGoesFromFormToSubmission()
+    {
+        var entry = ViewModel<ClaimEntryViewModel>();
+        entry.PlanId = "HSA-1001";
+        entry.PlanType = "HSA";
+        entry.PlanAdministrator = "TORVEMEX";
+        await entry.FetchDataAsync(CancellationToken.None);
+        foreach (var field in entry.EntryList)
+        {
+            field.SelectedDate = new DateTime(2025, 4, 2);
+            field.SelectedItem = new ValidValue { DisplayName = field.OriginalFieldName == "claim_amount" ? "60.00" : "Eye exam" };
+        }
+        entry.ValidateClaimCommand.Execute(null);
+        await WaitFor(() => _navigation.Routes.Any(x => x.Route.EndsWith(Pages.ClaimDocUploadView)));
+
+        // The claim options screen keeps the plan's administrator: a TORVEMEX plan keeps documents on the server.
+        var storage = _provider.GetService<IStorageService>();
+        await storage.SavePlanAdministatorAsync("TORVEMEX");
+        var upload = ViewModel<ClaimDocUploadViewModel>();
+        await upload.FetchDataAsync(CancellationToken.None);
+        foreach (var name in new[] { "receipt.pdf", "invoice.pdf" })
+        {
+            var path = Path.Combine(Path.GetTempPath(), name);
+            File.WriteAllBytes(path, "%PDF-1.4 receipt"u8.ToArray());
+            var count = upload.AttachedDocList?.Count ?? 0;
+            upload.UploadFilesCommand.Execute(new AttachedDocument(path, null, null));
+            await WaitFor(() => upload.AttachedDocList?.Count == count + 1);
+        }
+        upload.DocumentDeleteCommand.Execute(upload.AttachedDocList.Single(x => x.FileName == "invoice.pdf"));
+        await WaitFor(() => upload.AttachedDocList.Count == 1);
+        upload.SubmitCommand.Execute(null);
+        await WaitFor(() => _navigation.Routes.Last().Route == Pages.ReviewClaimView);
+
+        var signature = ViewModel<ClaimSignatureViewModel>();
+        signature.IsDrawOpen = false;
+        signature.CapturedScreen = "signed"u8.ToArray();
+        signature.TypeDoneCommand.Execute(null);
+        await WaitFor(() => _navigation.Routes.Last().Route == Pages.ClaimSignatureSuccessView);
+
+        var review = ViewModel<ReviewClaimViewModel>();
+        await review.FetchDataAsync(CancellationToken.None);
+        Assert.Contains(review.ListFormEntry, x => x.Description == "$60.00");
+        review.SubmitCommand.Execute(null);
+        await WaitFor(() => _navigation.Routes.Last().Route == Pages.ClaimSubmissionView);
+
+        var submission = ViewModel<ClaimSubmissionViewModel>();
+        await submission.FetchDataAsync(CancellationToken.None);
+        Assert.EndsWith("for $60.00 is in review.", submission.SuccessDescription);
+        var activity = await _provider.GetService<IReimbursementsService>().GetAccountActivityWidgetAsync("HSA-1001", "HSA", null, null, CancellationToken.None, true);
+        Assert.Contains(activity.Module.Activities, x => x.TransactionFormattedAmount == "$60.00" && x.Status.Name == "Submitted");
     }
 
     static async Task WaitFor(Func<bool> condition)
