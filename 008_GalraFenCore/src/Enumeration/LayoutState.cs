@@ -15,6 +15,8 @@ namespace GalraFen.Core.Enumeration
         Empty,
         Hide,
         Custom,
+        NoDataAvailable,
+        InternetConnection,
         // Names the module view models set for the states above.
         Loaded = Success,
         Completed = Success,

@@ -19,6 +19,7 @@ using System.Threading.Tasks;
 #endregion
 
 namespace GalraFen.HM.ViewModels;
+using Constants = GalraFen.Core.Constants.AppConstants.CountConstants;
 
 /// <summary>
 /// Shows numbered driving steps to a provider address, or a no-route message when the address,
@@ -141,7 +142,7 @@ public class DirectionsViewModel : ViewModelBase
 
 	public override async Task FetchDataAsync(CancellationToken cancellationToken)
 	{
-		FetchPageDataLayoutState = LayoutState.Loading;
+		FetchPageDataLayoutState = Core.Enumeration.LayoutState.Loading;
 
 		// ConfigureAwait(false) means the following property sets and GetDirections may resume off
 		// the captured context.
@@ -152,7 +153,7 @@ public class DirectionsViewModel : ViewModelBase
 		AboutText = string.IsNullOrEmpty(commonTexts.AboutText) ? ", About" : ", " + commonTexts.AboutText;
 
 		await GetDirections(navParameter);
-		FetchPageDataLayoutState = LayoutState.Success;
+		FetchPageDataLayoutState = Core.Enumeration.LayoutState.Success;
 	}
 
 	public override void OnNavigatedTo(INavigationParameters parameters)

@@ -232,7 +232,7 @@ namespace GalraFen.HM.ViewModels
                         IsResultsNotAvailable = false;
                         // Every favourite gets the same ProviderQuickActions reference before the
                         // collections are built.
-                        response?.favorites.ForEach(q =>
+                        response?.favorites.ToList().ForEach(q =>
                         {
                             q.ProviderQuickActions = ProviderQuickActions;
                         });
@@ -313,7 +313,7 @@ namespace GalraFen.HM.ViewModels
                 link.LinkHref = SelectedProvider;
                 link.LinkType = "phone";
                 var linkAnalytics = new AnalyticsModel { Action = "Dialer", Label = link.LinkDisplayText, EventID = "health_nav_event" };
-                await InternalProcessLink(link, null, linkAnalytics, IsMemberBenefits: false).ConfigureAwait(true);
+                await InternalProcessLink(link, null, linkAnalytics).ConfigureAwait(true);
 
             }
             catch (Exception exception)

@@ -3,16 +3,12 @@ namespace GalraFen.HM.Views;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.HM.Controls;
-using GalraFen.HM.Enums;
-using GalraFen.HM.Model;
-using GalraFen.HM.Services.Implementation;
 using CommunityToolkit.Maui.Behaviors;
-using CommunityToolkit.Maui.Views;
 using Plugin.ImageEdit.Abstractions;
 using System.Linq;
 using System.Threading.Tasks;
 
-public partial class FindADoctorView : BaseModalView
+public partial class FindADoctorView : Core.Views.BaseModalView
 {
     CancellationTokenSource validationcancelToken;
 

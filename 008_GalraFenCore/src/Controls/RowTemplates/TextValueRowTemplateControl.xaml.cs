@@ -27,12 +27,12 @@ public partial class TextValueRowTemplateControl : RowTemplateBase
             BindingContext = texvalue_vm;
             // ConfigureAwait(true) keeps the continuation on the UI thread, since bindings update
             // after loading.
-            _ = await texvalue_vm.GetRowModuleDataAsync(rowModuleData).ConfigureAwait(true);
+            await texvalue_vm.GetRowModuleDataAsync(rowModuleData).ConfigureAwait(true);
         }
         catch (Exception ex)
         {
             // Errors are logged rather than rethrown.
-            _ = LogUtil.Instance.Error(LoggerName, ex);
+            LogUtil.Instance.Error(LoggerName, ex);
         }
     }
 }
