@@ -7,20 +7,12 @@ using CommunityToolkit.Mvvm.Input;
 
 namespace GalraFen.TORVEMEX.Controls;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class DocumentSelectorView : ContentView
 {
     private DocumentSelectorView DocumentSelector;
     private Label fileSizeLimitLabel;
     private DocumentListView documentListView;
     private Button DeleteAllDocButton;
-
-	public DocumentSelectorView()
-    {
-		InitializeComponent();
-        LocalCameraClickedCommand = new AsyncRelayCommand(TakePhoto);
-        LocalAttachedDocClickedCommand = new AsyncRelayCommand(AttachedDocClicked);
-    }
 
     private void InitializeComponent()
     {
@@ -257,11 +249,11 @@ public partial class DocumentSelectorView : ContentView
                 }
                 else
                 {
-                    ((DocumentSelectorViewModel)BindingContext).LogManager.Log(ExtendedLogLevel.Warning, $"File Added. Size = {fileSizeInKB}. Current Total = {ComponentDataState.CurrentPayload.Documents.Select(a => a.SizeInKilobytesAmount).Sum() + fileSizeInKB}", null);
+                    ((DocumentSelectorViewModel)BindingContext).LogManager.Log(ExtendedLogLevel.Warning, $"File Added. Size = {fileSizeInKB}. Current Total = {docViewModel.Documents.Select(a => a.SizeInKilobytesAmount).Sum() + fileSizeInKB}", null);
                     var fileName = result.FileName;
 
                     // Check if file already added
-                    bool fileAdded = ComponentDataState.CurrentPayload.Documents.Any(a =>
+                    bool fileAdded = docViewModel.Documents.Any(a =>
                     {
                         return a.Name == fileName;
                     });

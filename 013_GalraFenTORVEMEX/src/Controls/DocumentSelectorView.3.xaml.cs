@@ -15,12 +15,6 @@ public partial class DocumentSelectorView : ContentView
     public static readonly BindableProperty DocumentUploadDataProperty =
         BindableProperty.Create(nameof(DocumentUploadData), typeof(DocumentUploadModel), typeof(DocumentSelectorView), null, BindingMode.TwoWay);
 
-    public DocumentUploadModel DocumentUploadData
-    {
-        get => (DocumentUploadModel)GetValue(DocumentUploadDataProperty);
-        set => SetValue(DocumentUploadDataProperty, value);
-    }
-
     /// <summary>
     /// The value is a collection instance. Adding or removing items raises CollectionChanged on
     /// that same instance, not a property change. Only assigning a new collection is pushed back
@@ -30,36 +24,14 @@ public partial class DocumentSelectorView : ContentView
         BindableProperty.Create(nameof(AttachedFiles), typeof(ObservableCollection<AttachedDocument>), typeof(DocumentSelectorView), null, BindingMode.TwoWay);
 
     /// <summary>
-    /// This is null until the page binds or assigns a collection, so callers must check it before
-    /// adding items.
-    /// </summary>
-    public ObservableCollection<AttachedDocument> AttachedFiles
-    {
-        get => (ObservableCollection<AttachedDocument>)GetValue(AttachedFilesProperty);
-        set => SetValue(AttachedFilesProperty, value);
-    }
-
-    /// <summary>
     /// The propertyChanged callback runs ScannerConfigurationChanged only when the new value
     /// differs from the old one. Setting the same instance again does not rerun it.
     /// </summary>
     public static readonly BindableProperty ScannerConfigurationProperty =
         BindableProperty.Create(nameof(ScannerConfiguration), typeof(DocumentScannerConfiguration), typeof(DocumentSelectorView), null, BindingMode.OneWay,propertyChanged:ScannerConfigurationChanged);
 
-    public DocumentScannerConfiguration ScannerConfiguration
-    {
-        get => (DocumentScannerConfiguration)GetValue(ScannerConfigurationProperty);
-        set => SetValue(ScannerConfigurationProperty, value);
-    }
-
     public static readonly BindableProperty FileSizeProperty =
      BindableProperty.Create(nameof(FileSize), typeof(string), typeof(DocumentListView), null, BindingMode.TwoWay);
-
-    public string FileSize
-    {
-        get => (string)GetValue(FileSizeProperty);
-        set => SetValue(FileSizeProperty, value);
-    }
 
     /// <summary>
     /// One-way binding, so the page owns the command and the view only invokes it.
@@ -67,41 +39,17 @@ public partial class DocumentSelectorView : ContentView
     public static readonly BindableProperty UploadFileCommandProperty =
        BindableProperty.Create(nameof(UploadFileCommand), typeof(ICommand), typeof(DocumentSelectorView), null, BindingMode.OneWay);
 
-    public ICommand UploadFileCommand
-    {
-        get => (ICommand)GetValue(UploadFileCommandProperty);
-        set => SetValue(UploadFileCommandProperty, value);
-    }
-
     /// <summary>
     /// The view only reads this command. Whatever it clears is decided by the page.
     /// </summary>
     public static readonly BindableProperty DeleteAllDocumentCommandProperty =
         BindableProperty.Create(nameof(DeleteAllDocumentCommand), typeof(ICommand), typeof(DocumentSelectorView), null, BindingMode.OneWay);
 
-    public ICommand DeleteAllDocumentCommand
-    {
-        get => (ICommand)GetValue(DeleteAllDocumentCommandProperty);
-        set => SetValue(DeleteAllDocumentCommandProperty, value);
-    }
-
     public static readonly BindableProperty DocumentDeleteCommandProperty =
        BindableProperty.Create(nameof(DocumentDeleteCommand), typeof(ICommand), typeof(DocumentListView), null, BindingMode.TwoWay);
 
-    public ICommand DocumentDeleteCommand
-    {
-        get => (ICommand)GetValue(DocumentDeleteCommandProperty);
-        set => SetValue(DocumentDeleteCommandProperty, value);
-    }
-
     public static readonly BindableProperty IsDeleteAllButtonVisibleProperty =
       BindableProperty.Create(nameof(IsDeleteAllButtonVisible), typeof(bool), typeof(DocumentListView), false, BindingMode.TwoWay);
-
-    public bool IsDeleteAllButtonVisible
-    {
-        get => (bool)GetValue(IsDeleteAllButtonVisibleProperty);
-        set => SetValue(IsDeleteAllButtonVisibleProperty, value);
-    }
 
     /// <summary>
     /// Button text is supplied by the page. It is null unless bound, so the button shows no label
@@ -110,20 +58,8 @@ public partial class DocumentSelectorView : ContentView
     public static readonly BindableProperty UploadDocumentButtonProperty =
       BindableProperty.Create(nameof(UploadDocumentButton), typeof(string), typeof(DocumentListView), null, BindingMode.TwoWay);
 
-    public string UploadDocumentButton
-    {
-        get => (string)GetValue(UploadDocumentButtonProperty);
-        set => SetValue(UploadDocumentButtonProperty, value);
-    }
-
     public static readonly BindableProperty UseCameraButtonProperty =
       BindableProperty.Create(nameof(UseCameraButton), typeof(string), typeof(DocumentListView), null, BindingMode.TwoWay);
-
-    public string UseCameraButton
-    {
-        get => (string)GetValue(UseCameraButtonProperty);
-        set => SetValue(UseCameraButtonProperty, value);
-    }
 
     /// <summary>
     /// This option applies only to plan administrators. The page sets it, and the view does not
@@ -132,9 +68,4 @@ public partial class DocumentSelectorView : ContentView
     public static readonly BindableProperty IsPlanAdministrator_TORVEMEXProperty =
      BindableProperty.Create(nameof(IsPlanAdministrator_TORVEMEX), typeof(bool), typeof(DocumentListView), null, BindingMode.TwoWay);
 
-    public bool IsPlanAdministrator_TORVEMEX
-    {
-        get => (bool)GetValue(IsPlanAdministrator_TORVEMEXProperty);
-        set => SetValue(IsPlanAdministrator_TORVEMEXProperty, value);
-    }
 }

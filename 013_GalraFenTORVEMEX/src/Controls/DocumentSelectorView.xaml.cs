@@ -166,7 +166,7 @@ namespace GalraFen.TORVEMEX.Controls
             }
             // A "Started" usage event is logged every time the view is constructed, whether or not
             // anything is uploaded later.
-            UsageLogging.Instance.UsageEventAsync("Submission", "Started", "Upload Document Or Image Flow", additionalInfo, source: "document_upload_event");
+            UsageLogging.Instance.UsageEventAsync("Submission", "Started", "Upload Document Or Image Flow", additionalInfo, eventId: "document_upload_event");
         }
 
         #region Events
@@ -204,7 +204,7 @@ namespace GalraFen.TORVEMEX.Controls
                 {
                     if (await CommonUtil.CheckPermissionGranted<Permissions.Camera>(additionalInfo))
                     {
-                        UsageLogging.Instance.UsageEventAsync("Submission", "Started", "Capture Image Functionality", additionalInfo, source: "document_upload_event");
+                        UsageLogging.Instance.UsageEventAsync("Submission", "Started", "Capture Image Functionality", additionalInfo, eventId: "document_upload_event");
                         Console.WriteLine("******************** IsConfigInitilized " + IsConfigInitilized.ToString());
 
                         // When no configuration was bound, or its initialization has not finished
@@ -232,13 +232,13 @@ namespace GalraFen.TORVEMEX.Controls
                                 // waiting for that dispatch to run.
                                 MainThread.BeginInvokeOnMainThread(() =>
                                 {
-                                    AddFileInCollection(new AttachedDocument(imagePath));
+                                    AddFileInCollection(new AttachedDocument(imagePath, null, null));
                                 });
-                                UsageLogging.Instance.UsageEventAsync("Submission", "Success", "Capture Image Functionality", additionalInfo, source: "document_upload_event");
+                                UsageLogging.Instance.UsageEventAsync("Submission", "Success", "Capture Image Functionality", additionalInfo, eventId: "document_upload_event");
                             }
                         }
                         else
-                            UsageLogging.Instance.UsageEventAsync("Submission", "Failed", "Capture Image Functionality", additionalInfo, source: "document_upload_event");
+                            UsageLogging.Instance.UsageEventAsync("Submission", "Failed", "Capture Image Functionality", additionalInfo, eventId: "document_upload_event");
                     }
                     else
                     {
@@ -280,7 +280,7 @@ namespace GalraFen.TORVEMEX.Controls
                     }
                     if (isGranted)
                     {
-                        UsageLogging.Instance.UsageEventAsync("Submission", "Started", "Upload Document Or Image Functionality", additionalInfo, source: "document_upload_event");
+                        UsageLogging.Instance.UsageEventAsync("Submission", "Started", "Upload Document Or Image Functionality", additionalInfo, eventId: "document_upload_event");
                         var filePickerOptions = new PickOptions();
 
                         // Unless the user is a plan administrator, the picker is limited to the
@@ -305,7 +305,7 @@ namespace GalraFen.TORVEMEX.Controls
                         }
                         else
                         {
-                            UsageLogging.Instance.UsageEventAsync("Submission", "Failed", "Upload Document Or Image Functionality", additionalInfo, source: "document_upload_event");
+                            UsageLogging.Instance.UsageEventAsync("Submission", "Failed", "Upload Document Or Image Functionality", additionalInfo, eventId: "document_upload_event");
                         }
                     }
                     else

@@ -100,7 +100,7 @@ public partial class ReviewClaimView : ContentPage
 		addNoteFrame.SetBinding(AutomationProperties.HelpTextProperty, new Binding("AddNoteButtonText"));
 		AutomationProperties.SetIsInAccessibleTree(addNoteFrame, true);
 		addNoteFrame.BackgroundColor = Colors.Transparent;
-		addNoteFrame.SetDynamicResource(Frame.BorderColorProperty, "primarybutton");
+		addNoteFrame.SetDynamicResource(Microsoft.Maui.Controls.Frame.BorderColorProperty, "primarybutton");
 		addNoteFrame.CornerRadius = 26f;
 		addNoteFrame.SetBinding(ClickableCustomFrame.A11yClickableCommandProperty, new Binding("AddNoteCommand"));
 		addNoteFrame.SetBinding(ClickableCustomFrame.A11yClickableCommandParamProperty, new Binding("."));
