@@ -105,6 +105,8 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         EnvironmentEnum.Default.LoadGlobalSettings();
         EnvironmentEnum.Default.LoadDeveloperSettings().WireMockWrapperEndpoint = url + "wiremock/";
         Core.Util.CoreUtility._coreServices = _provider.GetService<ICoreServices>();
+        // The API cache is the process's and keys answers by path only: a new sign-in starts without it, as at logoff.
+        _provider.GetService<ICustomHttpClient>().ClearApiCache();
         LogSettings.Instance.AdditionalInfo ??= new AdditionalInfo("TORVEMEX", null, null, null, null);
 
         // Sign in as the app does after the sign-in SDK: its token opens a session at logon.
