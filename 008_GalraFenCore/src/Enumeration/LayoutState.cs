@@ -13,7 +13,9 @@ namespace GalraFen.Core.Enumeration
         Success,
         Error,
         Empty,
-        Hide
+        Hide,
+        NoData,
+        Custom
     }
 }
 
