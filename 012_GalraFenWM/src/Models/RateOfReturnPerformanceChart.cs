@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GalraFen.Core.Models.Common;
 namespace GalraFen.WM.Models
 {
     /// <summary>

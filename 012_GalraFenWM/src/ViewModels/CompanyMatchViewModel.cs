@@ -189,7 +189,7 @@ namespace GalraFen.WM.ViewModels
                     IsMultiTier = true;
                     // Each tier object is changed in place, so the shared CompanyMatch sees the
                     // display text too.
-                    _companyMatchDetail.MatchTiers.ForEach(x =>
+                    Array.ForEach(_companyMatchDetail.MatchTiers, x =>
                     {
                         if (x.IsMatchInPercent)
                         {

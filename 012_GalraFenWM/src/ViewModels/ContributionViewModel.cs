@@ -4,7 +4,6 @@ using GalraFen.Core.Enumeration;
 using GalraFen.Core.Events;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.LocalizationResources;
 using GalraFen.Core.Models;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Util;
@@ -343,12 +342,12 @@ namespace GalraFen.WM.ViewModels
                         case "companymatch":
                             UsageLogging.Instance.UsageEventAsync("Internal Link", "Contribution Select", paramteres);
                             parameters.Add("companymatch", ContributionScreen?.CompanyMatch);
-                            await NavigationService.TryNavigateAsync(GalraFen.Core.Constants.Pages.WMModule.CompanyMatchView, parameters,isForwardsNavigation:false, animated: true, useModalNavigation: false, isModal:false, isSelection:false).ConfigureAwait(true);
+                            await NavigationService.TryNavigateAsync(GalraFen.Core.Constants.Pages.WMModule.CompanyMatchView, parameters, animation: true).ConfigureAwait(true);
                             break;
                         case "paycheck":
                             UsageLogging.Instance.UsageEventAsync("Internal Link", "Contribution Select", paramteres);
                             parameters.Add("paycheck", ContributionScreen?.EstimatedPayCheckDeductions);
-                            await NavigationService.TryNavigateAsync(GalraFen.Core.Constants.Pages.WMModule.PaycheckDeductionView, parameters, isForwardsNavigation: false, animated: true, useModalNavigation: false, isModal: false, isSelection: false).ConfigureAwait(true);
+                            await NavigationService.TryNavigateAsync(GalraFen.Core.Constants.Pages.WMModule.PaycheckDeductionView, parameters, animation: true).ConfigureAwait(true);
                             break;
                         default:
                             // Any parameter other than "companymatch" or "paycheck" must be a
@@ -373,7 +372,7 @@ namespace GalraFen.WM.ViewModels
                             if (contributionChild?.IsAnnualIncreaseSupported == true)
                             {
                                 parameters.Add("contribution", contributionChild);
-                                await NavigationService.TryNavigateAsync(GalraFen.Core.Constants.Pages.WMModule.ContributionDetailView, parameters, isForwardsNavigation: false, animated: true, useModalNavigation: false, isModal: false, isSelection: false).ConfigureAwait(true);
+                                await NavigationService.TryNavigateAsync(GalraFen.Core.Constants.Pages.WMModule.ContributionDetailView, parameters, animation: true).ConfigureAwait(true);
                             }
                             break;
                     }

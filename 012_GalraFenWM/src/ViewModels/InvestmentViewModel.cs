@@ -11,7 +11,6 @@ using GalraFen.Core.Enumeration;
 using GalraFen.Core.Events;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.LocalDb;
 using GalraFen.Core.Models;
 using GalraFen.Core.Models.Cards;
 using GalraFen.Core.PubSub;
@@ -173,7 +172,7 @@ namespace GalraFen.WM.ViewModels
 
             // Unsubscribes the blur handler when the page disappears. It is not subscribed in this
             // class.
-            PubSubManager.Instance.EventUnSubscriber<EVENT_RESIGN_ACTIVATION, bool>(BlurOutRequested);
+            PubSubManager.Instance.EventUnSubscriber<bool, EVENT_RESIGN_ACTIVATION>(this);
         }
 
 

@@ -356,14 +356,14 @@ namespace GalraFen.WM.ViewModels
                     }
                     else
                     {
-                        var formattedPhoneNumber = string.Format(GalraFen.Core.LineChart.Constants.WM.PhoneNumberNode, RetirementTrackerDetails.TrackerDescriptionText, RetirementTrackerDetails.TrackerPhoneNumberText);
+                        var formattedPhoneNumber = string.Format(GalraFen.Core.Constants.WelriTix.WM.PhoneNumberNode, RetirementTrackerDetails.TrackerDescriptionText, RetirementTrackerDetails.TrackerPhoneNumberText);
                         RetirementTrackerDetails.FormattedTrackerDescription = formattedPhoneNumber;
 
                         // Puts each character of the number on its own line so a screen reader
                         // reads it digit by digit instead of as one large number; the on-screen
                         // text keeps the plain number.
                         var alphaNumericPhoneNumber = string.Join(Environment.NewLine, RetirementTrackerDetails.TrackerPhoneNumberText?.ToCharArray());
-                        text = string.Format(GalraFen.Core.LineChart.Constants.WM.PhoneNumberNode, RetirementTrackerDetails.TrackerDescriptionText, alphaNumericPhoneNumber);
+                        text = string.Format(GalraFen.Core.Constants.WelriTix.WM.PhoneNumberNode, RetirementTrackerDetails.TrackerDescriptionText, alphaNumericPhoneNumber);
                     }
                     // Hyphens are removed from the spoken text only, after both branches, so the
                     // reader does not voice them.

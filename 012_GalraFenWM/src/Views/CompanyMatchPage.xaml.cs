@@ -1,9 +1,6 @@
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.ViewModels;
-using GalraFen.Core.Enums;
-using GalraFen.Core.DTO;
 using GalraFen.Core.Views;
-using GalraFen.Core.ViewModels.ViewModelWM;
 using GalraFen.WM.ViewModels;
 using GalraFen.Core;
 using Microsoft.Maui.Layouts;

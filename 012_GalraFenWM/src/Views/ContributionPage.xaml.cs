@@ -4,7 +4,6 @@ using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Controls.Views;
 using GalraFen.Core.Skeletons;
-using GalraFen.Core.Utils;
 using GalraFen.Core.ViewModels;
 using GalraFen.Core.Views;
 using FFImageLoading.Maui;
@@ -171,7 +170,7 @@ public partial class ContributionPage : BaseModalView
         showListTrigger.Setters.Add(new Setter { Property = VisualElement.IsVisibleProperty, Value = true });
         investmentList.Triggers.Add(showListTrigger);
 
-        var contributionItemTemplate = new ContributionItemTemplate { root = this };
+        var contributionItemTemplate = new bi { root = this };
         BindableLayout.SetItemTemplate(investmentList, new DataTemplate(contributionItemTemplate.LoadDataTemplate));
         frameLayout.Children.Add(investmentList);
 

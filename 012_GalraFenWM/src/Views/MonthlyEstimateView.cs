@@ -1,4 +1,3 @@
-using GalraFen.Core.Enums;
 using GalraFen.Core.Views;
 using GalraFen.WM.ViewModels;
 using MauiPopup;

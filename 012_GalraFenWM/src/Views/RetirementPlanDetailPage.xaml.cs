@@ -7,10 +7,8 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Controls.Layout;
-using GalraFen.WM.Helpers;
 using System.Text.Json;
 using GalraFen.WM.Services;
-using GalraFen.WM.WelriTix;
 using GalraFen.Core.Skeletons;
 
 namespace GalraFen.WM.Views;

@@ -226,7 +226,7 @@ public partial class RetirementTrackerView : BaseModalView
             Binding = new Binding("IconVisible"),
             Value = "True"
         };
-        iconVisibleTrigger.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0) });
+        iconVisibleTrigger.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Layout.PaddingProperty, Value = new Thickness(0) });
         iconVisibleTrigger.Setters.Add(new Setter
         {
             Property = VisualElement.BackgroundColorProperty,

@@ -181,7 +181,7 @@ namespace GalraFen.WM.ViewModels.Ira
                     var navigationParams = new NavigationParameters();
                     navigationParams.Add("OpenFromIraLanding", true);
                     ((GlobalSettingsRefactor)GlobalSettings.Instance).IraRefreshDashboard = true;
-                    await InternalProcessLink(IraLandingPageData.OpenSydaToLink, navigationParams).ConfigureAwait(true);
+                    await InternalProcessLink(IraLandingPageData.OpenMidevoIRALink, navigationParams).ConfigureAwait(true);
                     GlobalSettings.Instance.IsOpenIraBtnTap = false;
                     // Marks the popup as accepted so the Open button skips the privacy dialog from
                     // now on.
@@ -230,7 +230,7 @@ namespace GalraFen.WM.ViewModels.Ira
             {
                 // Only an Unknown orientation selects portrait here; any known orientation selects
                 // landscape.
-                if (ServiceResolver.Resolve<IDeviceOrientationService>().GetOrientation().Equals(DeviceOrientation.Unknown))
+                if (ServiceResolver.Resolve<IDeviceOrientationService>().GetOrientation().Equals(DeviceOrientation.Undefined))
                 {
                     GlobalSettings.Instance.IsIraLandscape = false;
                     ShowPortraitView = true;
@@ -301,14 +301,14 @@ namespace GalraFen.WM.ViewModels.Ira
                 IraLandingPageData = results;
                 if (IraLandingPageData != null)
                 {
-                    Title = IraLandingPageData?.SydaToTitleText;
-                    HeaderText = IraLandingPageData?.SydaToPlanYourFutureText;
-                    BodyText = IraLandingPageData?.SydaToSaveRetirementText;
-                    OpenIraBtnText = IraLandingPageData?.OpenSydaToLink?.LinkDisplayText;
-                    LearMoreBtnText = IraLandingPageData?.LearnMoreSydaToLink?.LinkDisplayText;
+                    Title = IraLandingPageData?.MidevoIRATitleText;
+                    HeaderText = IraLandingPageData?.MidevoIRAPlanYourFutureText;
+                    BodyText = IraLandingPageData?.MidevoIRASaveRetirementText;
+                    OpenIraBtnText = IraLandingPageData?.OpenMidevoIRALink?.LinkDisplayText;
+                    LearMoreBtnText = IraLandingPageData?.LearnMoreMidevoIRALink?.LinkDisplayText;
                     LandingPageImage = IraLandingPageData?.LandingPageImage;
-                    OpenSydaToLink = IraLandingPageData?.OpenSydaToLink;
-                    LearnMoreSydaToLink = IraLandingPageData?.LearnMoreSydaToLink;
+                    OpenSydaToLink = IraLandingPageData?.OpenMidevoIRALink;
+                    LearnMoreSydaToLink = IraLandingPageData?.LearnMoreMidevoIRALink;
                     // IraLandingPageData is already checked for null, so no null-conditional is
                     // needed here.
                     PopupEligToShow = IraLandingPageData.ShowPrivacyPopup;

@@ -2,10 +2,8 @@ using GalraFen.Core.WelriTix;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Layout;
-using GalraFen.Core.DependencyServices;
 using GalraFen.Core.Skeletons;
-using GalraFen.wm.ViewModels.Ira;
-using CommunityToolkit.Maui.Views;
+using GalraFen.WM.ViewModels.Ira;
 using FFImageLoading.Maui;
 using System.Runtime.CompilerServices;
 
@@ -217,7 +215,7 @@ public partial class IraLandingPage : ContentPage
             Content = content
         };
         frame.SetDynamicResource(VisualElement.BackgroundColorProperty, backgroundKey);
-        frame.SetDynamicResource(Frame.BorderColorProperty, "primarybutton");
+        frame.SetDynamicResource(Microsoft.Maui.Controls.Frame.BorderColorProperty, "primarybutton");
         frame.SetValue(GalraFen.Core.Accessibility.AccessibilityTraitsProperty, GalraFen.Core.Accessibility.AccessibilityTrait.Button);
         frame.SetBinding(ClickableCustomFrame.A11yClickableCommandProperty, commandPath);
         AutomationProperties.SetIsInAccessibleTree(frame, true);

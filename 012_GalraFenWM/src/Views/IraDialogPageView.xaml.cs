@@ -1,0 +1,14 @@
+using GalraFen.Core.Views;
+
+namespace GalraFen.WM.Views;
+
+/// <summary>
+/// The IRA privacy popup; IraDialogViewModel sends the consent and closes it.
+/// </summary>
+public partial class IraDialogPageView : ZennoTix
+{
+    public IraDialogPageView()
+    {
+        InitializeComponent();
+    }
+}
