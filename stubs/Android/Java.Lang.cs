@@ -349,4 +349,10 @@ namespace Java.Lang
 
 		public override string ToString () => JavaHeap.NameOf (Handle) ?? base.ToString ();
 	}
+
+	// Mono.Android converts a string to a java.lang.String peer where a Java object is expected.
+	public partial class Object
+	{
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+	}
 }
