@@ -25,9 +25,6 @@ namespace GalraFen
 {
     public partial class App : Application
     {
-        ILocalNotificationManager notificationManager;
-        private static IServiceProvider serviceProvider;
-        private readonly string _loggerName;
 
         /// <summary>
         /// Routes a shared link by comparing its client id with the stored one. Only one link kind

@@ -12,6 +12,14 @@ namespace Android.Content.PM
 		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
+	public enum ScreenOrientation
+	{
+		Unspecified = -1,
+		Landscape = 0,
+		Portrait = 1,
+		User = 2,
+	}
+
 	// Activity launch mode and handled configuration changes (the values MH's MHSDKActivity names).
 	public enum LaunchMode
 	{

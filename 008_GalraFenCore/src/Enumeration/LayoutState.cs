@@ -14,6 +14,11 @@ namespace GalraFen.Core.Enumeration
         Error,
         Empty,
         Hide,
+        Failed,
+        Failure,
+        Loaded,
+        NoDataAvailable,
+        InternetConnection,
         NoData,
         Custom
     }
