@@ -246,7 +246,7 @@ namespace GalraFen.WM.ViewModels
         {
             // IraLandingData must be non-null here; this dereferences its link text before the
             // dialog closes.
-            UsageLogging.Instance.UsageEventAsync("Internal Link", "Label Click", this.IraLandingData.IraPrivacyPolicyClickHereLink.LinkDisplayText, "Common: Ira Dialog", null, "generic_event");
+            _ = UsageLogging.Instance.UsageEventAsync("Internal Link", "Label Click", this.IraLandingData.IraPrivacyPolicyClickHereLink.LinkDisplayText, "Common: Ira Dialog", null, "generic_event");
             RequestClose?.Invoke(null);
             // The flag is set after the close request, so whoever reacts to the close reads it
             // only if it reacts after this method returns.
@@ -260,7 +260,7 @@ namespace GalraFen.WM.ViewModels
         {
             // The tap is logged even when the checkbox is unticked, so usage records button
             // presses rather than accepted consents.
-            UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", this.IraLandingData.OpenMidevoIRALink.LinkDisplayText, "Common: Ira Dialog", null, "generic_event");
+            _ = UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", this.IraLandingData.OpenMidevoIRALink.LinkDisplayText, "Common: Ira Dialog", null, "generic_event");
             // Consent must be ticked before the acceptance is sent; otherwise the tap does nothing
             // further.
             if (this.CheckboxValue == "NotChecked")
@@ -306,7 +306,7 @@ namespace GalraFen.WM.ViewModels
         /// </summary>
         private void OnCloseTapped()
         {
-            UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Cross Icon", "Common: Ira Dialog", null, "generic_event");
+            _ = UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Cross Icon", "Common: Ira Dialog", null, "generic_event");
             RequestClose?.Invoke(null);
         }
 

@@ -192,7 +192,7 @@ namespace GalraFen.WM.ViewModels
         {
             try
             {
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", "Assumptions", null, null, "generic_event");
+                _ = UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", "Assumptions", null, null, "generic_event");
 
                 NavigationParameters paramaters = new NavigationParameters
                 {
