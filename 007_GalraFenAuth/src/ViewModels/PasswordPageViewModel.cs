@@ -3,15 +3,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using GalraFen.Core.ViewModels;
 using System.Web;
-using GalraFen.Auth.AuthInterface;
 using Microsoft.Maui.Controls;
 using CommunityToolkit.Mvvm.Input;
-using CommunityToolkit.Maui.Extensions;
-using CommunityToolkit.Maui.Platform;
-using CommunityToolkit.Maui.Views;
 using GalraFen.Core.PubSub;
 using GalraFen.Core.Controls.Popups;
-using GalraFen.Core.Frameworks.MVVMFramework;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Extensions;
@@ -19,7 +14,6 @@ using GalraFen.Core.Util;
 using GalraFen.Core.Models;
 using GalraFen.Auth.Models;
 using GalraFen.Auth.Util;
-using GalraFen.Core.Plugins.Bioauth;
 using GalraFen.Auth.Interfaces;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Events;
@@ -29,19 +23,10 @@ using Newtonsoft.Json;
 using Microsoft.Extensions.DependencyInjection;
 using GalraFen.Core;
 using System.Collections.Generic;
-using GalraFen.Core.Util.Enumeration;
-using GalraFen.Auth.IdentityServices.AuthoritativeUserCredential.Interfaces;
-using GalraFen.Core.ErrorManager;
-using GalraFen.Auth.Controls.Popups;
-using GalraFen.Auth.IdentityServices.Common;
-using GalraFen.Auth.Util.API;
 using CommunityToolkit.Maui.Alerts;
 using System.Runtime.CompilerServices;
 using System.Globalization;
-using GalraFen.Auth.Controls.Elements;
-using GalraFen.Core.Interfaces.Auth;
-using GalraFen.Core.Plugins.Bioauth.AuthLauncher;
-using GalraFen.Auth.Enum;
+using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.Auth.ViewModels
 {
@@ -926,7 +911,7 @@ namespace GalraFen.Auth.ViewModels
         public async Task NavToHelpPage()
         {
             // The usage event is not awaited, so navigation does not wait for logging.
-            UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpText, pageName: "Authentication: Authentication Help Screen");
+            UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpText, pagename: "Authentication: Authentication Help Screen");
             await NavigationService.TryNavigateAsync(Constants.Pages.AuthModule.AuthHelpPageView).ConfigureAwait(true);
         }
 
@@ -945,7 +930,7 @@ namespace GalraFen.Auth.ViewModels
             {
                 ChangeUser();
             }         
-           await NavigateToNextAuthPageAsync();
+           await NavigateToNextAuthPageAsync(null);
         }
         /// <summary>
         /// Agreement text tapped command
@@ -1151,7 +1136,7 @@ namespace GalraFen.Auth.ViewModels
                 }
                 // The language is checked here without the loader, since the page already shows
                 // its loading state.
-                await CheckLangauge(enableLoader: false);
+                await CheckLangauge();
             }
             catch (Exception ex)
             {
@@ -1246,7 +1231,7 @@ namespace GalraFen.Auth.ViewModels
             // override page.
             _passwordAuthSession?.SetPassword("");
            // Navigation is fire-and-forget. Failures are only logged.
-           _=NavigationService.TryNavigateAsync(Constants.Pages.AuthModule.OverrideConfigView).AsyncVoidHandle((e) =>
+           NavigationService.TryNavigateAsync(Constants.Pages.AuthModule.OverrideConfigView).AsyncVoidHandle((e) =>
              {
                  
                  LogUtil.Instance.Error(LoggerName, e.Message, "OverrideConfig"); });
@@ -1466,7 +1451,7 @@ namespace GalraFen.Auth.ViewModels
                 // sign-in.
                 if(PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen != null && PreAuthWidgetDetails.PageDisplayContents.LimitLoginScreen.HasLimitLoginReached)
                 {
-                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Password ScreenBiometricLink tapped", pageName:"Authentication: Auth Limit users Screen");
+                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Password ScreenBiometricLink tapped", pagename:"Authentication: Auth Limit users Screen");
                     await RouteToLimitUsersScreen(Constants.Pages.AuthModule.PasswordView);
                     return;
 
@@ -1524,7 +1509,7 @@ namespace GalraFen.Auth.ViewModels
                 // of authenticating.
                 if (PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen?.HasLimitLoginReached == true)
                 {
-                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Password ScreenSignIn button tapped", pageName: "Authentication: Auth Limit users Screen");
+                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Password ScreenSignIn button tapped", pagename: "Authentication: Auth Limit users Screen");
                     await RouteToLimitUsersScreen(Constants.Pages.AuthModule.PasswordView);
                     return;
 
@@ -1625,12 +1610,12 @@ namespace GalraFen.Auth.ViewModels
                 GlobalSettings.Instance.UserName = string.Empty;
                 // The usage event is tagged with the employer selection screen as the destination
                 // page.
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, pageName: "Authentication: Employer Selection Screen");
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, pagename: "Authentication: Employer Selection Screen");
                 await NavigationService.TryNavigateAsync("NavigationPage/" + Constants.Pages.AuthModule.ClientSearchView, null, true, false, false, true).ConfigureAwait(true);
             }
             else
             {
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, pageName: "Authentication: User Name Screen");
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", ChangeText, pagename: "Authentication: User Name Screen");
                 await NavigationService.TryNavigateAsync("NavigationPage/" + Constants.Pages.AuthModule.UsernameView, null, true, false, false, true).ConfigureAwait(true);
             }
         }

@@ -14,11 +14,21 @@ namespace GalraFen.Core.Enumeration
         Error,
         Empty,
         Hide,
-        Failed,
-        Failure,
-        Loaded,
+        Custom,
         NoDataAvailable,
-        InternetConnection
+        InternetConnection,
+        NoData,
+        // Names the module view models set for the states above.
+        Loaded = Success,
+        Completed = Success,
+        Normal = Success,
+        Busy = Loading,
+        Fail = Error,
+        Failed = Error,
+        Failure = Error,
+        ApiFailure = Error,
+        ApiCallFailure = Error,
+        ErrorLayout = Error
     }
 }
 

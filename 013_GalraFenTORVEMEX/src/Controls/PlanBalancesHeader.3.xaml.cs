@@ -3,15 +3,12 @@ namespace GalraFen.TORVEMEX.Controls;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Layouts;
 using GalraFen.Core.Controls;
-using GalraFen.Core.Controls.ButtonGroups;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Skeletons;
-using GalraFen.Core.Skeletons.Interfaces;
 using GalraFen.TORVEMEX.ViewModels;
 
 public partial class PlanBalancesHeader : MelreVel
 {
-	BenefitsOverview model;
 	Rect amountBounds;
 
 	public static readonly BindableProperty PlanBalanceTextProperty = BindableProperty.Create(nameof(PlanBalanceText), typeof(string), typeof(PlanBalancesHeader));
@@ -27,11 +24,6 @@ public partial class PlanBalancesHeader : MelreVel
 	{
 		get => (string)GetValue(PlanBalanceAmountProperty);
 		set => SetValue(PlanBalanceAmountProperty, value);
-	}
-
-	public PlanBalancesHeader()
-	{
-		InitializeComponent();
 	}
 
 	/// <summary>

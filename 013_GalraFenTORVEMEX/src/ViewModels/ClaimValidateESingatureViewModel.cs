@@ -8,7 +8,6 @@ using GalraFen.Core.Util;
 using GalraFen.TORVEMEX.Extensions;
 using GalraFen.TORVEMEX.Interfaces;
 using GalraFen.TORVEMEX.Models;
-using FFImageLoading.Helpers.Gif;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;
@@ -122,7 +121,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 {
                     // Profiling covers only the successful load path, so a null screen result
                     // records no page-load timing.
-                    using (ProfilerUtil.Instance.StartProfiling(CoreConstants.TelemetryType.PAGE_LOAD, Pages.TORVEMEXModule.ClaimValidateESingatureView))
+                    using (ProfilerUtil.Instance.StartProfiling(WelriTix.CoreConstants.TelemetryType.PAGE_LOAD, Pages.TORVEMEXModule.ClaimValidateESingatureView))
                     {
 
 
