@@ -9,17 +9,14 @@ using Microsoft.Maui.Controls;
 
 AndroidDevice.Install (online: !args.Contains ("--offline"));
 AndroidDevice.Launch<MainApplication, MainActivity> ();
-var window = ((Microsoft.Maui.Controls.Application) MauiApplication.Current.Application).Windows[0];
+var shell = (Shell) ((Microsoft.Maui.Controls.Application) MauiApplication.Current.Application).Windows[0].Page;
 
-// The first page is shown once the app's start-up navigation has run (it is not awaited by the App).
-Page page = null;
-for (var i = 0; i < 100; i++) {
-	page = (window.Page as Shell)?.CurrentPage ?? window.Page;
-	if (page is not null && page is not Shell && !(page is NavigationPage { CurrentPage: null }))
-		break;
-	await Task.Delay (100);
-}
-page = page is NavigationPage navigation ? navigation.CurrentPage : page;
+// The first page the start shows (its navigation runs on after the launch returns).
+var landed = new TaskCompletionSource<Page> ();
+shell.Navigated += (_, _) => landed.TrySetResult (shell.CurrentPage);
+if (shell.CurrentPage is not null)
+	landed.TrySetResult (shell.CurrentPage);
+var page = await landed.Task.WaitAsync (TimeSpan.FromSeconds (10));
 Console.WriteLine ($"Page: {page?.GetType ().FullName}");
 foreach (var text in VisibleText (page))
 	Console.WriteLine ($"  {text}");

@@ -44,6 +44,8 @@ namespace GalraFen.Host
 					typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
 						.Invoke (null, new object[] { (Func<bool>) (() => !dispatcher.IsDispatchRequired), (Action<Action>) (a => dispatcher.Dispatch (a)) });
 				}
+				// A run's network listeners go with its process: those an earlier run left are dropped.
+				connectivity.DropListeners ();
 			}
 			SetOnline (online);
 		}
@@ -52,15 +54,19 @@ namespace GalraFen.Host
 		public static void SetOnline (bool online) => connectivity.Set (online ? NetworkAccess.Internet : NetworkAccess.None);
 
 		// What Android does to start the app: creates the application (OnCreate builds the MauiApp), then the
-		// launcher activity (OnCreate creates the app's window). Returns the activity.
-		public static TActivity Launch<TApplication, TActivity> () where TApplication : MauiApplication where TActivity : MauiAppCompatActivity, new()
+		// launcher activity (OnCreate creates the app's window) with the intent that starts it: the launcher's
+		// (MAIN, LAUNCHER) unless another is given, such as a link's VIEW intent. Returns the activity.
+		public static TActivity Launch<TApplication, TActivity> (Android.Content.Intent intent = null) where TApplication : MauiApplication where TActivity : MauiAppCompatActivity, new()
 		{
 			var application = (TApplication) Activator.CreateInstance (typeof (TApplication), IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-			application.OnCreate ();
 			var activity = new TActivity ();
-			activity.PerformCreate (null);
+			activity.Intent = intent ?? new Android.Content.Intent (Android.Content.Intent.ActionMain).AddCategory (Android.Content.Intent.CategoryLauncher);
+			AndroidDispatcher.Loop (application.OnCreate, () => activity.PerformCreate (null));
 			return activity;
 		}
+
+		// What Android does when an intent (a link opened, a notification tapped) reaches the running activity.
+		public static void Deliver (MauiAppCompatActivity activity, Android.Content.Intent intent) => activity.PerformNewIntent (intent);
 
 		static void Hook (Type type, string name, object implementation) =>
 			type.GetMethod (name, BindingFlags.Static | BindingFlags.NonPublic).Invoke (null, new[] { implementation });
@@ -154,6 +160,8 @@ namespace GalraFen.Host
 
 		public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged;
 
+		internal void DropListeners () => ConnectivityChanged = null;
+
 		internal void Set (NetworkAccess access)
 		{
 			if (access == NetworkAccess)
@@ -243,15 +251,71 @@ namespace GalraFen.Host
 	}
 
 	// The UI thread: every caller counts as on it, so dispatched work runs inline; delayed work and timer ticks run
-	// on the thread pool when due.
+	// on the thread pool when due. While Launch runs the start's messages on the main looper (creating the
+	// application, then the activity, both queued before the app runs), work the main thread posts and the
+	// continuations of its awaits wait their turn there, as Android's Handler.Post and its main-thread
+	// synchronization context do.
 	class AndroidDispatcher : IDispatcher
 	{
+		static readonly object gate = new object ();
+		static Queue<Action> looper;
+		[ThreadStatic]
+		static bool onLooper;
+
 		public bool IsDispatchRequired => false;
 
 		public bool Dispatch (Action action)
 		{
-			action ();
+			if (!onLooper || !Post (action))
+				action ();
 			return true;
+		}
+
+		// Queues work on the main looper while it runs; false once it has stopped.
+		static bool Post (Action action)
+		{
+			lock (gate) {
+				if (looper == null)
+					return false;
+				looper.Enqueue (action);
+				return true;
+			}
+		}
+
+		internal static void Loop (params Action[] messages)
+		{
+			var context = SynchronizationContext.Current;
+			lock (gate)
+				looper = new Queue<Action> (messages);
+			onLooper = true;
+			SynchronizationContext.SetSynchronizationContext (new LooperContext ());
+			try {
+				while (true) {
+					Action next;
+					lock (gate) {
+						if (looper.Count == 0)
+							break;
+						next = looper.Dequeue ();
+					}
+					next ();
+				}
+			} finally {
+				lock (gate)
+					looper = null;
+				onLooper = false;
+				SynchronizationContext.SetSynchronizationContext (context);
+			}
+		}
+
+		sealed class LooperContext : SynchronizationContext
+		{
+			public override void Post (SendOrPostCallback callback, object state)
+			{
+				if (!AndroidDispatcher.Post (() => callback (state)))
+					ThreadPool.QueueUserWorkItem (_ => callback (state));
+			}
+
+			public override SynchronizationContext CreateCopy () => this;
 		}
 
 		public bool DispatchDelayed (TimeSpan delay, Action action)

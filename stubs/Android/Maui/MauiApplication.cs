@@ -52,5 +52,9 @@ namespace Microsoft.Maui
 
 		// Android's own call into the activity (performCreate): what the OS does when it starts the activity.
 		internal void PerformCreate (Bundle savedInstanceState) => OnCreate (savedInstanceState);
+
+		// Android's call when an intent reaches the running activity (a single-instance activity gets later
+		// launches and links this way); the activity's own Intent stays the one it started with.
+		internal void PerformNewIntent (Android.Content.Intent intent) => OnNewIntent (intent);
 	}
 }
