@@ -76,6 +76,14 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         public void ResetOrientation() { }
     }
 
+    // Core's DeviceService stands on the Android surface, which isn't in this build: every call here does nothing.
+    public class DoesNothing : System.Reflection.DispatchProxy
+    {
+        protected override object Invoke(System.Reflection.MethodInfo method, object[] args) =>
+            method.ReturnType == typeof(Task) ? Task.CompletedTask
+            : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+    }
+
     readonly Navigation _navigation = new();
     readonly Backend _backend;
     ServiceProvider _provider;
@@ -93,7 +101,7 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
             .AddSingleton<ICacheService, CacheService>().AddSingleton<IMessagingService, MessagingService>()
             .AddSingleton<IEnvironmentService, EnvironmentService>().AddSingleton<IDeveloperService, DeveloperService>()
             .AddSingleton<INavigationService>(_navigation).AddSingleton<VeltaRia, TelroBex>().AddSingleton<IFirebaseAnalytics, Analytics>()
-            .AddSingleton<IDeviceOrientationService, Orientation>()
+            .AddSingleton<IDeviceOrientationService, Orientation>().AddSingleton(System.Reflection.DispatchProxy.Create<IDeviceService, DoesNothing>())
             .AddSingleton<IHttpClientService, HttpClientService>().AddSingleton<ICustomRequestProvider, CustomRequestProvider>()
             .AddSingleton<ICustomHttpClient, CustomHttpClient>().AddSingleton<ICommonServices, CommonServices>()
             // Core's registrations (CoreModules) aren't built yet; sign-in, analytics and Pendo aren't used here.
@@ -206,6 +214,51 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         Assert.EndsWith("for $60.00 is in review.", submission.SuccessDescription);
         var activity = await _provider.GetService<IReimbursementsService>().GetAccountActivityWidgetAsync("HSA-1001", "HSA", null, null, CancellationToken.None, true);
         Assert.Contains(activity.Module.Activities, x => x.TransactionFormattedAmount == "$60.00" && x.Status.Name == "Submitted");
+    }
+
+    // An HSA contribution change: the eligibility question comes first, then the amount (checked
+    // as it is typed), the terms, the review and the submission; the plan then shows the new election.
+    [Fact]
+    public async Task HsaContributionGoesThroughEligibilityTermsReviewAndSubmit()
+    {
+        var enter = ViewModel<HSAAnnualContributionViewModel>();
+        await enter.FetchDataAsync(CancellationToken.None);
+        Assert.Equal(Pages.HSAEligibilityView, _navigation.Routes.Last().Route);
+
+        var eligibility = ViewModel<HSAEligibilityViewModel>();
+        eligibility.Initialize(_navigation.Routes.Last().Parameters);
+        await WaitFor(() => eligibility.Eligibilities != null);
+        eligibility.Eligibilities[0].Messages[0].TNCChecked = true;
+        eligibility.ContinueBtnCommand.Execute(eligibility.Eligibilities[0].Messages[0]);
+        await WaitFor(() => _navigation.Routes.Last().Route.EndsWith(Pages.HSAAnnualContributionView));
+
+        enter = ViewModel<HSAAnnualContributionViewModel>();
+        enter.Initialize(_navigation.Routes.Last().Parameters);
+        await WaitFor(() => enter.HSAData != null);
+        enter.ContributionAmount = 3000;
+        await WaitFor(() => enter.ContriAmountText?.StartsWith("3000") == true);
+        enter.ContinueBtnCommand.Execute(null);
+        await WaitFor(() => _navigation.Routes.Last().Route.EndsWith(Pages.HSATermsnConditionsView));
+
+        var terms = ViewModel<HSATermsnConditionsViewModel>();
+        terms.Initialize(_navigation.Routes.Last().Parameters);
+        await WaitFor(() => terms.TNC != null);
+        terms.TNC[0].Messages[0].TNCChecked = true;
+        terms.AcceptBtnCommand.Execute(null);
+        await WaitFor(() => _navigation.Routes.Last().Route.EndsWith(Pages.HSAReviewDetailsView));
+
+        var review = ViewModel<ReviewDetailsViewModel>();
+        review.Initialize(_navigation.Routes.Last().Parameters);
+        await WaitFor(() => review.ReviewDetails != null);
+        Assert.StartsWith("$3000", review.ReviewDetails.AnnualContribution.Header.TotalAmount);
+        review.SubmitButtonTappedCommand.Execute(null);
+        await WaitFor(() => _navigation.Routes.Last().Route.EndsWith(Pages.HSASuccessView));
+
+        var success = ViewModel<SuccessViewModel>();
+        success.Initialize(_navigation.Routes.Last().Parameters);
+        await WaitFor(() => success.TotalAmount?.StartsWith("$3000") == true);
+        var plan = await _provider.GetService<IReimbursementsService>().GetReimbursementsPlanDetailsAsync("HSA-1001", "HSA", CancellationToken.None, true);
+        Assert.StartsWith("$3000", plan.Balances.TotalBalance.TotalAmount);
     }
 
     static async Task WaitFor(Func<bool> condition)
