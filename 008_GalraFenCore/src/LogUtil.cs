@@ -136,7 +136,7 @@ public class LogUtil
         }
     }
 
-    public void Debug(string logger, string message, bool eventLogging = false, string userAction = "App_Debug")
+    public void Debug(string logger, string message, bool toSendToUsageLogging = false, string userAction = "App_Debug")
     {
         try
         {
@@ -148,7 +148,7 @@ public class LogUtil
                 {
                     LogManager.GetLogger(logger).Debug(message);
 
-                    if (eventLogging)
+                    if (toSendToUsageLogging)
                     UsageLogging.Instance.UsageDebugAsync(message, "UxDebug", "UxDebug", userAction);
 
                 }).ConfigureAwait(false);

@@ -3,14 +3,13 @@ using GalraFen.Core.Exceptions;
 using GalraFen.Core.Models;
 using GalraFen.Core.Util;
 using GalraFen.Core.Interfaces;
-using GalraFen.Auth.Common;
 using System.Collections.Generic;
 using System;
-using GalraFen.Core.Enums;
 using GalraFen.Core.Services;
 using GalraFen.Auth.ViewModels;
-using Plugin.Firebase.CloudMessaging;
 using GalraFen.Core.Constants;
+using Constants = GalraFen.Core.Constants;
+using GalraFen.Core.Extensions;
 
 namespace GalraFen.Auth.Transmit
 {

@@ -17,6 +17,7 @@ namespace GalraFen.Core.Enumeration
         Custom,
         NoDataAvailable,
         InternetConnection,
+        NoData,
         // Names the module view models set for the states above.
         Loaded = Success,
         Completed = Success,

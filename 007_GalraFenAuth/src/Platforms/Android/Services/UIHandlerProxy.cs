@@ -11,11 +11,13 @@ using Microsoft.Maui.Graphics.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Org.Json;
+using AuthenticationError = IxdeDex.Mobile.Sdk.AuthenticationError;
 using Boolean = Java.Lang.Boolean;
 using Exception = System.Exception;
 using Integer = Java.Lang.Integer;
 using Object = Java.Lang.Object;
 using String = Java.Lang.String;
+using Android.Runtime;
 
 namespace GalraFen.Auth.Platforms.Android.Services
 {
