@@ -103,6 +103,13 @@ public static class WelriTix
 
     public readonly struct CoreConstants
     {
+        /// <summary>
+        /// The kinds of timing ProfilerUtil records.
+        /// </summary>
+        public static class TelemetryType
+        {
+            public const string PAGE_LOAD = "PageLoad";
+        }
         public const string LanguageCodeKeyName = "LanguageCode";
         public const string EnglishLanguageCode = "en_US";
         public const string LanguageKeyName = "Language";

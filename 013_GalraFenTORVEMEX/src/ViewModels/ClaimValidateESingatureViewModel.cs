@@ -121,7 +121,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 {
                     // Profiling covers only the successful load path, so a null screen result
                     // records no page-load timing.
-                    using (ProfilerUtil.Instance.StartProfiling(CoreConstants.TelemetryType.PAGE_LOAD, Pages.TORVEMEXModule.ClaimValidateESingatureView))
+                    using (ProfilerUtil.Instance.StartProfiling(WelriTix.CoreConstants.TelemetryType.PAGE_LOAD, Pages.TORVEMEXModule.ClaimValidateESingatureView))
                     {
 
 
