@@ -128,6 +128,9 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
     public Task DisposeAsync()
     {
         GlobalSettings.Instance.MidevoPersonSessionToken = string.Empty;
+        _provider.GetService<ICustomHttpClient>().ClearApiCache();
+        EnvironmentEnum.Default.LoadEnvironmentSettings();
+        EnvironmentEnum.Default.LoadDeveloperSettings();
         return Task.CompletedTask;
     }
 
@@ -159,6 +162,27 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         activity.OnNavigatedTo(_navigation.Routes.Last().Parameters);
         await WaitFor(() => activity.ResultText == "2 results");
         Assert.Equal(new[] { "TX-5001", "TX-5004" }, activity.FilteredActivities.Select(x => x.TransactionId));
+    }
+
+    // An activity opens its details: the activity's link names the page and the transaction.
+    [Fact]
+    public async Task ActivityOpensItsDetails()
+    {
+        var activity = ViewModel<ActivityListViewModel>();
+        activity.PlanId = "HSA-1001";
+        await activity.FetchDataAsync(CancellationToken.None);
+        activity.ShowPlanDetailCommand.Execute(activity.FilteredActivities[0]);
+        await WaitFor(() => _navigation.Routes.Any());
+        var route = _navigation.Routes.Last().Route.Split('?');
+        Assert.Equal(Pages.ActivityDetailsView, route[0]);
+
+        var parameters = new NavigationParameters();
+        parameters.ToParameters(route[1]);
+        var details = ViewModel<ActivityDetailsViewModel>();
+        details.Initialize(parameters);
+        await WaitFor(() => details.FetchPageDataLayoutState == Core.Enumeration.LayoutState.Success);
+        Assert.Equal("Springfield Drug pharmacy", details.DetailsPageHeader.TransactionDescription);
+        Assert.Contains(details.ListTransactionDetail, x => x.TransactionValue == "Health Savings Account");
     }
 
     // A claim from its form through validation, a receipt uploaded and deleted (and one kept),
@@ -214,6 +238,25 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         Assert.EndsWith("for $60.00 is in review.", submission.SuccessDescription);
         var activity = await _provider.GetService<IReimbursementsService>().GetAccountActivityWidgetAsync("HSA-1001", "HSA", null, null, CancellationToken.None, true);
         Assert.Contains(activity.Module.Activities, x => x.TransactionFormattedAmount == "$60.00" && x.Status.Name == "Submitted");
+    }
+
+    // A claim form missing a mandatory field isn't sent: the field shows its message and takes the focus.
+    [Fact]
+    public async Task ClaimFormMissingAMandatoryFieldIsNotValidated()
+    {
+        var entry = ViewModel<ClaimEntryViewModel>();
+        entry.PlanId = "HSA-1001";
+        await entry.FetchDataAsync(CancellationToken.None);
+        foreach (var field in entry.EntryList.Where(x => x.OriginalFieldName != "claim_amount"))
+        {
+            field.SelectedDate = new DateTime(2025, 4, 2);
+            field.SelectedItem = new ValidValue { DisplayName = "Eye exam" };
+        }
+        entry.ValidateClaimCommand.Execute(null);
+        var amount = entry.EntryList.Single(x => x.OriginalFieldName == "claim_amount");
+        await WaitFor(() => amount.IsErrorFocused);
+        Assert.Equal("Enter the amount.", amount.ErrorText);
+        Assert.Empty(_navigation.Routes);
     }
 
     // An HSA contribution change: the eligibility question comes first, then the amount (checked
