@@ -110,6 +110,7 @@ public static class WelriTix
         {
             public const string PAGE_LOAD = "PageLoad";
         }
+
         public const string LanguageCodeKeyName = "LanguageCode";
         public const string EnglishLanguageCode = "en_US";
         public const string LanguageKeyName = "Language";
