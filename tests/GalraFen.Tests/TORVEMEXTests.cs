@@ -8,9 +8,9 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Core.Services;
 using GalraFen.Host;
+using GalraFen.TORVEMEX;
 using GalraFen.TORVEMEX.Extensions;
 using GalraFen.TORVEMEX.Interfaces;
-using GalraFen.TORVEMEX.Services;
 using GalraFen.TORVEMEX.ViewModels;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
@@ -20,7 +20,8 @@ using Pages = GalraFen.Core.Constants.Pages.TORVEMEXModule;
 
 namespace GalraFen.Tests;
 
-// The TORVEMEX module over Core's HTTP stack, signed in (jrivera) to the backend stand-in started
+// The TORVEMEX module joined as MidevoStartup joins it (TORVEMEXModules.OnInitialized) over Core's HTTP stack,
+// signed in (jrivera) to the backend stand-in started
 // in-process; the app's settings are loaded and pointed at it. Navigation records the routes taken.
 [CollectionDefinition(nameof(TORVEMEXTests), DisableParallelization = true)]
 [Collection(nameof(TORVEMEXTests))]
@@ -106,7 +107,7 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
             .AddSingleton<ICustomHttpClient, CustomHttpClient>().AddSingleton<ICommonServices, CommonServices>()
             // Core's registrations (CoreModules) aren't built yet; sign-in, analytics and Pendo aren't used here.
             .AddSingleton<ICoreServices>(sp => new CoreServices(sp.GetService<IStorageService>(), null, sp.GetService<ICustomHttpClient>(), null, null));
-        services.AddSingleton<IReimbursementsService, ReimbursementsService>();
+        TORVEMEXModules.Instance.OnInitialized(services);
         _provider = services.BuildServiceProvider();
         ServiceResolver.UseServiceColection(_provider);
         EnvironmentEnum.Default.LoadEnvironmentSettings().ZuulEndpoint = url;
@@ -134,14 +135,15 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         return Task.CompletedTask;
     }
 
-    T ViewModel<T>() => ActivatorUtilities.CreateInstance<T>(_provider);
+    // The view model TORVEMEXModules registers for a route, as navigation resolves it.
+    T ViewModel<T>(string route) => (T)(object)_provider.ResolveViewModelNavigation(route);
 
     // The account activity of a plan: its first page (the widget's page size, two), the next page
     // on scrolling, then only the statuses picked on the filter page.
     [Fact]
     public async Task AccountActivityLoadsFiltersAndPages()
     {
-        var activity = ViewModel<ActivityListViewModel>();
+        var activity = ViewModel<ActivityListViewModel>(Pages.ActivityListView);
         activity.PlanId = "HSA-1001";
         activity.PlanType = "HSA";
         await activity.FetchDataAsync(CancellationToken.None);
@@ -154,7 +156,7 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         activity.ShowFilterPageCommand.Execute(null);
         var (route, parameters) = _navigation.Routes.Last();
         Assert.Equal(Pages.FilterActivityView, route);
-        var filter = ViewModel<FilterActivityViewModel>();
+        var filter = ViewModel<FilterActivityViewModel>(Pages.FilterActivityView);
         filter.Initialize(parameters);
         filter.SelectedStatus = new(filter.StatusGroup.Where(x => x.Label == "Paid"));
         filter.ApplyFiltersCommand.Execute(null);
@@ -168,7 +170,7 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
     [Fact]
     public async Task ActivityOpensItsDetails()
     {
-        var activity = ViewModel<ActivityListViewModel>();
+        var activity = ViewModel<ActivityListViewModel>(Pages.ActivityListView);
         activity.PlanId = "HSA-1001";
         await activity.FetchDataAsync(CancellationToken.None);
         activity.ShowPlanDetailCommand.Execute(activity.FilteredActivities[0]);
@@ -178,7 +180,7 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
 
         var parameters = new NavigationParameters();
         parameters.ToParameters(route[1]);
-        var details = ViewModel<ActivityDetailsViewModel>();
+        var details = ViewModel<ActivityDetailsViewModel>(Pages.ActivityDetailsView);
         details.Initialize(parameters);
         await WaitFor(() => details.FetchPageDataLayoutState == Core.Enumeration.LayoutState.Success);
         Assert.Equal("Springfield Drug pharmacy", details.DetailsPageHeader.TransactionDescription);
@@ -190,7 +192,7 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
     [Fact]
     public async Task ClaimGoesFromFormToSubmission()
     {
-        var entry = ViewModel<ClaimEntryViewModel>();
+        var entry = ViewModel<ClaimEntryViewModel>(Pages.ClaimEntryView);
         entry.PlanId = "HSA-1001";
         entry.PlanType = "HSA";
         entry.PlanAdministrator = "TORVEMEX";
@@ -206,7 +208,7 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         // The claim options screen keeps the plan's administrator: a TORVEMEX plan keeps documents on the server.
         var storage = _provider.GetService<IStorageService>();
         await storage.SavePlanAdministatorAsync("TORVEMEX");
-        var upload = ViewModel<ClaimDocUploadViewModel>();
+        var upload = ViewModel<ClaimDocUploadViewModel>(Pages.ClaimDocUploadView);
         await upload.FetchDataAsync(CancellationToken.None);
         foreach (var name in new[] { "receipt.pdf", "invoice.pdf" })
         {
@@ -221,19 +223,19 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         upload.SubmitCommand.Execute(null);
         await WaitFor(() => _navigation.Routes.Last().Route == Pages.ReviewClaimView);
 
-        var signature = ViewModel<ClaimSignatureViewModel>();
+        var signature = ViewModel<ClaimSignatureViewModel>(Pages.ClaimSignatureView);
         signature.IsDrawOpen = false;
         signature.CapturedScreen = "signed"u8.ToArray();
         signature.TypeDoneCommand.Execute(null);
         await WaitFor(() => _navigation.Routes.Last().Route == Pages.ClaimSignatureSuccessView);
 
-        var review = ViewModel<ReviewClaimViewModel>();
+        var review = ViewModel<ReviewClaimViewModel>(Pages.ReviewClaimView);
         await review.FetchDataAsync(CancellationToken.None);
         Assert.Contains(review.ListFormEntry, x => x.Description == "$60.00");
         review.SubmitCommand.Execute(null);
         await WaitFor(() => _navigation.Routes.Last().Route == Pages.ClaimSubmissionView);
 
-        var submission = ViewModel<ClaimSubmissionViewModel>();
+        var submission = ViewModel<ClaimSubmissionViewModel>(Pages.ClaimSubmissionView);
         await submission.FetchDataAsync(CancellationToken.None);
         Assert.EndsWith("for $60.00 is in review.", submission.SuccessDescription);
         var activity = await _provider.GetService<IReimbursementsService>().GetAccountActivityWidgetAsync("HSA-1001", "HSA", null, null, CancellationToken.None, true);
@@ -244,7 +246,7 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
     [Fact]
     public async Task ClaimFormMissingAMandatoryFieldIsNotValidated()
     {
-        var entry = ViewModel<ClaimEntryViewModel>();
+        var entry = ViewModel<ClaimEntryViewModel>(Pages.ClaimEntryView);
         entry.PlanId = "HSA-1001";
         await entry.FetchDataAsync(CancellationToken.None);
         foreach (var field in entry.EntryList.Where(x => x.OriginalFieldName != "claim_amount"))
@@ -264,18 +266,18 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
     [Fact]
     public async Task HsaContributionGoesThroughEligibilityTermsReviewAndSubmit()
     {
-        var enter = ViewModel<HSAAnnualContributionViewModel>();
+        var enter = ViewModel<HSAAnnualContributionViewModel>(Pages.HSAAnnualContributionView);
         await enter.FetchDataAsync(CancellationToken.None);
         Assert.Equal(Pages.HSAEligibilityView, _navigation.Routes.Last().Route);
 
-        var eligibility = ViewModel<HSAEligibilityViewModel>();
+        var eligibility = ViewModel<HSAEligibilityViewModel>(Pages.HSAEligibilityView);
         eligibility.Initialize(_navigation.Routes.Last().Parameters);
         await WaitFor(() => eligibility.Eligibilities != null);
         eligibility.Eligibilities[0].Messages[0].TNCChecked = true;
         eligibility.ContinueBtnCommand.Execute(eligibility.Eligibilities[0].Messages[0]);
         await WaitFor(() => _navigation.Routes.Last().Route.EndsWith(Pages.HSAAnnualContributionView));
 
-        enter = ViewModel<HSAAnnualContributionViewModel>();
+        enter = ViewModel<HSAAnnualContributionViewModel>(Pages.HSAAnnualContributionView);
         enter.Initialize(_navigation.Routes.Last().Parameters);
         await WaitFor(() => enter.HSAData != null);
         enter.ContributionAmount = 3000;
@@ -283,21 +285,21 @@ public class TORVEMEXTests : IAsyncLifetime, IClassFixture<TORVEMEXTests.Backend
         enter.ContinueBtnCommand.Execute(null);
         await WaitFor(() => _navigation.Routes.Last().Route.EndsWith(Pages.HSATermsnConditionsView));
 
-        var terms = ViewModel<HSATermsnConditionsViewModel>();
+        var terms = ViewModel<HSATermsnConditionsViewModel>(Pages.HSATermsnConditionsView);
         terms.Initialize(_navigation.Routes.Last().Parameters);
         await WaitFor(() => terms.TNC != null);
         terms.TNC[0].Messages[0].TNCChecked = true;
         terms.AcceptBtnCommand.Execute(null);
         await WaitFor(() => _navigation.Routes.Last().Route.EndsWith(Pages.HSAReviewDetailsView));
 
-        var review = ViewModel<ReviewDetailsViewModel>();
+        var review = ViewModel<ReviewDetailsViewModel>(Pages.HSAReviewDetailsView);
         review.Initialize(_navigation.Routes.Last().Parameters);
         await WaitFor(() => review.ReviewDetails != null);
         Assert.StartsWith("$3000", review.ReviewDetails.AnnualContribution.Header.TotalAmount);
         review.SubmitButtonTappedCommand.Execute(null);
         await WaitFor(() => _navigation.Routes.Last().Route.EndsWith(Pages.HSASuccessView));
 
-        var success = ViewModel<SuccessViewModel>();
+        var success = ViewModel<SuccessViewModel>(Pages.HSASuccessView);
         success.Initialize(_navigation.Routes.Last().Parameters);
         await WaitFor(() => success.TotalAmount?.StartsWith("$3000") == true);
         var plan = await _provider.GetService<IReimbursementsService>().GetReimbursementsPlanDetailsAsync("HSA-1001", "HSA", CancellationToken.None, true);
