@@ -4,8 +4,6 @@ using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.Platforms.Android.NativeControls;
-using GalraFen.Core.Platforms.Android.Renderers;
 using GalraFen.Core.Services;
 using GalraFen.Core.Services.PlatformServices;
 using GalraFen.Core.Views;
@@ -24,10 +22,13 @@ using GalraFen.Core.ViewModels.Popups;
 using GalraFen.Core.ViewModels.SharedAccess;
 using GalraFen.Core.ViewModels.Wellbeing;
 using GalraFen.Core.ViewModels.YourNetwork;
-using GalraFen.Core.Platforms.Android.Services;
 using FFImageLoading.Config;
 using Microsoft.Extensions.DependencyInjection;
+#if ANDROID
+using GalraFen.Core.Platforms.Android.NativeControls;
+using GalraFen.Core.Platforms.Android.Renderers;
 using Microsoft.Maui.Controls.Compatibility.Hosting;
+#endif
 using Microsoft.Maui.Hosting;
 using System;
 
@@ -70,6 +71,7 @@ namespace GalraFen.Core
         /// </summary>
         void RegisterHandlerTypes(IMauiHandlersCollection handlers)
         {
+#if ANDROID
             handlers.AddHandler(typeof(RenleNia), typeof(RenleNiaHandler));
             handlers.AddHandler(typeof(BaseModalView), typeof(BaseModalViewHandler));
             // These controls go through the Compatibility renderer path rather than a handler, so
@@ -97,6 +99,7 @@ namespace GalraFen.Core
             handlers.AddHandler(typeof(NonClickableGrid), typeof(NonClickableLayoutHandler));
             handlers.AddHandler(typeof(NonClickableLabel), typeof(NonClickableLabelHandler));
             handlers.AddHandler(typeof(NonClickableStackLayout), typeof(NonClickableLayoutHandler));
+#endif
         }
 
 

@@ -269,26 +269,5 @@ namespace GalraFen.Core.Views.Journeys
                 return cardShadow;
             });
         }
-
-        /// <summary>
-        /// Looks up a resource in this view first, then in the application resources, and returns
-        /// null when neither contains the key; callers that cast the result get null in that case.
-        /// </summary>
-        private object FindStaticResource(string key)
-        {
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-            {
-                return value;
-            }
-
-            // Application.Current is null outside a running app, so the check keeps the lookup
-            // from throwing there.
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-            {
-                return value;
-            }
-
-            return null;
-        }
     }
 }

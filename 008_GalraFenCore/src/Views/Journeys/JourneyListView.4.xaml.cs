@@ -1,5 +1,4 @@
 using GalraFen.Core.Constants;
-using static BravoTor.Core.ConfigSettings;
 using GalraFen.Core.ViewModels;
 using MauiPopup;
 using GalraFen.Core.Controls.Common;
@@ -24,21 +23,6 @@ public partial class JourneyListView : BaseModalView
     public JourneyListView()
     {
         InitializeComponent();
-        
-        isShadow = false;
-    }
-
-    /// <summary>
-    /// Looks in this view's resources first and then in the application's; returns null when
-    /// neither holds the key, so the "as IValueConverter" casts below can yield no converter.
-    /// </summary>
-    private object FindStaticResource(string key)
-    {
-        if (Resources != null && Resources.TryGetValue(key, out var value))
-            return value;
-        if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
-            return value;
-        return null;
     }
 
     /// <summary>

@@ -13,33 +13,6 @@ public partial class JourneyListView : BaseModalView
     private Controls.RenleNia TheCarousel;
     private IndicatorView indicatorview1;
 
-    public JourneyListView()
-    {
-        InitializeComponent();
-        // Overrides the page binding set in InitializeComponent, pointing the dots straight at the
-        // shared in-progress list so they stay in step with the carousel.
-        indicatorview1.ItemsSource = CCMMonitorViewModel.Instance.InProgressJourneysList;
-
-        if (!ShowHelpIcon.Value)
-        {
-            // Replaces the bound nav bar that InitializeComponent set, passing the current
-            // property values instead.
-            Shell.SetTitleView(JourneyListPage, Controls.NavBarControl.Create(Title, BackCommand, showBackButton: true, false, BadgeCount,
-              gmcCommand: GmcCommand, hasMailButton: HasMailButton, headerImage: HeaderImage, hasHelpButton: ShowHelpIcon,
-              helpCommand: HelpCommand, footerPage: true, helpImageSource: HelpIconSource, notificationsCommand: NotificationsCommand));
-        }
-        else
-        {
-            NavBarControl navBarControl = Controls.NavBarControl.Create(Title, BackCommand, showBackButton: true, false, BadgeCount,
-              gmcCommand: GmcCommand, hasMailButton: HasMailButton, headerImage: HeaderImage, hasHelpButton: ShowHelpIcon,
-              helpCommand: HelpCommand, footerPage: true, helpImageSource: HelpIconSource, notificationsCommand: NotificationsCommand);
-            // The Shell title view is hidden here and the bar is added to the page content
-            // instead, so the help icon can show.
-            Shell.SetTitleViewIsVisible(JourneyListPage, false);
-            JourneysContentPage.Add(navBarControl);
-        }
-    }
-
     private void InitializeComponent()
     {
         JourneyListPage = this;
@@ -182,7 +155,7 @@ public partial class JourneyListView : BaseModalView
         TheCarousel.HorizontalOptions = LayoutOptions.FillAndExpand;
         TheCarousel.VerticalOptions = LayoutOptions.FillAndExpand;
         TheCarousel.Loop = false;
-        TheCarousel.ItemTemplate = new DataTemplate(LoadInProgressJourneyTemplate);
+        TheCarousel.ItemTemplate = CreateJourneyCardTemplate();
         carouselLayout.Children.Add(TheCarousel);
 
         indicatorview1.SetBinding(IndicatorView.ItemsSourceProperty, "InProgressJourneysList");
@@ -236,7 +209,7 @@ public partial class JourneyListView : BaseModalView
         };
         allJourneysList.SetBinding(BindableLayout.ItemsSourceProperty, "AllJourneyList");
         AutomationProperties.SetIsInAccessibleTree(allJourneysList, false);
-        BindableLayout.SetItemTemplate(allJourneysList, new DataTemplate(LoadAllJourneyTemplate));
+        BindableLayout.SetItemTemplate(allJourneysList, LoadDataTemplate());
         allJourneysCard.Content = allJourneysList;
 
         contentLayout.Children.Add(allJourneysCard);
@@ -253,7 +226,7 @@ public partial class JourneyListView : BaseModalView
         AutomationProperties.SetIsInAccessibleTree(wellbeingLayout, false);
         wellbeingLayout.SetDynamicResource(VisualElement.BackgroundColorProperty, "blue");
         wellbeingLayout.SetBinding(VisualElement.IsVisibleProperty, "IsWellBeingJourneyVisible");
-        BindableLayout.SetItemTemplate(wellbeingLayout, new DataTemplate(LoadWellbeingTemplate));
+        BindableLayout.SetItemTemplate(wellbeingLayout, new DataTemplate(LoadJourneyItemTemplate));
         contentLayout.Children.Add(wellbeingLayout);
 
         // Work-life cards
@@ -266,7 +239,7 @@ public partial class JourneyListView : BaseModalView
         };
         workLifeLayout.SetBinding(BindableLayout.ItemsSourceProperty, "WellbeingDetails");
         workLifeLayout.SetBinding(VisualElement.IsVisibleProperty, "IsWorkLifeCardVisible");
-        BindableLayout.SetItemTemplate(workLifeLayout, new DataTemplate(LoadWorkLifeTemplate));
+        BindableLayout.SetItemTemplate(workLifeLayout, new DataTemplate(LoadJourneyItemTemplate));
         contentLayout.Children.Add(workLifeLayout);
 
         var scrollView = new ScrollView

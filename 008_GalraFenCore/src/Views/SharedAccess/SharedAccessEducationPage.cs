@@ -1,4 +1,4 @@
-namespace GalraFen.Core.Views.SharedAccess;
+namespace GalraFen.Core.Views;
 
 /// <summary>
 /// The page CoreModules registers for the shared access education route; its view model arrives as the BindingContext.

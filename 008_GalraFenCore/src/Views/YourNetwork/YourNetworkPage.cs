@@ -1,4 +1,4 @@
-namespace GalraFen.Core.Views.YourNetwork;
+namespace GalraFen.Core.Views;
 
 /// <summary>
 /// The page CoreModules registers for the your-network route; its view model arrives as the BindingContext.
