@@ -22,6 +22,7 @@ using GalraFen.Core.ViewModels.Popups;
 using GalraFen.Core.ViewModels.SharedAccess;
 using GalraFen.Core.ViewModels.Wellbeing;
 using GalraFen.Core.ViewModels.YourNetwork;
+using GalraFen.Core.Platforms.Android.Services;
 using FFImageLoading.Config;
 using Microsoft.Extensions.DependencyInjection;
 #if ANDROID
@@ -146,7 +147,9 @@ namespace GalraFen.Core
         {
             containerRegistry.AddSingleton<IDeviceService, DeviceService>();
             containerRegistry.AddSingleton<IFirebaseAnalytics, FirebaseAnalytics>();
+#if ANDROID
             containerRegistry.AddSingleton<IA11yService, A11yService>();
+#endif
             containerRegistry.AddSingleton<IShareService, ShareService>();
             containerRegistry.AddSingleton<IContactService, ContactService>();
             containerRegistry.AddSingleton<IPlatformLorvovoService, LorvovoService>();

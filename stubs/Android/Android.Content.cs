@@ -77,6 +77,7 @@ namespace Android.Content
 	[Flags]
 	public enum ActivityFlags
 	{
+		ClearTop = 0x04000000,
 		NewTask = 0x10000000,
 	}
 

@@ -37,7 +37,7 @@ namespace Firebase.Perf
 
 namespace Firebase.Analytics
 {
-	public class FirebaseAnalytics : Java.Lang.Object
+	public partial class FirebaseAnalytics : Java.Lang.Object
 	{
 		static FirebaseAnalytics instance;
 

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices.ComTypes;
 using GalraFen.Core.WelriTix;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
-using static Android.Graphics.Fonts.Font;
 
 namespace GalraFen.Core.Converters
 {

@@ -49,7 +49,11 @@ namespace GalraFen.Host
 		}
 
 		// Switches the network on or off; a change raises Connectivity.ConnectivityChanged, as Android does.
-		public static void SetOnline (bool online) => connectivity.Set (online ? NetworkAccess.Internet : NetworkAccess.None);
+		public static void SetOnline (bool online)
+		{
+			Android.Net.ConnectivityManager.DeviceConnected = online;
+			connectivity.Set (online ? NetworkAccess.Internet : NetworkAccess.None);
+		}
 
 		// What Android does to start the app: creates the application (OnCreate builds the MauiApp), then the
 		// launcher activity (OnCreate creates the app's window). Returns the activity.

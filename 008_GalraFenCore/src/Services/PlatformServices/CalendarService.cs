@@ -9,7 +9,6 @@ using Android.OS;
 using Android.Provider;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
-using Android.Text.Util;
 using Android.App;
 using Microsoft.Maui.Controls;
 using PendoMAUIPlugin;
