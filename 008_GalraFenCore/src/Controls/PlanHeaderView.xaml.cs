@@ -1,7 +1,4 @@
 using GalraFen.Core.Models;
-using Xamarin.Essentials;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace GalraFen.Core.Controls
 {
