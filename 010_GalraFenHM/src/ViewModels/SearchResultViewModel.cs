@@ -1078,6 +1078,19 @@ namespace GalraFen.HM.ViewModels
             return Regex.Replace(input, "<.*?>", string.Empty);
         }
 
+        /// <summary>
+        /// Loads the first page of results again for the search, with the criteria the page was
+        /// opened with (the page calls it each time it appears with the newer map).
+        /// </summary>
+        public async Task GetSearchResults(string searchText)
+        {
+            pageCount = 1;
+            providerList.Clear();
+            locationList.Clear();
+            SearchText = searchText;
+            await GetProviderDetails(seletedSpecialityId, seletedProviderId, seletedQuickSearchId).ConfigureAwait(true);
+        }
+
         private async void OnScrollToBottom(object obj)
         {
             // A new page loads only when the reported scroll extent is greater than the largest

@@ -223,7 +223,7 @@ public partial class ChooseMyLocationView_AppleMaps : BaseModalView
 
         mapUI.MapClicked += OnMapClicked;
         mapUI.SetBinding(Microsoft.Maui.Controls.Maps.Map.ItemsSourceProperty, "PinnedLocations");
-        mapUI.ItemTemplate = new DataTemplate(LoadPinnedLocationTemplate);
+        mapUI.ItemTemplate = PinItemTemplate;
         mapLayout.Children.Add(mapUI);
         layoutGrid.Children.Add(mapLayout);
 
@@ -279,7 +279,7 @@ public partial class ChooseMyLocationView_AppleMaps : BaseModalView
         quickSearchItems.VerticalOptions = LayoutOptions.FillAndExpand;
         quickSearchItems.BackgroundColor = Colors.Transparent;
         AutomationProperties.SetIsInAccessibleTree(quickSearchItems, true);
-        BindableLayout.SetItemTemplate(quickSearchItems, new DataTemplate(LoadQuickSearchItemTemplate));
+        BindableLayout.SetItemTemplate(quickSearchItems, CreateQuickSearchItemTemplate());
 
         suggestionsScroll.Content = quickSearchItems;
         suggestionsFrame.Content = suggestionsScroll;

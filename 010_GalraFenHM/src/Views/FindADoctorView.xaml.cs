@@ -7,6 +7,7 @@ using CommunityToolkit.Maui.Behaviors;
 using Plugin.ImageEdit.Abstractions;
 using System.Linq;
 using System.Threading.Tasks;
+using Microsoft.Maui.Controls.Internals;
 
 public partial class FindADoctorView : Core.Views.BaseModalView
 {
@@ -15,6 +16,8 @@ public partial class FindADoctorView : Core.Views.BaseModalView
     public FindADoctorView()
     {
         this.InitializeComponent();
+        BindableLayout.SetItemTemplate(this.quickSearchItems, new DataTemplate(new bw { _scope0 = (NameScope)NameScope.GetNameScope(this) }.LoadDataTemplate));
+        this.searchSuggestions.ItemTemplate = this.CreateSearchItemTemplate();
         this.mauieventcommand = new EventToCommandBehavior();
          this.Loaded += FindADoctorView_Loaded;
         this.Appearing += this.ContentPage_Appearing;

@@ -47,12 +47,12 @@ public partial class SearchDetailsView : BaseModalView
 
         var imageFrame = new Style(typeof(Frame));
         imageFrame.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = 300d });
-        imageFrame.Setters.Add(new Setter { Property = Frame.PaddingProperty, Value = new Thickness(0) });
-        imageFrame.Setters.Add(new Setter { Property = Frame.BorderColorProperty, Value = GetStaticResource("accent") });
-        imageFrame.Setters.Add(new Setter { Property = Frame.HasShadowProperty, Value = false });
+        imageFrame.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.PaddingProperty, Value = new Thickness(0) });
+        imageFrame.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.BorderColorProperty, Value = GetStaticResource("accent") });
+        imageFrame.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.HasShadowProperty, Value = false });
         imageFrame.Setters.Add(new Setter { Property = View.MarginProperty, Value = new Thickness(10) });
-        imageFrame.Setters.Add(new Setter { Property = Frame.CornerRadiusProperty, Value = 10f });
-        imageFrame.Setters.Add(new Setter { Property = Frame.IsClippedToBoundsProperty, Value = true });
+        imageFrame.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.CornerRadiusProperty, Value = 10f });
+        imageFrame.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Frame.IsClippedToBoundsProperty, Value = true });
         resources.Add("imageFrame", imageFrame);
 
         var imageIndicator = new Style(typeof(IndicatorView));

@@ -6,6 +6,7 @@ using GalraFen.Core.Converters;
 using GalraFen.Core.Helpers;
 using GalraFen.Core.Views;
 using GalraFen.HM.Controls;
+using GalraFen.HM.ViewModels;
 using GalraFen.Core;
 
 namespace GalraFen.HM.Views;
