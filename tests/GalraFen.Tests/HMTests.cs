@@ -1,5 +1,7 @@
 using System.Net.Http.Json;
+using System.Reflection;
 using Android.Runtime;
+using Controls.UserDialogs.Maui;
 using GalraFen.Backend;
 using GalraFen.Core;
 using GalraFen.Core.Enumeration;
@@ -7,8 +9,12 @@ using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Services;
 using GalraFen.Host;
+using GalraFen.HM;
+using GalraFen.HM.Interfaces;
 using GalraFen.HM.Models;
-using GalraFen.HM.Services;
+using GalraFen.HM.ViewModels;
+using GalraFen.Core.Constants;
+using GalraFen.Core.Models;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
@@ -17,10 +23,19 @@ using Xunit;
 
 namespace GalraFen.Tests;
 
-// The backend stand-in and the app's services, started once: Core keeps the endpoint URLs it
-// fetched, so every test talks to the same server. Signed in as jrivera.
+// The health module joined as MidevoStartup joins it (HMModules.OnInitialized) over the Core services
+// CoreModules registers (not in the build yet: registered here), against the backend stand-in, started
+// once and signed in as jrivera.
 public class HMFixture : IAsyncLifetime
 {
+    // Core's device, contact, share (Android platform code) and scan services and the app's navigation service
+    // aren't in this build: they do nothing.
+    public class Absent : DispatchProxy
+    {
+        protected override object Invoke(MethodInfo method, object[] args)
+            => method.ReturnType == typeof(Task) ? Task.CompletedTask : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+    }
+
     sealed class App : MauiApplication
     {
         public App() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -31,7 +46,12 @@ public class HMFixture : IAsyncLifetime
                 .AddSingleton<IDeveloperService, DeveloperService>().AddSingleton<ILogCatService, LogCatService>()
                 .AddSingleton<IStopWatchService, StopWatchService>().AddSingleton<IMessagingService, MessagingService>()
                 .AddSingleton<ICacheService, CacheService>().AddSingleton<ICustomHttpClient>(new CustomHttpClient(new CustomRequestProvider(new HttpClientService())))
-                .AddSingleton<ICoreServices>(sp => new CoreServices(sp.GetService<IStorageService>(), null, sp.GetService<ICustomHttpClient>(), null, null));
+                .AddSingleton<ICoreServices>(sp => new CoreServices(sp.GetService<IStorageService>(), null, sp.GetService<ICustomHttpClient>(), null, null))
+                .AddSingleton<ICommonServices, CommonServices>().AddSingleton<VeltaRia, TelroBex>().AddSingleton(DispatchProxy.Create<IDeviceService, Absent>())
+                .AddSingleton(DispatchProxy.Create<IScanServices, Absent>()).AddSingleton(DispatchProxy.Create<IContactService, Absent>())
+                .AddSingleton(DispatchProxy.Create<IShareService, Absent>())
+                .AddSingleton<IUserDialogs>(UserDialogs.Instance).AddSingleton(DispatchProxy.Create<INavigationService, Absent>());
+            HMModules.Instance.OnInitialized(builder.Services);
             Services = builder.Build().Services;
             ServiceResolver.UseServiceColection(Services);
             EnvironmentEnum.Default.LoadEnvironmentSettings();
@@ -62,28 +82,46 @@ public class HMFixture : IAsyncLifetime
     public async Task DisposeAsync() => await _server.DisposeAsync();
 }
 
-// The health module's services against the backend stand-in.
+// The health module's jobs through the services and routes HMModules registers.
 public class HMTests : IClassFixture<HMFixture>
 {
     readonly IServiceProvider _services;
 
     public HMTests(HMFixture fixture) => _services = fixture.Services;
 
-    T Service<T>() => ActivatorUtilities.CreateInstance<T>(_services);
+    T Service<T>() => _services.GetRequiredService<T>();
 
+    [Fact]
+    public void EveryRouteAndTheDialogCreateTheirViewModel()
+    {
+        var routes = _services.GetServices<ViewRegistration>().ToList();
+        // Find a Doctor keeps the map settings before it opens the newer location page.
+        Service<IHealthStorageService>().StoreNewMapFeatureDetails(new NewMapFeatureDetails());
+
+        Assert.Equal(26, routes.Count(x => ViewType.Page.Equals(x.Type)));
+        Assert.All(routes, x => Assert.IsType(x.ViewModel, _services.GetRequiredService(x.ViewModel)));
+        Assert.NotNull(_services.GetRequiredService(routes.Single(x => ViewType.Dialog.Equals(x.Type)).View));
+    }
+
+    // A criteria picked on Find a Doctor opens the results route with its search.
     [Fact]
     public async Task FindADoctorSearchReturnsTheProvidersOfACriteria()
     {
-        var results = await Service<FindADoctorService>().GetSearchResponseAsync(new SearchRequestBody { QueryString = "Cardiology" }, CancellationToken.None);
+        var results = (SearchResultViewModel)_services.ResolveViewModelNavigation(Pages.HMModule.SearchResultView);
+        results.Initialize(new NavigationParameters { { "SearchText", "Cardiology" } });
+        for (var tries = 0; tries < 100 && !(results.SearchResultListItems?.Count > 0); tries++)
+        {
+            await Task.Delay(20);
+        }
 
-        Assert.Equal(new[] { "David Okafor, MD" }, results.Providers.Select(x => x.Name.Formatted));
+        Assert.Equal(new[] { "David Okafor, MD" }, results.SearchResultListItems.Select(x => x.FormattedNameOrFacility));
     }
 
     // The result page asks for the first page and then, on "load more", for the page after it.
     [Fact]
     public async Task SsmdSearchWithALocationReturnsResultsAndLoadsMore()
     {
-        var ssmd = Service<SsmdService>();
+        var ssmd = Service<ISsmdService>();
         var location = (await ssmd.GetLocationAutocompleteResponseAsync("Springfield")).Single();
         var body = new FinalPhysicianRequestBody { location = location, skip = "0", take = "2" };
 
@@ -99,7 +137,7 @@ public class HMTests : IClassFixture<HMFixture>
     [Fact]
     public async Task FavouritesLoadTheSignedInPersonsProviders()
     {
-        var favourites = await Service<SsmdService>().GetHealthNavFavorite();
+        var favourites = await Service<ISsmdService>().GetHealthNavFavorite();
 
         Assert.Equal("Elena Morales, MD", favourites.favorites.Single().Fullname);
         Assert.Equal(1001, favourites.favorites.Single().ProviderId);
@@ -110,14 +148,14 @@ public class HMTests : IClassFixture<HMFixture>
     [Fact]
     public async Task IdCardsAddedReorderedAndDeletedStayInStorage()
     {
-        var storage = Service<HealthStorageService>();
+        var storage = Service<IHealthStorageService>();
         async Task<string> Stored(string expected)
         {
             var names = "";
             for (var tries = 0; tries < 50 && names != expected; tries++)
             {
                 await Task.Delay(20);
-                names = string.Join(",", (await Service<HealthStorageService>().GetAllHealthCardAsync() ?? new()).Select(x => x.Name));
+                names = string.Join(",", (await storage.GetAllHealthCardAsync() ?? new()).Select(x => x.Name));
             }
             return names;
         }
