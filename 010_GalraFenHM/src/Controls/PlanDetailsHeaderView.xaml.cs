@@ -100,7 +100,7 @@ public partial class PlanDetailsHeaderView : MelreVel
             control.PlanDetailsLayout.AccessibilityHelpText = newhelptext;
             // The traits are set on every non-blank change, so they are only present once a
             // description has been given.
-            control.PlanDetailsLayout.SetAccessibilityTraits(AccessibilityTrait.Button | AccessibilityTrait.Header);
+            SetAccessibilityTraits(control.PlanDetailsLayout, AccessibilityTrait.Button | AccessibilityTrait.Header);
         }
     }
 

@@ -288,7 +288,7 @@ public partial class BasicAutoCompleteView : ContentView
         quickSearchItems.VerticalOptions = LayoutOptions.Fill;
         quickSearchItems.BackgroundColor = Colors.Transparent;
         AutomationProperties.SetIsInAccessibleTree(quickSearchItems, false);
-        BindableLayout.SetItemTemplate(quickSearchItems, new DataTemplate(LoadSuggestionTemplate));
+        BindableLayout.SetItemTemplate(quickSearchItems, new DataTemplate(LoadSearchItemTemplate));
 
         suggestionsScroll.Content = quickSearchItems;
         suggestionsFrame.Content = suggestionsScroll;
