@@ -28,8 +28,8 @@ namespace GalraFen.Tests;
 // once and signed in as jrivera.
 public class HMFixture : IAsyncLifetime
 {
-    // Core's device, contact, share (Android platform code) and scan services and the app's navigation service
-    // aren't in this build: they do nothing.
+    // Core's device, contact, share (Android platform code), scan and analytics services and the app's
+    // navigation service aren't in this build: they do nothing.
     public class Absent : DispatchProxy
     {
         protected override object Invoke(MethodInfo method, object[] args)
@@ -49,7 +49,7 @@ public class HMFixture : IAsyncLifetime
                 .AddSingleton<ICoreServices>(sp => new CoreServices(sp.GetService<IStorageService>(), null, sp.GetService<ICustomHttpClient>(), null, null))
                 .AddSingleton<ICommonServices, CommonServices>().AddSingleton<VeltaRia, TelroBex>().AddSingleton(DispatchProxy.Create<IDeviceService, Absent>())
                 .AddSingleton(DispatchProxy.Create<IScanServices, Absent>()).AddSingleton(DispatchProxy.Create<IContactService, Absent>())
-                .AddSingleton(DispatchProxy.Create<IShareService, Absent>())
+                .AddSingleton(DispatchProxy.Create<IShareService, Absent>()).AddSingleton(DispatchProxy.Create<IFirebaseAnalytics, Absent>())
                 .AddSingleton<IUserDialogs>(UserDialogs.Instance).AddSingleton(DispatchProxy.Create<INavigationService, Absent>());
             HMModules.Instance.OnInitialized(builder.Services);
             Services = builder.Build().Services;
@@ -77,6 +77,8 @@ public class HMFixture : IAsyncLifetime
         var logon = new HttpRequestMessage(HttpMethod.Post, "channel/mobileauthentication/logon") { Content = JsonContent.Create(new { userId = "jrivera" }) };
         logon.Headers.Add("midevoTransmitSessionToken", auth["token"]);
         GlobalSettings.Instance.MidevoPersonSessionToken = (await http.SendAsync(logon)).Headers.GetValues("midevoPersonSessionToken").First();
+        // The API cache is the process's and keys answers by path: a new sign-in starts without it, as at logoff.
+        Services.GetService<ICustomHttpClient>().ClearApiCache();
     }
 
     public async Task DisposeAsync() => await _server.DisposeAsync();

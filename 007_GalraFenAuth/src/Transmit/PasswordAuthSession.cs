@@ -8,7 +8,7 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Services;
 using GalraFen.Auth.ViewModels;
 using GalraFen.Core.Constants;
-using GalraFen.Auth.Common;
+using GalraFen.Core.Extensions;
 
 namespace GalraFen.Auth.Transmit
 {

@@ -12,6 +12,7 @@ using GalraFen.Core.Util;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Controls;
+using GalraFen.Core.Constants;
 
 namespace GalraFen.Auth.ViewModels
 {
@@ -202,7 +203,7 @@ namespace GalraFen.Auth.ViewModels
                             }
                             catch (Exception ex)
                             {
-                                LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), sourceFilePath: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
+                                LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), file: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
                             }
                         }
                     }
@@ -244,7 +245,7 @@ namespace GalraFen.Auth.ViewModels
                             }
                             catch (Exception ex)
                             {
-                                LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), sourceFilePath: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
+                                LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), file: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
                             }
                         }
                     }
@@ -255,7 +256,7 @@ namespace GalraFen.Auth.ViewModels
             }
             catch (Exception exception)
             {
-                LogUtil.Instance.Error("Exception while call PreAuthWidgetDetails/GetClientPageWidgetData Api call !", exception?.StackTrace, nameof(GetApiData), sourceFilePath: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
+                LogUtil.Instance.Error("Exception while call PreAuthWidgetDetails/GetClientPageWidgetData Api call !", exception?.StackTrace, nameof(GetApiData), file: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
             }
         }
     }
