@@ -18,11 +18,6 @@ namespace Android.Content.PM
 
 		// The system features this device declares: none (no fingerprint or face hardware here).
 		public virtual bool HasSystemFeature (string featureName) => false;
-
-		internal sealed class Device : PackageManager
-		{
-			internal Device () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
-		}
 	}
 
 	public enum ScreenOrientation

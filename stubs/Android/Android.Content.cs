@@ -48,13 +48,6 @@ namespace Android.Content
 	{
 	}
 
-	public abstract partial class Context
-	{
-		Android.Content.PM.PackageManager packageManager;
-
-		public virtual Android.Content.PM.PackageManager PackageManager => packageManager ??= new Android.Content.PM.PackageManager.Device ();
-	}
-
 	// The intent's extras read back as a Bundle (null when it carries none), as Android hands them to an activity.
 	public partial class Intent
 	{
