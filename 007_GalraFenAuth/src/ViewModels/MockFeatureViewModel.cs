@@ -1,5 +1,12 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using GalraFen.Core;
+using GalraFen.Core.Helpers;
+using GalraFen.Core.Interfaces;
+using GalraFen.Core.Models;
+using GalraFen.Auth.Interfaces;
+using Microsoft.Maui.Controls;
+using GalraFen.Core.Extensions;
 
 namespace GalraFen.Auth.ViewModels;
 

@@ -1,12 +1,13 @@
 using GalraFen.Auth.ViewModels;
 using GalraFen.Core;
 using GalraFen.Core.Controls.Layout;
+using static GalraFen.Core.Accessibility;
 
 namespace GalraFen.Auth.Views;
 
 public partial class TextMeCodePage : ContentPage
 {
-	public TextMeCodePage(TextMeCodeViewModel viewModel)
+	public TextMeCodePage(TextMeCodePageViewModel viewModel)
 	{
 		InitializeComponent();
 		BindingContext = viewModel;
