@@ -75,20 +75,21 @@ public class CoreTests
     }
 }
 
-// CustomHttpClient over CustomRequestProvider against the backend stand-in, started in-process.
-public class CoreHttpTests : IAsyncLifetime
+// Core's services in the running application (CoreModules' registrations): CustomHttpClient over
+// CustomRequestProvider against the backend stand-in, started in-process, and the platform services.
+public class CoreAppTests : IAsyncLifetime
 {
     // The settings the request provider reads come through IOC (CoreModules' registrations), and
     // it clears the storage cache on 401/403 through the running application's services.
     sealed class App : MauiApplication
     {
+        public static IServiceCollection Registered;
+
         public App() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             var builder = MauiApp.CreateBuilder();
-            builder.Services.AddSingleton<IAppServices, AppServices>().AddSingleton<IStorageService, StorageService>()
-                .AddSingleton<IGlobalService, GlobalService>().AddSingleton<IEnvironmentService, EnvironmentService>()
-                .AddSingleton<IDeveloperService, DeveloperService>().AddSingleton<ILogCatService, LogCatService>()
-                .AddSingleton<IStopWatchService, StopWatchService>().AddSingleton<IMessagingService, MessagingService>();
+            CoreModules.Instance.OnInitialized(builder.Services);
+            Registered = builder.Services;
             Services = builder.Build().Services;
             ServiceResolver.UseServiceColection(Services);
             EnvironmentEnum.Default.LoadEnvironmentSettings();
@@ -131,6 +132,49 @@ public class CoreHttpTests : IAsyncLifetime
         Assert.Same(first, cached);
         Assert.Same(first, again);
         Assert.NotSame(first, fresh);
+    }
+
+    // Every service CoreModules registers resolves from its registrations alone; CoreServices and
+    // the services built on it also take the sign-in service the app registers (as the pages take
+    // its navigation service).
+    [Fact]
+    public void CoreModulesServicesResolveFromTheirRegistrations()
+    {
+        var needTheApp = new[] { typeof(ICoreServices), typeof(IAppRateServices), typeof(IRestApiService) };
+        var services = App.Registered.Where(d => d.ServiceType.IsInterface && d.ServiceType.Namespace.StartsWith("GalraFen.Core")
+            && !needTheApp.Contains(d.ServiceType)).ToList();
+
+        Assert.Contains(services, d => d.ServiceType == typeof(IScanServices));
+        Assert.All(services, d => Assert.NotNull(MauiApplication.Current.Services.GetService(d.ServiceType)));
+    }
+
+    // A contact is added once; a second add with the same name or number is refused.
+    [Fact]
+    public async Task ContactServiceAddsAContactOnce()
+    {
+        var contacts = MauiApplication.Current.Services.GetRequiredService<IContactService>();
+        var name = "Pat " + Guid.NewGuid().ToString("N");
+
+        Assert.Equal($"{name} successfully added to contacts.", await contacts.AddContactAsync(name, "5550100" + name.Length, "pat@example.com"));
+        Assert.Equal($"Contact with name {name} or phone 000 already exists.", await contacts.AddContactAsync(name, "000", "pat@example.com"));
+    }
+
+    // A scanned image over the 5 MB upload limit is re-encoded at falling JPEG quality until it fits.
+    [Fact]
+    public void CompressImageBringsAScanUnderTheUploadLimit()
+    {
+        var random = new Random(1);
+        using var bitmap = new SkiaSharp.SKBitmap(1800, 1800);
+        var pixels = new byte[1800 * 1800 * 4];
+        random.NextBytes(pixels);
+        System.Runtime.InteropServices.Marshal.Copy(pixels, 0, bitmap.GetPixels(), pixels.Length);
+        var scan = bitmap.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray();
+
+        var compressed = GalraFen.Core.Util.CommonUtil.CompressImage(scan);
+
+        Assert.True(scan.Length > 4999996);
+        Assert.InRange(compressed.Length, 1, 4999996);
+        Assert.NotNull(SkiaSharp.SKBitmap.Decode(compressed));
     }
 
     // Failed calls surface as BadRequestException carrying the server's status code.
