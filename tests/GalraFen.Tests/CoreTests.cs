@@ -177,6 +177,17 @@ public class CoreAppTests : IAsyncLifetime
         Assert.NotNull(SkiaSharp.SKBitmap.Decode(compressed));
     }
 
+    // Licence: the SDK starts with the menu's key, and none can be had, so a capture returns nothing and
+    // the scanner is never launched.
+    [Fact]
+    public async Task CaptureImageWithoutALicenceReturnsNull()
+    {
+        MauiApplication.Current.Services.GetRequiredService<IPlatformLorvovoService>().Initialize();
+        var scans = MauiApplication.Current.Services.GetRequiredService<IScanServices>();
+
+        Assert.Null(await scans.CaptureImageAsync(hasRequiredManualCrop: false, isBipolarImageRequired: false));
+    }
+
     // Failed calls surface as BadRequestException carrying the server's status code.
     [Theory]
     [InlineData("channel/mobilecore/primaryMenu", HttpStatusCode.Unauthorized)]
