@@ -297,6 +297,7 @@ namespace GalraFen.Backend
                 ["clientId"] = person["clientId"].DeepClone(),
                 ["personId"] = person["personId"].DeepClone(),
                 ["locale"] = vars["header"]["locale"]?.DeepClone() ?? "en_US",
+                ["channelRequestData"] = vars["header"]["channelRequestData"]?.DeepClone(),
             };
             http.Response.Headers["midevoRequestHeader"] = requestHeader.ToJsonString();
             return session;
