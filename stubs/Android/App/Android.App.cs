@@ -27,13 +27,6 @@ namespace Android.App
 
 	public partial class Activity
 	{
-		Android.Views.Window window;
-
-		public Android.Views.Window Window => window ??= new Android.Views.Window (this);
-
-		// No view has the input focus in this host (there are no views).
-		public virtual Android.Views.View CurrentFocus => null;
-
 		protected virtual void OnNewIntent (Android.Content.Intent intent)
 		{
 		}
@@ -49,9 +42,6 @@ namespace Android.App
 				OnUserInteraction ();
 			return false;
 		}
-
-		// The host runs on its UI thread already.
-		public void RunOnUiThread (Action action) => action ();
 	}
 
 	public enum NotificationImportance

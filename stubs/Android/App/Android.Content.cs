@@ -8,30 +8,9 @@ namespace Android.Content
 	public abstract partial class Context
 	{
 		public const string NotificationService = "notification";
-		public const string InputMethodService = "input_method";
-
-		readonly Dictionary<string, Java.Lang.Object> services = new Dictionary<string, Java.Lang.Object> ();
-
-		// The app's package: its assembly's name.
-		public virtual string PackageName => ApplicationContext.GetType ().Assembly.GetName ().Name;
 
 		// One device, one configuration.
 		public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
-
-		public virtual Java.Lang.Object GetSystemService (string name)
-		{
-			lock (services) {
-				if (!services.TryGetValue (name, out var service)) {
-					service = name switch {
-						NotificationService => new Android.App.NotificationManager (),
-						InputMethodService => new Android.Views.InputMethods.InputMethodManager (),
-						_ => null
-					};
-					services[name] = service;
-				}
-				return service;
-			}
-		}
 	}
 
 	public partial class Intent
@@ -61,16 +40,12 @@ namespace Android.Content.Res
 	}
 
 	// The device configuration: a phone held upright, no hardware keyboard out.
-	public partial class Configuration : Java.Lang.Object
+	public partial class Configuration
 	{
 		public Android.Content.PM.HardKeyboardHidden HardKeyboardHidden { get; set; } = Android.Content.PM.HardKeyboardHidden.Yes;
 		public Orientation Orientation { get; set; } = Orientation.Portrait;
 	}
 
-	public partial class Resources
-	{
-		public virtual Configuration Configuration { get; } = new Configuration ();
-	}
 }
 
 namespace Android.Content.PM

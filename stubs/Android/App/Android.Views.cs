@@ -13,11 +13,8 @@ namespace Android.Views
 		Secure = 0x2000,
 	}
 
-	[Register ("android/view/Window", DoNotGenerateAcw = true)]
-	public partial class Window : Java.Lang.Object
+	public abstract partial class Window
 	{
-		internal Window (Android.Content.Context context) { }
-
 		public WindowManagerFlags Flags { get; private set; }
 
 		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
@@ -46,34 +43,7 @@ namespace Android.Views
 
 	public partial class View
 	{
-		public virtual void ClearFocus () { }
-
-		// No view takes the focus in this host.
-		public bool RequestFocus () => false;
-
-		public bool RequestFocusFromTouch () => false;
-
-		// The view is in no window here.
-		public Android.OS.IBinder WindowToken => null;
-	}
-}
-
-namespace Android.Views.InputMethods
-{
-	public enum HideSoftInputFlags
-	{
-		None = 0,
-		ImplicitOnly = 1,
-		NotAlways = 2,
-	}
-
-	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
-	public sealed partial class InputMethodManager : Java.Lang.Object
-	{
-		internal InputMethodManager () { }
-
-		// No soft keyboard is shown in this host, so there is none to hide.
-		public bool HideSoftInputFromWindow (Android.OS.IBinder windowToken, HideSoftInputFlags flags) => false;
+		public bool RequestFocusFromTouch () => RequestFocus ();
 	}
 }
 

@@ -30,6 +30,7 @@ namespace Android.Content
 						InputMethodService => new Android.Views.InputMethods.InputMethodManager (),
 						AccessibilityService => new Android.Views.Accessibility.AccessibilityManager (),
 						LocationService => new Android.Locations.LocationManager (),
+						NotificationService => new Android.App.NotificationManager (),
 						_ => null,
 					};
 					services [name] = service;
