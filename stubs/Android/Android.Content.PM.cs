@@ -18,11 +18,6 @@ namespace Android.Content.PM
 
 		// The system features this device declares: none (no fingerprint or face hardware here).
 		public virtual bool HasSystemFeature (string featureName) => false;
-
-		internal sealed class Device : PackageManager
-		{
-			internal Device () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
-		}
 	}
 
 	public enum ScreenOrientation
@@ -37,6 +32,7 @@ namespace Android.Content.PM
 	public enum LaunchMode
 	{
 		SingleTask = 2,
+		SingleInstance = 3,
 	}
 
 	[Flags]
@@ -47,6 +43,7 @@ namespace Android.Content.PM
 		UiMode = 0x200,
 		ScreenSize = 0x400,
 		SmallestScreenSize = 0x800,
+		Density = 0x1000,
 		FontScale = 0x40000000,
 	}
 }
