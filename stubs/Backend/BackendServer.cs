@@ -32,6 +32,8 @@ namespace GalraFen.Backend
         readonly JsonObject _widgets;
         readonly ConcurrentDictionary<string, Session> _sessions = new();
         readonly ConcurrentDictionary<string, JsonObject> _transmitTokens = new();
+        // Wrong passwords in a row per user ID and client; at five the password is locked.
+        readonly ConcurrentDictionary<string, int> _wrongPasswords = new();
         readonly ConcurrentDictionary<string, JsonNode> _devices = new();
         int _serial;
 
@@ -183,12 +185,19 @@ namespace GalraFen.Backend
             switch (action)
             {
                 case "transmitAuth":
+                    var account = $"{body?["userId"]}~{body?["clientId"]}".ToLowerInvariant();
+                    if (_wrongPasswords.GetValueOrDefault(account) >= 5)
+                    {
+                        return (423, "The password is locked after too many wrong attempts");
+                    }
                     var user = People.FirstOrDefault(p => Same(p["userId"], body?["userId"]) && Same(p["password"], body?["password"])
                         && (body["clientId"] == null || Same(p["clientId"], body["clientId"])));
                     if (user == null)
                     {
+                        _wrongPasswords.AddOrUpdate(account, 1, (_, wrong) => wrong + 1);
                         return (401, "User ID or password is not correct");
                     }
+                    _wrongPasswords.TryRemove(account, out _);
                     var issued = Guid.NewGuid().ToString("N");
                     _transmitTokens[issued] = user;
                     vars["transmitToken"] = issued;

@@ -2,8 +2,9 @@
 // and for the sign-in service behind it. Plain and small: it offers the SDK members (those of IEvteRiaXm) that the
 // app calls, drives the app's own UI handler (IUIHandler and the password session it creates) as the SDK does, and
 // checks the password the app hands it with the backend (stubs/Backend: POST {server}/auth), whose token completes
-// the journey. It keeps its users in memory for the run. The values the app builds with the binding's factories
-// (InputOrControlResponse, ControlRequest, ...) are read back through the Android host's JavaHeap.
+// the journey; a password the server has locked fails it (AuthenticatorLocked). It keeps its users in memory for the
+// run. The values the app builds with the binding's factories (InputOrControlResponse, ControlRequest, ...) are read
+// back through the Android host's JavaHeap.
 using System.Net;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
@@ -196,6 +197,12 @@ namespace IxdeDex.Mobile.Sdk
 			}
 			if (answer.StatusCode == HttpStatusCode.Unauthorized)
 				return null;
+			// Too many wrong passwords: the server has locked the password authenticator.
+			if (answer.StatusCode == HttpStatusCode.Locked) {
+				var locked = new Failure (AuthenticationErrorCode.AuthenticatorLocked, await answer.Content.ReadAsStringAsync ());
+				locked.Data.Put ("locked", new Java.Lang.Boolean (true));
+				throw locked;
+			}
 			if (!answer.IsSuccessStatusCode)
 				throw new Failure (AuthenticationErrorCode.Communication, $"The server answered {(int) answer.StatusCode}");
 			return (string) JsonNode.Parse (await answer.Content.ReadAsStringAsync ()) ["token"];
