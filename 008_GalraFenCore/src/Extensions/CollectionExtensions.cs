@@ -221,4 +221,13 @@ public static class CollectionExtensions
         }
         return -1;
     }
+
+    /// <summary>
+    /// Runs the action on each item in order.
+    /// </summary>
+    public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+    {
+        foreach (var item in source)
+            action(item);
+    }
 }
