@@ -19,7 +19,6 @@ namespace Android.Content
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
 		public const string CategoryOpenable = "android.intent.category.OPENABLE";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
-		public const string ActionMain = "android.intent.action.MAIN";
 
 		public ICollection<string> Categories { get; } = new HashSet<string> ();
 
