@@ -25,6 +25,9 @@ public class AppTests
         // A new process: the app's services are looked up afresh, not those another test's app left in IOC.
         IOC.Services = null;
         AndroidDevice.Install(online);
+        // Freshly installed: nothing a test before stored on the device.
+        SecureStorage.Default.RemoveAll();
+        Preferences.Default.Clear();
         activity = AndroidDevice.Launch<MainApplication, MainActivity>();
         return (Shell)((Application)MauiApplication.Current.Application).Windows[0].Page;
     }
@@ -56,7 +59,7 @@ public class AppTests
         Assert.IsType<InitializePage>(await Landing(shell));
         var routes = MauiApplication.Current.Services.GetServices<ViewRegistration>().Select(r => r.Name).ToHashSet();
         Assert.Subset(routes, new HashSet<string> { Pages.NoNetworkPage, Pages.CoreModule.SingleTabWebView, Pages.AuthModule.ClientSearchView,
-            Pages.HMModule.FindADoctorView, Pages.WMModule.RetirementPlanDetailView, Pages.TORVEMEXModule.ReimbursementsPage, "TALREVEXPage" });
+            Pages.HMModule.FindADoctorView, Pages.WMModule.RetirementPlanDetailView, Pages.TORVEMEXModule.PlanDetailsView, Pages.CoreModule.TALREVEXPage });
         Assert.True(await AtSignIn(shell));
     }
 
