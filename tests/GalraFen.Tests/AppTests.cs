@@ -16,14 +16,18 @@ namespace GalraFen.Tests;
 // The app started as Android starts it: MainApplication builds it through MauiProgram, the launcher activity
 // MainActivity creates its window. Each test starts it afresh on the device stand-ins and lets its start come to rest
 // (the sign-in flow's first screen), so no start work runs on into the next test.
-public class AppTests
+public class AppTests : IAsyncLifetime
 {
     MainActivity activity;
 
+    public Task InitializeAsync() => Task.CompletedTask;
+
+    // The page the start rests on goes on loading and logging for a moment; that ends before the next test class
+    // puts its own services in the process-wide locators.
+    public Task DisposeAsync() => Task.Delay(1000);
+
     Shell Start(bool online = true)
     {
-        // A new process: the app's services are looked up afresh, not those another test's app left in IOC.
-        IOC.Services = null;
         AndroidDevice.Install(online);
         // Freshly installed: nothing a test before stored on the device.
         SecureStorage.Default.RemoveAll();
