@@ -641,7 +641,7 @@ namespace GalraFen.ViewModels
                 // The banner loading flags bind to UI, so they are set on the dispatcher.
                 Microsoft.Maui.Controls.Application.Current.Dispatcher.Dispatch(() =>
                 {
-                    BannerPromotionList.ToList().ForEach(x => x.IsLoading = true);
+                    BannerPromotionList.ForEach(x => x.IsLoading = true);
                 });
                 // Stops the cached promo call at the end of this method from running after a
                 // forced refresh.
@@ -681,7 +681,7 @@ namespace GalraFen.ViewModels
                 HasPromoUpdated = true;
                 Microsoft.Maui.Controls.Application.Current.Dispatcher.Dispatch(() =>
                 {
-                    BannerPromotionList.ToList().ForEach(x => x.IsLoading = true);
+                    BannerPromotionList.ForEach(x => x.IsLoading = true);
                 });
 
                 _cachedPromocall = false;
@@ -808,7 +808,7 @@ namespace GalraFen.ViewModels
                 // Peeks depend on the promo count, so they are computed after the list is
                 // replaced.
                 UpdateBannerPeek();
-                BannerPromotionList.ToList().ForEach(x => x.IsLoading = false);
+                BannerPromotionList.ForEach(x => x.IsLoading = false);
                 PromoCardLayoutState = LayoutState.Success;
             }
             else
