@@ -1,6 +1,6 @@
 // Stand-in for MauiApplication and MauiAppCompatActivity of MAUI's Android build (Microsoft.Maui, net10.0-android).
-// As on Android: the application's OnCreate builds the MauiApp and resolves the IApplication; the activity's
-// OnCreate runs the Android OnCreate lifecycle events, then creates and starts the app's window. No platform views here.
+// As on Android: the application's OnCreate builds the MauiApp and resolves the IApplication and gives it its handler; the activity's
+// OnCreate runs the Android OnCreate lifecycle events, then creates and starts the app's window (HostHandlers). No platform views here.
 using Android.App;
 using Android.OS;
 using Android.Runtime;
@@ -30,6 +30,9 @@ namespace Microsoft.Maui
 		{
 			Services = CreateMauiApp ().Services;
 			Application = Services.GetRequiredService<IApplication> ();
+			var handler = new HostApplicationHandler ();
+			handler.SetMauiContext (new MauiContext (Services));
+			Application.Handler = handler;
 			base.OnCreate ();
 		}
 	}
@@ -45,7 +48,7 @@ namespace Microsoft.Maui
 			var services = MauiApplication.Current.Services;
 			services.GetRequiredService<ILifecycleEventService> ()
 				.InvokeEvents<AndroidLifecycle.OnCreate> (nameof (AndroidLifecycle.OnCreate), del => del (this, savedInstanceState));
-			var window = MauiApplication.Current.Application.CreateWindow (new ActivationState (new MauiContext (services)));
+			var window = HostHandlers.CreateWindow (MauiApplication.Current.Application, services);
 			window.Created ();
 			window.Activated ();
 		}
