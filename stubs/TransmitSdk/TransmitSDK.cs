@@ -153,12 +153,23 @@ namespace IxdeDex.Mobile.Sdk
 			}
 		}
 
-		// The password authenticator: asks the app's password session until the server takes the password, the
-		// user cancels, or the app chooses to fail after a wrong password.
+		// The authenticator step: the SDK offers the user's registered authenticators (the server here has the
+		// password only) to the app's UI handler and runs the one the app selects.
 		async Task<Java.Lang.Object> SignIn (string userId, IDictionary<string, Java.Lang.Object> clientContext)
 		{
+			var password = new Authenticator ("password", "Password", AuthenticatorType.Password);
+			var choice = await Outcome (ui.SelectAuthenticator (new List<IAuthenticationOption> { new Option (password) }, null, clientContext));
+			if (JavaHeap.NameOf (choice.Handle) != "createSelectionRequest" || JavaHeap.ValueOf ((IntPtr) JavaHeap.ArgumentsOf (choice.Handle) [0]) != password)
+				throw new Failure (AuthenticationErrorCode.UserCanceled, "No authenticator selected");
+			return await Password (userId, clientContext, password);
+		}
+
+		// The password authenticator: asks the app's password session until the server takes the password, the
+		// user cancels, or the app chooses to fail after a wrong password.
+		async Task<Java.Lang.Object> Password (string userId, IDictionary<string, Java.Lang.Object> clientContext, Authenticator authenticator)
+		{
 			var session = ui.CreatePasswordAuthSession ("Password", userId);
-			session.StartSession (null, AuthenticatorSessionMode.Authentication, null, clientContext);
+			session.StartSession (authenticator, AuthenticatorSessionMode.Authentication, null, clientContext);
 			try {
 				while (true) {
 					var response = await Outcome (session.PromiseInput ());
@@ -247,6 +258,40 @@ namespace IxdeDex.Mobile.Sdk
 			public string Token { get; }
 			public string DeviceId { get; }
 			public JSONObject Data { get; } = new JSONObject ();
+		}
+
+		// A registered, enabled authenticator of the user, as the SDK describes it to the app.
+		sealed class Authenticator : Java.Lang.Object, IAuthenticatorDescription
+		{
+			public Authenticator (string id, string name, AuthenticatorType type)
+			{
+				AuthenticatorId = id;
+				Name = name;
+				Type = type;
+			}
+
+			public string AuthenticatorId { get; }
+			public string Name { get; }
+			public AuthenticatorType Type { get; }
+			public IActionEscapeOption CredentialRecoveryEscapeOption => null;
+			public Java.Lang.Boolean DefaultAuthenticator => new Java.Lang.Boolean (true);
+			public Java.Lang.Boolean Enabled => new Java.Lang.Boolean (true);
+			public Java.Lang.Boolean Expired => new Java.Lang.Boolean (false);
+			public Java.Lang.Boolean Locked => new Java.Lang.Boolean (false);
+			public Java.Lang.Boolean Registered => new Java.Lang.Boolean (true);
+			public AuthenticatorRegistrationStatus RegistrationStatus => AuthenticatorRegistrationStatus.Registered;
+			public Java.Lang.Boolean SupportedOnDevice => new Java.Lang.Boolean (true);
+		}
+
+		sealed class Option : Java.Lang.Object, IAuthenticationOption
+		{
+			public Option (IAuthenticatorDescription authenticator)
+			{
+				Authenticator = authenticator;
+			}
+
+			public IAuthenticatorDescription Authenticator { get; }
+			public IList<AuthenticationActionParameter> SuggestedParameters { get; } = new List<AuthenticationActionParameter> ();
 		}
 
 		sealed class User : Java.Lang.Object, IUserInfo
