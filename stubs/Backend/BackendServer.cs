@@ -194,8 +194,10 @@ namespace GalraFen.Backend
                         && (body["clientId"] == null || Same(p["clientId"], body["clientId"])));
                     if (user == null)
                     {
-                        _wrongPasswords.AddOrUpdate(account, 1, (_, wrong) => wrong + 1);
-                        return (401, "User ID or password is not correct");
+                        // The fifth wrong password in a row locks the password for the run.
+                        return _wrongPasswords.AddOrUpdate(account, 1, (_, wrong) => wrong + 1) >= 5
+                            ? (423, "The password is locked after too many wrong attempts")
+                            : (401, "User ID or password is not correct");
                     }
                     _wrongPasswords.TryRemove(account, out _);
                     var issued = Guid.NewGuid().ToString("N");

@@ -185,10 +185,12 @@ namespace IxdeDex.Mobile.Sdk
 					}
 					if (token != null)
 						return current = new Result (token, deviceId) { UserId = userId };
+					// A wrong password ends the journey unless the app asks to retry: the app's password page keeps
+					// loading until the journey ends and then tells the user (its SDK error texts).
 					var wrong = new Failure (AuthenticationErrorCode.InvalidInput, "User ID or password is not correct");
-					var retry = AuthenticationErrorRecovery.RetryAuthenticator;
-					var recovery = await Outcome (session.PromiseRecoveryForError (wrong, new List<AuthenticationErrorRecovery> { retry, AuthenticationErrorRecovery.Fail }, retry));
-					if (recovery != retry)
+					var fail = AuthenticationErrorRecovery.Fail;
+					var recovery = await Outcome (session.PromiseRecoveryForError (wrong, new List<AuthenticationErrorRecovery> { AuthenticationErrorRecovery.RetryAuthenticator, fail }, fail));
+					if (recovery != AuthenticationErrorRecovery.RetryAuthenticator)
 						throw wrong;
 				}
 			} finally {
