@@ -35,6 +35,15 @@ namespace GalraFen.Backend
         // Wrong passwords in a row per user ID and client; at five the password is locked.
         readonly ConcurrentDictionary<string, int> _wrongPasswords = new();
         readonly ConcurrentDictionary<string, JsonNode> _devices = new();
+        // Sign-ins waiting for a one-time code, per user ID and client.
+        readonly ConcurrentDictionary<string, OtpPending> _otpPending = new();
+
+        class OtpPending
+        {
+            public JsonObject Person;
+            public string Code;
+            public int Wrong;
+        }
         int _serial;
 
         public BackendServer(string dataFolder)
@@ -200,9 +209,47 @@ namespace GalraFen.Backend
                             : (401, "User ID or password is not correct");
                     }
                     _wrongPasswords.TryRemove(account, out _);
-                    var issued = Guid.NewGuid().ToString("N");
-                    _transmitTokens[issued] = user;
-                    vars["transmitToken"] = issued;
+                    // A person the data set marks for a one-time code gets no token yet: the code, sent to one of the
+                    // person's phones or e-mails, completes the sign-in (transmitOtp, transmitOtpCheck).
+                    if (user["otp"]?.GetValue<bool>() == true)
+                    {
+                        _otpPending[account] = new OtpPending { Person = user };
+                        vars["otpTargets"] = OtpTargets(user);
+                        return null;
+                    }
+                    vars["transmitToken"] = Issue(user);
+                    return null;
+                case "transmitOtp":
+                    var sendTo = $"{body?["userId"]}~{body?["clientId"]}".ToLowerInvariant();
+                    var target = _otpPending.TryGetValue(sendTo, out var pending)
+                        ? OtpTargets(pending.Person).FirstOrDefault(x => Same(x["id"], body?["targetId"])) : null;
+                    if (target == null)
+                    {
+                        return (404, "No one-time code is due for this user and target");
+                    }
+                    pending.Code = Random.Shared.Next(0, 1000000).ToString("D6");
+                    pending.Wrong = 0;
+                    Console.WriteLine($"One-time code for {body["userId"]} (client {body["clientId"]}) sent to {target["description"]}: {pending.Code}");
+                    return null;
+                case "transmitOtpCheck":
+                    var checking = $"{body?["userId"]}~{body?["clientId"]}".ToLowerInvariant();
+                    if (!_otpPending.TryGetValue(checking, out var due) || due.Code == null)
+                    {
+                        return (404, "No one-time code was sent to this user");
+                    }
+                    if (!Same(due.Code, body?["code"]))
+                    {
+                        // The third wrong code drops the code: the sign-in starts over.
+                        if (++due.Wrong >= 3)
+                        {
+                            _otpPending.TryRemove(checking, out _);
+                            return (423, "The one-time code is locked after too many wrong attempts");
+                        }
+                        http.Response.Headers["retriesLeft"] = (3 - due.Wrong).ToString();
+                        return (401, "The one-time code is not correct");
+                    }
+                    _otpPending.TryRemove(checking, out _);
+                    vars["transmitToken"] = Issue(due.Person);
                     return null;
                 case "logon":
                     if (!_transmitTokens.TryRemove(http.Request.Headers["midevoTransmitSessionToken"].ToString(), out var person)
@@ -289,6 +336,25 @@ namespace GalraFen.Backend
                     return (500, "Unknown action " + action);
             }
         }
+
+        string Issue(JsonObject person)
+        {
+            var issued = Guid.NewGuid().ToString("N");
+            _transmitTokens[issued] = person;
+            return issued;
+        }
+
+        // Where a person's one-time code can go: each phone by text message, each e-mail, shown masked.
+        static JsonArray OtpTargets(JsonObject person) => new(
+            (person["phones"] as JsonArray ?? new()).Select((x, i) => (JsonNode)new JsonObject
+            {
+                ["id"] = $"phone-{i + 1}", ["channel"] = "Sms",
+                ["description"] = "Text •••-•••-" + ((string)x["phoneNumber"])?[^4..],
+            }).Concat((person["emails"] as JsonArray ?? new()).Select((x, i) => (JsonNode)new JsonObject
+            {
+                ["id"] = $"email-{i + 1}", ["channel"] = "Email",
+                ["description"] = "E-mail " + ((string)x["address"])?[..1] + "•••" + ((string)x["address"])?[((string)x["address"]).IndexOf('@')..],
+            })).ToArray());
 
         /// <summary>
         /// Opens a session for the signed-in person. The app keeps the midevoRequestHeader of this

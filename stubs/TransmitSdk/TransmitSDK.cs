@@ -2,7 +2,8 @@
 // and for the sign-in service behind it. Plain and small: it offers the SDK members (those of IEvteRiaXm) that the
 // app calls, drives the app's own UI handler (IUIHandler and the password session it creates) as the SDK does, and
 // checks the password the app hands it with the backend (stubs/Backend: POST {server}/auth), whose token completes
-// the journey; a password the server has locked fails it (AuthenticatorLocked). It keeps its users in memory for the
+// the journey, or whose one-time code (POST {server}/otp, {server}/otp/check) does for a user the server asks one
+// of; a password or code the server has locked fails it (AuthenticatorLocked). It keeps its users in memory for the
 // run. The values the app builds with the binding's factories (InputOrControlResponse, ControlRequest, ...) are read
 // back through the Android host's JavaHeap.
 using System.Net;
@@ -154,19 +155,23 @@ namespace IxdeDex.Mobile.Sdk
 		}
 
 		// The authenticator step: the SDK offers the user's registered authenticators (the server here has the
-		// password only) to the app's UI handler and runs the one the app selects.
+		// password only) to the app's UI handler and runs the one the app selects; a user the server asks a one-time
+		// code of then goes through the OTP step.
 		async Task<Java.Lang.Object> SignIn (string userId, IDictionary<string, Java.Lang.Object> clientContext)
 		{
 			var password = new Authenticator ("password", "Password", AuthenticatorType.Password);
 			var choice = await Outcome (ui.SelectAuthenticator (new List<IAuthenticationOption> { new Option (password) }, null, clientContext));
 			if (JavaHeap.NameOf (choice.Handle) != "createSelectionRequest" || JavaHeap.ValueOf ((IntPtr) JavaHeap.ArgumentsOf (choice.Handle) [0]) != password)
 				throw new Failure (AuthenticationErrorCode.UserCanceled, "No authenticator selected");
-			return await Password (userId, clientContext, password);
+			var answer = await Password (userId, clientContext, password);
+			var token = (string) answer ["token"] ?? await Otp (userId, answer ["otpTargets"].AsArray (), clientContext);
+			return current = new Result (token, deviceId) { UserId = userId };
 		}
 
 		// The password authenticator: asks the app's password session until the server takes the password, the
-		// user cancels, or the app chooses to fail after a wrong password.
-		async Task<Java.Lang.Object> Password (string userId, IDictionary<string, Java.Lang.Object> clientContext, Authenticator authenticator)
+		// user cancels, or the app chooses to fail after a wrong password. The server's answer: a token, or the
+		// targets of the one-time code it asks for.
+		async Task<JsonNode> Password (string userId, IDictionary<string, Java.Lang.Object> clientContext, Authenticator authenticator)
 		{
 			var session = ui.CreatePasswordAuthSession ("Password", userId);
 			session.StartSession (authenticator, AuthenticatorSessionMode.Authentication, null, clientContext);
@@ -176,15 +181,9 @@ namespace IxdeDex.Mobile.Sdk
 					if (JavaHeap.NameOf (response.Handle) != "createInputResponse")
 						throw new Failure (AuthenticationErrorCode.UserCanceled, "Authentication canceled");
 					var input = JavaHeap.ValueOf ((IntPtr) JavaHeap.ArgumentsOf (response.Handle) [0]) as PasswordInput;
-					ui.StartActivityIndicator (null, clientContext);
-					string token;
-					try {
-						token = await Token (userId, input?.Password);
-					} finally {
-						ui.EndActivityIndicator (null, clientContext);
-					}
-					if (token != null)
-						return current = new Result (token, deviceId) { UserId = userId };
+					var answer = await Post ("/auth", userId, clientContext, "{\"locked\":true}", ("password", input?.Password));
+					if (answer != null)
+						return answer;
 					// A wrong password ends the journey unless the app asks to retry: the app's password page keeps
 					// loading until the journey ends and then tells the user (its SDK error texts).
 					var wrong = new Failure (AuthenticationErrorCode.InvalidInput, "User ID or password is not correct");
@@ -198,27 +197,78 @@ namespace IxdeDex.Mobile.Sdk
 			}
 		}
 
-		// The app's user IDs are <user ID>~<client ID>; the server's token, or null when it refuses the password.
-		async Task<string> Token (string userId, string password)
+		// The OTP authenticator: the app's OTP session offers the targets, the server sends a code to the one the user
+		// picks (and again on "send a new code"), and checks the code the user enters; a wrong code asks the app for a
+		// recovery (retry by default) with the tries left, the server's lock fails the journey as an OTP lock.
+		async Task<string> Otp (string userId, JsonArray targets, IDictionary<string, Java.Lang.Object> clientContext)
+		{
+			var list = targets.Select (x => new Target ((string) x ["id"], (string) x ["description"], (string) x ["channel"] == "Email" ? OtpChannel.Email : OtpChannel.Sms)).ToList<IOtpTarget> ();
+			var session = ui.CreateOtpAuthSession ("One-time code", userId, list, null);
+			session.StartSession (new Authenticator ("otp", "One-time code", AuthenticatorType.Otp), AuthenticatorSessionMode.Authentication, null, clientContext);
+			try {
+				session.SetAvailableTargets (new System.Collections.ArrayList (list.ToArray ()));
+				Target target = null;
+				while (true) {
+					session.SetGeneratedOtp (null, target);
+					var response = await Outcome (session.PromiseInput ());
+					if (JavaHeap.NameOf (response.Handle) != "createInputResponse")
+						throw new Failure (AuthenticationErrorCode.UserCanceled, "Authentication canceled");
+					var input = (IntPtr) JavaHeap.ArgumentsOf (response.Handle) [0];
+					var value = JavaHeap.ArgumentsOf (input)?.Length > 0 ? (IntPtr) JavaHeap.ArgumentsOf (input) [0] : IntPtr.Zero;
+					if (JavaHeap.NameOf (input) == "createTargetSelectionRequest") {
+						target = JavaHeap.ValueOf (value) as Target ?? throw new Failure (AuthenticationErrorCode.InvalidInput, "No such target");
+						await Post ("/otp", userId, clientContext, null, ("targetId", target.Id));
+					} else if (target != null && JavaHeap.NameOf (value) == "createOtpResendRequest") {
+						await Post ("/otp", userId, clientContext, null, ("targetId", target.Id));
+					} else if (target != null && JavaHeap.NameOf (value) == "createOtpSubmission") {
+						var code = JavaHeap.ValueOf ((IntPtr) JavaHeap.ArgumentsOf (value) [0]) as string;
+						var answer = await Post ("/otp/check", userId, clientContext, "{\"additional_data\":{\"locked\":true}}", ("code", code));
+						if (answer != null)
+							return (string) answer ["token"];
+						var wrong = new Failure (AuthenticationErrorCode.InvalidInput, "The one-time code is not correct") {
+							Details = new JSONObject ($"{{\"additional_data\":{{\"retries_left\":{retriesLeft}}}}}")
+						};
+						var retry = AuthenticationErrorRecovery.RetryAuthenticator;
+						if (await Outcome (session.PromiseRecoveryForError (wrong, new List<AuthenticationErrorRecovery> { retry, AuthenticationErrorRecovery.Fail }, retry)) != retry)
+							throw wrong;
+					} else {
+						throw new Failure (AuthenticationErrorCode.InvalidInput, "The OTP session expects a target or a code");
+					}
+				}
+			} finally {
+				session.EndSession ();
+			}
+		}
+
+		int retriesLeft;
+
+		// Posts to the server's sign-in endpoint (the app's user IDs are <user ID>~<client ID>) while the app shows
+		// its activity indicator. The answer, or null when the server refuses the input; its lock (423) fails the
+		// journey as AuthenticatorLocked with the given error data.
+		async Task<JsonNode> Post (string path, string userId, IDictionary<string, Java.Lang.Object> clientContext, string lockedData, params (string Name, string Value)[] fields)
 		{
 			var parts = userId.Split ('~');
+			var body = new JsonObject { ["userId"] = parts [0], ["clientId"] = parts.Length > 1 ? parts [1] : null };
+			foreach (var field in fields)
+				body [field.Name] = field.Value;
 			HttpResponseMessage answer;
+			ui.StartActivityIndicator (null, clientContext);
 			try {
-				answer = await http.PostAsJsonAsync (server + "/auth", new { userId = parts [0], password, clientId = parts.Length > 1 ? parts [1] : null });
+				answer = await http.PostAsync (server + path, new StringContent (body.ToJsonString (), System.Text.Encoding.UTF8, "application/json"));
 			} catch (Exception error) {
 				throw new Failure (AuthenticationErrorCode.Communication, error.Message);
+			} finally {
+				ui.EndActivityIndicator (null, clientContext);
 			}
-			if (answer.StatusCode == HttpStatusCode.Unauthorized)
+			if (answer.StatusCode == HttpStatusCode.Unauthorized) {
+				retriesLeft = int.TryParse (answer.Headers.TryGetValues ("retriesLeft", out var left) ? left.First () : null, out var count) ? count : 0;
 				return null;
-			// Too many wrong passwords: the server has locked the password authenticator.
-			if (answer.StatusCode == HttpStatusCode.Locked) {
-				var locked = new Failure (AuthenticationErrorCode.AuthenticatorLocked, await answer.Content.ReadAsStringAsync ());
-				locked.Data.Put ("locked", new Java.Lang.Boolean (true));
-				throw locked;
 			}
+			if (answer.StatusCode == HttpStatusCode.Locked)
+				throw new Failure (AuthenticationErrorCode.AuthenticatorLocked, await answer.Content.ReadAsStringAsync ()) { Details = new JSONObject (lockedData) };
 			if (!answer.IsSuccessStatusCode)
 				throw new Failure (AuthenticationErrorCode.Communication, $"The server answered {(int) answer.StatusCode}");
-			return (string) JsonNode.Parse (await answer.Content.ReadAsStringAsync ()) ["token"];
+			return JsonNode.Parse (await answer.Content.ReadAsStringAsync ());
 		}
 
 		static Task<Java.Lang.Object> Outcome (PromiseFuture future)
@@ -285,6 +335,22 @@ namespace IxdeDex.Mobile.Sdk
 			public Java.Lang.Boolean SupportedOnDevice => new Java.Lang.Boolean (true);
 		}
 
+		// Where the server can send a one-time code (one of the user's phones or e-mails).
+		sealed class Target : Java.Lang.Object, IOtpTarget
+		{
+			public Target (string id, string description, OtpChannel channel)
+			{
+				Id = id;
+				Description = description;
+				Channel = channel;
+			}
+
+			public string Id { get; }
+			public string Description { get; }
+			public OtpChannel Channel { get; }
+			public ITargetDeviceDetails DeviceDetails => null;
+		}
+
 		sealed class Option : Java.Lang.Object, IAuthenticationOption
 		{
 			public Option (IAuthenticatorDescription authenticator)
@@ -331,7 +397,10 @@ namespace IxdeDex.Mobile.Sdk
 
 			public override AuthenticationErrorCode ErrorCode { get; }
 			public override string Message => message;
-			public override JSONObject Data { get; } = new JSONObject ();
+			JSONObject data = new JSONObject ();
+
+			public JSONObject Details { init => data = value; }
+			public override JSONObject Data => data;
 			public override Java.Lang.Boolean GetPublicBooleanProperty (AuthenticationErrorProperty property) => null;
 			public override Java.Lang.Integer GetPublicNumberProperty (AuthenticationErrorProperty property) => null;
 			public override string GetPublicStringProperty (AuthenticationErrorProperty property) => null;
