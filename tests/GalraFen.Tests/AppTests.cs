@@ -18,7 +18,7 @@ namespace GalraFen.Tests;
 // (the sign-in flow's first screen), so no start work runs on into the next test.
 public class AppTests : IAsyncLifetime
 {
-    MainActivity activity;
+    TheApp app;
 
     public Task InitializeAsync() => Task.CompletedTask;
 
@@ -28,12 +28,8 @@ public class AppTests : IAsyncLifetime
 
     Shell Start(bool online = true)
     {
-        AndroidDevice.Install(online);
-        // Freshly installed: nothing a test before stored on the device.
-        SecureStorage.Default.RemoveAll();
-        Preferences.Default.Clear();
-        activity = AndroidDevice.Launch<MainApplication, MainActivity>();
-        return (Shell)((Application)MauiApplication.Current.Application).Windows[0].Page;
+        app = TheApp.Start(online);
+        return app.Shell;
     }
 
     // The first page the start shows.
@@ -46,12 +42,7 @@ public class AppTests : IAsyncLifetime
         return await landed.Task.WaitAsync(TimeSpan.FromSeconds(10));
     }
 
-    static async Task<bool> Eventually(Func<bool> done)
-    {
-        for (var i = 0; i < 100 && !done(); i++)
-            await Task.Delay(100);
-        return done();
-    }
+    static Task<bool> Eventually(Func<bool> done) => TheApp.Eventually(done);
 
     static Task<bool> AtSignIn(Shell shell) => Eventually(() => shell.CurrentPage is WelcomePageView);
 
@@ -65,6 +56,26 @@ public class AppTests : IAsyncLifetime
         Assert.Subset(routes, new HashSet<string> { Pages.NoNetworkPage, Pages.CoreModule.SingleTabWebView, Pages.AuthModule.ClientSearchView,
             Pages.HMModule.FindADoctorView, Pages.WMModule.RetirementPlanDetailView, Pages.TORVEMEXModule.PlanDetailsView, Pages.CoreModule.TALREVEXPage });
         Assert.True(await AtSignIn(shell));
+    }
+
+    // Typing into a sign-in field runs the field's animations, which find the window's animation manager.
+    [Fact]
+    public async Task TypingTheUserIdKeepsItOnTheUserIdPage()
+    {
+        Start();
+        await app.Reach<WelcomePageView>(30);
+        await app.Tap("Search for your employer");
+        await app.Reach<ClientSelectionPage>();
+        await app.Type("Search for your employer", "Acme");
+        Assert.True(await Eventually(() => app.Items("EmployerList").Any()));
+        await app.Run("ItemSelectedCommand", app.Items("EmployerList").First());
+        await app.Reach<GalraFen.Core.Views.ChangeLanguageView>();
+        await app.Run("NextTappedCommand");
+        await app.Reach<UsernamePage>();
+
+        await app.Type("User ID", "jrivera");
+
+        Assert.Contains("jrivera", app.Texts);
     }
 
     [Fact]
@@ -93,7 +104,7 @@ public class AppTests : IAsyncLifetime
         Assert.True(await AtSignIn(Start()));
         await SecureStorage.Default.SetAsync("app_client", storedClient);
 
-        AndroidDevice.Deliver(activity, new Intent(Intent.ActionView) { Data = Android.Net.Uri.Parse(url) });
+        AndroidDevice.Deliver(app.Activity, new Intent(Intent.ActionView) { Data = Android.Net.Uri.Parse(url) });
     }
 
     [Fact]
