@@ -87,8 +87,13 @@ namespace Android.Content
 
 		public virtual ContentResolver ContentResolver => new ContentResolver (this);
 
+		// No other app here answers an intent: the device keeps each one an activity was started with, in order.
+		internal static readonly System.Collections.Generic.List<Intent> started = new System.Collections.Generic.List<Intent> ();
+
 		public virtual void StartActivity (Intent intent)
 		{
+			lock (started)
+				started.Add (intent);
 		}
 	}
 

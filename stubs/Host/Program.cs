@@ -1,7 +1,7 @@
 // Android's part in starting the app, on this machine: install the device, then start the app as Android does
 // (MainApplication builds it through MauiProgram.CreateMauiApp, the launcher activity MainActivity creates its
-// window), then print the page the app lands on and that page's visible text. "--offline" starts it with the
-// network off.
+// window), then print the page the start comes to rest on (no navigation for two seconds) and that page's visible
+// text. "--offline" starts it with the network off.
 using GalraFen;
 using GalraFen.Host;
 using Microsoft.Maui;
@@ -11,12 +11,14 @@ AndroidDevice.Install (online: !args.Contains ("--offline"));
 AndroidDevice.Launch<MainApplication, MainActivity> ();
 var shell = (Shell) ((Microsoft.Maui.Controls.Application) MauiApplication.Current.Application).Windows[0].Page;
 
-// The first page the start shows (its navigation runs on after the launch returns).
-var landed = new TaskCompletionSource<Page> ();
-shell.Navigated += (_, _) => landed.TrySetResult (shell.CurrentPage);
-if (shell.CurrentPage is not null)
-	landed.TrySetResult (shell.CurrentPage);
-var page = await landed.Task.WaitAsync (TimeSpan.FromSeconds (10));
+// The start navigates on after the launch returns (its first page, then the sign-in or no-network page): the page
+// shown once no navigation has come for two seconds is where it rests.
+var last = DateTime.Now;
+shell.Navigated += (_, _) => last = DateTime.Now;
+for (var until = DateTime.Now.AddSeconds (30); (shell.CurrentPage is null || DateTime.Now - last < TimeSpan.FromSeconds (2)) && DateTime.Now < until;)
+	await Task.Delay (100);
+var modal = shell.Navigation.ModalStack.LastOrDefault ();
+var page = modal is null or Shell ? shell.CurrentPage : modal;
 Console.WriteLine ($"Page: {page?.GetType ().FullName}");
 foreach (var text in VisibleText (page))
 	Console.WriteLine ($"  {text}");

@@ -1,14 +1,20 @@
 // Stand-in for the Android device behind MAUI's Essentials and dispatching (MAUI's Android build): preferences and
 // secure storage (kept in memory for the run), network state (switched by the host or a test), device, app and
-// display facts, app folders (under the temp folder), the browser/launcher/dialer (the URIs asked to open are kept)
-// and the UI thread (work runs inline on the calling thread; delayed work and timers on the thread pool).
-// Install() puts them behind MAUI's static classes through MAUI's own internal SetDefault/SetCurrent hooks.
+// display facts, app folders (under the temp folder), the browser/launcher/dialer (the URIs asked to open are kept),
+// the share sheet (requests kept), the file picker (the file the run names, as a user picking one), the device's
+// position (fixed, settable), runtime permissions (denied unless the run grants them, as a user tapping Allow) and
+// the UI thread (work runs inline on the calling thread; delayed work and timers on the thread pool).
+// Install() puts them behind MAUI's static classes through MAUI's own internal SetDefault/SetCurrent hooks; MAUI's
+// permissions have none, so their platform base class is patched (Harmony).
 using System.Globalization;
 using System.Reflection;
 using Android.Runtime;
 using Microsoft.Maui;
 using Microsoft.Maui.ApplicationModel;
+using HarmonyLib;
 using Microsoft.Maui.ApplicationModel.Communication;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
+using Microsoft.Maui.Devices.Sensors;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.Networking;
@@ -23,6 +29,38 @@ namespace GalraFen.Host
 
 		// The URIs the app asked the device to open (browser, launcher, dialer, settings), in order.
 		public static List<Uri> Opened { get; } = new List<Uri> ();
+
+		// The intents the app started activities with (no other app here answers them), in order.
+		public static IReadOnlyList<Android.Content.Intent> Started {
+			get {
+				lock (Android.Content.Context.started)
+					return Android.Content.Context.started.ToList ();
+			}
+		}
+
+		// What the app asked the share sheet to share, in order.
+		public static List<ShareRequestBase> Shared { get; } = new List<ShareRequestBase> ();
+
+		// The file the user picks when the app opens the file picker (none: the user cancels).
+		public static string PickedFile { get; set; }
+
+		// Where the device is (the data set's Springfield, IL).
+		public static Location Position { get; set; } = new Location (39.7990, -89.6440);
+
+		static readonly HashSet<Type> granted = new HashSet<Type> ();
+
+		// The user allows these permissions (MAUI Permissions types) when the app asks, or has allowed them before.
+		public static void Grant (params Type[] permissions)
+		{
+			lock (granted)
+				granted.UnionWith (permissions);
+		}
+
+		internal static PermissionStatus StatusOf (Type permission)
+		{
+			lock (granted)
+				return granted.Contains (permission) ? PermissionStatus.Granted : PermissionStatus.Denied;
+		}
 
 		public static void Install (bool online = true)
 		{
@@ -39,13 +77,20 @@ namespace GalraFen.Host
 					Hook (typeof (Browser), "SetDefault", new AndroidLauncher ());
 					Hook (typeof (Launcher), "SetDefault", new AndroidLauncher ());
 					Hook (typeof (PhoneDialer), "SetDefault", new AndroidLauncher ());
+					Hook (typeof (Share), "SetDefault", new AndroidShare ());
+					Hook (typeof (FilePicker), "SetDefault", new AndroidFilePicker ());
+					Hook (typeof (Geolocation), "SetDefault", new AndroidGeolocation ());
+					AndroidPermissions.Install ();
 					var dispatcher = new AndroidDispatcher ();
 					DispatcherProvider.SetCurrent (new AndroidDispatcherProvider (dispatcher));
 					typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
 						.Invoke (null, new object[] { (Func<bool>) (() => !dispatcher.IsDispatchRequired), (Action<Action>) (a => dispatcher.Dispatch (a)) });
 				}
-				// A run's network listeners go with its process: those an earlier run left are dropped.
+				// A run's network listeners go with its process: those an earlier run left are dropped; a fresh
+				// install has no permission granted.
 				connectivity.DropListeners ();
+				lock (granted)
+					granted.Clear ();
 			}
 			SetOnline (online);
 		}
@@ -243,6 +288,85 @@ namespace GalraFen.Host
 		public Task<bool> TryOpenAsync (Uri uri) => OpenAsync (uri);
 		public bool IsSupported => true;
 		public void Open (string number) => AndroidDevice.Open (new Uri ("tel:" + number));
+	}
+
+	class AndroidShare : IShare
+	{
+		public Task RequestAsync (ShareTextRequest request) => Keep (request);
+		public Task RequestAsync (ShareFileRequest request) => Keep (request);
+		public Task RequestAsync (ShareMultipleFilesRequest request) => Keep (request);
+
+		static Task Keep (ShareRequestBase request)
+		{
+			lock (AndroidDevice.Shared)
+				AndroidDevice.Shared.Add (request);
+			return Task.CompletedTask;
+		}
+	}
+
+	class AndroidFilePicker : IFilePicker
+	{
+		public Task<FileResult> PickAsync (PickOptions options = null) =>
+			Task.FromResult (AndroidDevice.PickedFile == null ? null : new FileResult (AndroidDevice.PickedFile));
+
+		public async Task<IEnumerable<FileResult>> PickMultipleAsync (PickOptions options = null) =>
+			await PickAsync (options) is FileResult file ? new[] { file } : Array.Empty<FileResult> ();
+	}
+
+	// The device's position; MAUI's Android build asks for the location permission first.
+	class AndroidGeolocation : IGeolocation
+	{
+		public bool IsListeningForeground { get; private set; }
+		public bool IsEnabled => true;
+		public event EventHandler<GeolocationLocationChangedEventArgs> LocationChanged;
+		public event EventHandler<GeolocationListeningFailedEventArgs> ListeningFailed;
+
+		public Task<Location> GetLastKnownLocationAsync () => GetLocationAsync (null, default);
+
+		public async Task<Location> GetLocationAsync (GeolocationRequest request, CancellationToken cancelToken)
+		{
+			if (AndroidDevice.StatusOf (typeof (Permissions.LocationWhenInUse)) != PermissionStatus.Granted)
+				throw new PermissionException ("LocationWhenInUse permission was not granted: Denied");
+			return new Location (AndroidDevice.Position) { Timestamp = DateTimeOffset.Now };
+		}
+
+		public Task<bool> StartListeningForegroundAsync (GeolocationListeningRequest request)
+		{
+			IsListeningForeground = true;
+			LocationChanged?.Invoke (this, new GeolocationLocationChangedEventArgs (new Location (AndroidDevice.Position)));
+			return Task.FromResult (true);
+		}
+
+		public void StopListeningForeground () => IsListeningForeground = false;
+	}
+
+	// MAUI's runtime permissions on the device: granted where the run granted them, else denied (no user here
+	// answers a prompt). MAUI's plain build throws in Permissions.BasePlatformPermission: its members are patched.
+	static class AndroidPermissions
+	{
+		internal static void Install ()
+		{
+			var harmony = new Harmony ("GalraFen.Host.AndroidPermissions");
+			var type = typeof (Permissions.BasePlatformPermission);
+			foreach (var name in new[] { nameof (Permissions.BasePermission.CheckStatusAsync), nameof (Permissions.BasePermission.RequestAsync) })
+				harmony.Patch (AccessTools.Method (type, name), prefix: new HarmonyMethod (typeof (AndroidPermissions), nameof (Status)));
+			harmony.Patch (AccessTools.Method (type, nameof (Permissions.BasePermission.ShouldShowRationale)), prefix: new HarmonyMethod (typeof (AndroidPermissions), nameof (NoRationale)));
+			harmony.Patch (AccessTools.Method (type, nameof (Permissions.BasePermission.EnsureDeclared)), prefix: new HarmonyMethod (typeof (AndroidPermissions), nameof (Declared)));
+		}
+
+		static bool Status (Permissions.BasePermission __instance, ref Task<PermissionStatus> __result)
+		{
+			__result = Task.FromResult (AndroidDevice.StatusOf (__instance.GetType ()));
+			return false;
+		}
+
+		static bool NoRationale (ref bool __result)
+		{
+			__result = false;
+			return false;
+		}
+
+		static bool Declared () => false;
 	}
 
 	class AndroidDispatcherProvider : IDispatcherProvider
