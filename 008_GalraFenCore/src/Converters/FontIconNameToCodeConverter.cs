@@ -3,7 +3,7 @@ using GalraFen.Assets.Resources.Icons;
 using System;
 using System.Globalization;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace GalraFen.Core.Converters
 {
