@@ -5,7 +5,7 @@
 // ("field=expr", not applied when the value is unset) or is found in a text ("field~expr"),
 // "$match" keeps items holding the given text (in the "$on" fields, else anywhere), "$skip" and
 // "$take" page through what is kept, "$item" is
-// the template for each item. "$with" binds one value for its "$item". "$if" picks "$then" or
+// the template for each item; with "$key" the items make an object, each under the text of $key. "$with" binds one value for its "$item". "$if" picks "$then" or
 // "$else". "$as" names the bound value (default "item").
 // expr: a|b (first that is set), a=b (true when equal), a+b (lists joined), 'text', true, 12, or
 // a path such as person.plans[id=path].name; "count" gives a list's length.
@@ -50,7 +50,7 @@ namespace GalraFen.Backend
             }
         }
 
-        static JsonArray Each(JsonObject obj, IDictionary<string, JsonNode> vars)
+        static JsonNode Each(JsonObject obj, IDictionary<string, JsonNode> vars)
         {
             IEnumerable<JsonNode> items = (Eval((string)obj["$each"], vars) as JsonArray) ?? new JsonArray();
             if (obj["$where"] is JsonValue where)
@@ -82,14 +82,19 @@ namespace GalraFen.Backend
                 items = items.Take(taken);
             }
             var list = new JsonArray();
+            var keyed = new JsonObject();
             var index = 0;
             foreach (var item in items.ToList())
             {
                 var itemVars = Bind(vars, obj, item);
                 itemVars["index"] = ++index;
-                list.Add(obj["$item"] is JsonNode each ? Render(each, itemVars) : item?.DeepClone());
+                var rendered = obj["$item"] is JsonNode each ? Render(each, itemVars) : item?.DeepClone();
+                if (obj["$key"] is JsonValue key)
+                    keyed[Text(Eval((string)key, itemVars))] = rendered;
+                else
+                    list.Add(rendered);
             }
-            return list;
+            return obj.ContainsKey("$key") ? keyed : list;
         }
 
         static Dictionary<string, JsonNode> Bind(IDictionary<string, JsonNode> vars, JsonObject obj, JsonNode value) =>
