@@ -3,6 +3,10 @@ namespace GalraFen.Core.Views.CheckScan;
 /// <summary>
 /// The page CoreModules registers for the check image review route; its view model arrives as the BindingContext.
 /// </summary>
-public class ReviewImagePage : BaseModalView
+public partial class ReviewImagePage : BaseModalView
 {
+    public ReviewImagePage() : base(null)
+    {
+        InitializeComponent();
+    }
 }

@@ -12,6 +12,11 @@ namespace GalraFen.Core.Views.CheckScan;
 
 public partial class RolloverInformationView : BaseModalView
 {
+    public RolloverInformationView() : base(null)
+    {
+        InitializeComponent();
+    }
+
     /// <summary>
     /// Builds the page in code; the state view swaps loading skeleton, error message and the scroll
     /// form by the bound layout state.

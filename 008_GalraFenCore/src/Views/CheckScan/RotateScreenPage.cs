@@ -3,6 +3,10 @@ namespace GalraFen.Core.Views.CheckScan;
 /// <summary>
 /// The page CoreModules registers for the rotate-phone route; its view model arrives as the BindingContext.
 /// </summary>
-public class RotateScreenPage : BaseModalView
+public partial class RotateScreenPage : BaseModalView
 {
+    public RotateScreenPage() : base(null)
+    {
+        InitializeComponent();
+    }
 }

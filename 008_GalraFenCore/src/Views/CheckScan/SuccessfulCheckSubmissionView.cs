@@ -3,6 +3,10 @@ namespace GalraFen.Core.Views.CheckScan;
 /// <summary>
 /// The page CoreModules registers for the check submitted route; its view model arrives as the BindingContext.
 /// </summary>
-public class SuccessfulCheckSubmissionView : BaseModalView
+public partial class SuccessfulCheckSubmissionView : BaseModalView
 {
+    public SuccessfulCheckSubmissionView() : base(null)
+    {
+        InitializeComponent();
+    }
 }

@@ -16,6 +16,11 @@ public partial class EnrollmentCalendarPage : BaseModalView
     /// </summary>
     private Label HeaderTitle;
 
+    public EnrollmentCalendarPage() : base(null)
+    {
+        InitializeComponent();
+    }
+
     /// <summary>
     /// Builds the page in code; the loading view shares the grid cell after the content, so it
     /// draws on top.

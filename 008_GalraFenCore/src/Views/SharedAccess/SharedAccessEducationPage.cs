@@ -3,6 +3,10 @@ namespace GalraFen.Core.Views;
 /// <summary>
 /// The page CoreModules registers for the shared access education route; its view model arrives as the BindingContext.
 /// </summary>
-public class SharedAccessEducationPage : BaseModalView
+public partial class SharedAccessEducationPage : BaseModalView
 {
+    public SharedAccessEducationPage() : base(null)
+    {
+        InitializeComponent();
+    }
 }

@@ -3,6 +3,10 @@ namespace GalraFen.Core.Views;
 /// <summary>
 /// The page CoreModules registers for the your-network provider route; its view model arrives as the BindingContext.
 /// </summary>
-public class YourNetworkProviderPage : BaseModalView
+public partial class YourNetworkProviderPage : BaseModalView
 {
+    public YourNetworkProviderPage() : base(null)
+    {
+        InitializeComponent();
+    }
 }
