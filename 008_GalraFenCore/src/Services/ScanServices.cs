@@ -155,6 +155,11 @@ namespace GalraFen.Core.Services
         {
             System.Console.WriteLine("Inside Initialize");
             _platformLorvovoService.Initialize();
+            // Its callers (the ID card wallet and add-card pages) catch this and show or log its message.
+            if (!IxroDex.MAUI.IxroDex.IsLicenseValid)
+            {
+                throw new Exceptions.LorvovoLicenseException(Constants.WelriTix.Lorvovo.ScanboatLicense);
+            }
             // The platform SDK is initialized before the network call, so it is already
             // initialized even if fetching the texts throws.
             var response = await _commonServices.GetHealthIdCardWidgetAsync(cancellationToken).ConfigureAwait(false);
