@@ -22,6 +22,6 @@ public partial class HealthNavFavoritesPage
         // Must run before anything reads the named elements such as providerList or
         // advancedSearchView, which stay null until it returns.
         InitializeComponent();
-
+        BindableLayout.SetItemTemplate(providerList, FavoriteProviderTemplate);
     }    
 }

@@ -47,6 +47,21 @@ static class PlainView
         return list;
     }
 
+    /// <summary>
+    /// Runs the view model's command when the element raises the event, with the bound value as
+    /// its parameter when one is named.
+    /// </summary>
+    public static CommunityToolkit.Maui.Behaviors.EventToCommandBehavior On(string eventName, string commandPath, string parameterPath = null)
+    {
+        var behavior = new CommunityToolkit.Maui.Behaviors.EventToCommandBehavior { EventName = eventName };
+        behavior.SetBinding(CommunityToolkit.Maui.Behaviors.EventToCommandBehavior.CommandProperty, commandPath);
+        if (parameterPath != null)
+        {
+            behavior.SetBinding(CommunityToolkit.Maui.Behaviors.EventToCommandBehavior.CommandParameterProperty, parameterPath);
+        }
+        return behavior;
+    }
+
     public static void Show(ContentPage page, params View[] views)
     {
         page.SetBinding(Page.TitleProperty, "Title");
@@ -202,6 +217,8 @@ public class SsmdLandingView : BaseModalView
         var location = new Entry();
         location.SetBinding(Entry.TextProperty, "SearchText");
         location.SetBinding(Entry.PlaceholderProperty, "LocationFieldTextValue.PlaceHolderText");
+        location.Behaviors.Add(PlainView.On("Focused", "BasicSearchViewFocusedCommand"));
+        location.Behaviors.Add(PlainView.On("TextChanged", "BasicSearchTextChangedCommand", "SearchText"));
         var places = PlainView.List("Places", "DisplayText");
         places.SetBinding(VisualElement.IsVisibleProperty, "ShowSearchSuggestions");
         places.SelectionMode = SelectionMode.Single;
@@ -210,6 +227,7 @@ public class SsmdLandingView : BaseModalView
         var specialty = new Entry();
         specialty.SetBinding(Entry.TextProperty, "SpecialtySearchText");
         specialty.SetBinding(Entry.PlaceholderProperty, "OmniSearchTextValue.PlaceHolderText");
+        specialty.Behaviors.Add(PlainView.On("Focused", "OmniSearchViewFocusedCommand"));
         PlainView.Show(this, PlainView.Text("PageDescription"), location, PlainView.Text("LocationError"), places, specialty,
             PlainView.Button("FindYourProviderButtonName", "ContinueBtnCommand"));
     }

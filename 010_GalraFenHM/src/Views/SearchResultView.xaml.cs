@@ -24,6 +24,8 @@ public partial class SearchResultView : BaseModalView
 	public SearchResultView()
 	{
 		InitializeComponent();
+		BindableLayout.SetItemTemplate(providerList, new DataTemplate(LoadProviderItemTemplate));
+		searchSuggestions.ItemTemplate = CreateSearchResultItemTemplate();
 	}
 
 	#region ON LOAD
