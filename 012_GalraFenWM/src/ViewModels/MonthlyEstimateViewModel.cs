@@ -123,7 +123,7 @@ namespace GalraFen.WM.ViewModels
                 this.TermData = term;
                 // The loading state is cleared only on success; an exception from the service call
                 // skips this line.
-                this.FetchPageDataLayoutState = LayoutState.None;
+                this.FetchPageDataLayoutState = LayoutState.Success;
                 if (this.TermData != null)
                 {
                     this.Title = this.TermData.PageTitle;

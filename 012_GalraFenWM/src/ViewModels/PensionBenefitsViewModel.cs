@@ -197,7 +197,7 @@ namespace GalraFen.WM.ViewModels
             {
                 // Clearing the loading state in finally stops the page spinning when the service
                 // call throws.
-                this.FetchPageDataLayoutState = LayoutState.None;
+                this.FetchPageDataLayoutState = LayoutState.Success;
             }
         }
 
