@@ -1,5 +1,5 @@
 // Stand-in for the MauiPopup package (PopupAction, Views.BasePopupPage): a popup is a modal page pushed on the
-// current window's navigation; DisplayPopup completes with the value given to ClosePopup.
+// current window's navigation; DisplayPopup completes with the value given to ClosePopup, which pops later, as a platform pop does.
 namespace MauiPopup.Views
 {
     public class BasePopupPage : ContentPage
@@ -84,6 +84,9 @@ namespace MauiPopup
             if (popup == null)
                 return;
             Open.Remove(popup);
+            // A platform pop completes later (on a later turn of the main looper): the caller's next lines run
+            // before the popup leaves and the page under it is shown again.
+            await Task.Yield();
             var navigation = Navigation;
             if (navigation != null && navigation.ModalStack.Contains(popup))
                 await navigation.PopModalAsync(false);
