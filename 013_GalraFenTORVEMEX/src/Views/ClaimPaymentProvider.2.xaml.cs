@@ -30,7 +30,7 @@ public partial class ClaimPaymentProvider : ContentPage
 		datePicker.SetBinding(EntryViewBase.EntryFieldProperty, ".");
 		datePicker.SetBinding(EntryViewBase.ErrorTextProperty, "ErrorText");
 		datePicker.SetBinding(ImageDatePickerView.PlaceholderProperty, "TitleText");
-		datePicker.SetBinding(ImageDatePickerView.SelectedDateProperty, "SelectedDate");
+		datePicker.SetBinding(ImageDatePickerView.SelectedDateProperty, "SelectedDate", BindingMode.TwoWay);
 		datePicker.SetBinding(ImageDatePickerView.SelectedItemProperty, "SelectedItem");
 		return datePicker;
 	});
