@@ -489,8 +489,22 @@ namespace Android.Runtime
 			return Made (encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1), (byte*) arguments);
 		}
 
+		static IntPtr Made (string name, string signature, byte* arguments) => Add (new Entry { Name = name, Arguments = Arguments (signature, arguments) });
+
+		// A Java class's code (Java.Interop.JavaClasses) gets the values behind the handles.
+		internal static object[] Read (string signature, void* arguments) =>
+			Array.ConvertAll (Arguments (signature, (byte*) arguments), x => x is IntPtr handle ? ValueOf (handle) : x);
+
+		// What a Java class's code returns, as a handle: a peer's own, or one for a string or a Java object it made.
+		internal static IntPtr Keep (object value) => value switch {
+			null => IntPtr.Zero,
+			IJavaObject peer => peer.Handle,
+			string text => String (text),
+			_ => Add (new Entry { Value = value }),
+		};
+
 		// JValue and JniArgumentValue are 8-byte unions, read here by the parameter types of the JNI signature.
-		static IntPtr Made (string name, string signature, byte* arguments)
+		static object[] Arguments (string signature, byte* arguments)
 		{
 			var values = new List<object> ();
 			for (int p = signature.IndexOf ('(') + 1; arguments != null && signature [p] != ')'; p++) {
@@ -517,7 +531,7 @@ namespace Android.Runtime
 					break;
 				}
 			}
-			return Add (new Entry { Name = name, Arguments = values.ToArray () });
+			return values.ToArray ();
 		}
 
 		/// <summary>The managed peer or string a handle names, or null.</summary>

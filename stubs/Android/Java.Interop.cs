@@ -104,8 +104,8 @@ namespace Java.Interop
 			ManagedPeerType = managedPeerType;
 			IsInterface = isInterface;
 			JniPeerType = new JniType (jniPeerTypeName);
-			InstanceMethods = new JniInstanceMethods ();
-			StaticMethods = new JniStaticMethods ();
+			InstanceMethods = new JniInstanceMethods (jniPeerTypeName);
+			StaticMethods = new JniStaticMethods (jniPeerTypeName);
 			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (jniPeerTypeName);
 		}
@@ -121,8 +121,10 @@ namespace Java.Interop
 
 		public sealed unsafe class JniInstanceMethods
 		{
+			readonly string typeName;
+			internal JniInstanceMethods (string typeName) { this.typeName = typeName; }
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType) { return default; }
-			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) { return default; }
+			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) { return new JniObjectReference (JavaClasses.New (typeName, constructorSignature, parameters)); }
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self) { }
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
@@ -135,7 +137,7 @@ namespace Java.Interop
 			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return default; }
 			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return default; }
 			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return default; }
-			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return default; }
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return new JniObjectReference (JavaClasses.Invoke (typeName, self, encodedMember, parameters)); }
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return default; }
 			public sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { return default; }
@@ -160,6 +162,8 @@ namespace Java.Interop
 
 		public sealed unsafe class JniStaticMethods
 		{
+			readonly string typeName;
+			internal JniStaticMethods (string typeName) { this.typeName = typeName; }
 			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { return default; }
 			public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) { return default; }
@@ -169,7 +173,7 @@ namespace Java.Interop
 			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) { return default; }
 			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) { return default; }
 			public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) { return default; }
-			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { return new JniObjectReference (JavaHeap.Made (encodedMember, parameters)); }
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { return new JniObjectReference (JavaClasses.Has (typeName) ? JavaClasses.Invoke (typeName, null, encodedMember, parameters) : JavaHeap.Made (encodedMember, parameters)); }
 		}
 
 		public sealed class JniInstanceFields
@@ -340,5 +344,54 @@ namespace Java.Interop
 		None = 0,
 		Activatable = 1 << 0,
 		Replaceable = 1 << 1,
+	}
+}
+
+// ---- Added for the health SDK stand-in (issue 26, stubs/TalrevexSdk): the code of a Java library's classes ----
+namespace Java.Interop
+{
+	/// <summary>
+	/// The code of a Java class, given by a stand-in for the Java library that holds it (no JVM here). A binding's
+	/// constructor, object-returning instance methods and object-returning static methods on the class reach it by
+	/// the method's name; arguments come as strings, Java objects (what the stand-in made) or managed peers, and boxed
+	/// primitives. A Java object it returns is kept by JavaHeap under a new handle. Classes without code keep the
+	/// defaults above.
+	/// </summary>
+	public interface IJavaClass
+	{
+		object New (object[] arguments);
+
+		object Invoke (object self, string method, object[] arguments);
+	}
+
+	public static unsafe class JavaClasses
+	{
+		static readonly Dictionary<string, IJavaClass> classes = new Dictionary<string, IJavaClass> ();
+
+		public static void Add (string jniTypeName, IJavaClass code)
+		{
+			lock (classes)
+				classes [jniTypeName] = code;
+		}
+
+		static IJavaClass Of (string jniTypeName)
+		{
+			lock (classes)
+				return jniTypeName != null && classes.TryGetValue (jniTypeName, out var code) ? code : null;
+		}
+
+		internal static bool Has (string jniTypeName) => Of (jniTypeName) != null;
+
+		internal static IntPtr New (string jniTypeName, string signature, JniArgumentValue* parameters) =>
+			Of (jniTypeName) is IJavaClass code ? JavaHeap.Keep (code.New (JavaHeap.Read (signature, parameters))) : IntPtr.Zero;
+
+		internal static IntPtr Invoke (string jniTypeName, IJavaPeerable self, string encodedMember, JniArgumentValue* parameters)
+		{
+			if (Of (jniTypeName) is not IJavaClass code)
+				return IntPtr.Zero;
+			int dot = encodedMember.IndexOf ('.');
+			var target = self == null ? null : JavaHeap.ValueOf (self.PeerReference.Handle);
+			return JavaHeap.Keep (code.Invoke (target, encodedMember.Substring (0, dot), JavaHeap.Read (encodedMember.Substring (dot + 1), parameters)));
+		}
 	}
 }

@@ -23,7 +23,9 @@ namespace Java.Lang
 			this.handle = handle;
 		}
 
-		public IntPtr Handle => handle != IntPtr.Zero ? handle : (handle = JavaHeap.Register (this));
+		// A peer of a class whose Java code a stand-in gives (JavaClasses) gets its handle from the object its
+		// constructor makes there.
+		public IntPtr Handle => handle != IntPtr.Zero || JavaClasses.Has (JniPeerMembers?.JniPeerTypeName) ? handle : (handle = JavaHeap.Register (this));
 
 		public JniObjectReference PeerReference => new JniObjectReference (Handle);
 
