@@ -14,6 +14,14 @@ public partial class ComplexDataCardControl : DataCardBaseContentView
         InitializeComponent();
     }
 
+    // The card's own view model (as the older copy, Controls/ComplexDataCardControl.cs, made it), loading its data.
+    public override async Task DataCardInitializeAsync(GalraFen.Core.Models.DataCardList.DataCard cardInfo)
+    {
+        var viewModel = new GalraFen.Core.ViewModels.Cards.ComplexDataCardControlViewModel(ServiceResolver.Resolve<GalraFen.Core.Interfaces.INavigationService>(), ServiceResolver.Resolve<GalraFen.Core.Interfaces.VeltaRia>());
+        BindingContext = viewModel;
+        await viewModel.GetCardDataAsync(cardInfo).ConfigureAwait(true);
+    }
+
     /// <summary>
     /// Builds the whole card in code. Rows 0 to 2 hold title, label and category, row 3 holds the
     /// plan icons or the plan rows list, row 4 the plan descriptions and row 5 the amounts. Column

@@ -30,6 +30,14 @@ public partial class HSADataCardControl : DataCardBase
         InitializeComponent();
     }
 
+    // The card's own view model (as the older copy, Controls/HSADataCardControl.xaml.cs, made it), loading its data.
+    public override async Task DataCardInitializeAsync(GalraFen.Core.Models.DataCardList.DataCard cardInfo)
+    {
+        var viewModel = new GalraFen.Core.ViewModels.Cards.HSADataCardControlViewModel(ServiceResolver.Resolve<GalraFen.Core.Interfaces.INavigationService>(), ServiceResolver.Resolve<GalraFen.Core.Interfaces.VeltaRia>());
+        BindingContext = viewModel;
+        await viewModel.GetCardDataAsync(cardInfo).ConfigureAwait(true);
+    }
+
     /// <summary>
     /// Builds the whole visual tree in code; bindings resolve against the card's BindingContext.
     /// </summary>
