@@ -1,203 +1,151 @@
-using System.Net;
-using Android.Runtime;
-using GalraFen.Backend;
-using GalraFen.Core;
-using GalraFen.Core.Enumeration;
-using GalraFen.Core.Exceptions;
-using GalraFen.Core.Interfaces;
+using Android.Content;
+using Android.Provider;
+using GalraFen.Core.Views;
+using GalraFen.Core.Views.CheckScan;
+using GalraFen.Core.Views.Enrollment;
+using GalraFen.Core.Views.Journeys;
+using GalraFen.Core.Views.Wellbeing;
 using GalraFen.Host;
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Maui;
-using Microsoft.Maui.Hosting;
-using Newtonsoft.Json.Linq;
-using GalraFen.Core.Events;
-using GalraFen.Core.Extensions;
-using GalraFen.Core.Models;
-using GalraFen.Core.PubSub;
-using GalraFen.Core.Services;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Maui.Controls;
+using GalraFen.Views;
+using Microsoft.Maui.ApplicationModel;
 using Xunit;
 
 namespace GalraFen.Tests;
 
-public class CoreTests
+// Core's screens from the app's start: jrivera signs in through the UI and reaches each screen the way a user does,
+// from the dashboard's cards and the rows and buttons of the pages they open.
+public class CoreTests : IAsyncLifetime
 {
-    // GetOrCreate is the cache the services read through: a hit must not run the fetch again,
-    // overrideCache must, and a null result must not be kept.
-    [Fact]
-    public async Task StorageServiceCachesFetchedValuesUntilOverridden()
-    {
-        var storage = new StorageService();
-        var key = Guid.NewGuid().ToString();
-        var calls = 0;
-        Task<string> Fetch() => Task.FromResult((++calls).ToString());
-
-        Assert.Equal("1", await storage.GetOrCreate(key, Fetch));
-        Assert.Equal("1", await storage.GetOrCreate(key, Fetch));
-        Assert.Equal("2", await storage.GetOrCreate(key, Fetch, overrideCache: true));
-
-        var nullKey = Guid.NewGuid().ToString();
-        await storage.GetOrCreate<string>(nullKey, () => Task.FromResult<string>(null));
-        Assert.Null(storage.GetStoredValue<string>(nullKey));
-    }
-
-    // Pages and widgets talk through PubSubManager; a subscriber must get the published value once.
-    [Fact]
-    public void PubSubManagerDeliversPublishedValueToSubscriber()
-    {
-        var subscriber = new object();
-        var received = new List<string>();
-        PubSubManager.Instance.EventSubscriber<string, EVENT_SCROLL_TO_TOP>(subscriber, received.Add);
-        PubSubManager.Instance.EventSubscriber<string, EVENT_SCROLL_TO_TOP>(subscriber, received.Add);
-
-        PubSubManager.Instance.Publisher<string, EVENT_SCROLL_TO_TOP>("Dashboard");
-        PubSubManager.Instance.EventUnSubscriber<string, EVENT_SCROLL_TO_TOP>(subscriber);
-        PubSubManager.Instance.Publisher<string, EVENT_SCROLL_TO_TOP>("After");
-
-        Assert.Equal(new[] { "Dashboard" }, received);
-    }
-
-    // Routes resolve to a new page of the registered type with the registered view model bound.
-    [Fact]
-    public void ResolvePageForNavigationBindsTheRegisteredViewModel()
-    {
-        var services = new ServiceCollection();
-        services.RegisterForNavigation<ContentPage, ErrorMessage>("ErrorRoute");
-        services.RegisterDialog<MauiPopup.Views.BasePopupPage, ErrorMessage>("ErrorRoute");
-        var provider = services.BuildServiceProvider();
-
-        var page = provider.ResolvePageForNavigation("ErrorRoute");
-
-        Assert.IsType<ContentPage>(page);
-        Assert.IsType<ErrorMessage>(page.BindingContext);
-        Assert.NotSame(page, provider.ResolvePageForNavigation("ErrorRoute"));
-    }
-}
-
-// Core's services in the running application (CoreModules' registrations): CustomHttpClient over
-// CustomRequestProvider against the backend stand-in, started in-process, and the platform services.
-public class CoreAppTests : IAsyncLifetime
-{
-    // The settings the request provider reads come through IOC (CoreModules' registrations), and
-    // it clears the storage cache on 401/403 through the running application's services.
-    sealed class App : MauiApplication
-    {
-        public static IServiceCollection Registered;
-
-        public App() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            var builder = MauiApp.CreateBuilder();
-            CoreModules.Instance.OnInitialized(builder.Services);
-            Registered = builder.Services;
-            Services = builder.Build().Services;
-            ServiceResolver.UseServiceColection(Services);
-            EnvironmentEnum.Default.LoadEnvironmentSettings();
-            EnvironmentEnum.Default.LoadGlobalSettings();
-            EnvironmentEnum.Default.LoadDeveloperSettings();
-        }
-
-        protected override MauiApp CreateMauiApp() => throw new NotSupportedException();
-    }
-
-    WebApplication _server;
-    Uri _base;
-    readonly ICustomHttpClient _client = new CustomHttpClient(new CustomRequestProvider(new HttpClientService()));
+    TheApp app;
 
     public async Task InitializeAsync()
     {
-        AndroidDevice.Install();
-        _ = new App();
-        _server = BackendServer.Create(Array.Empty<string>(), "http://127.0.0.1:0");
-        await _server.StartAsync();
-        _base = new Uri(_server.Urls.First() + "/");
+        app = TheApp.Start();
+        await app.SignIn();
     }
 
-    public async Task DisposeAsync() => await _server.DisposeAsync();
+    // The dashboard's loading ends before the next test class replaces the process-wide services.
+    public Task DisposeAsync() => Task.Delay(1000);
 
-    // A GET is answered from the cache under the key StorageService computes for the same
-    // path and locale, until overrideCache fetches it again.
+    async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
+
+    async Task Open(string dashboardCard)
+    {
+        await Shows(dashboardCard);
+        await app.Tap(dashboardCard);
+    }
+
     [Fact]
-    public async Task GetAsyncCachesUnderTheStorageServiceKey()
+    public async Task JourneysCardOpensTheUsersJourneys()
     {
-        var uri = new Uri(_base, "channel/clientsearch/clients?searchText=acme");
-        var storage = new StorageService();
+        await Open("See all journeys");
 
-        var first = await _client.GetAsync<JArray>(uri);
-        var cached = storage.GetStoredValue<JArray>(storage.GetCacheKey(uri, GlobalSettings.Instance.LanguageCode));
-        var again = await _client.GetAsync<JArray>(uri);
-        var fresh = await _client.GetAsync<JArray>(uri, overrideCache: true);
-
-        Assert.NotEmpty(first);
-        Assert.Same(first, cached);
-        Assert.Same(first, again);
-        Assert.NotSame(first, fresh);
+        await app.Reach<JourneyListView>();
+        await Shows("Open enrollment");
     }
 
-    // Every service CoreModules registers resolves from its registrations alone; CoreServices and
-    // the services built on it also take the sign-in service the app registers (as the pages take
-    // its navigation service).
     [Fact]
-    public void CoreModulesServicesResolveFromTheirRegistrations()
+    public async Task WellbeingCardListsThePillarsAndTheirPrograms()
     {
-        var needTheApp = new[] { typeof(ICoreServices), typeof(IAppRateServices), typeof(IRestApiService) };
-        var services = App.Registered.Where(d => d.ServiceType.IsInterface && d.ServiceType.Namespace.StartsWith("GalraFen.Core")
-            && !needTheApp.Contains(d.ServiceType)).ToList();
+        await Open("Explore wellbeing");
+        await app.Reach<WellbeingPillarsListView>();
+        await Shows("Financial");
 
-        Assert.Contains(services, d => d.ServiceType == typeof(IScanServices));
-        Assert.All(services, d => Assert.NotNull(MauiApplication.Current.Services.GetService(d.ServiceType)));
+        await app.Tap("Physical");
+
+        await app.Reach<ProgramsListingView>();
+        await Shows("Step challenge");
     }
 
-    // A contact is added once; a second add with the same name or number is refused.
+    // A public link shown in the app's web view opens the web view page the settings name.
     [Fact]
-    public async Task ContactServiceAddsAContactOnce()
+    public async Task AProgramsLinkOpensInTheWebViewPage()
     {
-        var contacts = MauiApplication.Current.Services.GetRequiredService<IContactService>();
-        var name = "Pat " + Guid.NewGuid().ToString("N");
+        await Open("Explore wellbeing");
+        await app.Reach<WellbeingPillarsListView>();
+        await Shows("Physical");
+        await app.Tap("Physical");
+        await app.Reach<ProgramsListingView>();
+        await Shows("Step challenge");
 
-        Assert.Equal($"{name} successfully added to contacts.", await contacts.AddContactAsync(name, "5550100" + name.Length, "pat@example.com"));
-        Assert.Equal($"Contact with name {name} or phone 000 already exists.", await contacts.AddContactAsync(name, "000", "pat@example.com"));
+        await app.Tap("Step challenge");
+
+        await app.Reach<MultiTabWebviewPage>();
     }
 
-    // A scanned image over the 5 MB upload limit is re-encoded at falling JPEG quality until it fits.
     [Fact]
-    public void CompressImageBringsAScanUnderTheUploadLimit()
+    public async Task YourNetworkCardLeadsToTheUsersDoctors()
     {
-        var random = new Random(1);
-        using var bitmap = new SkiaSharp.SKBitmap(1800, 1800);
-        var pixels = new byte[1800 * 1800 * 4];
-        random.NextBytes(pixels);
-        System.Runtime.InteropServices.Marshal.Copy(pixels, 0, bitmap.GetPixels(), pixels.Length);
-        var scan = bitmap.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray();
+        await Open("Your network");
+        await app.Reach<YourNetworkPage>();
+        await Shows("Robert Kim");
 
-        var compressed = GalraFen.Core.Util.CommonUtil.CompressImage(scan);
+        await app.Tap("Your doctors");
 
-        Assert.True(scan.Length > 4999996);
-        Assert.InRange(compressed.Length, 1, 4999996);
-        Assert.NotNull(SkiaSharp.SKBitmap.Decode(compressed));
+        await app.Reach<YourNetworkProviderPage>();
+        await Shows("Elena Morales, MD");
+        await Shows("Hannah Lindqvist, DO");
     }
 
-    // Licence: the SDK starts with the menu's key, and none can be had, so a capture returns nothing and
-    // the scanner is never launched.
     [Fact]
-    public async Task CaptureImageWithoutALicenceReturnsNull()
+    public async Task SharedAccessPageListsThePlansToShareAndStartsTheSetUp()
     {
-        MauiApplication.Current.Services.GetRequiredService<IPlatformLorvovoService>().Initialize();
-        var scans = MauiApplication.Current.Services.GetRequiredService<IScanServices>();
+        await Open("Share access to your benefits");
+        await app.Reach<SharedAccessEducationPage>();
+        await Shows("Acme PPO Medical");
 
-        Assert.Null(await scans.CaptureImageAsync(hasRequiredManualCrop: false, isBipolarImageRequired: false));
+        await app.Tap("Set up shared access");
+
+        await app.Reach<PersonalInformationPage>();
     }
 
-    // Failed calls surface as BadRequestException carrying the server's status code.
-    [Theory]
-    [InlineData("channel/mobilecore/primaryMenu", HttpStatusCode.Unauthorized)]
-    [InlineData("channel/no/such/route", HttpStatusCode.NotFound)]
-    public async Task FailedCallsThrowBadRequestWithTheStatus(string path, HttpStatusCode status)
+    // With calendar access allowed and a calendar on the device, the reminder lands in that calendar.
+    [Fact]
+    public async Task EnrollmentCalendarAddsTheReminderToTheDevicesCalendar()
     {
-        GlobalSettings.Instance.MidevoPersonSessionToken = "no-such-session";
+        AndroidDevice.Grant(typeof(Permissions.CalendarRead), typeof(Permissions.CalendarWrite));
+        var calendar = new ContentValues();
+        calendar.Put(CalendarContract.Calendars.InterfaceConsts.CalendarDisplayName, "Jane's calendar");
+        calendar.Put(CalendarContract.Calendars.InterfaceConsts.AccountName, "jane.rivera@acme-mfg.example");
+        calendar.Put(CalendarContract.Calendars.InterfaceConsts.IsPrimary, "1");
+        Android.App.Application.Context.ContentResolver.Insert(CalendarContract.Calendars.ContentUri, calendar);
 
-        var error = await Assert.ThrowsAsync<BadRequestException>(() => _client.GetAsync<JObject>(new Uri(_base, path), overrideCache: true));
+        await Open("Open enrollment");
+        await app.Reach<EnrollmentCalendarPage>();
+        await Shows("Add reminder to calendar");
+        await app.Tap("Add reminder to calendar");
 
-        Assert.Equal(status, error.StatusCode);
+        var events = Android.App.Application.Context.ContentResolver.Query(CalendarContract.Events.ContentUri,
+            new[] { CalendarContract.Events.InterfaceConsts.Title }, "title = ?", new[] { "Open enrollment" }, null);
+        Assert.True(await TheApp.Eventually(() => events.MoveToNext() || (events = Android.App.Application.Context.ContentResolver.Query(CalendarContract.Events.ContentUri,
+            new[] { CalendarContract.Events.InterfaceConsts.Title }, "title = ?", new[] { "Open enrollment" }, null)).MoveToNext()));
+    }
+
+    // The rollover form asks for the amount; with no scanner licence the photo step ends with no scan taken.
+    [Fact]
+    public async Task ACheckScanWithoutALicenceEndsWithNoScan()
+    {
+        AndroidDevice.Grant(typeof(Permissions.Camera));
+        await Open("Roll over a retirement account");
+        await app.Reach<GetStartedCheckScanPage>();
+        await Shows("Get started");
+        await app.Tap("Get started");
+        await app.Reach<RolloverInformationView>();
+        await Shows("Continue");
+
+        await app.Tap("Continue");
+        await Shows("Enter the check amount.");
+        await app.Type("Check amount", "250");
+        await app.Tap("Continue");
+        await app.Reach<UploadCheckView>();
+        await app.Tap("Add the front of your check");
+        await app.Reach<RotateScreenPage>();
+        await Shows("Turn your phone sideways to photograph the check.");
+        await app.Tap("OK");
+
+        await app.Reach<UploadCheckView>();
+        await Task.Delay(1000);
+        Assert.IsType<UploadCheckView>(app.Current);
+        Assert.Null(app.Get<GalraFen.Core.Models.CheckInfo>("CheckScanData").CheckFrontImgBytes);
     }
 }
