@@ -29,21 +29,32 @@ static class PlainView
         return button;
     }
 
-    public static CollectionView List(string itemsPath, params string[] itemPaths)
+    public static VerticalStackLayout List(string itemsPath, params string[] itemPaths) => Choices(itemsPath, null, itemPaths);
+
+    /// <summary>
+    /// A list whose rows, when tapped, run the view model's command with the row's item (none
+    /// when no command is named).
+    /// </summary>
+    public static VerticalStackLayout Choices(string itemsPath, string commandPath, params string[] itemPaths)
     {
-        var list = new CollectionView
+        var list = new VerticalStackLayout();
+        BindableLayout.SetItemTemplate(list, new DataTemplate(() =>
         {
-            ItemTemplate = new DataTemplate(() =>
+            var item = new VerticalStackLayout { Padding = new Thickness(20, 10) };
+            foreach (var path in itemPaths)
             {
-                var item = new VerticalStackLayout { Padding = new Thickness(20, 10) };
-                foreach (var path in itemPaths)
-                {
-                    item.Children.Add(Text(path));
-                }
-                return item;
-            })
-        };
-        list.SetBinding(ItemsView.ItemsSourceProperty, itemsPath);
+                item.Children.Add(Text(path));
+            }
+            if (commandPath != null)
+            {
+                var tap = new TapGestureRecognizer();
+                tap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("BindingContext." + commandPath, source: list));
+                tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
+                item.GestureRecognizers.Add(tap);
+            }
+            return item;
+        }));
+        list.SetBinding(BindableLayout.ItemsSourceProperty, itemsPath);
         return list;
     }
 
@@ -111,7 +122,9 @@ public class ChooseMyLocationView : BaseModalView
     {
         var search = new Entry();
         search.SetBinding(Entry.TextProperty, "SearchText");
-        var places = PlainView.List("Places", "Description");
+        search.Behaviors.Add(PlainView.On("Focused", "SearchViewFocusedCommand"));
+        search.Behaviors.Add(PlainView.On("TextChanged", "SearchTextChangedCommand", "SearchText"));
+        var places = PlainView.Choices("Places", "SearchItemClickCommand", "Description");
         places.SetBinding(VisualElement.IsVisibleProperty, "ShowSearchSuggestions");
         PlainView.Show(this, search,
             PlainView.Button(null, "CurrentLocationClickCommand", "Current location"),
@@ -137,7 +150,7 @@ public class SpecialityOrLanguageView : BaseModalView
 {
     public SpecialityOrLanguageView()
     {
-        PlainView.Show(this, PlainView.List("SpecialitiesOrLanguages", "Description"),
+        PlainView.Show(this, PlainView.Choices("SpecialitiesOrLanguages", "ItemSelectionCommand", "Description"),
             PlainView.Button("SaveText", "SaveCommand"), PlainView.Button("CancelText", "BackCommand"));
     }
 }
@@ -182,7 +195,7 @@ public class PlanDetailsView : BaseModalView
 {
     public PlanDetailsView()
     {
-        PlainView.Show(this, PlainView.Text("PrimaryCoverageDetailsHeaderText", true),
+        PlainView.Show(this, PlainView.Text("PlanDetailsPageHeader.CombinedHelpText"), PlainView.Text("PrimaryCoverageDetailsHeaderText", true),
             PlainView.List("PrimaryCoverages", "Label", "Amount"), PlainView.List("PlanElements", "Label", "Description"),
             PlainView.Button(null, "NavigateToCoverageHighlightsCommand", "Coverage highlights"));
     }
@@ -202,10 +215,10 @@ public class CoverageHighlightsView : BaseModalView
 {
     public CoverageHighlightsView()
     {
-        var tabs = PlainView.List("Tabs", "Title");
+        var tabs = new GalraFen.Core.Controls.Common.CustomTabsView();
+        tabs.SetBinding(GalraFen.Core.Controls.Common.CustomTabsView.ItemSourceProperty, "Tabs");
+        tabs.SetBinding(GalraFen.Core.Controls.Common.CustomTabsView.TabSelectionChangedCommandProperty, "CoverageTypeTabCommnd");
         tabs.SetBinding(VisualElement.IsVisibleProperty, "IsTabVisible");
-        tabs.SelectionMode = SelectionMode.Single;
-        tabs.SetBinding(SelectableItemsView.SelectionChangedCommandProperty, "CoverageTypeTabCommnd");
         PlainView.Show(this, tabs, PlainView.List("CoverageDetails", "Label", "Description"));
     }
 }
@@ -219,11 +232,8 @@ public class SsmdLandingView : BaseModalView
         location.SetBinding(Entry.PlaceholderProperty, "LocationFieldTextValue.PlaceHolderText");
         location.Behaviors.Add(PlainView.On("Focused", "BasicSearchViewFocusedCommand"));
         location.Behaviors.Add(PlainView.On("TextChanged", "BasicSearchTextChangedCommand", "SearchText"));
-        var places = PlainView.List("Places", "DisplayText");
+        var places = PlainView.Choices("Places", "SearchItemClickCommand", "DisplayText");
         places.SetBinding(VisualElement.IsVisibleProperty, "ShowSearchSuggestions");
-        places.SelectionMode = SelectionMode.Single;
-        places.SetBinding(SelectableItemsView.SelectionChangedCommandProperty, "SearchItemClickCommand");
-        places.SetBinding(SelectableItemsView.SelectionChangedCommandParameterProperty, new Binding("SelectedItem", source: places));
         var specialty = new Entry();
         specialty.SetBinding(Entry.TextProperty, "SpecialtySearchText");
         specialty.SetBinding(Entry.PlaceholderProperty, "OmniSearchTextValue.PlaceHolderText");
@@ -242,7 +252,7 @@ public class SsmdLocationSearchView : BaseModalView
         search.SetBinding(Entry.PlaceholderProperty, "SearchPlaceholder");
         var noResult = PlainView.Text("NoResultFound");
         noResult.SetBinding(VisualElement.IsVisibleProperty, "NoResultFoundVisible");
-        PlainView.Show(this, PlainView.Text("SearchTitle", true), search, PlainView.List("Places", "DisplayText"), noResult,
+        PlainView.Show(this, PlainView.Text("SearchTitle", true), search, PlainView.Choices("Places", "ItemSelected", "DisplayText"), noResult,
             PlainView.Button("AccessibilityClearSearchText", "ClearCommand"));
     }
 }
