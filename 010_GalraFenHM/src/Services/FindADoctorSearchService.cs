@@ -37,6 +37,10 @@ namespace GalraFen.HM.Services
                 // bool.ToString gives "True" or "False", so it is lowered to "true" or "false".
                 searchRequestBody.MultiLocation = multiLocation.ToString().ToLower();
                 searchRequestBody.ProviderIds = providerIds;
+                if (!string.IsNullOrEmpty(specialties))
+                {
+                    searchRequestBody.Specialties = specialties;
+                }
                 searchRequestBody.QueryString = queryString;
             }
             catch (Exception ex)
