@@ -1,8 +1,8 @@
 namespace GalraFen.WM.Views;
 
 // What the constructor and the month accordion name and no file held: the page's layout (the plan
-// header, balances, rate-of-return texts and the month table of its view model), its name and the
-// month table's row.
+// header, balances, rate-of-return texts, the month table of its view model and its shortcuts), its
+// name and the month table's row.
 public partial class RetirementPlanDetailPage
 {
 	private RetirementPlanDetailPage retirementplandetail;
@@ -28,6 +28,7 @@ public partial class RetirementPlanDetailPage
 		months.SetBinding(BindableLayout.ItemsSourceProperty, "MonthList");
 		BindableLayout.SetItemTemplate(months, new DataTemplate(CreateMonthAccordion));
 		stack.Children.Add(months);
+		stack.Children.Add(new GalraFen.Core.Controls.Common.QuicklinkControl());
 		Content = new ScrollView { Content = stack };
 	}
 
