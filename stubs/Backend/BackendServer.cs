@@ -60,7 +60,8 @@ namespace GalraFen.Backend
         /// </summary>
         public static WebApplication Create(string[] args, string url = null)
         {
-            var builder = WebApplication.CreateSlimBuilder(args);
+            // Its settings never change while it runs: no file watcher (the machine's inotify instances are few).
+            var builder = WebApplication.CreateSlimBuilder(args.Append("--hostBuilder:reloadConfigOnChange=false").ToArray());
             builder.Logging.ClearProviders();
             url ??= builder.Configuration["urls"] ?? Environment.GetEnvironmentVariable("GALRAFEN_BACKEND_URL") ?? DefaultUrl;
             builder.WebHost.UseUrls(url);
