@@ -35,6 +35,7 @@ namespace GalraFen.Backend
         // Wrong passwords in a row per user ID and client; at five the password is locked.
         readonly ConcurrentDictionary<string, int> _wrongPasswords = new();
         readonly ConcurrentDictionary<string, JsonNode> _devices = new();
+        readonly ConcurrentDictionary<string, JsonObject> _idpTokens = new();
         // Sign-ins waiting for a one-time code, per user ID and client.
         readonly ConcurrentDictionary<string, OtpPending> _otpPending = new();
 
@@ -218,6 +219,27 @@ namespace GalraFen.Backend
                         return null;
                     }
                     vars["transmitToken"] = Issue(user);
+                    return null;
+                case "idpToken":
+                    // The identity provider (corporate sign-in): a person of the client signs in with the user ID and
+                    // password; the token it gives stands for the person once.
+                    var employee = People.FirstOrDefault(p => Same(p["userId"], body?["username"] ?? body?["userId"]) && Same(p["password"], body?["password"])
+                        && (vars["client"] == null || Same(p["clientId"], vars["client"]["clientId"])));
+                    if (employee == null)
+                    {
+                        return (401, "The identity provider does not know this user ID and password");
+                    }
+                    var idp = Guid.NewGuid().ToString("N");
+                    _idpTokens[idp] = employee;
+                    vars["idpToken"] = idp;
+                    return null;
+                case "transmitSso":
+                    if (!_idpTokens.TryRemove((string)body?["token"] ?? "", out var corporate))
+                    {
+                        return (401, "The identity provider's token is not valid");
+                    }
+                    vars["transmitToken"] = Issue(corporate);
+                    vars["ssoPerson"] = corporate;
                     return null;
                 case "transmitOtp":
                     var sendTo = $"{body?["userId"]}~{body?["clientId"]}".ToLowerInvariant();

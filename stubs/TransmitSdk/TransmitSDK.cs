@@ -97,9 +97,18 @@ namespace IxdeDex.Mobile.Sdk
 		public PromiseFuture InvokePolicy (string policyId, JSONObject parameters, IDictionary<string, Java.Lang.Object> clientContext) =>
 			Journey ("policy " + policyId, () => Task.FromResult<Java.Lang.Object> (current ?? throw new Failure (AuthenticationErrorCode.SessionRequired, "No session: sign in first")));
 
-		// An anonymous policy has no authenticator step, so it ends with no token.
+		// An anonymous policy has no authenticator step, so it ends with no token; the corporate sign-in policies (SSO,
+		// ThriftSSO) take the identity provider's token the app hands them and end, as the server accepts it, with
+		// the signed-in user's data (handed to the app's ProcessJsonData) and the server's token.
 		public PromiseFuture InvokeAnonymousPolicy (string policyId, JSONObject parameters, IDictionary<string, Java.Lang.Object> clientContext) =>
-			Journey ("anonymous policy " + policyId, () => Task.FromResult<Java.Lang.Object> (new Result (null, deviceId)));
+			Journey ("anonymous policy " + policyId, async () => {
+				if (policyId != "SSO" && policyId != "ThriftSSO")
+					return new Result (null, deviceId);
+				var answer = await Post ("/sso", "", clientContext, null, ("token", parameters?.Get ("token")?.ToString ()))
+					?? throw new Failure (AuthenticationErrorCode.InvalidIdToken, "The identity provider's token is not valid");
+				await Outcome (ui.ProcessJsonData (new JSONObject (answer ["jsonData"].ToJsonString ()), null, clientContext));
+				return current = new Result ((string) answer ["token"], deviceId) { UserId = (string) answer ["userId"] };
+			});
 
 		public PromiseFuture Logout () => Journey ("logout", EndSession);
 

@@ -796,7 +796,7 @@ namespace GalraFen.Auth.ViewModels
             // ConfigurationUpdated stops later calls from reading storage again.
             if (GlobalSettings.Instance.OverrideConfigInfo is null && !DeveloperSettings.Instance.ConfigurationUpdated)
             {
-                string oldOverrideConfig = await _storageService.GetSecureStorage(CoreUtility.Instance.Encode(GlobalSettings.Instance.UserName!.ToLower())
+                string oldOverrideConfig = await _storageService.GetSecureStorage(CoreUtility.Instance.Encode((GlobalSettings.Instance.UserName ?? string.Empty).ToLower())
                 + "_" + GlobalSettings.Instance.ClientId + "_app_last_override_config_detail", string.Empty).ConfigureAwait(true);
 
                 if (!string.IsNullOrEmpty(oldOverrideConfig))
