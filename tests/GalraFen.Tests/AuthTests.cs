@@ -1,317 +1,155 @@
-using System.Collections.Concurrent;
-using Android.Runtime;
-using GalraFen.Auth;
-using GalraFen.Auth.Models;
-using GalraFen.Auth.Platforms.Android.Services;
-using GalraFen.Auth.Transmit;
-using GalraFen.Auth.ViewModels;
+using System.Net;
+using System.Net.Http.Json;
+using GalraFen.Auth.Views;
 using GalraFen.Backend;
-using GalraFen.Core;
-using GalraFen.Core.Constants;
-using GalraFen.Core.Enumeration;
-using GalraFen.Core.Extensions;
-using GalraFen.Core.Interfaces;
-using GalraFen.Core.Models;
-using GalraFen.Core.Models.Auth;
-using GalraFen.Core.Services;
-using GalraFen.Core.Util;
-using GalraFen.Core.ViewModels;
-using GalraFen.Host;
-using IxdeDex.Mobile.Sdk;
-using IxdeDex.Mobile.Sdk.Util;
-using Java.Interop;
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Maui;
-using Microsoft.Maui.Hosting;
+using GalraFen.Core.Views;
+using GalraFen.Views;
 using Xunit;
 
 namespace GalraFen.Tests;
 
-// The sign-in module as the app starts it: Core's services, AuthModule's registrations and TransmitSDK3 (the
-// app's ITransmitServices) over the sign-in stand-in, against the backend stand-in started in-process.
-// The app's shell navigation lives in the app part: here navigation is recorded.
-public class AuthFixture : IAsyncLifetime
+// Signing in as a person does, from the app's start (TheApp): the employer, the user ID page and what the employer's
+// sign-in asks next, against the backend stand-in and the sign-in SDK stand-in.
+public class AuthTests : IAsyncLifetime
 {
-    public sealed class Navigator : INavigationService
+    // The backend writes the one-time codes it "sends" to its log: this process's output when the tests started it.
+    static readonly StringWriter output = new();
+    static readonly TextWriter console = Console.Out;
+
+    TheApp app;
+
+    public Task InitializeAsync()
     {
-        public ConcurrentQueue<(string Route, INavigationParameters Parameters)> Routes { get; } = new();
-
-        public Task<bool> NavigationAsync(string route, INavigationParameters parameter = null, bool useModelNavigation = false, bool isAbsolutePage = false, bool isNavigationPage = false, bool isAnimated = false, bool ovirideInstance = false)
-        {
-            Routes.Enqueue((route, parameter));
-            return Task.FromResult(true);
-        }
-
-        public Task NavigateBack(INavigationParameters parameter = null) => NavigationAsync("..", parameter);
-
-        public Task<string> GetNavigationUriPath() => Task.FromResult(Routes.LastOrDefault().Route);
-
-        public Task NavigateToDashboard(INavigationParameters parameter = null, string selectedRole = null) => NavigationAsync(Pages.DashboardView, parameter);
-
-        public Task<object> DisplayPopups(string route, INavigationParameters parameter = null) => Task.FromResult<object>(null);
-
-        public Task<bool> NavigateMultiplePagesBack(string route, int noOfPages = 0, INavigationParameters parameter = null) => NavigationAsync(route, parameter);
-
-        // The first navigation, from now on, to one of the pages: its route and parameters.
-        public async Task<(string Route, INavigationParameters Parameters)> To(params string[] pages)
-        {
-            for (var tries = 0; tries < 300; tries++, await Task.Delay(50))
-            {
-                while (Routes.TryDequeue(out var next))
-                {
-                    if (pages.Any(next.Route.EndsWith))
-                        return (next.Route, next.Parameters ?? new NavigationParameters());
-                }
-            }
-            throw new TimeoutException("No navigation to " + string.Join(" or ", pages));
-        }
-
-        public async Task<INavigationParameters> Reached(string page) => (await To(page)).Parameters;
+        Console.SetOut(output);
+        app = TheApp.Start();
+        return Task.CompletedTask;
     }
 
-    // The app's Firebase analytics is platform code (Core's Android side): nothing is sent here.
-    sealed class Analytics : IFirebaseAnalytics
+    public Task DisposeAsync()
     {
-        public void Initialize() { }
-        public void TrackView(string screenName) { }
-        public void SendEvent(IDictionary<string, string> parameters) { }
-        public void SendEvent(string eventId, IDictionary<string, string> parameters) { }
-        public void SetUserProperties(string key, string value) { }
-        public void SetUserId(string userId) { }
+        Console.SetOut(console);
+        return Task.Delay(1000);
     }
 
-    // The app's own Application: one Shell window, as the app's shell shows its pages.
-    sealed class ShellApp : Microsoft.Maui.Controls.Application
+    async Task ToUserIdPage(string employer)
     {
-        protected override Window CreateWindow(IActivationState activationState) =>
-            new(new Shell { Items = { new ShellContent { Content = new ContentPage() } } });
+        await app.Reach<WelcomePageView>(30);
+        await app.Tap("Search for your employer");
+        await app.Reach<ClientSelectionPage>();
+        await app.Type("Search for your employer", employer.Split(' ')[0]);
+        Assert.True(await TheApp.Eventually(() => app.Items("EmployerList").Any()), "no employer found");
+        await app.Run("ItemSelectedCommand", app.Items("EmployerList").First(x => (string)x.GetType().GetProperty("ClientName").GetValue(x) == employer));
+        await app.Reach<ChangeLanguageView>();
+        await app.Run("NextTappedCommand");
     }
 
-    sealed class App : MauiApplication
+    async Task Password(string userId, string password)
     {
-        public App(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
-        {
-        }
-
-        protected override MauiApp CreateMauiApp()
-        {
-            var builder = MauiApp.CreateBuilder();
-            builder.UseMauiApp<ShellApp>();
-            builder.Services.AddSingleton<IAppServices, AppServices>().AddSingleton<IStorageService, StorageService>()
-                .AddSingleton<IGlobalService, GlobalService>().AddSingleton<IEnvironmentService, EnvironmentService>()
-                .AddSingleton<IDeveloperService, DeveloperService>().AddSingleton<ILogCatService, LogCatService>()
-                .AddSingleton<IStopWatchService, StopWatchService>().AddSingleton<IMessagingService, MessagingService>()
-                .AddSingleton<ICacheService, CacheService>().AddSingleton<ICustomHttpClient>(new CustomHttpClient(new CustomRequestProvider(new HttpClientService())))
-                .AddSingleton<VeltaRia, TelroBex>().AddSingleton<IDeviceService>(_ => null).AddSingleton<IFirebaseAnalytics, Analytics>()
-                .AddSingleton<ITransmitServices, TransmitSDK3>()
-                .AddSingleton<IMidevoPendoService, MidevoPendoService>().AddSingleton<ICoreServices, CoreServices>()
-                .AddSingleton<INavigationService>(Navigation);
-            AuthModule.Instance.OnInitialized(builder.Services);
-            var app = builder.Build();
-            ServiceResolver.UseServiceColection(app.Services);
-            // Each test class starts its own app in this process: Core's IOC keeps the first one's.
-            IOC.Services = app.Services.GetService<IAppServices>();
-            EnvironmentEnum.Default.LoadEnvironmentSettings();
-            EnvironmentEnum.Default.LoadGlobalSettings();
-            EnvironmentEnum.Default.LoadDeveloperSettings();
-            return app;
-        }
+        await app.Reach<UsernamePage>(20);
+        await app.Type("User ID", userId);
+        await app.Tap("Next");
+        await app.Reach<PasswordPage>(20);
+        app.Set("Password", password);
+        await app.Tap("Sign in");
     }
 
-    WebApplication _server;
-    public static Navigator Navigation { get; } = new();
-    public IServiceProvider Services => MauiApplication.Current.Services;
-
-    public async Task InitializeAsync()
-    {
-        AndroidDevice.Install();
-        // A new app process: Core's answers cache (process-wide) holds nothing of another test class's server.
-        MemoryUtil.Instance.CleanMemoryCache();
-        AndroidDevice.Launch<App, MauiAppCompatActivity>();
-        _server = BackendServer.Create(Array.Empty<string>(), "http://127.0.0.1:0");
-        await _server.StartAsync();
-        EnvironmentSettings.Instance.ZuulEndpoint = _server.Urls.First() + "/";
-        // What the app's activity sets from the device as Android starts it.
-        GlobalSettings.Instance.DeviceLocale = "en_US";
-    }
-
-    // Signed out, as the app does it (session, headers and cached answers dropped): the next test
-    // class starts its own server.
-    public async Task DisposeAsync()
-    {
-        await Services.GetService<ICoreServices>().LogoutProcessAsync(false);
-        await _server.DisposeAsync();
-    }
-}
-
-// The sign-in flows through the app's joins: view models resolved by their AuthModule routes, the app's
-// sign-in handlers and SDK proxies, the sign-in stand-in and the backend stand-in.
-public class AuthTests : IClassFixture<AuthFixture>
-{
-    readonly AuthFixture _app;
-    static AuthFixture.Navigator Navigation => AuthFixture.Navigation;
-
-    public AuthTests(AuthFixture fixture) => _app = fixture;
-
-    T ViewModel<T>(string route) where T : class => (T)(object)_app.Services.ResolveViewModelNavigation(route);
-
-    // The page a route opens, as the app's navigation brings it up: its view model initialized with
-    // the route's parameters.
-    T Open<T>(string route, INavigationParameters parameters) where T : ViewModelBase
-    {
-        var viewModel = ViewModel<T>(route);
-        viewModel.Parameters = parameters;
-        viewModel.Initialize(parameters);
-        Microsoft.Maui.Controls.Shell.Current.Navigation.PushAsync(new Microsoft.Maui.Controls.ContentPage { BindingContext = viewModel });
-        return viewModel;
-    }
-
-    static async Task Until(Func<bool> condition)
-    {
-        for (var tries = 0; tries < 300 && !condition(); tries++)
-            await Task.Delay(50);
-        Assert.True(condition());
-    }
-
-    // The client search's choice: the client's first sign-in page, or the password page of the user
-    // the app remembers for it.
-    async Task<(string Route, INavigationParameters Parameters)> ChooseEmployer(string clientId)
-    {
-        ViewModel<ClientSelectionPageViewModel>(Pages.AuthModule.ClientSearchView).ItemSelectedCommand.Execute(new EmployerModel { ClientId = clientId });
-        return await Navigation.To(Pages.AuthModule.UsernameView, Pages.AuthModule.PasswordView);
-    }
-
-    // Signs in from the client search: the user ID page starts the journey (an unbound user is bound by
-    // password, a bound one goes to the password page); the password typed on that page goes to it.
-    async Task<INavigationParameters> SignIn(string clientId, string userId, string password)
-    {
-        var (page, parameters) = await ChooseEmployer(clientId);
-        var bound = page.EndsWith(Pages.AuthModule.PasswordView);
-        if (!bound)
-        {
-            var username = Open<UsernamePageViewModel>(Pages.AuthModule.UsernameView, parameters);
-            await Until(() => username.PreAuthWidgetDetails != null);
-            bound = _app.Services.GetService<ICoreServices>().GetTransmitBoundStatus(userId);
-            username.Username = userId;
-            username.MoveNextCommand.Execute(null);
-            parameters = bound ? await Navigation.Reached(Pages.AuthModule.PasswordView) : new NavigationParameters();
-        }
-        var passwordPage = Open<PasswordPageViewModel>(Pages.AuthModule.PasswordView, parameters);
-        passwordPage.PreAuthWidgetDetails = await _app.Services.GetService<ICoreServices>().GetPreAuthClientInformation(CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.PreAuthWidget));
-        if (!bound)
-            await Until(() => PasswordPageViewModel._passwordAuthSession != null);
-        passwordPage.Password = password;
-        passwordPage.SignInCommand.Execute(null);
-        return await Navigation.Reached(Pages.AuthModule.LoadRequisiteDataPage);
-    }
-
-    // Choosing an employer loads its pre-auth settings, starts the sign-in SDK and routes to the
-    // client's first sign-in page.
+    // A user new on this device: the SDK offers the password authenticator, the app opens the password page.
     [Fact]
-    public async Task ChoosingAnEmployerReachesItsFirstSignInPage()
+    public async Task AFirstTimeUserSignsInThroughTheUserIdAndPasswordPages()
     {
-        var (page, _) = await ChooseEmployer("10001");
+        await app.SignIn();
 
-        Assert.EndsWith(Pages.AuthModule.UsernameView, page);
-        Assert.Equal("10001", GlobalSettings.Instance.ClientId);
+        Assert.IsType<DashboardPage>(app.Current);
     }
 
-    // A user bound on this device signs in with the sign-in SDK's token; the next page logs on with
-    // it, opens the session and goes to the dashboard.
     [Fact]
-    public async Task BoundUserSignsInAndLogsOnWithTheToken()
+    public async Task AnEmptyUserIdAndAWrongPasswordShowTheAppsTextsAndTheUserCanSignInAfter()
     {
-        if (!_app.Services.GetService<ITransmitServices>().IsBoundForUserWithUserId("mchen~10002"))
-            await SignIn("10002", "mchen", "Welcome2!");
-        GlobalSettings.Instance.MidevoPersonSessionToken = null;
+        await ToUserIdPage("Acme Logistics");
+        await app.Reach<UsernamePage>(20);
+        await app.Tap("Next");
+        Assert.Contains("Enter your user ID.", app.Texts);
 
-        var parameters = await SignIn("10002", "mchen", "Welcome2!");
-        Assert.True(parameters.GetValue<AuthSuccessParams>("AuthSuccessParams").IsAuth);
-        Open<LoadRequisiteDataPageViewModel>(Pages.AuthModule.LoadRequisiteDataPage, parameters);
+        await Password("mchen", "not-the-password");
+        await app.Reach<UsernamePage>(20);
+        await Password("mchen", "Welcome2!");
 
-        await Navigation.Reached(Pages.DashboardView);
-        Assert.False(string.IsNullOrEmpty(GlobalSettings.Instance.MidevoPersonSessionToken));
+        await app.Reach<DashboardPage>(30);
     }
 
-    // A password the user got wrong is tried again until the server locks it; the journey then fails
-    // with the app's error: the SDK's code as the app names it, with the lock the sign-in page reads.
     [Fact]
-    public async Task WrongPasswordFailsWithTheAppsLockedError()
+    public async Task AUserMarkedForAOneTimeCodeEntersTheCodeFromTheBackendsLog()
     {
-        await SignIn("10003", "pshah", "Welcome3!");
-        var transmit = _app.Services.GetService<ITransmitServices>();
-        var context = new Dictionary<object, object> { ["navigationService"] = Navigation, ["PASSWORD_KEY"] = "Welcome4!" };
-        var outcome = new TaskCompletionSource<object>();
+        await ToUserIdPage("Acme Logistics");
+        await Password("tnguyen", "Welcome4!");
+        await app.Reach<TextMeCodePage>(20);
+        await app.Tap("Text •••-•••-7788");
+        await app.Reach<EnterOtpPage>(20);
+        string code = null;
+        Assert.True(await TheApp.Eventually(() => (code = SentCode()) != null), "no code in the backend's log");
 
-        transmit.SetUiHandler(new CustomUIHandlerAuth(context));
-        transmit.AuthenticateWithUserId("pshah~10003", "Login", new Dictionary<object, object>(), context, (signedIn, result) => outcome.SetResult(result));
+        app.Set("OtpCode", code);
+        await app.Tap("Next");
 
-        var error = Assert.IsType<CustomAuthenticationError>(await outcome.Task.WaitAsync(TimeSpan.FromSeconds(15)));
-        Assert.Equal(CustomAuthenticationErrorCode.AuthenticatorLocked, error.ErrorCode);
-        Assert.Contains("\"locked\":true", error.JsonData);
+        await app.Reach<DashboardPage>(30);
     }
 
-    sealed class Outcome : Java.Lang.Object, IObservableFutureListener
+    static string SentCode()
     {
-        public TaskCompletionSource<Java.Lang.Object> Value { get; } = new();
-        public void OnComplete(Java.Lang.Object value) => Value.SetResult(value);
-        public void OnReject(Java.Lang.Object error) => Value.SetException(new InvalidOperationException("rejected"));
+        var log = output.ToString();
+        var ns = Path.Combine(Path.GetTempPath(), $"ns-backend-{new DirectoryInfo(Root()).Name}.log");
+        if (!log.Contains("One-time code for tnguyen") && File.Exists(ns))
+            log = File.ReadAllText(ns);
+        var line = log.Split('\n').LastOrDefault(x => x.StartsWith("One-time code for tnguyen"));
+        return line?.Trim()[^6..];
     }
 
-    // What the app answers the SDK's one-time code request with: the factory calls it made, down to
-    // the value given to the last.
-    static async Task<List<object>> Answer(PromiseFuture input)
+    static string Root()
     {
-        var outcome = new Outcome();
-        input.AddListener(outcome);
-        var made = new List<object>();
-        object next = (await outcome.Value.Task.WaitAsync(TimeSpan.FromSeconds(15))).Handle;
-        while (next is IntPtr handle && JavaHeap.NameOf(handle) is string name)
-        {
-            made.Add(name);
-            next = JavaHeap.ArgumentsOf(handle)?.FirstOrDefault();
-        }
-        made.Add(next is IntPtr value ? JavaHeap.ValueOf(value) : next);
-        return made;
+        var folder = new DirectoryInfo(AppContext.BaseDirectory);
+        while (folder != null && !File.Exists(Path.Combine(folder.FullName, "GalraFen.sln")))
+            folder = folder.Parent;
+        return folder?.FullName ?? AppContext.BaseDirectory;
     }
 
-    // The SDK's one-time code step opens the code page; the code typed there is submitted through the
-    // app's OTP session, and "send a new code" asks the SDK to resend.
+    // Bluewater signs in with the employer's identity provider: its link opens the provider's address in the web view.
     [Fact]
-    public async Task OtpPageSubmitsTheCodeAndRequestsANewOne()
+    public async Task ACorporateClientReachesItsSsoPage()
     {
-        var ui = new UIHandlerProxy(new CustomUIHandlerAuth(new Dictionary<object, object> { ["navigationService"] = Navigation }));
-        var otp = (OTPAuthProxy)ui.CreateOtpAuthSession("OTP", "jrivera", null, null);
-        otp.StartSession(null, AuthenticatorSessionMode.Authentication, null, new Dictionary<string, Java.Lang.Object>());
-        var input = otp.PromiseInput();
-        otp.SetGeneratedOtp(null, new Java.Lang.Object().JavaCast<IOtpTarget>());
-        var page = Open<EnterOtpPageViewModel>(Pages.AuthModule.EnterOtpView, await Navigation.Reached(Pages.AuthModule.EnterOtpView));
+        await ToUserIdPage("Bluewater Health Systems");
+        await app.Reach<AuthForkPage>(20);
+        Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Bluewater Health Systems work account")));
 
-        page.OtpCode = "482913";
-        page.SubmitCommand.Execute(null);
-        Assert.Equal(new object[] { "createInputResponse", "createAuthenticatorInput", "createOtpSubmission", "482913" }, await Answer(input));
+        await app.Tap("Bluewater Health Systems work account");
 
-        input = otp.PromiseInput();
-        page.ResendCommand.Execute(null);
-        Assert.Equal(new object[] { "createInputResponse", "createAuthenticatorInput", "createOtpResendRequest", null }, await Answer(input));
+        await app.Reach<AuthWebviewPage>(20);
+        Assert.Contains("/idp/authorize", app.Items("WebviewControl").Select(x => (string)x.GetType().GetProperty("WebContentUrl").GetValue(x)).Single());
     }
 
-    // Logging out ends the server's session and the sign-in SDK's, and the app forgets its session.
     [Fact]
-    public async Task LogoutEndsTheSession()
+    public async Task AClientAtItsSignInLimitShowsTheLimitPage()
     {
-        Open<LoadRequisiteDataPageViewModel>(Pages.AuthModule.LoadRequisiteDataPage, await SignIn("10002", "mchen", "Welcome2!"));
-        await Navigation.Reached(Pages.DashboardView);
-        var session = GlobalSettings.Instance.MidevoPersonSessionToken;
-        Assert.True(GlobalSettings.Instance.HasActiveTransmitSession);
+        await ToUserIdPage("Cedar Valley Schools");
+        await app.Reach<UsernamePage>(20);
+        await app.Type("User ID", "someone");
+        await app.Tap("Next");
 
-        await _app.Services.GetService<ICoreServices>().LogoutProcessAsync();
+        await app.Reach<LimitUsersPage>(20);
+        Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Sign-in is paused for Cedar Valley Schools")));
+    }
 
-        Assert.Empty(GlobalSettings.Instance.MidevoPersonSessionToken);
-        await Until(() => !GlobalSettings.Instance.HasActiveTransmitSession);
-        var menu = new HttpRequestMessage(HttpMethod.Get, EnvironmentSettings.Instance.ZuulEndpoint + "channel/mobilecore/primaryMenu");
-        menu.Headers.Add("midevoPersonSessionToken", session);
-        Assert.Equal(System.Net.HttpStatusCode.Unauthorized, (await new HttpClient().SendAsync(menu)).StatusCode);
+    // The lock the app shows after five wrong passwords: the fifth answers it, and it holds for the right password too.
+    [Fact]
+    public async Task TheFifthWrongPasswordLocksTheUserId()
+    {
+        using var http = new HttpClient { BaseAddress = new Uri(BackendServer.DefaultUrl) };
+        Task<HttpResponseMessage> Try(string password) => http.PostAsJsonAsync("transmit/auth", new { userId = "nobody", password, clientId = "10001" });
+
+        var answers = new List<HttpStatusCode>();
+        for (var i = 0; i < 5; i++)
+            answers.Add((await Try("wrong")).StatusCode);
+
+        Assert.Equal(new[] { HttpStatusCode.Unauthorized, HttpStatusCode.Unauthorized, HttpStatusCode.Unauthorized, HttpStatusCode.Unauthorized, HttpStatusCode.Locked }, answers);
+        Assert.Equal(HttpStatusCode.Locked, (await Try("Welcome1!")).StatusCode);
     }
 }
