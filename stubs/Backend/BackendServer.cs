@@ -36,6 +36,8 @@ namespace GalraFen.Backend
         readonly ConcurrentDictionary<string, int> _wrongPasswords = new();
         readonly ConcurrentDictionary<string, JsonNode> _devices = new();
         readonly ConcurrentDictionary<string, JsonObject> _idpTokens = new();
+        // The users' answers to their approvals, per approval ID.
+        readonly ConcurrentDictionary<string, string> _approvalAnswers = new();
         // Sign-ins waiting for a one-time code, per user ID and client.
         readonly ConcurrentDictionary<string, OtpPending> _otpPending = new();
 
@@ -241,6 +243,20 @@ namespace GalraFen.Backend
                     vars["transmitToken"] = Issue(corporate);
                     vars["ssoPerson"] = corporate;
                     return null;
+                case "transmitApprovals":
+                    // The user's approvals of the data set (web sign-ins waiting for the user's answer), as answered so far.
+                    vars["approvals"] = new JsonArray(Approvals(body).Select(x => (JsonNode)x).ToArray());
+                    return null;
+                case "transmitApprovalAnswer":
+                    var asked = Approvals(body).FirstOrDefault(x => Same(x["approvalId"], body?["approvalId"]));
+                    if (asked == null || (string)asked["status"] != "Pending" || ((string)body["action"] != "Approved" && (string)body["action"] != "Denied"))
+                    {
+                        return (401, "No pending approval with this ID for this user");
+                    }
+                    _approvalAnswers[(string)asked["approvalId"]] = (string)body["action"];
+                    var approver = People.FirstOrDefault(p => Same(p["userId"], body["userId"]) && Same(p["clientId"], body["clientId"]));
+                    vars["transmitToken"] = (string)body["action"] == "Approved" && approver != null ? Issue(approver) : null;
+                    return null;
                 case "transmitOtp":
                     var sendTo = $"{body?["userId"]}~{body?["clientId"]}".ToLowerInvariant();
                     var target = _otpPending.TryGetValue(sendTo, out var pending)
@@ -358,6 +374,15 @@ namespace GalraFen.Backend
                     return (500, "Unknown action " + action);
             }
         }
+
+        IEnumerable<JsonObject> Approvals(JsonNode body) => (_data["approvals"] as JsonArray ?? new()).Cast<JsonObject>()
+            .Where(x => Same(x["userId"], body?["userId"]) && Same(x["clientId"], body?["clientId"]))
+            .Select(x =>
+            {
+                var approval = x.DeepClone().AsObject();
+                approval["status"] = _approvalAnswers.GetValueOrDefault((string)x["approvalId"]) ?? (string)x["status"] ?? "Pending";
+                return approval;
+            });
 
         string Issue(JsonObject person)
         {

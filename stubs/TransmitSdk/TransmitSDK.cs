@@ -121,15 +121,107 @@ namespace IxdeDex.Mobile.Sdk
 				current = null;
 		}
 
-		// The server here offers no authenticator besides the password and holds no approvals.
+		// The server here offers no authenticator besides the password.
 		public PromiseFuture StartAuthenticationConfiguration (IDictionary<string, Java.Lang.Object> clientContext) =>
 			Journey ("authentication configuration", () => throw new Failure (AuthenticationErrorCode.PolicyRejection, "No authenticator to configure: the server has the password only"));
 
 		public PromiseFuture StartApprovalsSessionForCurrentSession (IDictionary<string, Java.Lang.Object> clientContext) =>
-			Journey ("approvals", () => throw new Failure (AuthenticationErrorCode.PolicyRejection, "The server holds no approvals"));
+			Journey ("approvals", () => Approvals (current?.UserId ?? throw new Failure (AuthenticationErrorCode.SessionRequired, "No session: sign in first"), clientContext));
 
+		// The pushed request names the user (<user ID>~<client ID>) the approvals are for.
 		public PromiseFuture StartApprovalsSessionForPushedRequest (MobileApprovePushRequestPayload payload, IDictionary<string, Java.Lang.Object> clientContext) =>
-			Journey ("approvals", () => throw new Failure (AuthenticationErrorCode.PolicyRejection, "The server holds no approvals"));
+			Journey ("approvals", () => Approvals ((JavaHeap.ValueOf ((IntPtr) JavaHeap.ArgumentsOf (payload.Handle) [0]) as JSONObject)?.Get ("user_id")?.ToString (), clientContext));
+
+		// The approvals session: the user's approvals the server holds go to the app's approvals session, which
+		// approves or denies them through the session's services until it finishes the session.
+		async Task<Java.Lang.Object> Approvals (string userId, IDictionary<string, Java.Lang.Object> clientContext)
+		{
+			var approvals = (await Post ("/approvals", userId, clientContext, null)).AsArray ();
+			var finished = new TaskCompletionSource<bool> (TaskCreationOptions.RunContinuationsAsynchronously);
+			var session = ui.CreateApprovalsSession (userId);
+			session.SetSessionApprovalsList (approvals.Select (x => new ManagedApproval (x)).ToList<IManagedMobileApproval> ());
+			session.StartSession (new ApprovalServices (this, userId, finished), null, clientContext);
+			await finished.Task;
+			session.EndSession ();
+			return new Java.Lang.Boolean (true);
+		}
+
+		sealed class ApprovalServices : Java.Lang.Object, IApprovalManagementSessionServices
+		{
+			readonly TransmitSDK sdk;
+			readonly string userId;
+			readonly TaskCompletionSource<bool> finished;
+
+			public ApprovalServices (TransmitSDK sdk, string userId, TaskCompletionSource<bool> finished)
+			{
+				this.sdk = sdk;
+				this.userId = userId;
+				this.finished = finished;
+			}
+
+			public IUIContext UiContext => null;
+
+			// The server records the answer; an approval ends with the user's token, a denial with true.
+			public PromiseFuture Approve (IManagedMobileApproval approval, IDictionary<string, Java.Lang.Object> clientContext) =>
+				sdk.Journey ("approve " + approval.Approval.ApprovalId, async () => {
+					var answer = await sdk.Post ("/approvals/answer", userId, clientContext, null, ("approvalId", approval.Approval.ApprovalId), ("action", "Approved"))
+						?? throw new Failure (AuthenticationErrorCode.ApprovalWrongState, "The approval is no longer pending");
+					return new Result ((string) answer ["token"], sdk.deviceId) { UserId = userId };
+				});
+
+			public PromiseFuture Deny (IManagedMobileApproval approval) =>
+				sdk.Journey ("deny " + approval.Approval.ApprovalId, async () => {
+					_ = await sdk.Post ("/approvals/answer", userId, null, null, ("approvalId", approval.Approval.ApprovalId), ("action", "Denied"))
+						?? throw new Failure (AuthenticationErrorCode.ApprovalWrongState, "The approval is no longer pending");
+					return new Java.Lang.Boolean (true);
+				});
+
+			public void FinishSession () => finished.TrySetResult (true);
+
+			public PromiseFuture RequestRefreshApprovals () =>
+				sdk.Journey ("refresh approvals", async () => new Java.Lang.Boolean ((await sdk.Post ("/approvals", userId, null, null)) != null));
+		}
+
+		sealed class ManagedApproval : Java.Lang.Object, IManagedMobileApproval
+		{
+			public ManagedApproval (JsonNode approval)
+			{
+				Approval = new MobileApproval (approval);
+			}
+
+			public IMobileApproval Approval { get; }
+			public IList<MobileApprovalAction> AvailableActions => new List<MobileApprovalAction> ();
+		}
+
+		// One approval as the server holds it: a web sign-in (or other request) waiting for the user's answer.
+		sealed class MobileApproval : Java.Lang.Object, IMobileApproval
+		{
+			readonly JsonNode approval;
+
+			public MobileApproval (JsonNode approval)
+			{
+				this.approval = approval;
+			}
+
+			public string ApprovalId => (string) approval ["approvalId"];
+			public string Title => (string) approval ["title"];
+			public string Details => (string) approval ["details"];
+			public string Source => (string) approval ["source"];
+			public string OriginAppId => null;
+			public MobileApprovalStatus Status => (string) approval ["status"] switch {
+				"Approved" => MobileApprovalStatus.Approved,
+				"Denied" => MobileApprovalStatus.Denied,
+				"Expired" => MobileApprovalStatus.Expired,
+				_ => MobileApprovalStatus.Pending,
+			};
+			public Java.Lang.Boolean IsExpired () => new Java.Lang.Boolean ((string) approval ["status"] == "Expired");
+			public Java.Util.Calendar CreationTime => null;
+			public Java.Util.Calendar ExpiresAt => null;
+			public Java.Util.Calendar FinishTime => null;
+			public JSONObject CustomParams => null;
+			public Android.Locations.Location Location => null;
+			public ITargetDeviceDetails OriginDevice => null;
+		}
 
 		Task<Java.Lang.Object> EndSession ()
 		{
