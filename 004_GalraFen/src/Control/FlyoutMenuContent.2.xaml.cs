@@ -17,6 +17,7 @@ public partial class FlyoutMenuContent : ContentView
     public FlyoutMenuContent()
     {
         InitializeComponent();
+        BindableLayout.SetItemTemplate(menuList, CreateMenuItemTemplate());
     }
 
     /// <summary>
