@@ -127,4 +127,125 @@ public class AppTests : IAsyncLifetime
         await Task.Delay(1500);
         Assert.Null(GlobalSettings.Instance.UniversalDeepLinkId);
     }
+
+    // Signed in as jrivera through the sign-in pages, on the dashboard.
+    async Task<TheApp> SignedIn()
+    {
+        Start();
+        await app.SignIn();
+        return app;
+    }
+
+    async Task Shows(string text) => Assert.True(await Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}");
+
+    // Taps what shows the text and waits for the page it opens; back to where it was.
+    async Task Opens<T>(string text) where T : Page
+    {
+        await Shows(text);
+        await app.Tap(text);
+        await app.Reach<T>();
+        await app.Shell.GoToAsync("..");
+    }
+
+    // Taps a row of the flyout menu.
+    async Task TapInMenu(string text)
+    {
+        var row = app.Elements((Element)app.Shell.FlyoutContent).FirstOrDefault(e => TheApp.TextOf(e) == text);
+        Assert.True(row != null, $"the menu shows no \"{text}\"");
+        for (Element e = row; e != null; e = e.Parent)
+            if ((e as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { Command: not null } tap)
+            {
+                tap.Command.Execute(tap.CommandParameter);
+                break;
+            }
+        await Task.Delay(300);
+    }
+
+    // Each tab is a generic landing screen listing the user's plans of its module; a plan row opens the module's page.
+    [Fact]
+    public async Task EachTabListsTheUsersPlansAndARowOpensItsModulePage()
+    {
+        await SignedIn();
+
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.HMModule.HealthPage);
+        await app.Reach<GenericLandingPage>();
+        await Opens<GalraFen.HM.Views.PlanDetailsView>("Acme PPO Medical");
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.WMModule.RetirementPage);
+        await Opens<GalraFen.WM.Views.RetirementPlanDetailPage>("Acme 401(k) Savings Plan");
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.TORVEMEXModule.ReimbursementsPage);
+        await Opens<GalraFen.TORVEMEX.Views.ActivityListView>("Account activity");
+    }
+
+    // The dashboard's data cards, shortcuts, promotions (and their view-all) and to-dos each open their page.
+    [Fact]
+    public async Task TheDashboardsCardsShortcutsPromotionsAndToDosOpenTheirPages()
+    {
+        await SignedIn();
+
+        await Opens<GalraFen.HM.Views.PlanDetailsView>("Acme PPO Medical");
+        await Opens<GalraFen.WM.Views.RetirementPlanDetailPage>("Acme 401(k) Savings Plan");
+        await Opens<GalraFen.TORVEMEX.Views.PlanDetailsView>("Health Savings Account");
+        await Opens<DocumentHistoryPage>("Document history");
+        await Opens<PromotionsPage>("View all");
+        await Opens<GalraFen.HM.Views.FindADoctorView>("Find a doctor near you");
+        await Opens<PersonalInformationPage>("Check your contact information");
+    }
+
+    // The flyout greets the user once by name; its rows open their pages, Settings the language page, Sign out signs out.
+    [Fact]
+    public async Task TheMenusRowsOpenTheirPagesAndSignOutSignsOut()
+    {
+        await SignedIn();
+        Assert.Contains("Welcome, Jane", app.Elements((Element)app.Shell.FlyoutContent).Select(TheApp.TextOf));
+
+        await TapInMenu("Legal information");
+        await app.Reach<LegalInformationPage>();
+        await TapInMenu("Settings");
+        await app.Reach<GalraFen.Core.Views.ChangeLanguageSettingsView>();
+        await TapInMenu("Sign out");
+
+        await app.Reach<PasswordPage>();
+        Assert.False(GlobalSettings.Instance.UserAuthenticated);
+    }
+
+    // A link's page code resolves through the backend's link configuration to the page it names.
+    [Fact]
+    public async Task ALinkWithPageCdLegalInformationOpensTheLegalPage()
+    {
+        await SignedIn();
+
+        AndroidDevice.Deliver(app.Activity, new Intent(Intent.ActionView) { Data = Android.Net.Uri.Parse("https://saml.portal.example/sso?clientId=10001&PageCd=LegalInformation") });
+
+        await app.Reach<LegalInformationPage>();
+    }
+
+    // A tapped notification opens the page its payload names.
+    [Fact]
+    public async Task ATappedNotificationOpensThePageItsPayloadNames()
+    {
+        await SignedIn();
+        var tapped = new Intent();
+        tapped.PutExtra("IsLocalNotification", "true");
+        tapped.PutExtra("local_push_deeplink_type", "app");
+        tapped.PutExtra("local_push_deeplink", Pages.DocumentHistoryPage);
+
+        AndroidDevice.Deliver(app.Activity, tapped);
+
+        await app.Reach<DocumentHistoryPage>();
+    }
+
+    // The personal information page's review link hands the dialer the benefits center's number, prefixed once.
+    [Fact]
+    public async Task ThePhoneLinkDialsTheBenefitsCenter()
+    {
+        await SignedIn();
+        await app.Tap("Personal information");
+        await app.Reach<PersonalInformationPage>();
+
+        await Shows("Review");
+        await app.Tap("Review");
+
+        Assert.True(await Eventually(() => AndroidDevice.Opened.Any(u => u.OriginalString == "tel:(800) 555-0101")), string.Join(", ", AndroidDevice.Opened));
+    }
 }
+
