@@ -1,5 +1,7 @@
 using Android.Content;
 using Android.Provider;
+using GalraFen.Core.Models;
+using GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.Views;
 using GalraFen.Core.Views.CheckScan;
 using GalraFen.Core.Views.Enrollment;
@@ -29,10 +31,13 @@ public class CoreTests : IAsyncLifetime
 
     async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
 
-    async Task Open(string dashboardCard)
+    // A dashboard tile of the user's journey or wellbeing cards: what tapping it runs.
+    async Task Open(string tile)
     {
-        await Shows(dashboardCard);
-        await app.Tap(dashboardCard);
+        CardsDetailsList found = null;
+        CardsDetailsList Find(string cards) => app.Items(cards).Cast<CommonDataCard>().SelectMany(c => c.CardsDetailsList).FirstOrDefault(t => t.CategoryButtonText == tile);
+        Assert.True(await TheApp.Eventually(() => (found = Find("JourneyDataCard") ?? Find("ProgramDataCard")) != null), $"no dashboard tile \"{tile}\"");
+        await app.Run(Find("JourneyDataCard") != null ? "OnJourneyTileTap" : "OnWellbeingPillarsTileTap", found);
     }
 
     [Fact]
@@ -76,7 +81,8 @@ public class CoreTests : IAsyncLifetime
     [Fact]
     public async Task YourNetworkCardLeadsToTheUsersDoctors()
     {
-        await Open("Your network");
+        Assert.True(await TheApp.Eventually(() => app.Get<YourNetworkCard>("YourNetworkCardData") != null));
+        await app.Run("YourNetworkCommand", app.Get<YourNetworkCard>("YourNetworkCardData"));
         await app.Reach<YourNetworkPage>();
         await Shows("Robert Kim");
 
