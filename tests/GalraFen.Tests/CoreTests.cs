@@ -46,7 +46,9 @@ public class CoreTests : IAsyncLifetime
         await Open("See all journeys");
 
         await app.Reach<JourneyListView>();
-        await Shows("Open enrollment");
+        await Shows("Step-by-step help for life and work events, Jane.");
+        await Shows("Available journeys");
+        Assert.Contains("Open enrollment", app.Items("InProgressJourneysList").Select(j => ((GalraFen.Core.Models.InProgressJourney)j).Title));
     }
 
     [Fact]
