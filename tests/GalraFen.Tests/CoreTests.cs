@@ -78,6 +78,7 @@ public class CoreTests : IAsyncLifetime
         await app.Tap("Step challenge");
 
         await app.Reach<MultiTabWebviewPage>();
+        Assert.Contains("https://movewell.example/steps", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.QuareNoViewModel)w).WebContentUrl));
     }
 
     [Fact]
