@@ -1,19 +1,130 @@
+using GalraFen.Core;
+using GalraFen.Core.Interfaces;
+using GalraFen.Core.Views;
+using GalraFen.Views;
+using GalraFen.WM.Models;
+using GalraFen.WM.Views;
+using GalraFen.WM.Views.Ira;
+using Microsoft.Maui;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace GalraFen.Tests;
 
+// The retirement module as jrivera (Acme 401(k) Savings Plan, Acme Pension Plan) uses it: signed in from the app's
+// start, on the Retirement tab's landing, then by tapping what the pages show.
 public class WMTests
 {
-    readonly ITestOutputHelper output;
-    public WMTests(ITestOutputHelper output) => this.output = output;
-
-    [Fact]
-    public async Task Probe()
+    static async Task<TheApp> Retirement()
     {
         var app = TheApp.Start();
         await app.SignIn();
-        await Task.Delay(3000);
-        foreach (var t in app.Texts) output.WriteLine(t);
+        await RetirementTab(app);
+        return app;
+    }
+
+    // Opens the page the Retirement tab names (GenericLandingPage?screen=CommonRetirementPage), through the app's
+    // navigation service as the tab's tap does, with its plans, tools and shortcuts.
+    static async Task RetirementTab(TheApp app)
+    {
+        await ((INavigationService)MauiApplication.Current.Services.GetService(typeof(INavigationService))).NavigationAsync("GenericLandingPage?screen=CommonRetirementPage");
+        await app.Reach<GenericLandingPage>();
+        await Shows(app, "Acme 401(k) Savings Plan", "Acme Pension Plan", "Contributions", "Retirement tracker", "Open an IRA");
+    }
+
+    static async Task Shows(TheApp app, params string[] texts) =>
+        Assert.True(await TheApp.Eventually(() => texts.All(app.Texts.Contains)), $"{app.Current?.GetType().Name} shows {string.Join(" | ", app.Texts)}");
+
+    [Fact]
+    public async Task ThePlanDetailShowsTheBalanceAndItsShortcutsLeadToTheInvestmentMix()
+    {
+        var app = await Retirement();
+
+        await app.Tap("Acme 401(k) Savings Plan");
+        await app.Reach<RetirementPlanDetailPage>();
+        await Shows(app, "$84,210.55", "As of 03/31/2025", "Contributions", "Investment mix", "Retirement tracker", "Open an IRA");
+
+        await app.Tap("Investment mix");
+        await app.Reach<InvestmentMixPage>();
+        await Shows(app, "How your Acme 401(k) Savings Plan balance is invested.", "Stock funds", "60%", "Bond funds", "30%");
+    }
+
+    [Fact]
+    public async Task ContributionsOpenTheAnnualIncreaseAndTheCompanyMatch()
+    {
+        var app = await Retirement();
+
+        await app.Tap("Contributions");
+        await app.Reach<ContributionPage>();
+        await Shows(app, "Before-tax", "6%", "Goes up 1% on 01/01/2026", "Company match", "$2,355.00");
+
+        await app.Tap("Before-tax");
+        await app.Reach<ContributionDetailPage>();
+        await Shows(app, "Automatic annual increase", "Stops at", "10%", "Next increase", "01/01/2026");
+
+        await app.Shell.GoToAsync("..");
+        await app.Reach<ContributionPage>();
+        await app.Tap("Company match");
+        await app.Reach<CompanyMatchPage>();
+        await Shows(app, "50% of the first 6% of your pay ");
+    }
+
+    [Fact]
+    public async Task TheTrackerShowsTheStepsAndTheProgress()
+    {
+        var app = await Retirement();
+
+        await app.Tap("Retirement tracker");
+        await app.Reach<RetirementTrackerView>();
+        await Shows(app, "Jane's retirement steps", "67%", "Join your savings plan", "Get the full company match", "Review your investments");
+        Assert.Equal(new[] { "Completed", "Completed", "In progress" },
+            app.Items("TracketrList").Cast<TrackerStep>().Select(s => s.TrackerStepStatusSpeechTextData.Split(Environment.NewLine)[0]));
+    }
+
+    // The pension page and its monthly estimate leave their loading skeleton for the data they load.
+    [Fact]
+    public async Task ThePensionShowsThePlanAndItsMonthlyEstimate()
+    {
+        var app = await Retirement();
+
+        await app.Tap("Acme Pension Plan");
+        await app.Reach<PensionBenefitsView>();
+        await Shows(app, "Acme Pension Plan", "$1,240.00", "Vested");
+
+        await app.Tap("Monthly estimate");
+        await app.Reach<MonthlyEstimateView>();
+        await Shows(app, "Estimated monthly payment", "$1,240.00", "Acme Pension Plan");
+
+        await app.Tap("Assumptions");
+        await app.Reach<AssumptionView>();
+        await Shows(app, "Payments start at age 65.");
+    }
+
+    // Accepting the consent closes the dialog and the landing opens the IRA link in the app's web view; a later
+    // visit to the landing finds the tap handled.
+    [Fact]
+    public async Task AcceptingTheIraConsentOpensTheIraLinkAndALaterVisitStays()
+    {
+        var app = await Retirement();
+
+        await app.Tap("Open an IRA");
+        await app.Reach<IraLandingPage>();
+        await Shows(app, "Save more for retirement, Jane.");
+        await app.Tap("Open an IRA");
+        await app.Reach<IraDialogPageView>();
+        await app.Tap("I have read and agree");
+        await app.Tap("Open an IRA");
+
+        await app.Reach<MultiTabWebviewPage>();
+        Assert.EndsWith("channel/wealth/iraOpen", app.Get<INavigationParameters>("Parameters")["WebURI"].ToString());
+
+        // Back on the tab, the landing first sends the app home to refresh the dashboard after the IRA flow.
+        await ((INavigationService)MauiApplication.Current.Services.GetService(typeof(INavigationService))).NavigationAsync("GenericLandingPage?screen=CommonRetirementPage");
+        await app.Reach<DashboardPage>();
+        Assert.True(await TheApp.Eventually(() => !GlobalSettings.Instance.IraRefreshDashboard));
+        await RetirementTab(app);
+        await app.Tap("Open an IRA");
+        await app.Reach<IraLandingPage>();
+        await Task.Delay(1000);
+        Assert.IsType<IraLandingPage>(app.Current);
     }
 }
