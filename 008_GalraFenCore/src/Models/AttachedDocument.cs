@@ -11,7 +11,8 @@ namespace GalraFen.Core.Models
     /// </summary>
     public class AttachedDocument : FileResult
     {
-        public AttachedDocument(FileResult file) : base(file)
+        // What FileResult's copy constructor keeps (MAUI's net10.0 build throws in it: the platform part is Android's).
+        public AttachedDocument(FileResult file) : base(file.FullPath, file.ContentType)
         {
         }
 

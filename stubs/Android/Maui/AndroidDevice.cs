@@ -307,7 +307,15 @@ namespace GalraFen.Host
 	class AndroidFilePicker : IFilePicker
 	{
 		public Task<FileResult> PickAsync (PickOptions options = null) =>
-			Task.FromResult (AndroidDevice.PickedFile == null ? null : new FileResult (AndroidDevice.PickedFile));
+			Task.FromResult (AndroidDevice.PickedFile == null ? null : new FileResult (AndroidDevice.PickedFile, ContentType (AndroidDevice.PickedFile)));
+
+		// The type Android's MimeTypeMap gives the file's extension (MAUI's net10.0 build has no lookup of its own).
+		static string ContentType (string path) => Path.GetExtension (path).ToLowerInvariant () switch {
+			".pdf" => "application/pdf",
+			".jpg" or ".jpeg" => "image/jpeg",
+			".png" => "image/png",
+			_ => "application/octet-stream"
+		};
 
 		public async Task<IEnumerable<FileResult>> PickMultipleAsync (PickOptions options = null) =>
 			await PickAsync (options) is FileResult file ? new[] { file } : Array.Empty<FileResult> ();
