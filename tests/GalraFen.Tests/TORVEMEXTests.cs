@@ -1,8 +1,12 @@
+using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Interfaces;
+using GalraFen.Core.Models;
+using GalraFen.Host;
 using GalraFen.TORVEMEX.Views;
 using GalraFen.Views;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
+using Microsoft.Maui.ApplicationModel;
 using Xunit;
 
 namespace GalraFen.Tests;
@@ -15,6 +19,7 @@ public class TORVEMEXTests : IAsyncLifetime
 
     public async Task InitializeAsync()
     {
+        var cfg = new NLog.Config.LoggingConfiguration(); cfg.AddRuleForAllLevels(new NLog.Targets.ConsoleTarget { Layout = "NLOG ${logger} ${message}" }); NLog.LogManager.Configuration = cfg;
         app = TheApp.Start();
         await app.SignIn();
     }
@@ -89,5 +94,61 @@ public class TORVEMEXTests : IAsyncLifetime
         await Shows("Lakeside Dental");
         Assert.DoesNotContain("Springfield Drug pharmacy", app.Texts);
         Assert.DoesNotContain("Payroll contribution", app.Texts);
+    }
+
+    // A claim from the plan details: its form (dates, amount, provider, what for), paid to the member, a receipt
+    // picked from the device, a note on the review, submitted; the plan's activity then lists it.
+    [Fact]
+    public async Task ClaimIsSubmittedWithADocumentAndANoteAndListed()
+    {
+        AndroidDevice.Grant(typeof(Permissions.Photos), typeof(Permissions.StorageRead));
+        AndroidDevice.PickedFile = Path.Combine(Path.GetTempPath(), "eye-exam-receipt.pdf");
+        File.WriteAllBytes(AndroidDevice.PickedFile, "%PDF-1.4 receipt"u8.ToArray());
+
+        await OpenPlan("HSA-1001", "HSA");
+        await app.Tap("Submit a claim");
+        await app.Reach<ClaimEntryView>();
+        await Shows("Who provided the service?");
+        var dates = app.Elements().OfType<LanlaLin>().ToList();
+        dates[0].SelectedDate = new DateTime(2025, 4, 2);
+        dates[1].SelectedDate = new DateTime(2025, 4, 2);
+        await app.Type("Amount", "60.00");
+        await app.Type("Who provided the service?", "Lakeview Eye Care");
+        await app.Type("What was it for?", "Eye exam");
+        await app.Tap("Continue");
+
+        await app.Reach<ClaimReimbursementMethodView>();
+        await Shows("Pay Me Directly");
+        await app.Tap("Pay Me Directly");
+        await app.Reach<ClaimOptionsView>();
+        await app.Tap("Attach Document or Image");
+        await app.Reach<ClaimDocUploadView>();
+        await app.Tap("Upload a document or image");
+        // The attached documents show in a carousel (its items are laid out by the platform's handler).
+        Assert.True(await TheApp.Eventually(() => app.Items("AttachedDocList").Cast<AttachedDocument>().Any(d => d.FileName == "eye-exam-receipt.pdf")));
+        await app.Tap("Continue");
+
+        await app.Reach<ReviewClaimView>();
+        await Shows("$60");
+        await Shows("Lakeview Eye Care");
+        await app.Tap("Add a note");
+        await app.Reach<ClaimAddNoteView>();
+        await app.Type("Your note", "Annual exam, glasses not included");
+        await app.Tap("Save note");
+        await app.Reach<ReviewClaimView>();
+        await Shows("Annual exam, glasses not included");
+        await app.Tap("Submit claim");
+
+        await app.Reach<ClaimSubmissionView>();
+        await Shows("We received your claim");
+
+        await OpenPlan("HSA-1001", "HSA");
+        await app.Tap("View your claims");
+        await app.Reach<ActivityListView>();
+        await Shows("Eye exam");
+        await app.Tap("Eye exam");
+        await app.Reach<ActivityDetailsView>();
+        await Shows("Lakeview Eye Care");
+        await Shows("Annual exam, glasses not included");
     }
 }
