@@ -26,14 +26,19 @@ public class TORVEMEXTests : IAsyncLifetime
 
     public Task DisposeAsync() => Task.Delay(1000);
 
-    // Where the dashboard's HSA card and the Spending tab's rows lead: an account's plan details.
-    async Task<PlanDetailsView> OpenPlan(string planId, string planType)
+    // Where the dashboard's HSA card and the Spending tab's rows lead: an account's plan details. (The dashboard, just
+    // signed in, may still reselect its tab as its menu loads, as a tap made too early is lost: the route is taken
+    // again then.)
+    async Task OpenPlan(string planId, string planType)
     {
         var navigation = MauiApplication.Current.Services.GetService<INavigationService>();
-        await navigation.NavigationAsync($"TORVEMEXPlanDetailsView?planId={planId}&planType={planType}");
-        var page = await app.Reach<PlanDetailsView>();
-        Assert.True(await TheApp.Eventually(() => app.Texts.Contains("View account activity")), string.Join(" | ", app.Texts));
-        return page;
+        for (var tries = 0; tries < 3; tries++)
+        {
+            await navigation.NavigationAsync($"TORVEMEXPlanDetailsView?planId={planId}&planType={planType}");
+            if (await TheApp.Eventually(() => app.Current is PlanDetailsView && app.Texts.Contains("View account activity"), 5))
+                return;
+        }
+        Assert.Fail($"no plan details for {planId}: at {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
     }
 
     async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
@@ -150,5 +155,41 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<ActivityDetailsView>();
         await Shows("Lakeview Eye Care");
         await Shows("Annual exam, glasses not included");
+    }
+
+    // The HSA contribution change from the plan details' insight: the eligibility question, an amount over the plan's
+    // limit refused with the app's message, one within it through the terms and the review to its confirmation; the
+    // plan details then show the new annual election.
+    [Fact]
+    public async Task HsaContributionChangeWithinTheLimitIsConfirmedAndOneOverItRefused()
+    {
+        await OpenPlan("HSA-1001", "HSA");
+        await app.Tap("Change your contribution");
+        await app.Reach<HSAEligibilityView>();
+        await app.Tap("I'm covered by a high-deductible health plan.");
+        await app.Tap("Continue");
+
+        await app.Reach<HSAContributionEnterView>();
+        await Shows("Continue");
+        var amount = app.Elements().OfType<Entry>().Single();
+        amount.Text = "5000";
+        await app.Tap("Continue");
+        await Shows("Enter an amount from $0 to $4300.");
+        Assert.IsType<HSAContributionEnterView>(app.Current);
+
+        amount.Text = "3000";
+        await app.Tap("Continue");
+        await app.Reach<HSATermsnConditionsView>();
+        await app.Tap("I agree to the HSA terms and conditions.");
+        await app.Tap("I agree");
+
+        await app.Reach<HSAContributionReviewDetailsView>();
+        await Shows("Review your change");
+        await app.Tap("Submit");
+        await app.Reach<HSAContributionSuccessView>();
+        await Shows("Your contribution is updated");
+
+        await OpenPlan("HSA-1001", "HSA");
+        await Shows("$3000.0");
     }
 }
