@@ -101,8 +101,9 @@ public class TORVEMEXTests : IAsyncLifetime
         Assert.DoesNotContain("Payroll contribution", app.Texts);
     }
 
-    // A claim from the plan details: its form (dates, amount, provider, what for), paid to the member, a receipt
-    // picked from the device, a note on the review, submitted; the plan's activity then lists it.
+    // A claim from the FSA's plan details: its form (dates, amount, provider, what for), paid to the member, a receipt
+    // picked from the device (kept on it until the claim is sent: the FSA's administrator isn't TORVEMEX), a note on
+    // the review, submitted; the plan's activity then lists it with its provider and note.
     [Fact]
     public async Task ClaimIsSubmittedWithADocumentAndANoteAndListed()
     {
@@ -110,7 +111,7 @@ public class TORVEMEXTests : IAsyncLifetime
         AndroidDevice.PickedFile = Path.Combine(Path.GetTempPath(), "eye-exam-receipt.pdf");
         File.WriteAllBytes(AndroidDevice.PickedFile, "%PDF-1.4 receipt"u8.ToArray());
 
-        await OpenPlan("HSA-1001", "HSA");
+        await OpenPlan("FSA-1001", "FSA");
         await app.Tap("Submit a claim");
         await app.Reach<ClaimEntryView>();
         await Shows("Who provided the service?");
@@ -147,7 +148,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<ClaimSubmissionView>();
         await Shows("We received your claim");
 
-        await OpenPlan("HSA-1001", "HSA");
+        await OpenPlan("FSA-1001", "FSA");
         await app.Tap("View your claims");
         await app.Reach<ActivityListView>();
         await Shows("Eye exam");
