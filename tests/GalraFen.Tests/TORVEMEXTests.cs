@@ -1,8 +1,12 @@
+using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Interfaces;
+using GalraFen.Core.Models;
+using GalraFen.Host;
 using GalraFen.TORVEMEX.Views;
 using GalraFen.Views;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
+using Microsoft.Maui.ApplicationModel;
 using Xunit;
 
 namespace GalraFen.Tests;
@@ -15,20 +19,26 @@ public class TORVEMEXTests : IAsyncLifetime
 
     public async Task InitializeAsync()
     {
+        var cfg = new NLog.Config.LoggingConfiguration(); cfg.AddRuleForAllLevels(new NLog.Targets.ConsoleTarget { Layout = "NLOG ${logger} ${message}" }); NLog.LogManager.Configuration = cfg;
         app = TheApp.Start();
         await app.SignIn();
     }
 
     public Task DisposeAsync() => Task.Delay(1000);
 
-    // Where the dashboard's HSA card and the Spending tab's rows lead: an account's plan details.
-    async Task<PlanDetailsView> OpenPlan(string planId, string planType)
+    // Where the dashboard's HSA card and the Spending tab's rows lead: an account's plan details. (The dashboard, just
+    // signed in, may still reselect its tab as its menu loads, as a tap made too early is lost: the route is taken
+    // again then.)
+    async Task OpenPlan(string planId, string planType)
     {
         var navigation = MauiApplication.Current.Services.GetService<INavigationService>();
-        await navigation.NavigationAsync($"TORVEMEXPlanDetailsView?planId={planId}&planType={planType}");
-        var page = await app.Reach<PlanDetailsView>();
-        Assert.True(await TheApp.Eventually(() => app.Texts.Contains("View account activity")), string.Join(" | ", app.Texts));
-        return page;
+        for (var tries = 0; tries < 3; tries++)
+        {
+            await navigation.NavigationAsync($"TORVEMEXPlanDetailsView?planId={planId}&planType={planType}");
+            if (await TheApp.Eventually(() => app.Current is PlanDetailsView && app.Texts.Contains("View account activity"), 5))
+                return;
+        }
+        Assert.Fail($"no plan details for {planId}: at {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
     }
 
     async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
@@ -89,5 +99,98 @@ public class TORVEMEXTests : IAsyncLifetime
         await Shows("Lakeside Dental");
         Assert.DoesNotContain("Springfield Drug pharmacy", app.Texts);
         Assert.DoesNotContain("Payroll contribution", app.Texts);
+    }
+
+    // A claim from the FSA's plan details: its form (dates, amount, provider, what for), paid to the member, a receipt
+    // picked from the device (kept on it until the claim is sent: the FSA's administrator isn't TORVEMEX), a note on
+    // the review, submitted; the plan's activity then lists it with its provider and note.
+    [Fact]
+    public async Task ClaimIsSubmittedWithADocumentAndANoteAndListed()
+    {
+        AndroidDevice.Grant(typeof(Permissions.Photos), typeof(Permissions.StorageRead));
+        AndroidDevice.PickedFile = Path.Combine(Path.GetTempPath(), "eye-exam-receipt.pdf");
+        File.WriteAllBytes(AndroidDevice.PickedFile, "%PDF-1.4 receipt"u8.ToArray());
+
+        await OpenPlan("FSA-1001", "FSA");
+        await app.Tap("Submit a claim");
+        await app.Reach<ClaimEntryView>();
+        await Shows("Who provided the service?");
+        var dates = app.Elements().OfType<LanlaLin>().ToList();
+        dates[0].SelectedDate = new DateTime(2025, 4, 2);
+        dates[1].SelectedDate = new DateTime(2025, 4, 2);
+        await app.Type("Amount", "60.00");
+        await app.Type("Who provided the service?", "Lakeview Eye Care");
+        await app.Type("What was it for?", "Eye exam");
+        await app.Tap("Continue");
+
+        await app.Reach<ClaimReimbursementMethodView>();
+        await Shows("Pay Me Directly");
+        await app.Tap("Pay Me Directly");
+        await app.Reach<ClaimOptionsView>();
+        await app.Tap("Attach Document or Image");
+        await app.Reach<ClaimDocUploadView>();
+        await app.Tap("Upload a document or image");
+        // The attached documents show in a carousel (its items are laid out by the platform's handler).
+        Assert.True(await TheApp.Eventually(() => app.Items("AttachedDocList").Cast<AttachedDocument>().Any(d => d.FileName == "eye-exam-receipt.pdf")));
+        await app.Tap("Continue");
+
+        await app.Reach<ReviewClaimView>();
+        await Shows("$60");
+        await Shows("Lakeview Eye Care");
+        await app.Tap("Add a note");
+        await app.Reach<ClaimAddNoteView>();
+        await app.Type("Your note", "Annual exam, glasses not included");
+        await app.Tap("Save note");
+        await app.Reach<ReviewClaimView>();
+        await Shows("Annual exam, glasses not included");
+        await app.Tap("Submit claim");
+
+        await app.Reach<ClaimSubmissionView>();
+        await Shows("We received your claim");
+
+        await OpenPlan("FSA-1001", "FSA");
+        await app.Tap("View your claims");
+        await app.Reach<ActivityListView>();
+        await Shows("Eye exam");
+        await app.Tap("Eye exam");
+        await app.Reach<ActivityDetailsView>();
+        await Shows("Lakeview Eye Care");
+        await Shows("Annual exam, glasses not included");
+    }
+
+    // The HSA contribution change from the plan details' insight: the eligibility question, an amount over the plan's
+    // limit refused with the app's message, one within it through the terms and the review to its confirmation; the
+    // plan details then show the new annual election.
+    [Fact]
+    public async Task HsaContributionChangeWithinTheLimitIsConfirmedAndOneOverItRefused()
+    {
+        await OpenPlan("HSA-1001", "HSA");
+        await app.Tap("Change your contribution");
+        await app.Reach<HSAEligibilityView>();
+        await app.Tap("I'm covered by a high-deductible health plan.");
+        await app.Tap("Continue");
+
+        await app.Reach<HSAContributionEnterView>();
+        await Shows("Continue");
+        var amount = app.Elements().OfType<Entry>().Single();
+        amount.Text = "5000";
+        await app.Tap("Continue");
+        await Shows("Enter an amount from $0 to $4300.");
+        Assert.IsType<HSAContributionEnterView>(app.Current);
+
+        amount.Text = "3000";
+        await app.Tap("Continue");
+        await app.Reach<HSATermsnConditionsView>();
+        await app.Tap("I agree to the HSA terms and conditions.");
+        await app.Tap("I agree");
+
+        await app.Reach<HSAContributionReviewDetailsView>();
+        await Shows("Review your change");
+        await app.Tap("Submit");
+        await app.Reach<HSAContributionSuccessView>();
+        await Shows("Your contribution is updated");
+
+        await OpenPlan("HSA-1001", "HSA");
+        await Shows("$3000.0");
     }
 }
