@@ -424,7 +424,8 @@ namespace Android.Runtime
 	/// With no JVM, this heap is what a JNI handle names: a managed peer (given a handle the first time its Handle is
 	/// read), a string (NewString), a Java constant read from a static field (one object per field, named after it),
 	/// an object a static Java method returned (named after the method and keeping the arguments it was made from),
-	/// or a class or member id. Instance methods still do nothing: a made object only remembers how it was made.
+	/// or a class or member id, or a Java object a stand-in's class code made (Java.Interop.JavaClasses). Instance methods of
+	/// other classes still do nothing: a made object only remembers how it was made.
 	/// Nothing is released: the host lives for one short run.
 	/// </summary>
 	public static unsafe class JavaHeap

@@ -1,6 +1,7 @@
 // Stand-in for Java.Interop (the Java.Interop assembly and the Java.Interop namespace of Mono.Android):
 // peer members, object references, argument values, the binding attributes and type/event helpers.
-// No JVM here: every JNI call does nothing and returns its type's default; nothing is looked up.
+// No JVM here: every JNI call does nothing and returns its type's default; nothing is looked up; only classes whose
+// Java code a stand-in gives (JavaClasses, end of file) answer their constructor and object-returning calls.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
