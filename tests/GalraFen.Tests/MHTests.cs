@@ -1,5 +1,4 @@
 using GalraFen.Core;
-using GalraFen.Core.Models;
 using GalraFen.MH.Services;
 using GalraFen.MH.Views;
 using GalraFen.Views;
@@ -22,10 +21,9 @@ public class MHTests : IAsyncLifetime
     {
         var app = TheApp.Start();
         await app.SignIn();
-        Promotion Wellbeing() => app.Items("BannerPromotionList").Cast<Promotion>().FirstOrDefault(p => p.TitleText == "Your wellbeing program");
-        Assert.True(await TheApp.Eventually(() => Wellbeing() != null), "no wellbeing program on the dashboard");
+        Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Your wellbeing program")), "no wellbeing program on the dashboard");
 
-        await app.Run("OnBannerPromoTap", Wellbeing());
+        await app.Tap("Your wellbeing program");
         await app.Reach<TALREVEXPage>();
         Assert.True(GlobalSettings.Instance.IsMELLETIALogin);
         Assert.Equal("wellbeing/home", TalreVexService.pageLink);
