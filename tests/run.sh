@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Builds the solution and runs every test. Each test class runs in a process of its own, as each starts the app as
+# Android does, and an app's process-wide state (its service locators, settings singletons, the device) lives as
+# long as its process, as on a phone. The tests start the backend stand-in in their process when none answers on
+# 127.0.0.1:5080. Ends with one line "N passed, N failed"; exits non-zero when a build or test fails.
+cd "$(dirname "$0")/.."
+dotnet build GalraFen.sln -v q -nologo || exit 1
+out=$(mktemp)
+status=0
+for class in $(grep -hoE "^public (sealed )?class [A-Za-z]+Tests\b" tests/GalraFen.Tests/*.cs | awk '{print $NF}' | sort -u); do
+  dotnet test tests/GalraFen.Tests --no-build --filter "FullyQualifiedName~GalraFen.Tests.$class." 2>&1 | tee -a "$out"
+  [ "${PIPESTATUS[0]}" -eq 0 ] || status=1
+done
+grep -E "^(Passed|Failed)!" "$out" | sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+).*/\2 \1/' \
+  | awk '{p+=$1; f+=$2} END {printf "%d passed, %d failed\n", p, f}'
+rm -f "$out"
+exit $status
