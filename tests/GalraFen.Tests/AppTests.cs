@@ -128,11 +128,13 @@ public class AppTests : IAsyncLifetime
         Assert.Null(GlobalSettings.Instance.UniversalDeepLinkId);
     }
 
-    // Signed in as jrivera through the sign-in pages, on the dashboard.
+    // Signed in as jrivera through the sign-in pages, on the dashboard once its cards have loaded.
     async Task<TheApp> SignedIn()
     {
         Start();
         await app.SignIn();
+        await Shows("Personal information");
+        await Shows("Health Savings Account");
         return app;
     }
 
