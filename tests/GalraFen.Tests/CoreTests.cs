@@ -157,4 +157,18 @@ public class CoreTests : IAsyncLifetime
         Assert.IsType<UploadCheckView>(app.Current);
         Assert.Null(app.Get<GalraFen.Core.Models.CheckInfo>("CheckScanData").CheckFrontImgBytes);
     }
+
+    // Without a licence key the scanner SDK's licence reads as not set, and starting the scanner for the ID-card pages
+    // ends in the app's own licence message (which those pages show or log).
+    [Fact]
+    public async Task StartingTheScannerWithoutALicenceRaisesTheAppsLicenceMessage()
+    {
+        var scanner = Microsoft.Maui.MauiApplication.Current.Services.GetService(typeof(GalraFen.Core.Interfaces.IScanServices)) as GalraFen.Core.Interfaces.IScanServices;
+
+        var error = await Assert.ThrowsAsync<GalraFen.Core.Exceptions.LorvovoLicenseException>(() => scanner.InitializeAsync(CancellationToken.None));
+
+        Assert.Equal("Lorvovo license key expired", error.Message);
+        Assert.False(IxroDex.MAUI.IxroDex.LicenseInfo.IsValid);
+        Assert.Equal(IxroDex.MAUI.Constants.LicenseStatus.FailureNotSet, IxroDex.MAUI.IxroDex.LicenseInfo.Status);
+    }
 }
