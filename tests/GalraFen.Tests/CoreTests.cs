@@ -143,6 +143,7 @@ public class CoreTests : IAsyncLifetime
         await Shows("Continue");
 
         await app.Tap("Continue");
+        Assert.True(await TheApp.Eventually(() => app.Get<bool>("IsError")));
         await Shows("Enter the check amount.");
         await app.Type("Check amount", "250");
         await app.Tap("Continue");
