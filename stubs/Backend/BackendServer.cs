@@ -35,6 +35,18 @@ namespace GalraFen.Backend
         // Wrong passwords in a row per user ID and client; at five the password is locked.
         readonly ConcurrentDictionary<string, int> _wrongPasswords = new();
         readonly ConcurrentDictionary<string, JsonNode> _devices = new();
+        readonly ConcurrentDictionary<string, JsonObject> _idpTokens = new();
+        // The users' answers to their approvals, per approval ID.
+        readonly ConcurrentDictionary<string, string> _approvalAnswers = new();
+        // Sign-ins waiting for a one-time code, per user ID and client.
+        readonly ConcurrentDictionary<string, OtpPending> _otpPending = new();
+
+        class OtpPending
+        {
+            public JsonObject Person;
+            public string Code;
+            public int Wrong;
+        }
         int _serial;
 
         public BackendServer(string dataFolder)
@@ -51,7 +63,8 @@ namespace GalraFen.Backend
         /// </summary>
         public static WebApplication Create(string[] args, string url = null)
         {
-            var builder = WebApplication.CreateSlimBuilder(args);
+            // Its settings never change while it runs: no file watcher (the machine's inotify instances are few).
+            var builder = WebApplication.CreateSlimBuilder(args.Append("--hostBuilder:reloadConfigOnChange=false").ToArray());
             builder.Logging.ClearProviders();
             url ??= builder.Configuration["urls"] ?? Environment.GetEnvironmentVariable("GALRAFEN_BACKEND_URL") ?? DefaultUrl;
             builder.WebHost.UseUrls(url);
@@ -200,9 +213,82 @@ namespace GalraFen.Backend
                             : (401, "User ID or password is not correct");
                     }
                     _wrongPasswords.TryRemove(account, out _);
-                    var issued = Guid.NewGuid().ToString("N");
-                    _transmitTokens[issued] = user;
-                    vars["transmitToken"] = issued;
+                    // A person the data set marks for a one-time code gets no token yet: the code, sent to one of the
+                    // person's phones or e-mails, completes the sign-in (transmitOtp, transmitOtpCheck).
+                    if (user["otp"]?.GetValue<bool>() == true)
+                    {
+                        _otpPending[account] = new OtpPending { Person = user };
+                        vars["otpTargets"] = OtpTargets(user);
+                        return null;
+                    }
+                    vars["transmitToken"] = Issue(user);
+                    return null;
+                case "idpToken":
+                    // The identity provider (corporate sign-in): a person of the client signs in with the user ID and
+                    // password; the token it gives stands for the person once.
+                    var employee = People.FirstOrDefault(p => Same(p["userId"], body?["username"] ?? body?["userId"]) && Same(p["password"], body?["password"])
+                        && (vars["client"] == null || Same(p["clientId"], vars["client"]["clientId"])));
+                    if (employee == null)
+                    {
+                        return (401, "The identity provider does not know this user ID and password");
+                    }
+                    var idp = Guid.NewGuid().ToString("N");
+                    _idpTokens[idp] = employee;
+                    vars["idpToken"] = idp;
+                    return null;
+                case "transmitSso":
+                    if (!_idpTokens.TryRemove((string)body?["token"] ?? "", out var corporate))
+                    {
+                        return (401, "The identity provider's token is not valid");
+                    }
+                    vars["transmitToken"] = Issue(corporate);
+                    vars["ssoPerson"] = corporate;
+                    return null;
+                case "transmitApprovals":
+                    // The user's approvals of the data set (web sign-ins waiting for the user's answer), as answered so far.
+                    vars["approvals"] = new JsonArray(Approvals(body).Select(x => (JsonNode)x).ToArray());
+                    return null;
+                case "transmitApprovalAnswer":
+                    var asked = Approvals(body).FirstOrDefault(x => Same(x["approvalId"], body?["approvalId"]));
+                    if (asked == null || (string)asked["status"] != "Pending" || ((string)body["action"] != "Approved" && (string)body["action"] != "Denied"))
+                    {
+                        return (401, "No pending approval with this ID for this user");
+                    }
+                    _approvalAnswers[(string)asked["approvalId"]] = (string)body["action"];
+                    var approver = People.FirstOrDefault(p => Same(p["userId"], body["userId"]) && Same(p["clientId"], body["clientId"]));
+                    vars["transmitToken"] = (string)body["action"] == "Approved" && approver != null ? Issue(approver) : null;
+                    return null;
+                case "transmitOtp":
+                    var sendTo = $"{body?["userId"]}~{body?["clientId"]}".ToLowerInvariant();
+                    var target = _otpPending.TryGetValue(sendTo, out var pending)
+                        ? OtpTargets(pending.Person).FirstOrDefault(x => Same(x["id"], body?["targetId"])) : null;
+                    if (target == null)
+                    {
+                        return (404, "No one-time code is due for this user and target");
+                    }
+                    pending.Code = Random.Shared.Next(0, 1000000).ToString("D6");
+                    pending.Wrong = 0;
+                    Console.WriteLine($"One-time code for {body["userId"]} (client {body["clientId"]}) sent to {target["description"]}: {pending.Code}");
+                    return null;
+                case "transmitOtpCheck":
+                    var checking = $"{body?["userId"]}~{body?["clientId"]}".ToLowerInvariant();
+                    if (!_otpPending.TryGetValue(checking, out var due) || due.Code == null)
+                    {
+                        return (404, "No one-time code was sent to this user");
+                    }
+                    if (!Same(due.Code, body?["code"]))
+                    {
+                        // The third wrong code drops the code: the sign-in starts over.
+                        if (++due.Wrong >= 3)
+                        {
+                            _otpPending.TryRemove(checking, out _);
+                            return (423, "The one-time code is locked after too many wrong attempts");
+                        }
+                        http.Response.Headers["retriesLeft"] = (3 - due.Wrong).ToString();
+                        return (401, "The one-time code is not correct");
+                    }
+                    _otpPending.TryRemove(checking, out _);
+                    vars["transmitToken"] = Issue(due.Person);
                     return null;
                 case "logon":
                     if (!_transmitTokens.TryRemove(http.Request.Headers["midevoTransmitSessionToken"].ToString(), out var person)
@@ -289,6 +375,34 @@ namespace GalraFen.Backend
                     return (500, "Unknown action " + action);
             }
         }
+
+        IEnumerable<JsonObject> Approvals(JsonNode body) => (_data["approvals"] as JsonArray ?? new()).Cast<JsonObject>()
+            .Where(x => Same(x["userId"], body?["userId"]) && Same(x["clientId"], body?["clientId"]))
+            .Select(x =>
+            {
+                var approval = x.DeepClone().AsObject();
+                approval["status"] = _approvalAnswers.GetValueOrDefault((string)x["approvalId"]) ?? (string)x["status"] ?? "Pending";
+                return approval;
+            });
+
+        string Issue(JsonObject person)
+        {
+            var issued = Guid.NewGuid().ToString("N");
+            _transmitTokens[issued] = person;
+            return issued;
+        }
+
+        // Where a person's one-time code can go: each phone by text message, each e-mail, shown masked.
+        static JsonArray OtpTargets(JsonObject person) => new(
+            (person["phones"] as JsonArray ?? new()).Select((x, i) => (JsonNode)new JsonObject
+            {
+                ["id"] = $"phone-{i + 1}", ["channel"] = "Sms",
+                ["description"] = "Text •••-•••-" + ((string)x["phoneNumber"])?[^4..],
+            }).Concat((person["emails"] as JsonArray ?? new()).Select((x, i) => (JsonNode)new JsonObject
+            {
+                ["id"] = $"email-{i + 1}", ["channel"] = "Email",
+                ["description"] = "E-mail " + ((string)x["address"])?[..1] + "•••" + ((string)x["address"])?[((string)x["address"]).IndexOf('@')..],
+            })).ToArray());
 
         /// <summary>
         /// Opens a session for the signed-in person. The app keeps the midevoRequestHeader of this
