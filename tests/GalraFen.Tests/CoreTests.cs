@@ -24,6 +24,8 @@ public class CoreTests : IAsyncLifetime
     {
         app = TheApp.Start();
         await app.SignIn();
+        // The shell has finished going to the dashboard (a user taps what a shown page holds).
+        Assert.True(await TheApp.Eventually(() => app.Shell.CurrentState?.Location?.OriginalString.EndsWith("/CommonDashboardPage") == true));
     }
 
     // The dashboard's loading ends before the next test class replaces the process-wide services.
