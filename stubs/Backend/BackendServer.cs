@@ -65,7 +65,8 @@ namespace GalraFen.Backend
         {
             var request = http.Request;
             var path = string.Join('/', request.Path.Value.Split('/', StringSplitOptions.RemoveEmptyEntries));
-            var (name, widget) = _widgets.Where(x => path == (string)x.Value["path"] || path.StartsWith((string)x.Value["path"] + "/"))
+            // A path ending in "/" is handed out as it stands, for the app to append an id to.
+            var (name, widget) = _widgets.Where(x => path == (string)x.Value["path"] || path.StartsWith(((string)x.Value["path"]).TrimEnd('/') + "/"))
                 .OrderByDescending(x => ((string)x.Value["path"]).Length).FirstOrDefault();
             if (widget == null)
             {
@@ -93,7 +94,7 @@ namespace GalraFen.Backend
             var vars = new Dictionary<string, JsonNode>(StringComparer.OrdinalIgnoreCase)
             {
                 ["base"] = baseUrl,
-                ["path"] = path.Length > ((string)widget["path"]).Length ? path[(((string)widget["path"]).Length + 1)..] : "",
+                ["path"] = path.Length > ((string)widget["path"]).TrimEnd('/').Length ? path[(((string)widget["path"]).TrimEnd('/').Length + 1)..] : "",
                 ["query"] = query,
                 ["header"] = header,
                 ["body"] = body,

@@ -5,7 +5,7 @@
 // ("field=expr", not applied when the value is unset) or is found in a text ("field~expr"),
 // "$match" keeps items holding the given text (in the "$on" fields, else anywhere), "$skip" and
 // "$take" page through what is kept, "$item" is
-// the template for each item. "$with" binds one value for its "$item". "$if" picks "$then" or
+// the template for each item. "$with" binds one value (an expr, or a template's result) for its "$item". "$if" picks "$then" or
 // "$else". "$as" names the bound value (default "item").
 // expr: a|b (first that is set), a=b (true when equal), a+b (lists joined), 'text', true, 12, or
 // a path such as person.plans[id=path].name; "count" gives a list's length.
@@ -25,7 +25,7 @@ namespace GalraFen.Backend
                 case JsonObject obj when obj.ContainsKey("$each"):
                     return Each(obj, vars);
                 case JsonObject obj when obj.ContainsKey("$with"):
-                    return Render(obj["$item"], Bind(vars, obj, Eval((string)obj["$with"], vars)));
+                    return Render(obj["$item"], Bind(vars, obj, obj["$with"] is JsonValue with ? Eval((string)with, vars) : Render(obj["$with"], vars)));
                 case JsonObject obj when obj.ContainsKey("$if"):
                     var test = Text(Eval((string)obj["$if"], vars));
                     return Render(test != "" && test != "false" ? obj["$then"] : obj["$else"], vars);

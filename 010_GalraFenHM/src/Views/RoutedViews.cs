@@ -238,7 +238,9 @@ public class SsmdLandingView : BaseModalView
         specialty.SetBinding(Entry.TextProperty, "SpecialtySearchText");
         specialty.SetBinding(Entry.PlaceholderProperty, "OmniSearchTextValue.PlaceHolderText");
         specialty.Behaviors.Add(PlainView.On("Focused", "OmniSearchViewFocusedCommand"));
-        PlainView.Show(this, PlainView.Text("PageDescription"), location, PlainView.Text("LocationError"), places, specialty,
+        var locationError = PlainView.Text("LocationFieldTextValue.ValidationErrorMessages[0].messages[0].MessageText");
+        locationError.SetBinding(VisualElement.IsVisibleProperty, "LocationError");
+        PlainView.Show(this, PlainView.Text("PageDescription"), location, locationError, places, specialty,
             PlainView.Button("FindYourProviderButtonName", "ContinueBtnCommand"));
     }
 }
@@ -263,6 +265,7 @@ public class SsmdProviderDetailsView : BaseModalView
     {
         PlainView.Show(this, PlainView.Text("Name", true), PlainView.Text("SpecialtyCombinedText"), PlainView.Text("LabelNetworkStatus"),
             PlainView.Text("AddressLine"), PlainView.Text("Distance"), PlainView.Text("Phone"),
+            PlainView.Choices("ProviderQuickActions", "IconWithLabelNameQuickLinkClicked", "Label"),
             PlainView.List("Positions", "Label", "Address"), PlainView.List("RecommendationItemSource", "Title"));
     }
 }
