@@ -424,7 +424,8 @@ namespace Android.Runtime
 	/// With no JVM, this heap is what a JNI handle names: a managed peer (given a handle the first time its Handle is
 	/// read), a string (NewString), a Java constant read from a static field (one object per field, named after it),
 	/// an object a static Java method returned (named after the method and keeping the arguments it was made from),
-	/// or a class or member id. Instance methods still do nothing: a made object only remembers how it was made.
+	/// or a class or member id, or a Java object a stand-in's class code made (Java.Interop.JavaClasses). Instance methods of
+	/// other classes still do nothing: a made object only remembers how it was made.
 	/// Nothing is released: the host lives for one short run.
 	/// </summary>
 	public static unsafe class JavaHeap
@@ -489,8 +490,22 @@ namespace Android.Runtime
 			return Made (encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1), (byte*) arguments);
 		}
 
+		static IntPtr Made (string name, string signature, byte* arguments) => Add (new Entry { Name = name, Arguments = Arguments (signature, arguments) });
+
+		// A Java class's code (Java.Interop.JavaClasses) gets the values behind the handles.
+		internal static object[] Read (string signature, void* arguments) =>
+			Array.ConvertAll (Arguments (signature, (byte*) arguments), x => x is IntPtr handle ? ValueOf (handle) : x);
+
+		// What a Java class's code returns, as a handle: a peer's own, or one for a string or a Java object it made.
+		internal static IntPtr Keep (object value) => value switch {
+			null => IntPtr.Zero,
+			IJavaObject peer => peer.Handle,
+			string text => String (text),
+			_ => Add (new Entry { Value = value }),
+		};
+
 		// JValue and JniArgumentValue are 8-byte unions, read here by the parameter types of the JNI signature.
-		static IntPtr Made (string name, string signature, byte* arguments)
+		static object[] Arguments (string signature, byte* arguments)
 		{
 			var values = new List<object> ();
 			for (int p = signature.IndexOf ('(') + 1; arguments != null && signature [p] != ')'; p++) {
@@ -517,7 +532,7 @@ namespace Android.Runtime
 					break;
 				}
 			}
-			return Add (new Entry { Name = name, Arguments = values.ToArray () });
+			return values.ToArray ();
 		}
 
 		/// <summary>The managed peer or string a handle names, or null.</summary>

@@ -1,183 +1,130 @@
-using System.Net.Http.Json;
-using GalraFen.Backend;
 using GalraFen.Core;
-using GalraFen.Core.Constants;
-using GalraFen.Core.Enumeration;
-using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
-using GalraFen.Core.Models;
-using GalraFen.Core.Util;
-using GalraFen.Host;
-using GalraFen.WM;
+using GalraFen.Core.Views;
+using GalraFen.Views;
 using GalraFen.WM.Models;
-using GalraFen.WM.ViewModels;
-using Microsoft.Extensions.DependencyInjection;
+using GalraFen.WM.Views;
+using GalraFen.WM.Views.Ira;
+using Microsoft.Maui;
 using Xunit;
 
 namespace GalraFen.Tests;
 
-// The WM module joined as MidevoStartup joins it (WMModules.OnInitialized) over Core's services,
-// signed in to the backend stand-in. The app's navigation service (004) isn't in this build:
-// Navigation records where the view models go.
-public class WMTests : IAsyncLifetime
+// The retirement module as jrivera (Acme 401(k) Savings Plan, Acme Pension Plan) uses it: signed in from the app's
+// start, on the Retirement tab's landing, then by tapping what the pages show.
+public class WMTests
 {
-    sealed class Navigation : INavigationService
+    static async Task<TheApp> Retirement()
     {
-        public readonly TaskCompletionSource<(string Route, INavigationParameters Parameters)> Went = new(TaskCreationOptions.RunContinuationsAsynchronously);
-
-        public Task<bool> NavigationAsync(string route, INavigationParameters parameter = null, bool useModelNavigation = false, bool isAbsolutePage = false, bool isNavigationPage = false, bool isAnimated = false, bool ovirideInstance = false)
-            => Task.FromResult(Went.TrySetResult((route, parameter)));
-
-        public Task<object> DisplayPopups(string route, INavigationParameters parameter = null) => Task.FromResult<object>(Went.TrySetResult((route, parameter)));
-        public Task NavigateBack(INavigationParameters parameter = null) => Task.CompletedTask;
-        public Task<string> GetNavigationUriPath() => Task.FromResult("");
-        public Task NavigateToScreen<T>(object parameter = null) where T : Microsoft.Maui.Controls.Page => throw new NotSupportedException();
-        public Task NavigateToDashboard(INavigationParameters parameter = null, string selectedRole = null) => throw new NotSupportedException();
-        public Task<bool> NavigateMultiplePagesBack(string route, int noOfPages = 0, INavigationParameters parameter = null) => throw new NotSupportedException();
+        var app = TheApp.Start();
+        await app.SignIn();
+        await RetirementTab(app);
+        return app;
     }
 
-    static readonly Lazy<Task<string>> Backend = new(async () =>
+    // Opens the page the Retirement tab names (GenericLandingPage?screen=CommonRetirementPage), through the app's
+    // navigation service as the tab's tap does, with its plans, tools and shortcuts.
+    static async Task RetirementTab(TheApp app)
     {
-        var server = BackendServer.Create(Array.Empty<string>(), "http://127.0.0.1:0");
-        await server.StartAsync();
-        return server.Urls.First() + "/";
-    });
-
-    readonly Navigation _navigation = new();
-    ServiceProvider _provider;
-
-    public async Task InitializeAsync()
-    {
-        AndroidDevice.Install();
-        var services = new ServiceCollection();
-        CoreModules.Instance.OnInitialized(services);
-        WMModules.Instance.OnInitialized(services);
-        // The app's navigation and sign-in services (004, 007) aren't in this build; sign-in is the
-        // backend's own below.
-        services.AddSingleton<INavigationService>(_navigation).AddSingleton<ITransmitServices>(_ => null);
-        _provider = services.BuildServiceProvider();
-        ServiceResolver.UseServiceColection(_provider);
-        // Resolved once per process by the app; this provider replaces another test class's.
-        IOC.Services = _provider.GetService<IAppServices>();
-        CoreUtility._coreServices = _provider.GetService<ICoreServices>();
-        UsageLogging._firebaseAnalytics = _provider.GetService<IFirebaseAnalytics>();
-        EnvironmentEnum.Default.LoadEnvironmentSettings();
-        EnvironmentEnum.Default.LoadGlobalSettings();
-        EnvironmentEnum.Default.LoadDeveloperSettings();
-
-        // The settings' ZuulEndpoint names the backend; this run's own stand-in answers there, and
-        // the process's API cache (keyed by path only) starts empty, as at logoff.
-        EnvironmentSettings.Instance.ZuulEndpoint = await Backend.Value;
-        _provider.GetService<ICustomHttpClient>().ClearApiCache();
-        var http = new HttpClient { BaseAddress = new Uri(EnvironmentSettings.Instance.ZuulEndpoint) };
-        // jrivera (Acme, client 10001) holds a 401(k) and a pension plan.
-        var transmit = await (await http.PostAsJsonAsync("transmit/auth", new { userId = "jrivera", password = "Welcome1!" })).Content.ReadFromJsonAsync<Dictionary<string, string>>();
-        var logon = new HttpRequestMessage(HttpMethod.Post, "channel/mobileauthentication/logon") { Content = JsonContent.Create(new { userId = "jrivera" }) };
-        logon.Headers.Add("midevoTransmitSessionToken", transmit["token"]);
-        GlobalSettings.Instance.MidevoPersonSessionToken = (await http.SendAsync(logon)).Headers.GetValues("midevoPersonSessionToken").First();
+        await ((INavigationService)MauiApplication.Current.Services.GetService(typeof(INavigationService))).NavigationAsync("GenericLandingPage?screen=CommonRetirementPage");
+        await app.Reach<GenericLandingPage>();
+        await Shows(app, "Acme 401(k) Savings Plan", "Acme Pension Plan", "Contributions", "Retirement tracker", "Open an IRA");
     }
 
-    public Task DisposeAsync()
-    {
-        _provider.Dispose();
-        return Task.CompletedTask;
-    }
+    static async Task Shows(TheApp app, params string[] texts) =>
+        Assert.True(await TheApp.Eventually(() => texts.All(app.Texts.Contains)), $"{app.Current?.GetType().Name} shows {string.Join(" | ", app.Texts)}");
 
-    // The plan's contributions load as rows (paycheck, sources, company match); tapping the match
-    // row opens the company match page with the match object itself as its parameter.
     [Fact]
-    public async Task ContributionsLoadAndCompanyMatchOpensWithTheMatchObject()
+    public async Task ThePlanDetailShowsTheBalanceAndItsShortcutsLeadToTheInvestmentMix()
     {
-        var contributions = _provider.GetRequiredService<ContributionViewModel>();
-        contributions.Initialize(new NavigationParameters { { "planId", "401K-1001" } });
-        await contributions.FetchDataCommand.ExecutionTask;
+        var app = await Retirement();
 
-        Assert.Equal(LayoutState.Success, contributions.FetchPageDataLayoutState);
-        Assert.Equal(3, contributions.ContributionList.Count);
-        Assert.Equal("companymatch", contributions.ContributionList.Last().ContributionId);
-        Assert.Equal("Your contribution to Acme 401(k) Savings PlanAs of 03/31/2025", contributions.CombinedHelpText);
+        await app.Tap("Acme 401(k) Savings Plan");
+        await app.Reach<RetirementPlanDetailPage>();
+        await Shows(app, "$84,210.55", "As of 03/31/2025", "Contributions", "Investment mix", "Retirement tracker", "Open an IRA");
 
-        contributions.NavigateCommand.Execute("companymatch");
-        var (route, parameters) = await _navigation.Went.Task.WaitAsync(TimeSpan.FromSeconds(10));
-
-        Assert.Equal(Pages.WMModule.CompanyMatchView, route);
-        Assert.Same(contributions.ContributionScreen.CompanyMatch, parameters["companymatch"]);
-
-        // The match page reads its single percent tier as the limit with the percent sign.
-        var match = _provider.GetRequiredService<CompanyMatchViewModel>();
-        match.Initialize(parameters);
-        Assert.True(match.IsSingleTier);
-        Assert.Equal("6%", match.MatchTier.ShowMatchPercent);
-        Assert.Equal("Your company matches 50% of the first 6%.$2,355.00As of 03/31/2025" + Environment.NewLine + "$181.15 per paycheck Estimated", match.CombinedHelpText);
+        await app.Tap("Investment mix");
+        await app.Reach<InvestmentMixPage>();
+        await Shows(app, "How your Acme 401(k) Savings Plan balance is invested.", "Stock funds", "60%", "Bond funds", "30%");
     }
 
-    // The DB monthly estimate loads the pension payments and hands its assumptions on to the
-    // assumptions page, which takes its title from them.
     [Fact]
-    public async Task MonthlyEstimatePassesItsAssumptionsToTheAssumptionsPage()
+    public async Task ContributionsOpenTheAnnualIncreaseAndTheCompanyMatch()
     {
-        var estimate = _provider.GetRequiredService<MonthlyEstimateViewModel>();
-        estimate.Initialize(new NavigationParameters());
-        await estimate.FetchDataCommand.ExecutionTask;
+        var app = await Retirement();
 
-        Assert.Equal("Monthly estimate", estimate.Title);
-        Assert.Equal("$1,240.00", estimate.TermData.Payment.Single().TotalPayment);
+        await app.Tap("Contributions");
+        await app.Reach<ContributionPage>();
+        await Shows(app, "Before-tax", "6%", "Goes up 1% on 01/01/2026", "Company match", "$2,355.00");
 
-        estimate.AssumptionClickCommand.Execute(null);
-        var (route, parameters) = await _navigation.Went.Task.WaitAsync(TimeSpan.FromSeconds(10));
-        var assumptions = _provider.GetRequiredService<AssumptionViewModel>();
-        assumptions.Initialize(parameters);
+        await app.Tap("Before-tax");
+        await app.Reach<ContributionDetailPage>();
+        await Shows(app, "Automatic annual increase", "Stops at", "10%", "Next increase", "01/01/2026");
 
-        Assert.Equal(Pages.WMModule.DBAssumptionsView, route);
-        Assert.Same(estimate.TermData.Assumptions, assumptions.Assumptions);
-        Assert.Equal("Assumptions", assumptions.Title);
-        Assert.Equal("Payments start at age 65.", assumptions.Assumptions.AgeText);
+        await app.Shell.GoToAsync("..");
+        await app.Reach<ContributionPage>();
+        await app.Tap("Company match");
+        await app.Reach<CompanyMatchPage>();
+        await Shows(app, "50% of the first 6% of your pay ");
     }
 
-    // Ticking the consent and tapping Open sends the consent PUT; the server then stops asking for
-    // the privacy popup, and the dialog closes with IsOpenIraBtnTap set for the landing page.
     [Fact]
-    public async Task IraConsentSendsThePutAndSetsTheFlags()
+    public async Task TheTrackerShowsTheStepsAndTheProgress()
     {
-        var urls = await CoreUtility.Instance.getEndpointUrls();
-        var wealth = _provider.GetRequiredService<WM.Interfaces.IWealthService>();
-        var landing = await wealth.GetIRALandingPageData(CommonUtil.GetUri(urls.WealthUrls.IraLandingPageUrl), true);
-        Assert.True(landing.ShowPrivacyPopup);
+        var app = await Retirement();
 
-        var dialog = _provider.GetRequiredService<IraDialogViewModel>();
-        var closed = new TaskCompletionSource<object>(TaskCreationOptions.RunContinuationsAsynchronously);
-        dialog.RequestClose = x => closed.TrySetResult(x);
-        dialog.OnDialogOpened(new NavigationParameters { { "IraLandingPageData", landing } });
-        GlobalSettings.Instance.IsOpenIraBtnTap = false;
-        GlobalSettings.Instance.ShowErrorPage = false;
-
-        dialog.CheckBoxTapped.Execute(dialog.CheckboxValue);
-        dialog.OprnMidevoIraBtnTapCommand.Execute(null);
-        await closed.Task.WaitAsync(TimeSpan.FromSeconds(10));
-
-        Assert.True(GlobalSettings.Instance.IsOpenIraBtnTap);
-        Assert.False(GlobalSettings.Instance.ShowErrorPage);
-        Assert.False((await wealth.GetIRALandingPageData(CommonUtil.GetUri(urls.WealthUrls.IraLandingPageUrl), true)).ShowPrivacyPopup);
+        await app.Tap("Retirement tracker");
+        await app.Reach<RetirementTrackerView>();
+        await Shows(app, "Jane's retirement steps", "67%", "Join your savings plan", "Get the full company match", "Review your investments");
+        Assert.Equal(new[] { "Completed", "Completed", "In progress" },
+            app.Items("TracketrList").Cast<TrackerStep>().Select(s => s.TrackerStepStatusSpeechTextData.Split(Environment.NewLine)[0]));
     }
 
-    // A consent the server refuses (the session has ended) closes the dialog with ShowErrorPage set
-    // for the landing page, and IsOpenIraBtnTap left unset.
+    // The pension page and its monthly estimate leave their loading skeleton for the data they load.
     [Fact]
-    public async Task IraConsentRefusedByTheServerShowsTheErrorPage()
+    public async Task ThePensionShowsThePlanAndItsMonthlyEstimate()
     {
-        var dialog = _provider.GetRequiredService<IraDialogViewModel>();
-        var closed = new TaskCompletionSource<object>(TaskCreationOptions.RunContinuationsAsynchronously);
-        dialog.RequestClose = x => closed.TrySetResult(x);
-        dialog.OnDialogOpened(new NavigationParameters { { "IraLandingPageData", new IRALandingPageModel { ThirdPartyId = "P1001", OpenMidevoIRALink = new Link() } } });
-        GlobalSettings.Instance.IsOpenIraBtnTap = false;
-        GlobalSettings.Instance.ShowErrorPage = false;
-        GlobalSettings.Instance.MidevoPersonSessionToken = "ended";
+        var app = await Retirement();
 
-        dialog.CheckBoxTapped.Execute(dialog.CheckboxValue);
-        dialog.OprnMidevoIraBtnTapCommand.Execute(null);
-        await closed.Task.WaitAsync(TimeSpan.FromSeconds(10));
+        await app.Tap("Acme Pension Plan");
+        await app.Reach<PensionBenefitsView>();
+        await Shows(app, "Acme Pension Plan", "$1,240.00", "Vested");
 
-        Assert.True(GlobalSettings.Instance.ShowErrorPage);
-        Assert.False(GlobalSettings.Instance.IsOpenIraBtnTap);
+        await app.Tap("Monthly estimate");
+        await app.Reach<MonthlyEstimateView>();
+        await Shows(app, "Estimated monthly payment", "$1,240.00", "Acme Pension Plan");
+
+        await app.Tap("Assumptions");
+        await app.Reach<AssumptionView>();
+        await Shows(app, "Payments start at age 65.");
+    }
+
+    // Accepting the consent closes the dialog and the landing opens the IRA link in the app's web view; a later
+    // visit to the landing finds the tap handled.
+    [Fact]
+    public async Task AcceptingTheIraConsentOpensTheIraLinkAndALaterVisitStays()
+    {
+        var app = await Retirement();
+
+        await app.Tap("Open an IRA");
+        await app.Reach<IraLandingPage>();
+        await Shows(app, "Save more for retirement, Jane.");
+        await app.Tap("Open an IRA");
+        await app.Reach<IraDialogPageView>();
+        await app.Tap("I have read and agree");
+        await app.Tap("Open an IRA");
+
+        await app.Reach<MultiTabWebviewPage>();
+        Assert.EndsWith("channel/wealth/iraOpen", app.Get<INavigationParameters>("Parameters")["WebURI"].ToString());
+
+        // Back on the tab, the landing first sends the app home to refresh the dashboard after the IRA flow.
+        await ((INavigationService)MauiApplication.Current.Services.GetService(typeof(INavigationService))).NavigationAsync("GenericLandingPage?screen=CommonRetirementPage");
+        await app.Reach<DashboardPage>();
+        Assert.True(await TheApp.Eventually(() => !GlobalSettings.Instance.IraRefreshDashboard));
+        await RetirementTab(app);
+        await app.Tap("Open an IRA");
+        await app.Reach<IraLandingPage>();
+        await Task.Delay(1000);
+        Assert.IsType<IraLandingPage>(app.Current);
     }
 }
