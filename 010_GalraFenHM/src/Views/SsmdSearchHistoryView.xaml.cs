@@ -11,5 +11,6 @@ public partial class SsmdSearchHistoryView : BaseModalView
     {
         // Must run first; it creates the named elements the XAML references.
         InitializeComponent();
+        BindableLayout.SetItemTemplate(methodOptionView, CreateSearchHistoryItemTemplate());
     }
 }
