@@ -1,180 +1,155 @@
-using System.Net.Http.Json;
-using System.Reflection;
-using Android.Runtime;
-using Controls.UserDialogs.Maui;
-using GalraFen.Backend;
-using GalraFen.Core;
-using GalraFen.Core.Enumeration;
-using GalraFen.Core.Extensions;
-using GalraFen.Core.Interfaces;
-using GalraFen.Core.Services;
-using GalraFen.Host;
-using GalraFen.HM;
-using GalraFen.HM.Interfaces;
-using GalraFen.HM.Models;
-using GalraFen.HM.ViewModels;
 using GalraFen.Core.Constants;
-using GalraFen.Core.Models;
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
+using GalraFen.Core.Interfaces;
+using GalraFen.HM.Models;
+using GalraFen.HM.Views;
+using GalraFen.Views;
 using Microsoft.Maui;
-using Microsoft.Maui.Hosting;
+using Microsoft.Maui.Controls;
 using Xunit;
 
 namespace GalraFen.Tests;
 
-// The health module joined as MidevoStartup joins it (HMModules.OnInitialized) over the Core services
-// CoreModules registers (not in the build yet: registered here), against the backend stand-in, started
-// once and signed in as jrivera.
-public class HMFixture : IAsyncLifetime
+// The health module as jrivera (Acme PPO Medical, Acme Dental Plus; favourite provider Elena Morales) uses it: signed in
+// from the app's start, on the Health tab's landing, then by typing and tapping what the pages show. Pages no landing
+// row leads to yet (SSMD, the ID-card wallet, favourites) are opened by their route through the app's navigation service.
+public class HMTests
 {
-    // Core's device, contact, share (Android platform code), scan and analytics services and the app's
-    // navigation service aren't in this build: they do nothing.
-    public class Absent : DispatchProxy
+    static async Task<TheApp> Health()
     {
-        protected override object Invoke(MethodInfo method, object[] args)
-            => method.ReturnType == typeof(Task) ? Task.CompletedTask : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+        var app = TheApp.Start();
+        await app.SignIn();
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.HMModule.HealthPage);
+        await app.Reach<GenericLandingPage>();
+        await Shows(app, "Acme PPO Medical", "Acme Dental Plus", "Find a doctor");
+        return app;
     }
 
-    sealed class App : MauiApplication
-    {
-        public App() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            var builder = MauiApp.CreateBuilder();
-            builder.Services.AddSingleton<IAppServices, AppServices>().AddSingleton<IStorageService, StorageService>()
-                .AddSingleton<IGlobalService, GlobalService>().AddSingleton<IEnvironmentService, EnvironmentService>()
-                .AddSingleton<IDeveloperService, DeveloperService>().AddSingleton<ILogCatService, LogCatService>()
-                .AddSingleton<IStopWatchService, StopWatchService>().AddSingleton<IMessagingService, MessagingService>()
-                .AddSingleton<ICacheService, CacheService>().AddSingleton<ICustomHttpClient>(new CustomHttpClient(new CustomRequestProvider(new HttpClientService())))
-                .AddSingleton<ICoreServices>(sp => new CoreServices(sp.GetService<IStorageService>(), null, sp.GetService<ICustomHttpClient>(), null, null))
-                .AddSingleton<ICommonServices, CommonServices>().AddSingleton<VeltaRia, TelroBex>().AddSingleton(DispatchProxy.Create<IDeviceService, Absent>())
-                .AddSingleton(DispatchProxy.Create<IScanServices, Absent>()).AddSingleton(DispatchProxy.Create<IContactService, Absent>())
-                .AddSingleton(DispatchProxy.Create<IShareService, Absent>()).AddSingleton(DispatchProxy.Create<IFirebaseAnalytics, Absent>())
-                .AddSingleton<IUserDialogs>(UserDialogs.Instance).AddSingleton(DispatchProxy.Create<INavigationService, Absent>());
-            HMModules.Instance.OnInitialized(builder.Services);
-            Services = builder.Build().Services;
-            ServiceResolver.UseServiceColection(Services);
-            EnvironmentEnum.Default.LoadEnvironmentSettings();
-            EnvironmentEnum.Default.LoadGlobalSettings();
-            EnvironmentEnum.Default.LoadDeveloperSettings();
-        }
+    static Task Open(string route) => ((INavigationService)MauiApplication.Current.Services.GetService(typeof(INavigationService))).NavigationAsync(route);
 
-        protected override MauiApp CreateMauiApp() => throw new NotSupportedException();
-    }
+    static async Task Shows(TheApp app, params string[] texts) =>
+        Assert.True(await TheApp.Eventually(() => texts.All(app.Texts.Contains)), $"{app.Current?.GetType().Name} shows {string.Join(" | ", app.Texts)}");
 
-    WebApplication _server;
-    public IServiceProvider Services { get; private set; }
-
-    public async Task InitializeAsync()
-    {
-        AndroidDevice.Install();
-        Services = new App().Services;
-        _server = BackendServer.Create(Array.Empty<string>(), "http://127.0.0.1:0");
-        await _server.StartAsync();
-        var http = new HttpClient { BaseAddress = new Uri(_server.Urls.First() + "/") };
-        EnvironmentSettings.Instance.ZuulEndpoint = http.BaseAddress.ToString();
-        var auth = await (await http.PostAsJsonAsync("transmit/auth", new { userId = "jrivera", password = "Welcome1!" })).Content.ReadFromJsonAsync<Dictionary<string, string>>();
-        var logon = new HttpRequestMessage(HttpMethod.Post, "channel/mobileauthentication/logon") { Content = JsonContent.Create(new { userId = "jrivera" }) };
-        logon.Headers.Add("midevoTransmitSessionToken", auth["token"]);
-        GlobalSettings.Instance.MidevoPersonSessionToken = (await http.SendAsync(logon)).Headers.GetValues("midevoPersonSessionToken").First();
-        // The API cache is the process's and keys answers by path: a new sign-in starts without it, as at logoff.
-        Services.GetService<ICustomHttpClient>().ClearApiCache();
-    }
-
-    public async Task DisposeAsync() => await _server.DisposeAsync();
-}
-
-// The health module's jobs through the services and routes HMModules registers.
-public class HMTests : IClassFixture<HMFixture>
-{
-    readonly IServiceProvider _services;
-
-    public HMTests(HMFixture fixture) => _services = fixture.Services;
-
-    T Service<T>() => _services.GetRequiredService<T>();
+    static object Item(TheApp app, string list, string property, string value) =>
+        app.Items(list).FirstOrDefault(x => (string)x.GetType().GetProperty(property).GetValue(x) == value);
 
     [Fact]
-    public void EveryRouteAndTheDialogCreateTheirViewModel()
+    public async Task PlanCoverageShowsEachPlansCoveragesAndItsHighlights()
     {
-        var routes = _services.GetServices<ViewRegistration>().ToList();
-        // Find a Doctor keeps the map settings before it opens the newer location page.
-        Service<IHealthStorageService>().StoreNewMapFeatureDetails(new NewMapFeatureDetails());
+        var app = await Health();
 
-        Assert.Equal(26, routes.Count(x => ViewType.Page.Equals(x.Type)));
-        Assert.All(routes, x => Assert.IsType(x.ViewModel, _services.GetRequiredService(x.ViewModel)));
-        Assert.NotNull(_services.GetRequiredService(routes.Single(x => ViewType.Dialog.Equals(x.Type)).View));
+        await app.Tap("Acme PPO Medical");
+        await app.Reach<PlanDetailsView>();
+        await Shows(app, "$215.40 of $500.00", "Primary care visit", "In network $20 copay, out of network 40% after deductible", "Emergency room");
+        await app.Tap("Coverage highlights");
+        await app.Reach<CoverageHighlightsView>();
+        await Shows(app, "In network", "Out of network", "Specialist visit", "$40 copay");
+
+        await app.Shell.GoToAsync("../..");
+        await app.Reach<GenericLandingPage>();
+        await app.Tap("Acme Dental Plus");
+        await app.Reach<PlanDetailsView>();
+        await Shows(app, "$310.00 of $1,500.00", "Cleanings", "In network 80%, out of network 60%");
     }
 
-    // A criteria picked on Find a Doctor opens the results route with its search.
+    // A specialty picked among the suggestions lists only its providers; a row opens that provider's details.
     [Fact]
-    public async Task FindADoctorSearchReturnsTheProvidersOfACriteria()
+    public async Task FindADoctorFindsASpecialtysProvidersAndOpensOne()
     {
-        var results = (SearchResultViewModel)_services.ResolveViewModelNavigation(Pages.HMModule.SearchResultView);
-        results.Initialize(new NavigationParameters { { "SearchText", "Cardiology" } });
-        for (var tries = 0; tries < 100 && !(results.SearchResultListItems?.Count > 0); tries++)
-        {
-            await Task.Delay(20);
-        }
+        var app = await Health();
+        await app.Tap("Find a doctor");
+        await app.Reach<FindADoctorView>();
 
-        Assert.Equal(new[] { "David Okafor, MD" }, results.SearchResultListItems.Select(x => x.FormattedNameOrFacility));
-    }
+        await app.Type("Search", "Cardio");
+        Assert.True(await TheApp.Eventually(() => Item(app, "SearchCriteriaResults", "Name", "Cardiology") != null), "no Cardiology suggestion");
+        await app.Run("SearchItemClickCommand", Item(app, "SearchCriteriaResults", "Name", "Cardiology"));
+        await app.Reach<SearchResultView>();
+        await Shows(app, "David Okafor, MD (2.9 mi)", "55 Medical Plaza, Springfield, IL 62702");
+        Assert.DoesNotContain("Elena Morales, MD (1.4 mi)", app.Texts);
 
-    // The result page asks for the first page and then, on "load more", for the page after it.
-    [Fact]
-    public async Task SsmdSearchWithALocationReturnsResultsAndLoadsMore()
-    {
-        var ssmd = Service<ISsmdService>();
-        var location = (await ssmd.GetLocationAutocompleteResponseAsync("Springfield")).Single();
-        var body = new FinalPhysicianRequestBody { location = location, skip = "0", take = "2" };
-
-        var first = await ssmd.GetProviderResultDetailsResponseAsync(body, CancellationToken.None);
-        body.skip = "2";
-        var more = await ssmd.GetProviderResultDetailsResponseAsync(body, CancellationToken.None);
-
-        Assert.Equal(2, first.ProviderResult.Count);
-        Assert.Equal(2, more.ProviderResult.Count);
-        Assert.Empty(first.ProviderResult.Select(x => x.ProviderId).Intersect(more.ProviderResult.Select(x => x.ProviderId)));
+        await app.Tap("David Okafor, MD (2.9 mi)");
+        await app.Reach<SearchDetailsView>();
+        Assert.True(await TheApp.Eventually(() => app.Items("ProviderList").Any()));
+        Assert.Equal("David Okafor, MD", ((Providers)app.Items("ProviderList").ElementAt(app.Get<int>("SelectedProviderIndex"))).FormattedNameOrFacility);
     }
 
     [Fact]
-    public async Task FavouritesLoadTheSignedInPersonsProviders()
+    public async Task FindADoctorSaysSoWhenNoProviderMatches()
     {
-        var favourites = await Service<ISsmdService>().GetHealthNavFavorite();
+        var app = await Health();
+        await app.Tap("Find a doctor");
+        await app.Reach<FindADoctorView>();
 
-        Assert.Equal("Elena Morales, MD", favourites.favorites.Single().Fullname);
-        Assert.Equal(1001, favourites.favorites.Single().ProviderId);
+        await app.Type("Search", "Zzyzx");
+        await Shows(app, "Not seeing what you need?");
+        await app.Run("NotSeeingMessageTabbed");
+        await app.Reach<SearchResultView>();
+        await Shows(app, "No providers match your search.");
     }
 
-    // Cards are kept per user and client in secure storage: added, reordered, deleted. The app
-    // queues each secure write without waiting for it, so every step waits for its write to land.
-    [Fact]
-    public async Task IdCardsAddedReorderedAndDeletedStayInStorage()
+    // SSMD's landing: a location picked among the suggestions, then a specialty on the omni search page, then the search.
+    static async Task SsmdResults(TheApp app)
     {
-        var storage = Service<IHealthStorageService>();
-        async Task<string> Stored(string expected)
-        {
-            var names = "";
-            for (var tries = 0; tries < 50 && names != expected; tries++)
-            {
-                await Task.Delay(20);
-                names = string.Join(",", (await storage.GetAllHealthCardAsync() ?? new()).Select(x => x.Name));
-            }
-            return names;
-        }
-        await storage.UpdateAllHealthListAsync(new List<MedicalCard>());
-        await Stored("");
+        await Open("HMSsmdLandingView");
+        await app.Reach<SsmdLandingView>();
+        await Shows(app, "City, state or ZIP");
+        await app.Run("BasicSearchViewFocusedCommand");
+        await app.Type("City, state or ZIP", "Spring");
+        await Shows(app, "Springfield, IL, USA");
+        await app.Tap("Springfield, IL, USA");
+        await app.Run("OmniSearchViewFocusedCommand");
+        await app.Reach<SsmdOmniSearchView>();
+        await app.Type("Specialty, condition or name", "Cardio");
+        await Shows(app, "Specialties", "Cardiology");
+        await app.Tap("Cardiology");
+        await app.Reach<SsmdLandingView>();
+        await Shows(app, "Cardiology");
+        await app.Tap("Find providers");
+        await app.Reach<SsmdResultView>();
+        await Shows(app, "David Okafor, MD", "In network", "Springfield, IL 62702 (2.9 mi)");
+        Assert.DoesNotContain("Elena Morales, MD", app.Texts);
+    }
 
-        await storage.SaveHealthCardDetailsAsync(new MedicalCard { Id = "1", Name = "Medical" });
-        await Stored("Medical");
-        await storage.SaveHealthCardDetailsAsync(new MedicalCard { Id = "2", Name = "Dental" });
-        Assert.Equal("Medical,Dental", await Stored("Medical,Dental"));
-        var cards = await storage.GetAllHealthCardAsync();
-        cards.Reverse();
-        await storage.UpdateAllHealthListAsync(cards);
-        Assert.Equal("Dental,Medical", await Stored("Dental,Medical"));
-        await storage.DeleteHealthCardAsync(new MedicalCard { Id = "1" });
+    [Fact]
+    public async Task SsmdSearchesOpensAProviderAndKeepsTheSearchInItsHistory()
+    {
+        var app = await Health();
+        await SsmdResults(app);
 
-        Assert.Equal("Dental", await Stored("Dental"));
-        Assert.True(await storage.DoesCardNameExistAsync(new MedicalCard { Id = "3", Name = " dental" }));
+        await app.Tap("David Okafor, MD");
+        await app.Reach<SsmdProviderDetailsView>();
+        await Shows(app, "Cardiology • Male", "(555) 410-3300", "55 Medical Plaza");
+
+        await Open("HMSsmdSearchHistoryView");
+        await app.Reach<SsmdSearchHistoryView>();
+        await Shows(app, "Cardiology", "Springfield, IL, USA");
+        await app.Tap("Cardiology");
+        await app.Reach<SsmdResultView>();
+        await Shows(app, "David Okafor, MD");
+    }
+
+    [Fact]
+    public async Task AProviderAddedToFavouritesIsListed()
+    {
+        var app = await Health();
+        await SsmdResults(app);
+
+        await app.Tap("Favorite");
+        await Open("HMHealthNavFavoritesPage");
+        await app.Reach<HealthNavFavoritesPage>();
+        await Shows(app, "Elena Morales, MD", "David Okafor, MD", "55 Medical Plaza, Springfield, IL 62702");
+    }
+
+    // The wallet readies the scanner before it lists the cards on the device; with no scanner licence to be had, the
+    // licence check stops it there and the wallet shows its error state (its own catch of LorvovoLicenseException).
+    [Fact]
+    public async Task TheWalletStopsAtTheScannersLicenceCheck()
+    {
+        var app = await Health();
+
+        await Open("HMHealthIDCardView");
+        await app.Reach<HealthIDCardView>();
+        await Shows(app, "Keep your ID cards handy, Jane", "Get started");
+        Assert.True(await TheApp.Eventually(() => app.Get<bool>("IsErrorUI")));
+        Assert.False(IxroDex.MAUI.IxroDex.IsLicenseValid);
     }
 }
