@@ -11,7 +11,7 @@ using Xunit;
 namespace GalraFen.Tests;
 
 // The retirement module as jrivera (Acme 401(k) Savings Plan, Acme Pension Plan) uses it: signed in from the app's
-// start, on the Retirement tab's landing, then by tapping what the pages show.
+// start, on the dashboard or the Retirement tab's landing, then by tapping what the pages show.
 public class WMTests
 {
     static async Task<TheApp> Retirement()
@@ -34,10 +34,13 @@ public class WMTests
     static async Task Shows(TheApp app, params string[] texts) =>
         Assert.True(await TheApp.Eventually(() => texts.All(app.Texts.Contains)), $"{app.Current?.GetType().Name} shows {string.Join(" | ", app.Texts)}");
 
+    // From the dashboard's savings card.
     [Fact]
     public async Task ThePlanDetailShowsTheBalanceAndItsShortcutsLeadToTheInvestmentMix()
     {
-        var app = await Retirement();
+        var app = TheApp.Start();
+        await app.SignIn();
+        await Shows(app, "Acme 401(k) Savings Plan");
 
         await app.Tap("Acme 401(k) Savings Plan");
         await app.Reach<RetirementPlanDetailPage>();
