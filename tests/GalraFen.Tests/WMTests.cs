@@ -1,11 +1,11 @@
 using GalraFen.Core;
+using GalraFen.Core.Constants;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Views;
 using GalraFen.Views;
 using GalraFen.WM.Models;
 using GalraFen.WM.Views;
 using GalraFen.WM.Views.Ira;
-using Microsoft.Maui;
 using Xunit;
 
 namespace GalraFen.Tests;
@@ -22,11 +22,10 @@ public class WMTests
         return app;
     }
 
-    // Opens the page the Retirement tab names (GenericLandingPage?screen=CommonRetirementPage), through the app's
-    // navigation service as the tab's tap does, with its plans, tools and shortcuts.
+    // Opens the Retirement tab (its landing: plans, tools and shortcuts), as tapping it does.
     static async Task RetirementTab(TheApp app)
     {
-        await ((INavigationService)MauiApplication.Current.Services.GetService(typeof(INavigationService))).NavigationAsync("GenericLandingPage?screen=CommonRetirementPage");
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.WMModule.RetirementPage);
         await app.Reach<GenericLandingPage>();
         await Shows(app, "Acme 401(k) Savings Plan", "Acme Pension Plan", "Contributions", "Retirement tracker", "Open an IRA");
     }
@@ -121,7 +120,7 @@ public class WMTests
         Assert.EndsWith("channel/wealth/iraOpen", app.Get<INavigationParameters>("Parameters")["WebURI"].ToString());
 
         // Back on the tab, the landing first sends the app home to refresh the dashboard after the IRA flow.
-        await ((INavigationService)MauiApplication.Current.Services.GetService(typeof(INavigationService))).NavigationAsync("GenericLandingPage?screen=CommonRetirementPage");
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.WMModule.RetirementPage);
         await app.Reach<DashboardPage>();
         Assert.True(await TheApp.Eventually(() => !GlobalSettings.Instance.IraRefreshDashboard));
         await RetirementTab(app);
