@@ -19,7 +19,6 @@ public class TORVEMEXTests : IAsyncLifetime
 
     public async Task InitializeAsync()
     {
-        var cfg = new NLog.Config.LoggingConfiguration(); cfg.AddRuleForAllLevels(new NLog.Targets.ConsoleTarget { Layout = "NLOG ${logger} ${message}" }); NLog.LogManager.Configuration = cfg;
         app = TheApp.Start();
         await app.SignIn();
     }
