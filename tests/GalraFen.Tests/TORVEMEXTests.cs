@@ -192,4 +192,21 @@ public class TORVEMEXTests : IAsyncLifetime
         await OpenPlan("HSA-1001", "HSA");
         await Shows("$3000.0");
     }
+
+    // A claim form without its mandatory service date isn't sent: the date shows its message and the form stays.
+    [Fact]
+    public async Task ClaimFormWithoutItsServiceDateStaysWithTheDatesMessage()
+    {
+        await OpenPlan("FSA-1001", "FSA");
+        await app.Tap("Submit a claim");
+        await app.Reach<ClaimEntryView>();
+        await Shows("Who provided the service?");
+        await app.Type("Amount", "25.00");
+        await app.Type("Who provided the service?", "Lakeview Eye Care");
+        await app.Type("What was it for?", "Contact lenses");
+        await app.Tap("Continue");
+        await Shows("Choose the date of service.");
+        await Task.Delay(1000);
+        Assert.IsType<ClaimEntryView>(app.Current);
+    }
 }
