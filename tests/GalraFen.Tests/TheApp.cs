@@ -166,13 +166,16 @@ public sealed class TheApp
     public async Task SignIn(string employer = "Acme Manufacturing", string userId = "jrivera", string password = "Welcome1!")
     {
         await Reach<WelcomePageView>(30);
+        await Eventually(() => Texts.Contains("Search for your employer"));
         await Tap("Search for your employer");
         await Reach<ClientSelectionPage>();
         await Type("Search for your employer", employer.Split(' ')[0]);
         Assert.True(await Eventually(() => Items("EmployerList").Any()), "no employer found");
         await Run("ItemSelectedCommand", Items("EmployerList").First(x => (string)x.GetType().GetProperty("ClientName").GetValue(x) == employer));
-        await Reach<ChangeLanguageView>();
-        await Run("NextTappedCommand");
+        // The language page shows unless the device's language (the app reads it when it starts) is one the employer offers.
+        Assert.True(await Eventually(() => Current is ChangeLanguageView || Current is UsernamePage, 15), $"expected ChangeLanguageView, at {Current?.GetType().FullName}");
+        if (Current is ChangeLanguageView)
+            await Run("NextTappedCommand");
         await Reach<UsernamePage>();
         await Type("User ID", userId);
         await Run("MoveNextCommand");
