@@ -69,6 +69,16 @@ public sealed class TheApp
 
     public object ViewModel => Current?.BindingContext;
 
+    // The dialog open on the screen (an alert, action sheet or prompt), if any.
+    public DeviceDialog Dialog
+    {
+        get
+        {
+            lock (AndroidDevice.Dialogs)
+                return AndroidDevice.Dialogs.LastOrDefault(d => d.IsOpen);
+        }
+    }
+
     public static async Task<bool> Eventually(Func<bool> done, double seconds = 10)
     {
         for (var until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until;)

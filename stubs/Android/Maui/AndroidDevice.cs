@@ -1,7 +1,7 @@
 // Stand-in for the Android device behind MAUI's Essentials and dispatching (MAUI's Android build): preferences and
 // secure storage (kept in memory for the run), network state (switched by the host or a test), device, app and
 // display facts, app folders (under the temp folder), the browser/launcher/dialer (the URIs asked to open are kept),
-// the share sheet (requests kept), the file picker (the file the run names, as a user picking one), the device's
+// page dialogs (kept open until the run taps a button, as the user), the share sheet (requests kept), the file picker (the file the run names, as a user picking one), the device's
 // position (fixed, settable), runtime permissions (denied unless the run grants them, as a user tapping Allow) and
 // the UI thread (work runs inline on the calling thread; delayed work and timers on the thread pool).
 // Install() puts them behind MAUI's static classes through MAUI's own internal SetDefault/SetCurrent hooks; MAUI's
@@ -14,6 +14,7 @@ using Microsoft.Maui.ApplicationModel;
 using HarmonyLib;
 using Microsoft.Maui.ApplicationModel.Communication;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
+using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Devices.Sensors;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Dispatching;
@@ -46,6 +47,37 @@ namespace GalraFen.Host
 
 		// Where the device is (the data set's Springfield, IL).
 		public static Location Position { get; set; } = new Location (39.7990, -89.6440);
+
+		// The dialogs the app showed (alerts, action sheets, prompts), in order; one stays open until the run, as the
+		// user, taps one of its buttons.
+		public static List<DeviceDialog> Dialogs { get; } = new List<DeviceDialog> ();
+
+		internal static Task<bool> Show (AlertArguments alert)
+		{
+			Show (new DeviceDialog (alert.Title, alert.Message, new[] { alert.Accept, alert.Cancel }.Where (b => b != null).ToList (),
+				(button, _) => alert.SetResult (button == alert.Accept && alert.Accept != null)));
+			return alert.Result.Task;
+		}
+
+		internal static Task<string> Show (ActionSheetArguments sheet)
+		{
+			Show (new DeviceDialog (sheet.Title, null, new[] { sheet.Destruction }.Concat (sheet.Buttons ?? []).Append (sheet.Cancel).Where (b => b != null).ToList (),
+				(button, _) => sheet.SetResult (button)));
+			return sheet.Result.Task;
+		}
+
+		internal static Task<string> Show (PromptArguments prompt)
+		{
+			Show (new DeviceDialog (prompt.Title, prompt.Message, new[] { prompt.Accept, prompt.Cancel },
+				(button, text) => prompt.SetResult (button == prompt.Accept ? text ?? prompt.InitialValue : null)));
+			return prompt.Result.Task;
+		}
+
+		static void Show (DeviceDialog dialog)
+		{
+			lock (Dialogs)
+				Dialogs.Add (dialog);
+		}
 
 		static readonly HashSet<Type> granted = new HashSet<Type> ();
 
@@ -91,6 +123,8 @@ namespace GalraFen.Host
 				connectivity.DropListeners ();
 				lock (granted)
 					granted.Clear ();
+				lock (Dialogs)
+					Dialogs.Clear ();
 			}
 			SetOnline (online);
 		}
@@ -288,6 +322,35 @@ namespace GalraFen.Host
 		public Task<bool> TryOpenAsync (Uri uri) => OpenAsync (uri);
 		public bool IsSupported => true;
 		public void Open (string number) => AndroidDevice.Open (new Uri ("tel:" + number));
+	}
+
+	// A dialog on the screen: its title, text and buttons; Tap answers it as the user does (a prompt with the text typed).
+	public sealed class DeviceDialog
+	{
+		readonly Action<string, string> answer;
+
+		internal DeviceDialog (string title, string message, IReadOnlyList<string> buttons, Action<string, string> answer)
+		{
+			Title = title;
+			Message = message;
+			Buttons = buttons;
+			this.answer = answer;
+		}
+
+		public string Title { get; }
+		public string Message { get; }
+		public IReadOnlyList<string> Buttons { get; }
+		public bool IsOpen { get; private set; } = true;
+
+		public void Tap (string button, string text = null)
+		{
+			if (!IsOpen || !Buttons.Contains (button))
+				throw new InvalidOperationException ($"No button \"{button}\" on the open dialog \"{Title}\"");
+			IsOpen = false;
+			answer (button, text);
+		}
+
+		public override string ToString () => $"[{Title}] {Message} ({string.Join ("/", Buttons)})";
 	}
 
 	class AndroidShare : IShare
