@@ -1,7 +1,4 @@
-using System.Net;
-using System.Net.Http.Json;
 using GalraFen.Auth.Views;
-using GalraFen.Backend;
 using GalraFen.Core.Views;
 using GalraFen.Views;
 using Xunit;
@@ -138,18 +135,23 @@ public class AuthTests : IAsyncLifetime
         Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Sign-in is paused for Cedar Valley Schools")));
     }
 
-    // The lock the app shows after five wrong passwords: the fifth answers it, and it holds for the right password too.
+    // Five wrong passwords lock the user ID (pshah: no other test signs in as her): the right one no longer gets in.
     [Fact]
-    public async Task TheFifthWrongPasswordLocksTheUserId()
+    public async Task AfterFiveWrongPasswordsTheRightOneNoLongerSignsIn()
     {
-        using var http = new HttpClient { BaseAddress = new Uri(BackendServer.DefaultUrl) };
-        Task<HttpResponseMessage> Try(string password) => http.PostAsJsonAsync("transmit/auth", new { userId = "nobody", password, clientId = "10001" });
-
-        var answers = new List<HttpStatusCode>();
+        await ToUserIdPage("Bluewater Health Systems");
+        await app.Reach<AuthForkPage>(20);
+        Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Bluewater People Services user ID")));
+        await app.Tap("Bluewater People Services user ID");
         for (var i = 0; i < 5; i++)
-            answers.Add((await Try("wrong")).StatusCode);
+        {
+            await Password("pshah", "wrong" + i);
+            await app.Reach<UsernamePage>(20);
+        }
 
-        Assert.Equal(new[] { HttpStatusCode.Unauthorized, HttpStatusCode.Unauthorized, HttpStatusCode.Unauthorized, HttpStatusCode.Unauthorized, HttpStatusCode.Locked }, answers);
-        Assert.Equal(HttpStatusCode.Locked, (await Try("Welcome1!")).StatusCode);
+        await Password("pshah", "Welcome3!");
+
+        await app.Reach<UsernamePage>(20);
+        Assert.False(await TheApp.Eventually(() => app.Current is DashboardPage, 5));
     }
 }
