@@ -180,9 +180,9 @@ public class AppTests : IAsyncLifetime
         await Opens<GalraFen.TORVEMEX.Views.ActivityListView>("Account activity");
     }
 
-    // The dashboard's data cards, shortcuts, promotions (and their view-all) and to-dos each open their page.
+    // The dashboard's data cards, shortcuts, promotions (and their view-all), to-dos, articles and help each open their page.
     [Fact]
-    public async Task TheDashboardsCardsShortcutsPromotionsAndToDosOpenTheirPages()
+    public async Task TheDashboardsCardsShortcutsPromotionsToDosArticlesAndHelpOpenTheirPages()
     {
         await SignedIn();
 
@@ -193,6 +193,10 @@ public class AppTests : IAsyncLifetime
         await Opens<PromotionsPage>("View all");
         await Opens<GalraFen.HM.Views.FindADoctorView>("Find a doctor near you");
         await Opens<PersonalInformationPage>("Check your contact information");
+        await Opens<DocumentHistoryPage>("Keep your receipts");
+
+        await app.Run("HelpCommand");
+        await app.Reach<HelpCenterPage>();
     }
 
     // The flyout greets the user once by name; its rows open their pages, Settings the language page, Sign out signs out.
