@@ -180,5 +180,7 @@ public sealed class TheApp
         Set("Password", password);
         await Run("SignInCommand");
         await Reach<DashboardPage>(30);
+        // The dashboard page is made (the first tab) before the shell has gone to it; a tap before then is undone.
+        Assert.True(await Eventually(() => Shell.CurrentState.Location.OriginalString.EndsWith("/CommonDashboardPage"), 15));
     }
 }
