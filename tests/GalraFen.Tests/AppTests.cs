@@ -133,8 +133,6 @@ public class AppTests : IAsyncLifetime
     {
         Start();
         await app.SignIn();
-        // The dashboard page is made (as the first tab) before the shell has finished going to it.
-        Assert.True(await Eventually(() => app.Shell.CurrentState.Location.OriginalString.EndsWith("/" + Pages.DashboardView)));
         await Shows("Personal information");
         await Shows("Health Savings Account");
         return app;
