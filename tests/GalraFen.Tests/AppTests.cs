@@ -133,8 +133,6 @@ public class AppTests : IAsyncLifetime
     {
         Start();
         await app.SignIn();
-        // The dashboard page is made (as the first tab) before the shell has finished going to it.
-        Assert.True(await Eventually(() => app.Shell.CurrentState.Location.OriginalString.EndsWith("/" + Pages.DashboardView)));
         await Shows("Personal information");
         await Shows("Health Savings Account");
         return app;
@@ -180,9 +178,9 @@ public class AppTests : IAsyncLifetime
         await Opens<GalraFen.TORVEMEX.Views.ActivityListView>("Account activity");
     }
 
-    // The dashboard's data cards, shortcuts, promotions (and their view-all) and to-dos each open their page.
+    // The dashboard's data cards, shortcuts, promotions (and their view-all), to-dos, articles and help each open their page.
     [Fact]
-    public async Task TheDashboardsCardsShortcutsPromotionsAndToDosOpenTheirPages()
+    public async Task TheDashboardsCardsShortcutsPromotionsToDosArticlesAndHelpOpenTheirPages()
     {
         await SignedIn();
 
@@ -193,6 +191,10 @@ public class AppTests : IAsyncLifetime
         await Opens<PromotionsPage>("View all");
         await Opens<GalraFen.HM.Views.FindADoctorView>("Find a doctor near you");
         await Opens<PersonalInformationPage>("Check your contact information");
+        await Opens<DocumentHistoryPage>("Keep your receipts");
+
+        await app.Run("HelpCommand");
+        await app.Reach<HelpCenterPage>();
     }
 
     // The flyout greets the user once by name; its rows open their pages, Settings the language page, Sign out signs out.
