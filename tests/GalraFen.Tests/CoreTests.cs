@@ -1,7 +1,5 @@
 using Android.Content;
 using Android.Provider;
-using GalraFen.Core.Models;
-using GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.Views;
 using GalraFen.Core.Views.CheckScan;
 using GalraFen.Core.Views.Enrollment;
@@ -33,13 +31,11 @@ public class CoreTests : IAsyncLifetime
 
     async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
 
-    // A dashboard tile of the user's journey or wellbeing cards: what tapping it runs.
+    // A dashboard card or tile of the user's: tapped once the dashboard shows it.
     async Task Open(string tile)
     {
-        CardsDetailsList found = null;
-        CardsDetailsList Find(string cards) => app.Items(cards).Cast<CommonDataCard>().SelectMany(c => c.CardsDetailsList).FirstOrDefault(t => t.CategoryButtonText == tile);
-        Assert.True(await TheApp.Eventually(() => (found = Find("JourneyDataCard") ?? Find("ProgramDataCard")) != null), $"no dashboard tile \"{tile}\"");
-        await app.Run(Find("JourneyDataCard") != null ? "OnJourneyTileTap" : "OnWellbeingPillarsTileTap", found);
+        await Shows(tile);
+        await app.Tap(tile);
     }
 
     [Fact]
@@ -86,8 +82,7 @@ public class CoreTests : IAsyncLifetime
     [Fact]
     public async Task YourNetworkCardLeadsToTheUsersDoctors()
     {
-        Assert.True(await TheApp.Eventually(() => app.Get<YourNetworkCard>("YourNetworkCardData") != null));
-        await app.Run("YourNetworkCommand", app.Get<YourNetworkCard>("YourNetworkCardData"));
+        await Open("Your network");
         await app.Reach<YourNetworkPage>();
         await Shows("Robert Kim");
 
