@@ -128,11 +128,15 @@ public class AppTests : IAsyncLifetime
         Assert.Null(GlobalSettings.Instance.UniversalDeepLinkId);
     }
 
-    // Signed in as jrivera through the sign-in pages, on the dashboard.
+    // Signed in as jrivera through the sign-in pages, on the dashboard once its cards have loaded.
     async Task<TheApp> SignedIn()
     {
         Start();
         await app.SignIn();
+        // The dashboard page is made (as the first tab) before the shell has finished going to it.
+        Assert.True(await Eventually(() => app.Shell.CurrentState.Location.OriginalString.EndsWith("/" + Pages.DashboardView)));
+        await Shows("Personal information");
+        await Shows("Health Savings Account");
         return app;
     }
 
