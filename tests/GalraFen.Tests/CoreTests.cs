@@ -45,8 +45,13 @@ public class CoreTests : IAsyncLifetime
 
         await app.Reach<JourneyListView>();
         await Shows("Step-by-step help for life and work events, Jane.");
-        await Shows("Available journeys");
         Assert.Contains("Open enrollment", app.Items("InProgressJourneysList").Select(j => ((GalraFen.Core.Models.InProgressJourney)j).Title));
+        await Shows("Available journeys");
+
+        await app.Tap("Available journeys");
+
+        await app.Reach<JourneyAllItemListPage>();
+        await Shows("Roll over a retirement account");
     }
 
     [Fact]
