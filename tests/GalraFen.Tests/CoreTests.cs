@@ -67,6 +67,22 @@ public class CoreTests : IAsyncLifetime
         await Shows("Step challenge");
     }
 
+    [Fact]
+    public async Task AllProgramsShowThePillarsAndTheEmptyFavorites()
+    {
+        await Open("Explore wellbeing");
+        await app.Reach<WellbeingPillarsListView>();
+        await Shows("Browse all programs");
+        await app.Tap("Browse all programs");
+        await app.Reach<ProgramsLandingView>();
+        await Shows("Programs your employer offers, Jane.");
+
+        await app.Tap("Favorites (0)");
+
+        await app.Reach<EmptyFavouritesView>();
+        await Shows("You have no favorite programs yet. Tap the heart on a program to add it.");
+    }
+
     // A public link shown in the app's web view opens the web view page the settings name.
     [Fact]
     public async Task AProgramsLinkOpensInTheWebViewPage()
