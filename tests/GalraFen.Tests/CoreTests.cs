@@ -142,10 +142,9 @@ public class CoreTests : IAsyncLifetime
         await Shows("Add reminder to calendar");
         await app.Tap("Add reminder to calendar");
 
-        var events = Android.App.Application.Context.ContentResolver.Query(CalendarContract.Events.ContentUri,
-            new[] { CalendarContract.Events.InterfaceConsts.Title }, "title = ?", new[] { "Open enrollment" }, null);
-        Assert.True(await TheApp.Eventually(() => events.MoveToNext() || (events = Android.App.Application.Context.ContentResolver.Query(CalendarContract.Events.ContentUri,
-            new[] { CalendarContract.Events.InterfaceConsts.Title }, "title = ?", new[] { "Open enrollment" }, null)).MoveToNext()));
+        bool ReminderInCalendar() => Android.App.Application.Context.ContentResolver.Query(CalendarContract.Events.ContentUri,
+            new[] { CalendarContract.Events.InterfaceConsts.Title }, "title = ?", new[] { "Open enrollment" }, null).MoveToNext();
+        Assert.True(await TheApp.Eventually(ReminderInCalendar));
     }
 
     // The rollover form asks for the amount; with no scanner licence the photo step ends with no scan taken.
