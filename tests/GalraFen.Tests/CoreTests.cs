@@ -1,7 +1,5 @@
 using Android.Content;
 using Android.Provider;
-using GalraFen.Core.Models;
-using GalraFen.Core.Models.DataCardList;
 using GalraFen.Core.Views;
 using GalraFen.Core.Views.CheckScan;
 using GalraFen.Core.Views.Enrollment;
@@ -33,13 +31,11 @@ public class CoreTests : IAsyncLifetime
 
     async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
 
-    // A dashboard tile of the user's journey or wellbeing cards: what tapping it runs.
+    // A dashboard card or tile of the user's: tapped once the dashboard shows it.
     async Task Open(string tile)
     {
-        CardsDetailsList found = null;
-        CardsDetailsList Find(string cards) => app.Items(cards).Cast<CommonDataCard>().SelectMany(c => c.CardsDetailsList).FirstOrDefault(t => t.CategoryButtonText == tile);
-        Assert.True(await TheApp.Eventually(() => (found = Find("JourneyDataCard") ?? Find("ProgramDataCard")) != null), $"no dashboard tile \"{tile}\"");
-        await app.Run(Find("JourneyDataCard") != null ? "OnJourneyTileTap" : "OnWellbeingPillarsTileTap", found);
+        await Shows(tile);
+        await app.Tap(tile);
     }
 
     [Fact]
@@ -49,8 +45,13 @@ public class CoreTests : IAsyncLifetime
 
         await app.Reach<JourneyListView>();
         await Shows("Step-by-step help for life and work events, Jane.");
-        await Shows("Available journeys");
         Assert.Contains("Open enrollment", app.Items("InProgressJourneysList").Select(j => ((GalraFen.Core.Models.InProgressJourney)j).Title));
+        await Shows("Available journeys");
+
+        await app.Tap("Available journeys");
+
+        await app.Reach<JourneyAllItemListPage>();
+        await Shows("Roll over a retirement account");
     }
 
     [Fact]
@@ -64,6 +65,22 @@ public class CoreTests : IAsyncLifetime
 
         await app.Reach<ProgramsListingView>();
         await Shows("Step challenge");
+    }
+
+    [Fact]
+    public async Task AllProgramsShowThePillarsAndTheEmptyFavorites()
+    {
+        await Open("Explore wellbeing");
+        await app.Reach<WellbeingPillarsListView>();
+        await Shows("Browse all programs");
+        await app.Tap("Browse all programs");
+        await app.Reach<ProgramsLandingView>();
+        await Shows("Programs your employer offers, Jane.");
+
+        await app.Tap("Favorites (0)");
+
+        await app.Reach<EmptyFavouritesView>();
+        await Shows("You have no favorite programs yet. Tap the heart on a program to add it.");
     }
 
     // A public link shown in the app's web view opens the web view page the settings name.
@@ -86,8 +103,7 @@ public class CoreTests : IAsyncLifetime
     [Fact]
     public async Task YourNetworkCardLeadsToTheUsersDoctors()
     {
-        Assert.True(await TheApp.Eventually(() => app.Get<YourNetworkCard>("YourNetworkCardData") != null));
-        await app.Run("YourNetworkCommand", app.Get<YourNetworkCard>("YourNetworkCardData"));
+        await Open("Your network");
         await app.Reach<YourNetworkPage>();
         await Shows("Robert Kim");
 
@@ -126,10 +142,9 @@ public class CoreTests : IAsyncLifetime
         await Shows("Add reminder to calendar");
         await app.Tap("Add reminder to calendar");
 
-        var events = Android.App.Application.Context.ContentResolver.Query(CalendarContract.Events.ContentUri,
-            new[] { CalendarContract.Events.InterfaceConsts.Title }, "title = ?", new[] { "Open enrollment" }, null);
-        Assert.True(await TheApp.Eventually(() => events.MoveToNext() || (events = Android.App.Application.Context.ContentResolver.Query(CalendarContract.Events.ContentUri,
-            new[] { CalendarContract.Events.InterfaceConsts.Title }, "title = ?", new[] { "Open enrollment" }, null)).MoveToNext()));
+        bool ReminderInCalendar() => Android.App.Application.Context.ContentResolver.Query(CalendarContract.Events.ContentUri,
+            new[] { CalendarContract.Events.InterfaceConsts.Title }, "title = ?", new[] { "Open enrollment" }, null).MoveToNext();
+        Assert.True(await TheApp.Eventually(ReminderInCalendar));
     }
 
     // The rollover form asks for the amount; with no scanner licence the photo step ends with no scan taken.
