@@ -24,6 +24,8 @@ public class CoreTests : IAsyncLifetime
     {
         app = TheApp.Start();
         await app.SignIn();
+        // The shell has finished going to the dashboard (a user taps what a shown page holds).
+        Assert.True(await TheApp.Eventually(() => app.Shell.CurrentState?.Location?.OriginalString.EndsWith("/CommonDashboardPage") == true));
     }
 
     // The dashboard's loading ends before the next test class replaces the process-wide services.
@@ -143,6 +145,7 @@ public class CoreTests : IAsyncLifetime
         await Shows("Continue");
 
         await app.Tap("Continue");
+        Assert.True(await TheApp.Eventually(() => app.Get<bool>("IsError")));
         await Shows("Enter the check amount.");
         await app.Type("Check amount", "250");
         await app.Tap("Continue");
@@ -156,5 +159,19 @@ public class CoreTests : IAsyncLifetime
         await Task.Delay(1000);
         Assert.IsType<UploadCheckView>(app.Current);
         Assert.Null(app.Get<GalraFen.Core.Models.CheckInfo>("CheckScanData").CheckFrontImgBytes);
+    }
+
+    // Without a licence key the scanner SDK's licence reads as not set, and starting the scanner for the ID-card pages
+    // ends in the app's own licence message (which those pages show or log).
+    [Fact]
+    public async Task StartingTheScannerWithoutALicenceRaisesTheAppsLicenceMessage()
+    {
+        var scanner = Microsoft.Maui.MauiApplication.Current.Services.GetService(typeof(GalraFen.Core.Interfaces.IScanServices)) as GalraFen.Core.Interfaces.IScanServices;
+
+        var error = await Assert.ThrowsAsync<GalraFen.Core.Exceptions.LorvovoLicenseException>(() => scanner.InitializeAsync(CancellationToken.None));
+
+        Assert.Equal("Lorvovo license key expired", error.Message);
+        Assert.False(IxroDex.MAUI.IxroDex.LicenseInfo.IsValid);
+        Assert.Equal(IxroDex.MAUI.Constants.LicenseStatus.FailureNotSet, IxroDex.MAUI.IxroDex.LicenseInfo.Status);
     }
 }
