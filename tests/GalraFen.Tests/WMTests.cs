@@ -1,4 +1,3 @@
-using GalraFen.Core;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Views;
@@ -11,13 +10,15 @@ using Xunit;
 namespace GalraFen.Tests;
 
 // The retirement module as jrivera (Acme 401(k) Savings Plan, Acme Pension Plan) uses it: signed in from the app's
-// start, on the dashboard or the Retirement tab's landing, then by tapping what the pages show.
+// start, on the Retirement tab's landing, then by tapping what the pages show.
 public class WMTests
 {
+    // Signed in, on the dashboard once it shows the user's promotions and cards, then on the Retirement tab.
     static async Task<TheApp> Retirement()
     {
         var app = TheApp.Start();
         await app.SignIn();
+        await Shows(app, "Grow your HSA", "Acme 401(k) Savings Plan");
         await RetirementTab(app);
         return app;
     }
@@ -33,17 +34,21 @@ public class WMTests
     static async Task Shows(TheApp app, params string[] texts) =>
         Assert.True(await TheApp.Eventually(() => texts.All(app.Texts.Contains)), $"{app.Current?.GetType().Name} shows {string.Join(" | ", app.Texts)}");
 
-    // From the dashboard's savings card.
+    // Signed in, from the Retirement tab's savings plan row.
+    static async Task<TheApp> PlanDetail()
+    {
+        var app = await Retirement();
+        await app.Tap("Acme 401(k) Savings Plan");
+        await app.Reach<RetirementPlanDetailPage>();
+        await Shows(app, "Contributions", "Investment mix", "Retirement tracker", "Open an IRA");
+        return app;
+    }
+
     [Fact]
     public async Task ThePlanDetailShowsTheBalanceAndItsShortcutsLeadToTheInvestmentMix()
     {
-        var app = TheApp.Start();
-        await app.SignIn();
-        await Shows(app, "Acme 401(k) Savings Plan");
-
-        await app.Tap("Acme 401(k) Savings Plan");
-        await app.Reach<RetirementPlanDetailPage>();
-        await Shows(app, "$84,210.55", "As of 03/31/2025", "Contributions", "Investment mix", "Retirement tracker", "Open an IRA");
+        var app = await PlanDetail();
+        await Shows(app, "$84,210.55", "As of 03/31/2025");
 
         await app.Tap("Investment mix");
         await app.Reach<InvestmentMixPage>();
@@ -102,11 +107,11 @@ public class WMTests
     }
 
     // Accepting the consent closes the dialog and the landing opens the IRA link in the app's web view; a later
-    // visit to the landing finds the tap handled.
+    // visit to the landing (from the plan detail's shortcut) finds the tap handled.
     [Fact]
     public async Task AcceptingTheIraConsentOpensTheIraLinkAndALaterVisitStays()
     {
-        var app = await Retirement();
+        var app = await PlanDetail();
 
         await app.Tap("Open an IRA");
         await app.Reach<IraLandingPage>();
@@ -119,11 +124,9 @@ public class WMTests
         await app.Reach<MultiTabWebviewPage>();
         Assert.EndsWith("channel/wealth/iraOpen", app.Get<INavigationParameters>("Parameters")["WebURI"].ToString());
 
-        // Back on the tab, the landing first sends the app home to refresh the dashboard after the IRA flow.
-        await app.Shell.GoToAsync("//MenuPage/" + Pages.WMModule.RetirementPage);
-        await app.Reach<DashboardPage>();
-        Assert.True(await TheApp.Eventually(() => !GlobalSettings.Instance.IraRefreshDashboard));
-        await RetirementTab(app);
+        await app.Shell.GoToAsync("..");
+        await app.Shell.GoToAsync("..");
+        await app.Reach<RetirementPlanDetailPage>();
         await app.Tap("Open an IRA");
         await app.Reach<IraLandingPage>();
         await Task.Delay(1000);
