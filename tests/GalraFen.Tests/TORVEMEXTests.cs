@@ -19,9 +19,12 @@ public class TORVEMEXTests : IAsyncLifetime
 
     public async Task InitializeAsync()
     {
-        var cfg = new NLog.Config.LoggingConfiguration(); cfg.AddRuleForAllLevels(new NLog.Targets.ConsoleTarget { Layout = "NLOG ${logger} ${message}" }); NLog.LogManager.Configuration = cfg;
         app = TheApp.Start();
         await app.SignIn();
+        // As a user waits for the dashboard to be drawn: it reselects its tab once its menu has loaded.
+        var navigated = DateTime.Now;
+        app.Shell.Navigated += (_, _) => navigated = DateTime.Now;
+        await TheApp.Eventually(() => DateTime.Now - navigated > TimeSpan.FromSeconds(3), 20);
     }
 
     public Task DisposeAsync() => Task.Delay(1000);
@@ -192,5 +195,22 @@ public class TORVEMEXTests : IAsyncLifetime
 
         await OpenPlan("HSA-1001", "HSA");
         await Shows("$3000.0");
+    }
+
+    // A claim form without its mandatory service date isn't sent: the date shows its message and the form stays.
+    [Fact]
+    public async Task ClaimFormWithoutItsServiceDateStaysWithTheDatesMessage()
+    {
+        await OpenPlan("FSA-1001", "FSA");
+        await app.Tap("Submit a claim");
+        await app.Reach<ClaimEntryView>();
+        await Shows("Who provided the service?");
+        await app.Type("Amount", "25.00");
+        await app.Type("Who provided the service?", "Lakeview Eye Care");
+        await app.Type("What was it for?", "Contact lenses");
+        await app.Tap("Continue");
+        await Shows("Choose the date of service.");
+        await Task.Delay(1000);
+        Assert.IsType<ClaimEntryView>(app.Current);
     }
 }
