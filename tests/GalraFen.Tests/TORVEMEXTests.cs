@@ -21,10 +21,6 @@ public class TORVEMEXTests : IAsyncLifetime
     {
         app = TheApp.Start();
         await app.SignIn();
-        // As a user waits for the dashboard to be drawn: it reselects its tab once its menu has loaded.
-        var navigated = DateTime.Now;
-        app.Shell.Navigated += (_, _) => navigated = DateTime.Now;
-        await TheApp.Eventually(() => DateTime.Now - navigated > TimeSpan.FromSeconds(3), 20);
     }
 
     public Task DisposeAsync() => Task.Delay(1000);

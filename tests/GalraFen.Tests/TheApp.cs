@@ -183,5 +183,9 @@ public sealed class TheApp
         Set("Password", password);
         await Run("SignInCommand");
         await Reach<DashboardPage>(30);
+        // As a user waits for the dashboard to be drawn: it reselects its tab once its menu has loaded.
+        var navigated = DateTime.Now;
+        Shell.Navigated += (_, _) => navigated = DateTime.Now;
+        await Eventually(() => DateTime.Now - navigated > TimeSpan.FromSeconds(3), 20);
     }
 }
