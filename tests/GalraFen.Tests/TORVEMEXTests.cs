@@ -25,19 +25,13 @@ public class TORVEMEXTests : IAsyncLifetime
 
     public Task DisposeAsync() => Task.Delay(1000);
 
-    // Where the dashboard's HSA card and the Spending tab's rows lead: an account's plan details. (The dashboard, just
-    // signed in, may still reselect its tab as its menu loads, as a tap made too early is lost: the route is taken
-    // again then.)
+    // Where the dashboard's HSA card and the Spending tab's rows lead: an account's plan details.
     async Task OpenPlan(string planId, string planType)
     {
         var navigation = MauiApplication.Current.Services.GetService<INavigationService>();
-        for (var tries = 0; tries < 3; tries++)
-        {
-            await navigation.NavigationAsync($"TORVEMEXPlanDetailsView?planId={planId}&planType={planType}");
-            if (await TheApp.Eventually(() => app.Current is PlanDetailsView && app.Texts.Contains("View account activity"), 5))
-                return;
-        }
-        Assert.Fail($"no plan details for {planId}: at {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
+        await navigation.NavigationAsync($"TORVEMEXPlanDetailsView?planId={planId}&planType={planType}");
+        await app.Reach<PlanDetailsView>();
+        await Shows("View account activity");
     }
 
     async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}: {string.Join(" | ", app.Texts)}");
