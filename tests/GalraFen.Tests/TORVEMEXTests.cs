@@ -3,7 +3,6 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
 using GalraFen.Host;
 using GalraFen.TORVEMEX.Views;
-using GalraFen.Views;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.ApplicationModel;
