@@ -195,5 +195,9 @@ public sealed class TheApp
         await Reach<DashboardPage>(30);
         // The dashboard page is made (the first tab) before the shell has gone to it; a tap before then is undone.
         Assert.True(await Eventually(() => Shell.CurrentState.Location.OriginalString.EndsWith("/CommonDashboardPage"), 15));
+        // As a user waits for the dashboard to be drawn: it reselects its tab once its menu has loaded.
+        var navigated = DateTime.Now;
+        Shell.Navigated += (_, _) => navigated = DateTime.Now;
+        await Eventually(() => DateTime.Now - navigated > TimeSpan.FromSeconds(3), 20);
     }
 }
