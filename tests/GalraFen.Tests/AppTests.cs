@@ -138,7 +138,9 @@ public class AppTests : IAsyncLifetime
         return app;
     }
 
-    async Task Shows(string text) => Assert.True(await Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}");
+    // (The page may still be adding what it shows while its texts are read: such a read counts as not yet.)
+    async Task Shows(string text) => Assert.True(await Eventually(() => { try { return app.Texts.Contains(text); } catch (InvalidOperationException) { return false; } }),
+        $"\"{text}\" not on {app.Current?.GetType().Name}");
 
     // Taps what shows the text and waits for the page it opens; back to where it was.
     async Task Opens<T>(string text) where T : Page
