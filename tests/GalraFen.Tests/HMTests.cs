@@ -10,8 +10,8 @@ using Xunit;
 namespace GalraFen.Tests;
 
 // The health module as jrivera (Acme PPO Medical, Acme Dental Plus; favourite provider Elena Morales) uses it: signed in
-// from the app's start, on the Health tab's landing, then by typing and tapping what the pages show. Pages no landing
-// row leads to yet (SSMD, the ID-card wallet, favourites) are opened by their route through the app's navigation service.
+// from the app's start, on the Health tab's landing, then by typing and tapping what the pages show. SSMD's search
+// history, which no page of the app leads to, is opened by its route through the app's navigation service.
 public class HMTests
 {
     static async Task<TheApp> Health()
@@ -20,7 +20,7 @@ public class HMTests
         await app.SignIn();
         await app.Shell.GoToAsync("//MenuPage/" + Pages.HMModule.HealthPage);
         await app.Reach<GenericLandingPage>();
-        await Shows(app, "Acme PPO Medical", "Acme Dental Plus", "Find a doctor");
+        await Shows(app, "Acme PPO Medical", "Acme Dental Plus", "Find a doctor", "Favorite providers");
         return app;
     }
 
@@ -91,7 +91,7 @@ public class HMTests
     // SSMD's landing: a location picked among the suggestions, then a specialty on the omni search page, then the search.
     static async Task SsmdResults(TheApp app)
     {
-        await Open("HMSsmdLandingView");
+        await app.Tap("Find a provider");
         await app.Reach<SsmdLandingView>();
         await Shows(app, "City, state or ZIP");
         await app.Run("BasicSearchViewFocusedCommand");
@@ -136,7 +136,9 @@ public class HMTests
         await SsmdResults(app);
 
         await app.Tap("Favorite");
-        await Open("HMHealthNavFavoritesPage");
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.HMModule.HealthPage);
+        await app.Reach<GenericLandingPage>();
+        await app.Tap("Favorite providers");
         await app.Reach<HealthNavFavoritesPage>();
         await Shows(app, "Elena Morales, MD", "David Okafor, MD", "55 Medical Plaza, Springfield, IL 62702");
     }
@@ -148,7 +150,7 @@ public class HMTests
     {
         var app = await Health();
 
-        await Open("HMHealthIDCardView");
+        await app.Tap("ID cards");
         await app.Reach<HealthIDCardView>();
         await Shows(app, "Keep your ID cards handy, Jane", "Get started");
         Assert.True(await TheApp.Eventually(() => app.Get<bool>("IsErrorUI")));
