@@ -17,11 +17,14 @@ namespace Plugin.Firebase.CloudMessaging
 
 	public static class CrossFirebaseCloudMessaging
 	{
-		static readonly Lazy<FirebaseCloudMessagingImplementation> implementation = new Lazy<FirebaseCloudMessagingImplementation> (() => new FirebaseCloudMessagingImplementation ());
+		// One messaging object per app process (its Application): the handlers an app that ran before in this host
+		// subscribed go with it, as on a phone.
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, FirebaseCloudMessagingImplementation> implementations = new ();
 
-		public static IFirebaseCloudMessaging Current => implementation.Value;
+		public static IFirebaseCloudMessaging Current => Implementation;
 
-		internal static FirebaseCloudMessagingImplementation Implementation => implementation.Value;
+		internal static FirebaseCloudMessagingImplementation Implementation =>
+			implementations.GetValue (Android.App.Application.Context ?? (object) implementations, _ => new FirebaseCloudMessagingImplementation ());
 	}
 
 	public class FCMNotification
