@@ -1,5 +1,9 @@
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using Android.Content;
 using GalraFen.Auth.Views;
 using GalraFen.Core.Views;
+using GalraFen.Host;
 using GalraFen.Views;
 using Xunit;
 
@@ -50,6 +54,13 @@ public class AuthTests : IAsyncLifetime
         await app.Tap("Sign in");
     }
 
+    // The dialog the app shows, once it shows one.
+    async Task<DeviceDialog> Shown()
+    {
+        Assert.True(await TheApp.Eventually(() => app.Dialog != null), $"no dialog on {app.Current?.GetType().Name}");
+        return app.Dialog;
+    }
+
     // A user new on this device: the SDK offers the password authenticator, the app opens the password page.
     [Fact]
     public async Task AFirstTimeUserSignsInThroughTheUserIdAndPasswordPages()
@@ -69,6 +80,9 @@ public class AuthTests : IAsyncLifetime
 
         await Password("mchen", "not-the-password");
         await app.Reach<UsernamePage>(20);
+        var alert = await Shown();
+        Assert.Equal("The user ID or password is not correct.", alert.Message);
+        alert.Tap("Try again");
         await Password("mchen", "Welcome2!");
 
         await app.Reach<DashboardPage>(30);
@@ -135,6 +149,26 @@ public class AuthTests : IAsyncLifetime
         Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Sign-in is paused for Cedar Valley Schools")));
     }
 
+    // A web sign-in waiting for jrivera's answer (APR-1001): its tapped notification opens the app's confirm dialog,
+    // and "Yes, it's me" approves it at the server.
+    [Fact]
+    public async Task APendingWebSignInIsApprovedFromItsNotification()
+    {
+        await app.Reach<WelcomePageView>(30);
+        var tapped = new Intent();
+        tapped.PutExtra("payload", """{"push_source":"auth","push_content":{"push_type":"approval","user_id":"jrivera~10001","approval_id":"APR-1001","details":"Chrome on Windows","source":"web"}}""");
+        AndroidDevice.Deliver(app.Activity, tapped);
+
+        var ask = await Shown();
+        Assert.StartsWith("Are you trying to sign in to", ask.Message);
+        ask.Tap("Yes, it's me");
+
+        Assert.Equal("You're signed in on the web.", (await Shown()).Message);
+        using var http = new HttpClient();
+        var approvals = await (await http.PostAsJsonAsync("http://127.0.0.1:5080/transmit/approvals", new { userId = "jrivera", clientId = "10001" })).Content.ReadFromJsonAsync<JsonArray>();
+        Assert.Equal("Approved", (string)approvals.Single(x => (string)x["approvalId"] == "APR-1001")["status"]);
+    }
+
     // Five wrong passwords lock the user ID (pshah: no other test signs in as her): the right one no longer gets in.
     [Fact]
     public async Task AfterFiveWrongPasswordsTheRightOneNoLongerSignsIn()
@@ -147,11 +181,15 @@ public class AuthTests : IAsyncLifetime
         {
             await Password("pshah", "wrong" + i);
             await app.Reach<UsernamePage>(20);
+            var alert = await Shown();
+            Assert.Equal(i < 4 ? "Sign-in failed" : "Password locked", alert.Title);
+            alert.Tap(alert.Buttons[0]);
         }
 
         await Password("pshah", "Welcome3!");
 
         await app.Reach<UsernamePage>(20);
+        Assert.Equal("Password locked", (await Shown()).Title);
         Assert.False(await TheApp.Eventually(() => app.Current is DashboardPage, 5));
     }
 }
