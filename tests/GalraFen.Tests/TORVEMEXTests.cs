@@ -11,7 +11,7 @@ using Xunit;
 namespace GalraFen.Tests;
 
 // The reimbursement module (spending accounts) as jrivera has it: the app started as Android starts it, signed in
-// through its pages, then each job from the plan details the HSA card and the Spending tab's rows lead to.
+// through its pages, then each job from the plan details the Spending tab's rows lead to.
 public class TORVEMEXTests : IAsyncLifetime
 {
     TheApp app;
@@ -24,11 +24,12 @@ public class TORVEMEXTests : IAsyncLifetime
 
     public Task DisposeAsync() => Task.Delay(1000);
 
-    // Where the dashboard's HSA card and the Spending tab's rows lead: an account's plan details.
-    async Task OpenPlan(string planId, string planType)
+    // An account's plan details, from its row on the Spending tab.
+    async Task OpenPlan(string account)
     {
-        var navigation = MauiApplication.Current.Services.GetService<INavigationService>();
-        await navigation.NavigationAsync($"TORVEMEXPlanDetailsView?planId={planId}&planType={planType}");
+        await app.Shell.GoToAsync("//MenuPage/" + GalraFen.Core.Constants.Pages.TORVEMEXModule.ReimbursementsPage);
+        await Shows(account);
+        await app.Tap(account);
         await app.Reach<PlanDetailsView>();
         await Shows("View account activity");
     }
@@ -38,12 +39,12 @@ public class TORVEMEXTests : IAsyncLifetime
     [Fact]
     public async Task PlanDetailsShowEachAccount()
     {
-        await OpenPlan("HSA-1001", "HSA");
+        await OpenPlan("Health Savings Account");
         await Shows("$3,412.18");
         await Shows("Lakeshore HSA Bank");
         await Shows("Change your contribution");
 
-        await OpenPlan("FSA-1001", "FSA");
+        await OpenPlan("Health Care FSA");
         await Shows("$610.00");
         await Shows("Acme Benefits Center");
         Assert.DoesNotContain("Change your contribution", app.Texts);
@@ -54,7 +55,7 @@ public class TORVEMEXTests : IAsyncLifetime
     [Fact]
     public async Task ActivityFiltersByStatusDatesAndTypeAndOpensDetails()
     {
-        await OpenPlan("HSA-1001", "HSA");
+        await OpenPlan("Health Savings Account");
         await app.Tap("View account activity");
         await app.Reach<ActivityListView>();
         await Shows("3 results");
@@ -85,7 +86,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<ActivityDetailsView>();
         await Shows("Health Savings Account");
 
-        await OpenPlan("HSA-1001", "HSA");
+        await OpenPlan("Health Savings Account");
         await app.Tap("View your claims");
         await app.Reach<ActivityListView>();
         await Shows("Lakeside Dental");
@@ -103,7 +104,7 @@ public class TORVEMEXTests : IAsyncLifetime
         AndroidDevice.PickedFile = Path.Combine(Path.GetTempPath(), "eye-exam-receipt.pdf");
         File.WriteAllBytes(AndroidDevice.PickedFile, "%PDF-1.4 receipt"u8.ToArray());
 
-        await OpenPlan("FSA-1001", "FSA");
+        await OpenPlan("Health Care FSA");
         await app.Tap("Submit a claim");
         await app.Reach<ClaimEntryView>();
         await Shows("Who provided the service?");
@@ -140,7 +141,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<ClaimSubmissionView>();
         await Shows("We received your claim");
 
-        await OpenPlan("FSA-1001", "FSA");
+        await OpenPlan("Health Care FSA");
         await app.Tap("View your claims");
         await app.Reach<ActivityListView>();
         await Shows("Eye exam");
@@ -156,7 +157,7 @@ public class TORVEMEXTests : IAsyncLifetime
     [Fact]
     public async Task HsaContributionChangeWithinTheLimitIsConfirmedAndOneOverItRefused()
     {
-        await OpenPlan("HSA-1001", "HSA");
+        await OpenPlan("Health Savings Account");
         await app.Tap("Change your contribution");
         await app.Reach<HSAEligibilityView>();
         await app.Tap("I'm covered by a high-deductible health plan.");
@@ -182,7 +183,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<HSAContributionSuccessView>();
         await Shows("Your contribution is updated");
 
-        await OpenPlan("HSA-1001", "HSA");
+        await OpenPlan("Health Savings Account");
         await Shows("$3000.0");
     }
 
@@ -190,7 +191,7 @@ public class TORVEMEXTests : IAsyncLifetime
     [Fact]
     public async Task ClaimFormWithoutItsServiceDateStaysWithTheDatesMessage()
     {
-        await OpenPlan("FSA-1001", "FSA");
+        await OpenPlan("Health Care FSA");
         await app.Tap("Submit a claim");
         await app.Reach<ClaimEntryView>();
         await Shows("Who provided the service?");
