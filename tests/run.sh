@@ -1,10 +1,19 @@
 #!/usr/bin/env bash
 # Builds the solution and runs every test. Each test class runs in a process of its own, as each starts the app as
 # Android does, and an app's process-wide state (its service locators, settings singletons, the device) lives as
-# long as its process, as on a phone. The tests start the backend stand-in in their process when none answers on
-# 127.0.0.1:5080. Ends with one line "N passed, N failed"; exits non-zero when a build or test fails.
+# long as its process, as on a phone; the backend stand-in runs as a server of its own on 127.0.0.1:5080 (started
+# here when none answers there, stopped at the end). Ends with one line "N passed, N failed"; exits non-zero when a
+# build or test fails.
 cd "$(dirname "$0")/.."
 dotnet build GalraFen.sln -v q -nologo || exit 1
+# Its log (the one-time codes it "sends" go there) is where the tests read it.
+export GALRAFEN_BACKEND_LOG=${GALRAFEN_BACKEND_LOG:-$(mktemp)}
+if ! curl -s -o /dev/null http://127.0.0.1:5080/; then
+  dotnet run --project stubs/Backend --no-build -- --urls http://127.0.0.1:5080 > "$GALRAFEN_BACKEND_LOG" 2>&1 &
+  backend=$!
+  trap 'kill $backend 2>/dev/null' EXIT
+  for i in $(seq 1 60); do curl -s -o /dev/null http://127.0.0.1:5080/ && break; sleep 1; done
+fi
 out=$(mktemp)
 status=0
 for class in $(grep -hoE "^public (sealed )?class [A-Za-z]+Tests\b" tests/GalraFen.Tests/*.cs | awk '{print $NF}' | sort -u); do

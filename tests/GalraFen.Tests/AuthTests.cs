@@ -105,22 +105,15 @@ public class AuthTests : IAsyncLifetime
         await app.Reach<DashboardPage>(30);
     }
 
+    // The backend's log: this process's output when the tests started it, else the file the README's command names.
     static string SentCode()
     {
         var log = output.ToString();
-        var ns = Path.Combine(Path.GetTempPath(), $"ns-backend-{new DirectoryInfo(Root()).Name}.log");
-        if (!log.Contains("One-time code for tnguyen") && File.Exists(ns))
-            log = File.ReadAllText(ns);
+        var file = Environment.GetEnvironmentVariable("GALRAFEN_BACKEND_LOG");
+        if (!log.Contains("One-time code for tnguyen") && File.Exists(file))
+            log = File.ReadAllText(file);
         var line = log.Split('\n').LastOrDefault(x => x.StartsWith("One-time code for tnguyen"));
         return line?.Trim()[^6..];
-    }
-
-    static string Root()
-    {
-        var folder = new DirectoryInfo(AppContext.BaseDirectory);
-        while (folder != null && !File.Exists(Path.Combine(folder.FullName, "GalraFen.sln")))
-            folder = folder.Parent;
-        return folder?.FullName ?? AppContext.BaseDirectory;
     }
 
     // Bluewater signs in with the employer's identity provider: its link opens the provider's address in the web view.
