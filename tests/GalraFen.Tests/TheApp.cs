@@ -100,9 +100,25 @@ public sealed class TheApp
         if (root == null)
             yield break;
         yield return root;
-        foreach (var child in ((IVisualTreeElement)root).GetVisualChildren().OfType<Element>())
+        foreach (var child in Children(root))
             foreach (var element in All(child))
                 yield return element;
+    }
+
+    // A page may still be adding views (on another thread) while it is read: its children as they stand.
+    static Element[] Children(Element root)
+    {
+        for (var tries = 0; ; tries++)
+        {
+            try
+            {
+                return ((IVisualTreeElement)root).GetVisualChildren().OfType<Element>().ToArray();
+            }
+            catch (InvalidOperationException) when (tries < 20)
+            {
+                Thread.Sleep(20);
+            }
+        }
     }
 
     public static string TextOf(Element element) => element switch
