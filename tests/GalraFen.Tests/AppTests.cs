@@ -44,7 +44,7 @@ public class AppTests : IAsyncLifetime
 
     static Task<bool> Eventually(Func<bool> done) => TheApp.Eventually(done);
 
-    static Task<bool> AtSignIn(Shell shell) => Eventually(() => shell.CurrentPage is WelcomePageView);
+    static Task<bool> AtSignIn(Shell shell) => TheApp.Eventually(() => shell.CurrentPage is WelcomePageView, 30);
 
     [Fact]
     public async Task StartRegistersEveryModuleAndLandsOnAuthInitializePageOnline()
