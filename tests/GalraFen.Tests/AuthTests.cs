@@ -35,6 +35,7 @@ public class AuthTests : IAsyncLifetime
     async Task ToUserIdPage(string employer)
     {
         await app.Reach<WelcomePageView>(30);
+        await TheApp.Eventually(() => app.Texts.Contains("Search for your employer"));
         await app.Tap("Search for your employer");
         await app.Reach<ClientSelectionPage>();
         await app.Type("Search for your employer", employer.Split(' ')[0]);
