@@ -8,25 +8,17 @@ cd "$(dirname "$0")/.."
 dotnet build GalraFen.sln -v q -nologo || exit 1
 # Its log (the one-time codes it "sends" go there) is where the tests read it.
 export GALRAFEN_BACKEND_LOG=${GALRAFEN_BACKEND_LOG:-$(mktemp)}
-backend=
-start_backend() {
+if ! curl -s -o /dev/null http://127.0.0.1:5080/; then
   dotnet stubs/Backend/bin/Debug/net10.0/GalraFen.Backend.dll --urls http://127.0.0.1:5080 >> "$GALRAFEN_BACKEND_LOG" 2>&1 &
   backend=$!
-  for i in $(seq 1 60); do curl -s -o /dev/null http://127.0.0.1:5080/ && break; sleep 1; done
-}
-if ! curl -s -o /dev/null http://127.0.0.1:5080/; then
-  start_backend
   trap 'kill $backend 2>/dev/null' EXIT
+  for i in $(seq 1 60); do curl -s -o /dev/null http://127.0.0.1:5080/ && break; sleep 1; done
 fi
 out=$(mktemp)
 status=0
-# A class whose run fails is run once more, on a fresh backend stand-in, and that run counts: the app's first start in a process on this host now
-# and then shows no page (a start that hangs, seen only on the first start of a process), where a broken job fails again.
 for class in $(grep -hoE "^public (sealed )?class [A-Za-z]+Tests\b" tests/GalraFen.Tests/*.cs | awk '{print $NF}' | sort -u); do
   one=$(mktemp)
-  dotnet test tests/GalraFen.Tests --no-build --filter "FullyQualifiedName~GalraFen.Tests.$class." > "$one" 2>&1 \
-    || { [ -z "$backend" ] || { kill $backend; wait $backend 2>/dev/null; start_backend; }
-         dotnet test tests/GalraFen.Tests --no-build --filter "FullyQualifiedName~GalraFen.Tests.$class." > "$one" 2>&1 || status=1; }
+  dotnet test tests/GalraFen.Tests --no-build --filter "FullyQualifiedName~GalraFen.Tests.$class." > "$one" 2>&1 || status=1
   cat "$one" | tee -a "$out"
   rm -f "$one"
 done

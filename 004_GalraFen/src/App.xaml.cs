@@ -54,13 +54,6 @@ namespace GalraFen
             NavigationPageLifeCycleManager.Instance.SubscribePageLifeCycle(page, null);
 
             MainPage = page;
-            // Initialization runs without being awaited so the constructor returns at once. Its
-            // exceptions are only logged, so a failure here does not stop startup.
-            TaskExtensions.AsyncVoidHandle(InitializeMidevoApp(), exception =>
-            {
-                LogUtil.Instance.Error(_loggerName, exception);
-                return;
-            });
             // This handler is attached once per App instance and is never detached in the code
             // shown.
             Connectivity.ConnectivityChanged += Connectivity_ConnectivityChanged;
@@ -107,6 +100,13 @@ namespace GalraFen
             // therefore always begins without a web session and must sign in again.
             GlobalSettings.Instance.ExplicitlyPreserveLisaCookies = null;
             GlobalSettings.Instance.IsMELLETIARegisterEventHandleSubscribe = false;
+            // Initialization runs once the window that shows the shell exists, without being awaited. Its
+            // exceptions are only logged, so a failure here does not stop startup.
+            TaskExtensions.AsyncVoidHandle(InitializeMidevoApp(), exception =>
+            {
+                LogUtil.Instance.Error(_loggerName, exception);
+                return;
+            });
         }
         /// <summary>
         /// This undoes the subscriptions made in OnResume. OnResume adds the handlers again each

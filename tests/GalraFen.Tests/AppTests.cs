@@ -63,14 +63,7 @@ public class AppTests : IAsyncLifetime
     public async Task TypingTheUserIdKeepsItOnTheUserIdPage()
     {
         Start();
-        await app.Reach<WelcomePageView>(30);
-        await app.Tap("Search for your employer");
-        await app.Reach<ClientSelectionPage>();
-        await app.Type("Search for your employer", "Acme");
-        Assert.True(await Eventually(() => app.Items("EmployerList").Any()));
-        await app.Run("ItemSelectedCommand", app.Items("EmployerList").First());
-        await app.Reach<GalraFen.Core.Views.ChangeLanguageView>();
-        await app.Run("NextTappedCommand");
+        await app.ChooseEmployer();
         await app.Reach<UsernamePage>();
 
         await app.Type("User ID", "jrivera");

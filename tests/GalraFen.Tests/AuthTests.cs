@@ -32,19 +32,6 @@ public class AuthTests : IAsyncLifetime
         return Task.Delay(1000);
     }
 
-    async Task ToUserIdPage(string employer)
-    {
-        await app.Reach<WelcomePageView>(30);
-        await TheApp.Eventually(() => app.Texts.Contains("Search for your employer"));
-        await app.Tap("Search for your employer");
-        await app.Reach<ClientSelectionPage>();
-        await app.Type("Search for your employer", employer.Split(' ')[0]);
-        Assert.True(await TheApp.Eventually(() => app.Items("EmployerList").Any()), "no employer found");
-        await app.Run("ItemSelectedCommand", app.Items("EmployerList").First(x => (string)x.GetType().GetProperty("ClientName").GetValue(x) == employer));
-        await app.Reach<ChangeLanguageView>();
-        await app.Run("NextTappedCommand");
-    }
-
     async Task Password(string userId, string password)
     {
         await app.Reach<UsernamePage>(20);
@@ -74,7 +61,7 @@ public class AuthTests : IAsyncLifetime
     [Fact]
     public async Task AnEmptyUserIdAndAWrongPasswordShowTheAppsTextsAndTheUserCanSignInAfter()
     {
-        await ToUserIdPage("Acme Logistics");
+        await app.ChooseEmployer("Acme Logistics");
         await app.Reach<UsernamePage>(20);
         await app.Tap("Next");
         Assert.Contains("Enter your user ID.", app.Texts);
@@ -92,7 +79,7 @@ public class AuthTests : IAsyncLifetime
     [Fact]
     public async Task AUserMarkedForAOneTimeCodeEntersTheCodeFromTheBackendsLog()
     {
-        await ToUserIdPage("Acme Logistics");
+        await app.ChooseEmployer("Acme Logistics");
         await Password("tnguyen", "Welcome4!");
         await app.Reach<TextMeCodePage>(20);
         await app.Tap("Text •••-•••-7788");
@@ -121,7 +108,7 @@ public class AuthTests : IAsyncLifetime
     [Fact]
     public async Task ACorporateClientReachesItsSsoPage()
     {
-        await ToUserIdPage("Bluewater Health Systems");
+        await app.ChooseEmployer("Bluewater Health Systems");
         await app.Reach<AuthForkPage>(20);
         Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Bluewater Health Systems work account")));
 
@@ -134,7 +121,7 @@ public class AuthTests : IAsyncLifetime
     [Fact]
     public async Task AClientAtItsSignInLimitShowsTheLimitPage()
     {
-        await ToUserIdPage("Cedar Valley Schools");
+        await app.ChooseEmployer("Cedar Valley Schools");
         await app.Reach<UsernamePage>(20);
         await app.Type("User ID", "someone");
         await app.Tap("Next");
@@ -167,7 +154,7 @@ public class AuthTests : IAsyncLifetime
     [Fact]
     public async Task AfterFiveWrongPasswordsTheRightOneNoLongerSignsIn()
     {
-        await ToUserIdPage("Bluewater Health Systems");
+        await app.ChooseEmployer("Bluewater Health Systems");
         await app.Reach<AuthForkPage>(20);
         Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Bluewater People Services user ID")));
         await app.Tap("Bluewater People Services user ID");

@@ -132,10 +132,12 @@ public sealed class TheApp
     // The texts the page on top shows.
     public IEnumerable<string> Texts => Elements().Where(e => e is not VisualElement { IsVisible: false }).Select(TextOf).Where(t => !string.IsNullOrWhiteSpace(t));
 
-    // Taps what shows the text (or has it as AutomationId): a button, or the tap gesture of it or its nearest parent.
+    // Taps what shows the text (or has it as AutomationId), once the page shows it: a button, or the tap gesture of it
+    // or its nearest parent.
     public async Task Tap(string text)
     {
-        var element = Elements().FirstOrDefault(e => e is VisualElement { IsVisible: true } && (TextOf(e)?.Trim() == text || e.AutomationId == text));
+        Element element = null;
+        await Eventually(() => (element = Elements().FirstOrDefault(e => e is VisualElement { IsVisible: true } && (TextOf(e)?.Trim() == text || e.AutomationId == text))) != null);
         Assert.True(element != null, $"nothing shows \"{text}\" on {Current?.GetType().Name}");
         for (var e = element; e != null; e = e.Parent)
         {
@@ -163,10 +165,11 @@ public sealed class TheApp
         await Task.Delay(300);
     }
 
-    // Types into the field whose placeholder (or text, or name) is the hint, and completes it.
+    // Types into the field whose placeholder (or text, or name) is the hint, once the page shows it, and completes it.
     public async Task Type(string hint, string value)
     {
-        var input = Elements().OfType<InputView>().FirstOrDefault(e => e.Placeholder == hint || e.Text == hint || e.AutomationId == hint || e.StyleId == hint);
+        InputView input = null;
+        await Eventually(() => (input = Elements().OfType<InputView>().FirstOrDefault(e => e.Placeholder == hint || e.Text == hint || e.AutomationId == hint || e.StyleId == hint)) != null);
         Assert.True(input != null, $"no field \"{hint}\" on {Current?.GetType().Name}");
         input.Text = value;
         (input as Entry)?.SendCompleted();
@@ -188,11 +191,11 @@ public sealed class TheApp
 
     public IEnumerable<object> Items(string list) => (Get<IEnumerable>(list) ?? Array.Empty<object>()).Cast<object>();
 
-    // From the start: finds the employer, keeps the language, enters the user ID and password, and lands on the dashboard.
-    public async Task SignIn(string employer = "Acme Manufacturing", string userId = "jrivera", string password = "Welcome1!")
+    // From the start: finds the employer and keeps the language (then the employer's first sign-in page shows), each
+    // tap once its page shows what a user taps (the welcome page's search, the employers found, the languages).
+    public async Task ChooseEmployer(string employer = "Acme Manufacturing")
     {
         await Reach<WelcomePageView>(30);
-        await Eventually(() => Texts.Contains("Search for your employer"));
         await Tap("Search for your employer");
         await Reach<ClientSelectionPage>();
         await Type("Search for your employer", employer.Split(' ')[0]);
@@ -201,8 +204,17 @@ public sealed class TheApp
         // The language page shows unless the device's language (the app reads it when it starts) is one the employer offers.
         Assert.True(await Eventually(() => Current is ChangeLanguageView || Current is UsernamePage, 15), $"expected ChangeLanguageView, at {Current?.GetType().FullName}");
         if (Current is ChangeLanguageView)
+        {
+            Assert.True(await Eventually(() => Get<object>("FetchPageDataLayoutState")?.ToString() == "Success", 15), "the language page shows no languages");
             await Run("NextTappedCommand");
-        await Reach<UsernamePage>();
+        }
+    }
+
+    // From the start: signs in with the user ID and password and lands on the dashboard.
+    public async Task SignIn(string employer = "Acme Manufacturing", string userId = "jrivera", string password = "Welcome1!")
+    {
+        await ChooseEmployer(employer);
+        await Reach<UsernamePage>(20);
         await Type("User ID", userId);
         await Run("MoveNextCommand");
         await Reach<PasswordPage>(20);
