@@ -124,6 +124,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 Title = details.PageTitle;
                 AccessibilityPageTitleText = details.AccessibilityPageTitle;
                 DetailsPageHeader = details.DetailsPageHeader;
+                PageHeaderLayoutState = DetailsPageHeader == null ? LayoutState.Failed : LayoutState.Success;
                 AlertMessages = details.AlertMessageContents;
                 HeaderTitle = details.TransactionInformation?.header?.TitleText;
                 ListTransactionDetail = details.TransactionInformation?.details?.ToList();
