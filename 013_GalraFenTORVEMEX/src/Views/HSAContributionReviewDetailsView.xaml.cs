@@ -130,6 +130,7 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
             BackgroundColor = Colors.White
         };
         contributionView.SetBinding(ContributionView.PlanBalancesProperty, new Binding("BindingContext.PlanBalances", source: reviewDetailsView));
+        contributionView.SetBinding(MelreVel.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
         contributionLayout.Children.Add(contributionView);
 
         BoxView bottomRule = new BoxView
