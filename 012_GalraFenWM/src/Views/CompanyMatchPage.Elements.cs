@@ -8,7 +8,15 @@ public partial class CompanyMatchPage
     {
         this.SetBinding(TitleProperty, "CompanyMatchDetail.CompanyMatchTitleText");
         var stack = new VerticalStackLayout { Padding = new Thickness(20), Spacing = 10 };
-        stack.Children.Add(Text("CombinedHelpText", null));
+        // The match text, amount, date and per-paycheck estimate show; CombinedHelpText joins them for a screen reader.
+        var header = new VerticalStackLayout();
+        header.SetBinding(SemanticProperties.DescriptionProperty, "CombinedHelpText");
+        AutomationProperties.SetIsInAccessibleTree(header, true);
+        foreach (var path in new[] { "YourCompanyMatchText", "CompanyMatchAmount", "CompanyMatchHeaderDate", "PerPayCheckEstimate" })
+        {
+            header.Children.Add(Text("CompanyMatchDetail." + path, null));
+        }
+        stack.Children.Add(header);
         stack.Children.Add(Text("CompanyMatchDetail.MatchTitleText", "IsParaText"));
         stack.Children.Add(Text("CompanyMatchDetail.CompanyMatchTiersCustomText", "IsCustomText"));
         var single = TierRow();
