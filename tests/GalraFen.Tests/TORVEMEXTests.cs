@@ -85,6 +85,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Tap("Springfield Drug pharmacy");
         await app.Reach<ActivityDetailsView>();
         await Shows("Health Savings Account");
+        await Shows("$42.10");
 
         await OpenPlan("Health Savings Account");
         await app.Tap("View your claims");
@@ -151,21 +152,26 @@ public class TORVEMEXTests : IAsyncLifetime
         await Shows("Annual exam, glasses not included");
     }
 
-    // The HSA contribution change from the plan details' insight: the eligibility question, an amount over the plan's
-    // limit refused with the app's message, one within it through the terms and the review to its confirmation; the
-    // plan details then show the new annual election.
-    [Fact]
-    public async Task HsaContributionChangeWithinTheLimitIsConfirmedAndOneOverItRefused()
+    // The HSA amount page, from the plan details' insight through the eligibility question.
+    async Task<Entry> HsaAmount()
     {
         await OpenPlan("Health Savings Account");
         await app.Tap("Change your contribution");
         await app.Reach<HSAEligibilityView>();
         await app.Tap("I'm covered by a high-deductible health plan.");
         await app.Tap("Continue");
-
         await app.Reach<HSAContributionEnterView>();
         await Shows("Continue");
-        var amount = app.Elements().OfType<Entry>().Single();
+        return app.Elements().OfType<Entry>().Single();
+    }
+
+    // The HSA contribution change: an amount over the plan's limit refused with the app's message, one within it
+    // declined at the terms (asked first) leaves the annual election, then through the terms and the review to its
+    // confirmation; the plan details then show the new annual election.
+    [Fact]
+    public async Task HsaContributionChangeWithinTheLimitIsConfirmedAndOneOverItRefused()
+    {
+        var amount = await HsaAmount();
         amount.Text = "5000";
         await app.Tap("Continue");
         await Shows("Enter an amount from $0 to $4300.");
@@ -174,11 +180,21 @@ public class TORVEMEXTests : IAsyncLifetime
         amount.Text = "3000";
         await app.Tap("Continue");
         await app.Reach<HSATermsnConditionsView>();
+        await app.Tap("Decline");
+        Assert.True(await TheApp.Eventually(() => app.Dialog?.Title == "Decline the terms?"), $"no decline dialog: {app.Dialog}");
+        app.Dialog.Tap("Decline");
+        await app.Reach<PlanDetailsView>();
+        await Shows("$2400");
+
+        (await HsaAmount()).Text = "3000";
+        await app.Tap("Continue");
+        await app.Reach<HSATermsnConditionsView>();
         await app.Tap("I agree to the HSA terms and conditions.");
         await app.Tap("I agree");
 
         await app.Reach<HSAContributionReviewDetailsView>();
         await Shows("Review your change");
+        await Shows("New annual contribution");
         await app.Tap("Submit");
         await app.Reach<HSAContributionSuccessView>();
         await Shows("Your contribution is updated");

@@ -72,7 +72,7 @@ public class WMTests
         await app.Reach<ContributionPage>();
         await app.Tap("Company match");
         await app.Reach<CompanyMatchPage>();
-        await Shows(app, "50% of the first 6% of your pay ");
+        await Shows(app, "50% of the first 6% of your pay ", "Your company matches 50% of the first 6%.", "$2,355.00", "As of 03/31/2025");
     }
 
     [Fact]
