@@ -349,7 +349,7 @@ namespace GalraFen.Auth.Transmit
                             if (status)
                             {
                                 LogUtil.Instance.Debug(_loggerName, "Deny approval completed!!!!!!!!!!!!!!!!!!!!!!", toSendToUsageLogging: false);
-                                ZenveRel.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText, null).ConfigureAwait(true);
+                                ZenveRel.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
 
                                 UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Deny succeeded", "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
                             }

@@ -161,7 +161,7 @@ namespace GalraFen.Auth.ViewModels
                     {
                         // The layout leaves the loading state only when the response is non-null.
                         // A null response or a thrown call leaves the page showing loading.
-                        FetchPageDataLayoutState = LayoutState.None;
+                        FetchPageDataLayoutState = LayoutState.Success;
 
                         Title = ClientPageWidgetDetails?.HelpContent?.HelpText;
                         SubTitle = ClientPageWidgetDetails?.HelpContent?.HelpContentScreenTitle;
@@ -218,7 +218,7 @@ namespace GalraFen.Auth.ViewModels
                     {
                         // A null pre-auth response leaves the layout in its loading state, the
                         // same as in the other branch.
-                        FetchPageDataLayoutState = LayoutState.None;
+                        FetchPageDataLayoutState = LayoutState.Success;
                         Title = PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpText;
                         SubTitle = PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpContentScreenTitle;
                         if (PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpContentScreenList != null && PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpContentScreenList?.Length > AppConstants.CountConstants.Zero)

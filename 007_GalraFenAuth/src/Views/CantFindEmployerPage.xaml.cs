@@ -17,11 +17,11 @@ public partial class CantFindEmployerPage
         if (BindingContext is not CantFindEmployerPageViewModel viewModel)
             return;
         
-        // The view model's thank-you signal closes this page by popping it; other binding contexts
-        // get no handler.
+        // The view model's thank-you signal closes this page by taking it from the stack under the
+        // link's page it has just opened; other binding contexts get no handler.
         viewModel.OnNavigateToThankYouPage += (_, _) =>
         {
-            Navigation.PopAsync();
+            Navigation.RemovePage(this);
         };
     
     }
