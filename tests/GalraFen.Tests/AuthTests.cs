@@ -179,36 +179,29 @@ public class AuthTests : IAsyncLifetime
     public async Task HelpShowsItsTopics()
     {
         await app.Reach<WelcomePageView>(30);
-        await TheApp.Eventually(() => app.Texts.Contains("Help"));
         await app.Tap("Help");
 
         await app.Reach<AuthHelpPage>();
         Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Search by name")), "the help page shows only its title");
     }
 
-    // The texts of the page on top that no hidden parent hides (a hidden field error keeps its text).
-    IEnumerable<string> Visible => app.Elements().Where(e => { for (; e != null; e = e.Parent) if (e is VisualElement { IsVisible: false }) return false; return true; })
-        .Select(TheApp.TextOf).Where(t => !string.IsNullOrWhiteSpace(t));
-
     // The form of one who can't find the employer tells each field's own error; once right, its HR link's page opens.
     [Fact]
     public async Task TheCantFindEmployerFormTellsEachFieldsErrorAndOpensItsHrLink()
     {
         await app.Reach<WelcomePageView>(30);
-        await TheApp.Eventually(() => app.Texts.Contains("Search for your employer"));
         await app.Tap("Search for your employer");
         await app.Reach<ClientSelectionPage>();
         await app.Type("Search for your employer", "zzzz");
         Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Can't find your employer?")));
         await app.Tap("Can't find your employer?");
         await app.Reach<CantFindEmployerPage>();
-        Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Done")));
         await app.Tap("Done");
-        Assert.Contains("Enter your e-mail address.", Visible);
+        Assert.Contains("Enter your e-mail address.", app.Texts);
         foreach (var (field, value) in new[] { ("First name", "Ana"), ("Last name", "Ruiz"), ("Company name", "Foo"), ("Email address", "ana") })
             await app.Type(field, value);
         await app.Tap("Done");
-        Assert.Equal(["Enter an e-mail address like name@example.com."], Visible.Where(t => t.StartsWith("Enter ")));
+        Assert.Equal(["Enter an e-mail address like name@example.com."], app.Texts.Where(t => t.StartsWith("Enter ")));
         await app.Type("Email address", "ana@example.com");
         await app.Tap("Done");
 

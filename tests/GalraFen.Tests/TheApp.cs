@@ -129,8 +129,10 @@ public sealed class TheApp
         _ => null
     };
 
-    // The texts the page on top shows.
-    public IEnumerable<string> Texts => Elements().Where(e => e is not VisualElement { IsVisible: false }).Select(TextOf).Where(t => !string.IsNullOrWhiteSpace(t));
+    // The texts the page on top shows (none inside a hidden view).
+    public IEnumerable<string> Texts => Shown(Current).Select(TextOf).Where(t => !string.IsNullOrWhiteSpace(t));
+
+    static IEnumerable<Element> Shown(Element root) => root is null or VisualElement { IsVisible: false } ? [] : Children(root).SelectMany(Shown).Prepend(root);
 
     // Taps what shows the text (or has it as AutomationId), once the page shows it: a button, or the tap gesture of it
     // or its nearest parent.
