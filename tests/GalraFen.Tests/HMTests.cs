@@ -1,5 +1,4 @@
 using GalraFen.Core.Constants;
-using GalraFen.Core.Interfaces;
 using GalraFen.HM.Models;
 using GalraFen.HM.Views;
 using GalraFen.Views;
@@ -10,8 +9,7 @@ using Xunit;
 namespace GalraFen.Tests;
 
 // The health module as jrivera (Acme PPO Medical, Acme Dental Plus; favourite provider Elena Morales) uses it: signed in
-// from the app's start, on the Health tab's landing, then by typing and tapping what the pages show. SSMD's search
-// history, which no page of the app leads to, is opened by its route through the app's navigation service.
+// from the app's start, on the Health tab's landing, then by typing and tapping what the pages show.
 public class HMTests
 {
     static async Task<TheApp> Health()
@@ -23,8 +21,6 @@ public class HMTests
         await Shows(app, "Acme PPO Medical", "Acme Dental Plus", "Find a doctor", "Favorite providers");
         return app;
     }
-
-    static Task Open(string route) => ((INavigationService)MauiApplication.Current.Services.GetService(typeof(INavigationService))).NavigationAsync(route);
 
     // The page may still be adding views while its texts are read (then they are read again).
     static async Task Shows(TheApp app, params string[] texts) =>
@@ -53,12 +49,20 @@ public class HMTests
         await Shows(app, "$310.00 of $1,500.00", "Cleanings", "In network 80%, out of network 60%");
     }
 
-    // A specialty picked among the suggestions lists only its providers; a row opens that provider's details.
+    // A quick-search row lists its type's providers; a specialty picked among the suggestions lists only its
+    // providers; a row opens that provider's details.
     [Fact]
     public async Task FindADoctorFindsASpecialtysProvidersAndOpensOne()
     {
         var app = await Health();
         await app.Tap("Find a doctor");
+        await app.Reach<FindADoctorView>();
+        await Shows(app, "Quick search", "Primary care doctors", "Specialists");
+        await app.Tap("Primary care doctors");
+        await app.Reach<SearchResultView>();
+        await Shows(app, "Elena Morales, MD (1.4 mi)", "Hannah Lindqvist, DO (8.2 mi)");
+        Assert.DoesNotContain("David Okafor, MD (2.9 mi)", app.Texts);
+        await app.Shell.GoToAsync("..");
         await app.Reach<FindADoctorView>();
 
         await app.Type("Search", "Cardio");
@@ -107,8 +111,20 @@ public class HMTests
         await Shows(app, "Cardiology");
         await app.Tap("Find providers");
         await app.Reach<SsmdResultView>();
-        await Shows(app, "David Okafor, MD", "In network", "Springfield, IL 62702 (2.9 mi)");
+        await Shows(app, "1 providers near Springfield, IL, USA", " Cardiology • Springfield, IL, USA • 25 miles",
+            "David Okafor, MD", "In network", "Springfield, IL 62702 (2.9 mi)", "4.6 out of 5", "$210");
         Assert.DoesNotContain("Elena Morales, MD", app.Texts);
+    }
+
+    // A tooltip or expertise tapped opens the details popup; Close returns to the page under it.
+    static async Task Popup(TheApp app, string tap, params string[] texts)
+    {
+        var page = app.Current.GetType();
+        await app.Tap(tap);
+        await app.Reach<SsmdDetailsBottomPopUpView>();
+        await Shows(app, texts);
+        await app.Tap("Close");
+        Assert.True(await TheApp.Eventually(() => app.Current.GetType() == page));
     }
 
     [Fact]
@@ -116,12 +132,16 @@ public class HMTests
     {
         var app = await Health();
         await SsmdResults(app);
+        await Popup(app, "Overall score", "Overall score", "Patients' ratings of the provider, out of 5.");
 
         await app.Tap("David Okafor, MD");
         await app.Reach<SsmdProviderDetailsView>();
-        await Shows(app, "Cardiology • Male", "(555) 410-3300", "55 Medical Plaza");
+        await Shows(app, "Cardiology • Male", "(555) 410-3300", "55 Medical Plaza", "Heart care", "94/100");
+        await Popup(app, "Heart care", "More expertise in Heart care", "Heart failure", "91", "Arrhythmia");
 
-        await Open("HMSsmdSearchHistoryView");
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.HMModule.HealthPage);
+        await app.Reach<GenericLandingPage>();
+        await app.Tap("Recent provider searches");
         await app.Reach<SsmdSearchHistoryView>();
         await Shows(app, "Cardiology", "Springfield, IL, USA");
         await app.Tap("Cardiology");
@@ -129,10 +149,17 @@ public class HMTests
         await Shows(app, "David Okafor, MD");
     }
 
+    // The list shown before the add is shown again after it, with the new favourite.
     [Fact]
     public async Task AProviderAddedToFavouritesIsListed()
     {
         var app = await Health();
+        await app.Tap("Favorite providers");
+        await app.Reach<HealthNavFavoritesPage>();
+        await Shows(app, "Elena Morales, MD");
+        Assert.DoesNotContain("David Okafor, MD", app.Texts);
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.HMModule.HealthPage);
+        await app.Reach<GenericLandingPage>();
         await SsmdResults(app);
 
         await app.Tap("Favorite");
@@ -152,8 +179,8 @@ public class HMTests
 
         await app.Tap("ID cards");
         await app.Reach<HealthIDCardView>();
-        await Shows(app, "Keep your ID cards handy, Jane", "Get started");
         Assert.True(await TheApp.Eventually(() => app.Get<bool>("IsErrorUI")));
+        await Shows(app, "Service unavailable", "Retry");
         Assert.False(IxroDex.MAUI.IxroDex.IsLicenseValid);
     }
 }

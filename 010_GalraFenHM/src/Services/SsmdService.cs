@@ -688,9 +688,10 @@ namespace GalraFen.HM.Services
                     endPointUrls ??= await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
                     FavoritesProviderWidgetUrl = endPointUrls?.HealthNavUrls?.SsmdFavoritesProviderWidgetUrl;
                 }
-                // Sends no query parameters; the whole favorites widget is requested.
+                // Sends no query parameters; the whole favorites widget is requested, past the cache
+                // (a favorite added since the last read must be listed).
                 var uri = CommonUtil.GetUri(FavoritesProviderWidgetUrl);
-                return await _customHttpClient.GetAsync<FavoriteProviderWidget>(uri).ConfigureAwait(false);
+                return await _customHttpClient.GetAsync<FavoriteProviderWidget>(uri, overrideCache: true).ConfigureAwait(false);
             }
             catch (Exception ex)
             {

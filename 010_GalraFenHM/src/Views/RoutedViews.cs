@@ -1,5 +1,4 @@
 using GalraFen.Core.Views;
-using MauiPopup.Views;
 
 namespace GalraFen.HM.Views;
 
@@ -240,7 +239,13 @@ public class SsmdLandingView : BaseModalView
         specialty.Behaviors.Add(PlainView.On("Focused", "OmniSearchViewFocusedCommand"));
         var locationError = PlainView.Text("LocationFieldTextValue.ValidationErrorMessages[0].messages[0].MessageText");
         locationError.SetBinding(VisualElement.IsVisibleProperty, "LocationError");
-        PlainView.Show(this, PlainView.Text("PageDescription"), location, locationError, places, specialty,
+        // The distance choice: the picker selects the option the landing marks selected, and the view model reads it.
+        var distance = new GalraFen.HM.Controls.Elements.PickerEntryView();
+        distance.SetBinding(GalraFen.HM.Controls.Elements.PickerEntryView.EntryFieldProperty, "MilesFieldTextValue");
+        distance.SetBinding(GalraFen.HM.Controls.Elements.PickerEntryView.PlaceholderProperty, "MilesFieldTextValue.PlaceHolderText");
+        distance.SetBinding(GalraFen.HM.Controls.Elements.PickerEntryView.SelectedItemProperty, "GetMilesValue");
+        distance.SetBinding(GalraFen.HM.Controls.Elements.PickerEntryView.ItemsSourceProperty, "ValidValues");
+        PlainView.Show(this, PlainView.Text("PageDescription"), location, locationError, places, specialty, distance,
             PlainView.Button("FindYourProviderButtonName", "ContinueBtnCommand"));
     }
 }
@@ -266,6 +271,7 @@ public class SsmdProviderDetailsView : BaseModalView
         PlainView.Show(this, PlainView.Text("Name", true), PlainView.Text("SpecialtyCombinedText"), PlainView.Text("LabelNetworkStatus"),
             PlainView.Text("AddressLine"), PlainView.Text("Distance"), PlainView.Text("Phone"),
             PlainView.Choices("ProviderQuickActions", "IconWithLabelNameQuickLinkClicked", "Label"),
+            PlainView.Choices("ExpertiseListItemSource", "AdditionalExpertiseClickCommand", "Title", "Description", "Metrics[0].ScoreHelpText"),
             PlainView.List("Positions", "Label", "Address"), PlainView.List("RecommendationItemSource", "Title"));
     }
 }
@@ -280,16 +286,17 @@ public class SsmdProviderComparisonView : BaseModalView
 }
 
 /// <summary>
-/// Bottom popup with a provider detail's description and its additional expertise.
+/// Bottom popup with a provider detail's description and its additional expertise (ZennoTix hands
+/// its view model the parameters when it opens and closes it when the view model asks).
 /// </summary>
-public class SsmdDetailsBottomPopUpView : BasePopupPage
+public class SsmdDetailsBottomPopUpView : ZennoTix
 {
     public SsmdDetailsBottomPopUpView()
     {
         var layout = new VerticalStackLayout { Padding = new Thickness(20), Spacing = 10 };
         layout.Children.Add(PlainView.Text("PopupTitle", true));
         layout.Children.Add(PlainView.Text("DetailsDescription"));
-        layout.Children.Add(PlainView.List("AdditionalExpertiseListItemSource", "Title", "Score"));
+        layout.Children.Add(PlainView.List("AdditionalExpertiseListItemSource", "Category", "Score"));
         layout.Children.Add(PlainView.Button("CloseHelpText", "CancelCommand"));
         Content = layout;
     }
