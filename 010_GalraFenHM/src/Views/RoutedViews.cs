@@ -230,6 +230,13 @@ public class SsmdLandingView : BaseModalView
         location.SetBinding(Entry.TextProperty, "SearchText");
         location.SetBinding(Entry.PlaceholderProperty, "LocationFieldTextValue.PlaceHolderText");
         location.Behaviors.Add(PlainView.On("Focused", "BasicSearchViewFocusedCommand"));
+        // The typed text is the location field's text too, as the app's auto-complete field binds it (the view model
+        // shows suggestions only while that field has text).
+        location.TextChanged += (_, e) =>
+        {
+            if (location.BindingContext is GalraFen.HM.ViewModels.SsmdLandingViewModel { LocationFieldTextValue: { } field })
+                field.DisplaySelectedField = e.NewTextValue;
+        };
         location.Behaviors.Add(PlainView.On("TextChanged", "BasicSearchTextChangedCommand", "SearchText"));
         var places = PlainView.Choices("Places", "SearchItemClickCommand", "DisplayText");
         places.SetBinding(VisualElement.IsVisibleProperty, "ShowSearchSuggestions");
