@@ -218,10 +218,10 @@ public sealed class TheApp
         await ChooseEmployer(employer);
         await Reach<UsernamePage>(20);
         await Type("User ID", userId);
-        await Run("MoveNextCommand");
+        await Tap("Next");
         await Reach<PasswordPage>(20);
         Set("Password", password);
-        await Run("SignInCommand");
+        await Tap("Sign in");
         await Reach<DashboardPage>(30);
         // The dashboard page is made (the first tab) before the shell has gone to it; a tap before then is undone.
         Assert.True(await Eventually(() => Shell.CurrentState.Location.OriginalString.EndsWith("/CommonDashboardPage"), 15));
