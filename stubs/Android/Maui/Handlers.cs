@@ -2,6 +2,7 @@
 // (ApplicationHandler, WindowHandler, the page's handler): here none has a platform view, but each carries the
 // MauiContext Android's would (the application's, and the window's scope: its services, the animation manager over
 // MAUI's ticker, the dispatcher), so elements find it as they do on a phone. Each page the window comes to show gets one too.
+// A shell's handler shows its current ShellContent as Android's shell renderers do: one given as a ContentTemplate gets its page built.
 // The window's services also show the page dialogs (alerts, action sheets, prompts) on the device (AndroidDevice.Dialogs).
 using GalraFen.Host;
 using Microsoft.Extensions.DependencyInjection;
@@ -23,7 +24,7 @@ namespace Microsoft.Maui
 		static readonly PropertyMapper<IWindow, HostWindowHandler> mapper = new (ElementHandler.ElementMapper) {
 			[nameof (IWindow.Content)] = (handler, window) => {
 				if (window.Content is IView page && page.Handler == null)
-					page.Handler = new HostPageHandler (handler.MauiContext);
+					page.Handler = page is Shell ? new HostShellHandler (handler.MauiContext) : new HostPageHandler (handler.MauiContext);
 			}
 		};
 
@@ -56,6 +57,34 @@ namespace Microsoft.Maui
 		public HostPageHandler (IMauiContext context) : base (new PropertyMapper<IView, HostPageHandler> ()) => SetMauiContext (context);
 
 		protected override object CreatePlatformView () => new object ();
+	}
+
+	// Android's ShellRenderer and its item, section and content renderers: the ShellContent the shell comes to show gets
+	// its page (ShellContentFragment asks GetOrCreateContent, which builds the page from a ContentTemplate once).
+	public class HostShellHandler : HostPageHandler
+	{
+		public HostShellHandler (IMauiContext context) : base (context) { }
+
+		protected override void ConnectHandler (object platformView)
+		{
+			base.ConnectHandler (platformView);
+			((Shell) VirtualView).Navigated += OnNavigated;
+			ShowCurrentContent ((Shell) VirtualView);
+		}
+
+		protected override void DisconnectHandler (object platformView)
+		{
+			((Shell) VirtualView).Navigated -= OnNavigated;
+			base.DisconnectHandler (platformView);
+		}
+
+		void OnNavigated (object sender, ShellNavigatedEventArgs e) => ShowCurrentContent ((Shell) sender);
+
+		static void ShowCurrentContent (Shell shell)
+		{
+			if (shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController content)
+				content.GetOrCreateContent ();
+		}
 	}
 
 	public static class HostHandlers
