@@ -5,6 +5,7 @@ using Android.App;
 using Android.OS;
 using Android.Runtime;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls;
 using Microsoft.Maui.Hosting;
 using Microsoft.Maui.LifecycleEvents;
 
@@ -28,6 +29,10 @@ namespace Microsoft.Maui
 
 		public override void OnCreate ()
 		{
+			// What MAUI's Android build registers as its app is built (SetupDefaults).
+#pragma warning disable CS0612, CS0618
+			DependencyService.Register<Controls.Internals.IFontNamedSizeService, FontNamedSizeService> ();
+#pragma warning restore CS0612, CS0618
 			Services = CreateMauiApp ().Services;
 			Application = Services.GetRequiredService<IApplication> ();
 			var handler = new HostApplicationHandler ();
