@@ -8,7 +8,7 @@
 // the template for each item; with "$key" the items make an object, each under the text of $key. "$with" binds one value (an expr, or a template's result) for its "$item". "$if" picks "$then" or
 // "$else". "$as" names the bound value (default "item").
 // expr: a|b (first that is set), a=b (true when equal), a+b (lists joined), 'text', true, 12, or
-// a path such as person.plans[id=path].name; "count" gives a list's length.
+// a path such as person.plans[id=path].name; "count" gives a list's length; expr:MM/dd/yyyy writes a date in that form.
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 
@@ -102,6 +102,12 @@ namespace GalraFen.Backend
 
         public static JsonNode Eval(string expr, IDictionary<string, JsonNode> vars)
         {
+            var format = Split(expr, ':');
+            if (format.Count == 2)
+            {
+                var value = Eval(format[0], vars);
+                return DateTime.TryParse(Text(value), System.Globalization.CultureInfo.InvariantCulture, out var date) ? JsonValue.Create(date.ToString(format[1], System.Globalization.CultureInfo.InvariantCulture)) : value;
+            }
             foreach (var alternative in Split(expr, '|'))
             {
                 var value = Compare(alternative.Trim(), vars);

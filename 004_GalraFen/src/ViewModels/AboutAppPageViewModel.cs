@@ -204,6 +204,7 @@ namespace GalraFen.ViewModels
                 IsErrorUI = false;
                 var menuCardData = await getMenuCards(secondaryMenuResponse).ConfigureAwait(true);
                 MenuDataList = menuCardData?.ToRangeObservableCollection();
+                FetchPageDataLayoutState = Core.Enumeration.LayoutState.Success;
                 // The page takes its title from the response and drops the header image only when
                 // no footer is visible.
                 if (!HasFooterVisible)
