@@ -78,12 +78,15 @@ public class AppTests : IAsyncLifetime
         Assert.Contains("jrivera", app.Texts);
     }
 
+    // Try again while still offline goes back to the shell's first page (built from its template); the start waits for the network.
     [Fact]
     public async Task StartLandsOnNoNetworkPageOffline()
     {
-        var shell = Start(online: false);
+        Start(online: false);
 
-        Assert.IsType<NoNetworkPage>(await Landing(shell));
+        await app.Reach<NoNetworkPage>();
+        await app.Tap("Try again");
+        await app.Reach<InitializePage>();
     }
 
     [Fact]
@@ -142,12 +145,14 @@ public class AppTests : IAsyncLifetime
     async Task Shows(string text) => Assert.True(await Eventually(() => { try { return app.Texts.Contains(text); } catch (InvalidOperationException) { return false; } }),
         $"\"{text}\" not on {app.Current?.GetType().Name}");
 
-    // Taps what shows the text and waits for the page it opens; back to where it was.
-    async Task Opens<T>(string text) where T : Page
+    // Taps what shows the text and waits for the page it opens (and the texts it should show); back to where it was.
+    async Task Opens<T>(string text, params string[] texts) where T : Page
     {
         await Shows(text);
         await app.Tap(text);
         await app.Reach<T>();
+        foreach (var shown in texts)
+            await Shows(shown);
         await app.Shell.GoToAsync("..");
     }
 
@@ -180,7 +185,7 @@ public class AppTests : IAsyncLifetime
         await Opens<GalraFen.TORVEMEX.Views.ActivityListView>("Account activity");
     }
 
-    // The dashboard's data cards, shortcuts, promotions (and their view-all), to-dos, articles and help each open their page.
+    // The dashboard's data cards, shortcuts, promotions (and their view-all), to-dos, articles and help each open their page; the info pages and the view-all show their data.
     [Fact]
     public async Task TheDashboardsCardsShortcutsPromotionsToDosArticlesAndHelpOpenTheirPages()
     {
@@ -189,8 +194,9 @@ public class AppTests : IAsyncLifetime
         await Opens<GalraFen.HM.Views.PlanDetailsView>("Acme PPO Medical");
         await Opens<GalraFen.WM.Views.RetirementPlanDetailPage>("Acme 401(k) Savings Plan");
         await Opens<GalraFen.TORVEMEX.Views.PlanDetailsView>("Health Savings Account");
-        await Opens<DocumentHistoryPage>("Document history");
-        await Opens<PromotionsPage>("View all");
+        await Opens<DocumentHistoryPage>("Document history", "Document history", "Dependent verification for Alex Rivera", "Approved", "03/02/2025");
+        await Opens<StatusTrackerPage>("Status tracker", "Lakeview Eye Care", "In review", "$180.00 submitted 02/20/2025");
+        await Opens<PromotionsPage>("View all", "Grow your HSA");
         await Opens<GalraFen.HM.Views.FindADoctorView>("Find a doctor near you");
         await Opens<PersonalInformationPage>("Check your contact information");
         await Opens<DocumentHistoryPage>("Keep your receipts");
@@ -199,13 +205,16 @@ public class AppTests : IAsyncLifetime
         await app.Reach<HelpCenterPage>();
     }
 
-    // The flyout greets the user once by name; its rows open their pages, Settings the language page, Sign out signs out.
+    // The flyout greets the user once by name; its rows open their pages (About this app its list), Settings the language page, Sign out signs out.
     [Fact]
     public async Task TheMenusRowsOpenTheirPagesAndSignOutSignsOut()
     {
         await SignedIn();
         Assert.Contains("Welcome, Jane", app.Elements((Element)app.Shell.FlyoutContent).Select(TheApp.TextOf));
 
+        await TapInMenu("About this app");
+        await app.Reach<AboutAppPage>();
+        await Shows("Status tracker");
         await TapInMenu("Legal information");
         await app.Reach<LegalInformationPage>();
         await TapInMenu("Settings");
@@ -249,6 +258,8 @@ public class AppTests : IAsyncLifetime
         await SignedIn();
         await app.Tap("Personal information");
         await app.Reach<PersonalInformationPage>();
+        await Shows("Personal information for Jane Rivera");
+        Assert.Contains(app.Texts, t => t.EndsWith("Springfield, IL 62704"));
 
         await Shows("Review");
         await app.Tap("Review");
