@@ -1,7 +1,7 @@
 // Stand-in for the Android device behind MAUI's Essentials and dispatching (MAUI's Android build): preferences and
 // secure storage (kept in memory for the run), network state (switched by the host or a test), device, app and
-// display facts, app folders (under the temp folder), the browser/launcher/dialer (the URIs asked to open are kept),
-// page dialogs (kept open until the run taps a button, as the user), the share sheet (requests kept), the file picker (the file the run names, as a user picking one), the device's
+// display facts, app folders (under the temp folder), the browser/launcher/dialer/maps (the URIs asked to open are kept),
+// page and Android alert dialogs (kept open until the run taps a button, as the user), the share sheet (requests kept), the file picker (the file the run names, as a user picking one), the device's
 // position (fixed, settable), runtime permissions (denied unless the run grants them, as a user tapping Allow) and
 // the UI thread (work runs inline on the calling thread; delayed work and timers on the thread pool).
 // Install() puts them behind MAUI's static classes through MAUI's own internal SetDefault/SetCurrent hooks; MAUI's
@@ -28,7 +28,7 @@ namespace GalraFen.Host
 		static readonly object sync = new object ();
 		static AndroidConnectivity connectivity;
 
-		// The URIs the app asked the device to open (browser, launcher, dialer, settings), in order.
+		// The URIs the app asked the device to open (browser, launcher, dialer, maps, settings), in order.
 		public static List<Uri> Opened { get; } = new List<Uri> ();
 
 		// The intents the app started activities with (no other app here answers them), in order.
@@ -109,10 +109,13 @@ namespace GalraFen.Host
 					Hook (typeof (Browser), "SetDefault", new AndroidLauncher ());
 					Hook (typeof (Launcher), "SetDefault", new AndroidLauncher ());
 					Hook (typeof (PhoneDialer), "SetDefault", new AndroidLauncher ());
+					Hook (typeof (Map), "SetDefault", new AndroidMap ());
 					Hook (typeof (Share), "SetDefault", new AndroidShare ());
 					Hook (typeof (FilePicker), "SetDefault", new AndroidFilePicker ());
 					Hook (typeof (Geolocation), "SetDefault", new AndroidGeolocation ());
 					AndroidPermissions.Install ();
+					Android.App.AlertDialog.Shown = d => Show (new DeviceDialog (d.Title, d.Message, d.ButtonTexts.Values.ToList (),
+						(button, _) => d.PerformButtonClick (d.ButtonTexts.First (b => b.Value == button).Key)));
 					var dispatcher = new AndroidDispatcher ();
 					DispatcherProvider.SetCurrent (new AndroidDispatcherProvider (dispatcher));
 					typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
@@ -322,6 +325,51 @@ namespace GalraFen.Host
 		public Task<bool> TryOpenAsync (Uri uri) => OpenAsync (uri);
 		public bool IsSupported => true;
 		public void Open (string number) => AndroidDevice.Open (new Uri ("tel:" + number));
+	}
+
+	// The maps app: Android's Map hands it a geo: URI (a place, named when the app names it), or a google.navigation:
+	// URI when directions are asked for; there is no maps app here, the URI is kept in Opened.
+	class AndroidMap : IMap
+	{
+		public Task OpenAsync (double latitude, double longitude, MapLaunchOptions options)
+		{
+			var lat = latitude.ToString (CultureInfo.InvariantCulture);
+			var lng = longitude.ToString (CultureInfo.InvariantCulture);
+			return Open (options, $"{lat},{lng}", $"geo:{lat},{lng}?q={lat},{lng}");
+		}
+
+		public Task OpenAsync (Placemark placemark, MapLaunchOptions options)
+		{
+			var address = Uri.EscapeDataString ($"{placemark.Thoroughfare} {placemark.Locality} {placemark.AdminArea} {placemark.PostalCode} {placemark.CountryName}");
+			return Open (options, address, $"geo:0,0?q={address}");
+		}
+
+		public async Task<bool> TryOpenAsync (double latitude, double longitude, MapLaunchOptions options)
+		{
+			await OpenAsync (latitude, longitude, options);
+			return true;
+		}
+
+		public async Task<bool> TryOpenAsync (Placemark placemark, MapLaunchOptions options)
+		{
+			await OpenAsync (placemark, options);
+			return true;
+		}
+
+		static Task Open (MapLaunchOptions options, string query, string place)
+		{
+			var mode = options?.NavigationMode switch {
+				NavigationMode.Bicycling => "&mode=b",
+				NavigationMode.Driving => "&mode=d",
+				NavigationMode.Walking => "&mode=w",
+				_ => null
+			};
+			if (options == null || options.NavigationMode == NavigationMode.None)
+				AndroidDevice.Open (new Uri (string.IsNullOrWhiteSpace (options?.Name) ? place : place + $"({Uri.EscapeDataString (options.Name)})"));
+			else
+				AndroidDevice.Open (new Uri ($"google.navigation:q={query}{mode}"));
+			return Task.CompletedTask;
+		}
 	}
 
 	// A dialog on the screen: its title, text and buttons; Tap answers it as the user does (a prompt with the text typed).
