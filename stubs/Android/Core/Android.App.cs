@@ -1,6 +1,7 @@
 // Stand-in for the Android.App members Core's platform code calls (Mono.Android): the alert dialog its alert
 // service builds. No screen here: the dialog keeps its title, message and buttons, and a button press
-// (PerformButtonClick, what a tap on it does) runs that button's handler and dismisses the dialog.
+// (PerformButtonClick, what a tap on it does) runs that button's handler and dismisses the dialog; a dialog shown is
+// handed to whoever listens (the device stand-in).
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -23,6 +24,15 @@ namespace Android.App
 		readonly Dictionary<DialogButtonType, EventHandler<DialogClickEventArgs>> buttons = new Dictionary<DialogButtonType, EventHandler<DialogClickEventArgs>> ();
 
 		protected AlertDialog (Context context) : base (context) { }
+
+		// Told of each dialog shown, as the screen shows it (the device stand-in lists it with its other dialogs).
+		internal static Action<AlertDialog> Shown;
+
+		public override void Show ()
+		{
+			base.Show ();
+			Shown?.Invoke (this);
+		}
 
 		public string Title { get; private set; }
 		public string Message { get; private set; }
