@@ -19,5 +19,7 @@ public partial class JourneyListItemDetailsPage : BaseModalView
     {
         // Must run first: it builds the XAML tree that the bindings and behaviors depend on.
         InitializeComponent();
+        // Each section lists its tasks as the code-built task cards.
+        Resources["JourneyTaskTemplate"] = new DataTemplate(LoadJourneyTaskTemplate);
     }
 }
