@@ -318,6 +318,18 @@ namespace GalraFen.Backend
                     session.Token = Guid.NewGuid().ToString("N");
                     _sessions[session.Token] = session;
                     return null;
+                case "store" when spec["by"] is JsonValue by:
+                    // With "by" the key holds one record per value of that body field: the body replaces the record with its value.
+                    if (session.Store[key] is not JsonArray kept)
+                    {
+                        session.Store[key] = kept = new JsonArray();
+                    }
+                    foreach (var old in kept.Where(x => Same(x?[(string)by], body?[(string)by])).ToList())
+                    {
+                        kept.Remove(old);
+                    }
+                    kept.Add(body?.DeepClone());
+                    return null;
                 case "store":
                     if (session.Store[key] is not JsonObject stored)
                     {
