@@ -52,7 +52,24 @@ public class CoreTests : IAsyncLifetime
 
         await app.Reach<JourneyAllItemListPage>();
         await Shows("Roll over a retirement account");
+
+        // A journey opens on its due date and sections, their tasks as the person has done them; a task ticked stays ticked.
+        await app.Tap("Open enrollment");
+        await app.Reach<JourneyListItemDetailsPage>();
+        await Shows("Due 11/15/2026");
+        await Shows("1 of 2 done");
+        await Shows("Check that your doctors are in network");
+        var choose = Tasks().Last();
+        Assert.False(choose.Checked);
+        await app.Run("UpdateTaskTappedEvent", choose);
+        Assert.True(await TheApp.Eventually(() => choose.Checked));
+        await app.Shell.GoToAsync("..");
+        await app.Tap("Open enrollment");
+        await app.Reach<JourneyListItemDetailsPage>();
+        Assert.True(await TheApp.Eventually(() => Tasks().Select(t => t.Checked).SequenceEqual([true, false, false, true])));
     }
+
+    IEnumerable<GalraFen.Core.Models.JourneyTask> Tasks() => app.Items("JourneySectionDetail").Cast<GalraFen.Core.Models.Section>().SelectMany(s => s.Tasks);
 
     [Fact]
     public async Task WellbeingCardListsThePillarsAndTheirPrograms()
@@ -81,6 +98,42 @@ public class CoreTests : IAsyncLifetime
 
         await app.Reach<EmptyFavouritesView>();
         await Shows("You have no favorite programs yet. Tap the heart on a program to add it.");
+    }
+
+    // A program marked with its heart is listed under Favorites.
+    [Fact]
+    public async Task AFavoriteProgramIsListedUnderFavorites()
+    {
+        await Open("Explore wellbeing");
+        await app.Reach<WellbeingPillarsListView>();
+        await Shows("Browse all programs");
+        await app.Tap("Browse all programs");
+        await app.Reach<ProgramsLandingView>();
+        await Shows("Physical");
+        await app.Tap("Physical");
+        await app.Reach<ProgramsListingView>();
+        await Shows("Step challenge");
+        await app.Run("WellbeingProgramsFavoriteTileCommand", app.Items("WellBeingPrograms").Single());
+        await app.Shell.GoToAsync("..");
+        await app.Reach<ProgramsLandingView>();
+
+        await Shows("Favorites (1)");
+        await app.Tap("Favorites (1)");
+
+        await app.Reach<ProgramsListingView>();
+        await Shows("Step challenge");
+    }
+
+    // The dashboard's mail icon opens the employer's message center in the web view page.
+    [Fact]
+    public async Task TheMailIconOpensTheMessagesInTheWebViewPage()
+    {
+        Assert.True(await TheApp.Eventually(() => app.Get<GalraFen.Core.Models.Link>("GMCLink") != null));
+
+        await app.Run("GmcCommand");
+
+        await app.Reach<MultiTabWebviewPage>();
+        Assert.True(await TheApp.Eventually(() => app.Items("WebviewControl").Any(w => ((GalraFen.Core.ViewModels.QuareNoViewModel)w).WebContentUrl == "https://benefits.acme-mfg.example/messages")));
     }
 
     // A public link shown in the app's web view opens the web view page the settings name.
@@ -112,6 +165,10 @@ public class CoreTests : IAsyncLifetime
         await app.Reach<YourNetworkProviderPage>();
         await Shows("Elena Morales, MD");
         await Shows("Hannah Lindqvist, DO");
+
+        // Directions hand the maps app the doctor's place.
+        await app.Tap("Get directions");
+        Assert.True(await TheApp.Eventually(() => AndroidDevice.Opened.Any(u => u.OriginalString == "geo:39.7817,-89.6501?q=39.7817,-89.6501(Elena%20Morales%2C%20MD)")), string.Join(", ", AndroidDevice.Opened));
     }
 
     [Fact]
@@ -124,6 +181,44 @@ public class CoreTests : IAsyncLifetime
         await app.Tap("Set up shared access");
 
         await app.Reach<PersonalInformationPage>();
+    }
+
+    // The third sign-in on the device brings the rating prompt (none before); "Rate it now" asks the store for a review.
+    [Fact]
+    public async Task TheThirdSignInAsksForARatingAndRateItNowAsksTheStore()
+    {
+        var store = (Plugin.StoreReview.StoreReviewImplementation)Plugin.StoreReview.CrossStoreReview.Current;
+        var asked = store.RequestCount;
+        for (var i = 0; i < 2; i++)
+        {
+            Assert.Null(app.Dialog);
+            await SignOutAndIn();
+        }
+
+        Assert.True(await TheApp.Eventually(() => app.Dialog?.Title == "Do you like this app?"), $"no rating prompt: {app.Dialog}");
+        app.Dialog.Tap("Rate it now");
+
+        Assert.True(await TheApp.Eventually(() => store.RequestCount == asked + 1));
+    }
+
+    // Signs out from the menu and in again on the password page.
+    async Task SignOutAndIn()
+    {
+        var row = app.Elements((Microsoft.Maui.Controls.Element)app.Shell.FlyoutContent).First(e => TheApp.TextOf(e) == "Sign out");
+        for (var e = row; e != null; e = e.Parent)
+            if ((e as Microsoft.Maui.Controls.View)?.GestureRecognizers.OfType<Microsoft.Maui.Controls.TapGestureRecognizer>().FirstOrDefault() is { Command: not null } tap)
+            {
+                tap.Command.Execute(tap.CommandParameter);
+                break;
+            }
+        await app.Reach<GalraFen.Auth.Views.PasswordPage>(20);
+        // The page takes a password once its sign-in texts have loaded.
+        Assert.True(await TheApp.Eventually(() => app.Get<object>("PreAuthWidgetDetails") != null));
+        app.Set("Password", "Welcome1!");
+        await app.Run("SignInCommand");
+        await app.Reach<DashboardPage>(30);
+        Assert.True(await TheApp.Eventually(() => app.Shell.CurrentState.Location.OriginalString.EndsWith("/CommonDashboardPage"), 15));
+        await Task.Delay(3000);
     }
 
     // With calendar access allowed and a calendar on the device, the reminder lands in that calendar.
