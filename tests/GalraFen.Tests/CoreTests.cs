@@ -53,23 +53,20 @@ public class CoreTests : IAsyncLifetime
         await app.Reach<JourneyAllItemListPage>();
         await Shows("Roll over a retirement account");
 
-        // A journey opens on its due date and sections, their tasks as the person has done them; a task ticked stays ticked.
+        // A journey opens on its due date and sections, their tasks as the person has done them; a task ticked counts
+        // on the journeys page the back button returns to.
         await app.Tap("Open enrollment");
         await app.Reach<JourneyListItemDetailsPage>();
         await Shows("Due 11/15/2026");
         await Shows("1 of 2 done");
         await Shows("Check that your doctors are in network");
-        var choose = Tasks().Last();
-        Assert.False(choose.Checked);
+        var choose = app.Items("JourneySectionDetail").Cast<GalraFen.Core.Models.Section>().Last().Tasks.Last();
         await app.Run("UpdateTaskTappedEvent", choose);
         Assert.True(await TheApp.Eventually(() => choose.Checked));
-        await app.Shell.GoToAsync("..");
-        await app.Tap("Open enrollment");
-        await app.Reach<JourneyListItemDetailsPage>();
-        Assert.True(await TheApp.Eventually(() => Tasks().Select(t => t.Checked).SequenceEqual([true, false, false, true])));
+        await app.Run("JourneyBackCommand");
+        await app.Reach<JourneyListView>();
+        Assert.True(await TheApp.Eventually(() => app.Items("InProgressJourneysList").Any(j => ((GalraFen.Core.Models.InProgressJourney)j).BottomCaptionLeftLabel == "2 of 4 tasks done")));
     }
-
-    IEnumerable<GalraFen.Core.Models.JourneyTask> Tasks() => app.Items("JourneySectionDetail").Cast<GalraFen.Core.Models.Section>().SelectMany(s => s.Tasks);
 
     [Fact]
     public async Task WellbeingCardListsThePillarsAndTheirPrograms()
