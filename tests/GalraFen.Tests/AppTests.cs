@@ -149,20 +149,6 @@ public class AppTests : IAsyncLifetime
         await app.Shell.GoToAsync("..");
     }
 
-    // Taps a row of the flyout menu.
-    async Task TapInMenu(string text)
-    {
-        var row = app.Elements((Element)app.Shell.FlyoutContent).FirstOrDefault(e => TheApp.TextOf(e) == text);
-        Assert.True(row != null, $"the menu shows no \"{text}\"");
-        for (Element e = row; e != null; e = e.Parent)
-            if ((e as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { Command: not null } tap)
-            {
-                tap.Command.Execute(tap.CommandParameter);
-                break;
-            }
-        await Task.Delay(300);
-    }
-
     // Each tab is a generic landing screen listing the user's plans of its module; a plan row opens the module's page.
     [Fact]
     public async Task EachTabListsTheUsersPlansAndARowOpensItsModulePage()
@@ -205,14 +191,14 @@ public class AppTests : IAsyncLifetime
         await SignedIn();
         Assert.Contains("Welcome, Jane", app.Elements((Element)app.Shell.FlyoutContent).Select(TheApp.TextOf));
 
-        await TapInMenu("About this app");
+        await app.TapInMenu("About this app");
         await app.Reach<AboutAppPage>();
         await Shows("Status tracker");
-        await TapInMenu("Legal information");
+        await app.TapInMenu("Legal information");
         await app.Reach<LegalInformationPage>();
-        await TapInMenu("Settings");
+        await app.TapInMenu("Settings");
         await app.Reach<GalraFen.Core.Views.ChangeLanguageSettingsView>();
-        await TapInMenu("Sign out");
+        await app.TapInMenu("Sign out");
 
         await app.Reach<PasswordPage>();
         Assert.False(GlobalSettings.Instance.UserAuthenticated);

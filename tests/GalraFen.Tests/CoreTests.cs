@@ -189,33 +189,14 @@ public class CoreTests : IAsyncLifetime
         for (var i = 0; i < 2; i++)
         {
             Assert.Null(app.Dialog);
-            await SignOutAndIn();
+            await app.TapInMenu("Sign out");
+            await app.EnterPassword("Welcome1!");
         }
 
         Assert.True(await TheApp.Eventually(() => app.Dialog?.Title == "Do you like this app?"), $"no rating prompt: {app.Dialog}");
         app.Dialog.Tap("Rate it now");
 
         Assert.True(await TheApp.Eventually(() => store.RequestCount == asked + 1));
-    }
-
-    // Signs out from the menu and in again on the password page.
-    async Task SignOutAndIn()
-    {
-        var row = app.Elements((Microsoft.Maui.Controls.Element)app.Shell.FlyoutContent).First(e => TheApp.TextOf(e) == "Sign out");
-        for (var e = row; e != null; e = e.Parent)
-            if ((e as Microsoft.Maui.Controls.View)?.GestureRecognizers.OfType<Microsoft.Maui.Controls.TapGestureRecognizer>().FirstOrDefault() is { Command: not null } tap)
-            {
-                tap.Command.Execute(tap.CommandParameter);
-                break;
-            }
-        await app.Reach<GalraFen.Auth.Views.PasswordPage>(20);
-        // The page takes a password once its sign-in texts have loaded.
-        Assert.True(await TheApp.Eventually(() => app.Get<object>("PreAuthWidgetDetails") != null));
-        app.Set("Password", "Welcome1!");
-        await app.Run("SignInCommand");
-        await app.Reach<DashboardPage>(30);
-        Assert.True(await TheApp.Eventually(() => app.Shell.CurrentState.Location.OriginalString.EndsWith("/CommonDashboardPage"), 15));
-        await Task.Delay(3000);
     }
 
     // With calendar access allowed and a calendar on the device, the reminder lands in that calendar.

@@ -219,6 +219,12 @@ public sealed class TheApp
         await Reach<UsernamePage>(20);
         await Type("User ID", userId);
         await Tap("Next");
+        await EnterPassword(password);
+    }
+
+    // On the password page: signs in and lands on the dashboard.
+    public async Task EnterPassword(string password)
+    {
         await Reach<PasswordPage>(20);
         Set("Password", password);
         await Tap("Sign in");
@@ -229,5 +235,19 @@ public sealed class TheApp
         var navigated = DateTime.Now;
         Shell.Navigated += (_, _) => navigated = DateTime.Now;
         await Eventually(() => DateTime.Now - navigated > TimeSpan.FromSeconds(3), 20);
+    }
+
+    // Taps a row of the flyout menu.
+    public async Task TapInMenu(string text)
+    {
+        var row = Elements((Element)Shell.FlyoutContent).FirstOrDefault(e => TextOf(e) == text);
+        Assert.True(row != null, $"the menu shows no \"{text}\"");
+        for (Element e = row; e != null; e = e.Parent)
+            if ((e as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is { Command: not null } tap)
+            {
+                tap.Command.Execute(tap.CommandParameter);
+                break;
+            }
+        await Task.Delay(300);
     }
 }
