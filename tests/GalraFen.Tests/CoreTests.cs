@@ -81,8 +81,9 @@ public class CoreTests : IAsyncLifetime
         await Shows("Step challenge");
     }
 
+    // All programs show the pillars and the empty favourites; a program marked with its heart is then listed under Favorites.
     [Fact]
-    public async Task AllProgramsShowThePillarsAndTheEmptyFavorites()
+    public async Task AllProgramsShowThePillarsAndTheFavorites()
     {
         await Open("Explore wellbeing");
         await app.Reach<WellbeingPillarsListView>();
@@ -95,18 +96,8 @@ public class CoreTests : IAsyncLifetime
 
         await app.Reach<EmptyFavouritesView>();
         await Shows("You have no favorite programs yet. Tap the heart on a program to add it.");
-    }
-
-    // A program marked with its heart is listed under Favorites.
-    [Fact]
-    public async Task AFavoriteProgramIsListedUnderFavorites()
-    {
-        await Open("Explore wellbeing");
-        await app.Reach<WellbeingPillarsListView>();
-        await Shows("Browse all programs");
-        await app.Tap("Browse all programs");
+        await app.Shell.GoToAsync("..");
         await app.Reach<ProgramsLandingView>();
-        await Shows("Physical");
         await app.Tap("Physical");
         await app.Reach<ProgramsListingView>();
         await Shows("Step challenge");
@@ -114,7 +105,6 @@ public class CoreTests : IAsyncLifetime
         await app.Shell.GoToAsync("..");
         await app.Reach<ProgramsLandingView>();
 
-        await Shows("Favorites (1)");
         await app.Tap("Favorites (1)");
 
         await app.Reach<ProgramsListingView>();
