@@ -42,8 +42,6 @@ public class AppTests : IAsyncLifetime
         return await landed.Task.WaitAsync(TimeSpan.FromSeconds(10));
     }
 
-    static Task<bool> Eventually(Func<bool> done) => TheApp.Eventually(done);
-
     static Task<bool> AtSignIn(Shell shell) => TheApp.Eventually(() => shell.CurrentPage is WelcomePageView, 30);
 
     [Fact]
@@ -91,7 +89,7 @@ public class AppTests : IAsyncLifetime
 
         AndroidDevice.SetOnline(false);
 
-        Assert.True(await Eventually(() => shell.CurrentPage is NoNetworkPage && !GlobalSettings.Instance.UserAuthenticated));
+        Assert.True(await TheApp.Eventually(() => shell.CurrentPage is NoNetworkPage && !GlobalSettings.Instance.UserAuthenticated));
     }
 
     // A link opened while the app runs reaches MainActivity as a new intent.
@@ -108,7 +106,7 @@ public class AppTests : IAsyncLifetime
     {
         await OpenLink("10001", "https://saml.portal.example/sso?clientId=10001&PageCd=HOME");
 
-        Assert.True(await Eventually(() => GlobalSettings.Instance.UniversalDeepLinkId == "HOME"));
+        Assert.True(await TheApp.Eventually(() => GlobalSettings.Instance.UniversalDeepLinkId == "HOME"));
         Assert.True(GlobalSettings.Instance.IsUniversalLinkLaunch);
         Assert.False(GlobalSettings.Instance.IsUniversalLinkClientMismatching);
     }
@@ -118,7 +116,7 @@ public class AppTests : IAsyncLifetime
     {
         await OpenLink("10002", "https://saml.portal.example/sso?clientId=10001&PageCd=HOME");
 
-        Assert.True(await Eventually(() => GlobalSettings.Instance.IsUniversalLinkClientMismatching));
+        Assert.True(await TheApp.Eventually(() => GlobalSettings.Instance.IsUniversalLinkClientMismatching));
         // The question comes up a second later (Android); no one confirms it here, so the page is not kept.
         await Task.Delay(1500);
         Assert.Null(GlobalSettings.Instance.UniversalDeepLinkId);
@@ -135,7 +133,7 @@ public class AppTests : IAsyncLifetime
     }
 
     // (The page may still be adding what it shows while its texts are read: such a read counts as not yet.)
-    async Task Shows(string text) => Assert.True(await Eventually(() => { try { return app.Texts.Contains(text); } catch (InvalidOperationException) { return false; } }),
+    async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => { try { return app.Texts.Contains(text); } catch (InvalidOperationException) { return false; } }),
         $"\"{text}\" not on {app.Current?.GetType().Name}");
 
     // Taps what shows the text and waits for the page it opens (and the texts it should show); back to where it was.
@@ -243,7 +241,7 @@ public class AppTests : IAsyncLifetime
         await Shows("Review");
         await app.Tap("Review");
 
-        Assert.True(await Eventually(() => AndroidDevice.Opened.Any(u => u.OriginalString == "tel:(800) 555-0101")), string.Join(", ", AndroidDevice.Opened));
+        Assert.True(await TheApp.Eventually(() => AndroidDevice.Opened.Any(u => u.OriginalString == "tel:(800) 555-0101")), string.Join(", ", AndroidDevice.Opened));
     }
 }
 
