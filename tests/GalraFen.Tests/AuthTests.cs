@@ -32,16 +32,6 @@ public class AuthTests : IAsyncLifetime
         return Task.Delay(1000);
     }
 
-    async Task Password(string userId, string password)
-    {
-        await app.Reach<UsernamePage>(20);
-        await app.Type("User ID", userId);
-        await app.Tap("Next");
-        await app.Reach<PasswordPage>(20);
-        app.Set("Password", password);
-        await app.Tap("Sign in");
-    }
-
     // The dialog the app shows, once it shows one.
     async Task<DeviceDialog> Shown()
     {
@@ -66,12 +56,14 @@ public class AuthTests : IAsyncLifetime
         await app.Tap("Next");
         Assert.Contains("Enter your user ID.", app.Texts);
 
-        await Password("mchen", "not-the-password");
+        await app.EnterUserId("mchen");
+        await app.EnterPassword("not-the-password", lands: false);
         await app.Reach<UsernamePage>(20);
         var alert = await Shown();
         Assert.Equal("The user ID or password is not correct.", alert.Message);
         alert.Tap("Try again");
-        await Password("mchen", "Welcome2!");
+        await app.EnterUserId("mchen");
+        await app.EnterPassword("Welcome2!", lands: false);
 
         await app.Reach<DashboardPage>(30);
     }
@@ -80,7 +72,8 @@ public class AuthTests : IAsyncLifetime
     public async Task AUserMarkedForAOneTimeCodeEntersTheCodeFromTheBackendsLog()
     {
         await app.ChooseEmployer("Acme Logistics");
-        await Password("tnguyen", "Welcome4!");
+        await app.EnterUserId("tnguyen");
+        await app.EnterPassword("Welcome4!", lands: false);
         await app.Reach<TextMeCodePage>(20);
         await app.Tap("Text •••-•••-7788");
         await app.Reach<EnterOtpPage>(20);
@@ -160,14 +153,16 @@ public class AuthTests : IAsyncLifetime
         await app.Tap("Bluewater People Services user ID");
         for (var i = 0; i < 5; i++)
         {
-            await Password("pshah", "wrong" + i);
+            await app.EnterUserId("pshah");
+            await app.EnterPassword("wrong" + i, lands: false);
             await app.Reach<UsernamePage>(20);
             var alert = await Shown();
             Assert.Equal(i < 4 ? "Sign-in failed" : "Password locked", alert.Title);
             alert.Tap(alert.Buttons[0]);
         }
 
-        await Password("pshah", "Welcome3!");
+        await app.EnterUserId("pshah");
+        await app.EnterPassword("Welcome3!", lands: false);
 
         await app.Reach<UsernamePage>(20);
         Assert.Equal("Password locked", (await Shown()).Title);

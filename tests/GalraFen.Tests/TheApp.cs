@@ -216,18 +216,26 @@ public sealed class TheApp
     public async Task SignIn(string employer = "Acme Manufacturing", string userId = "jrivera", string password = "Welcome1!")
     {
         await ChooseEmployer(employer);
-        await Reach<UsernamePage>(20);
-        await Type("User ID", userId);
-        await Tap("Next");
+        await EnterUserId(userId);
         await EnterPassword(password);
     }
 
-    // On the password page: signs in and lands on the dashboard.
-    public async Task EnterPassword(string password)
+    // On the user ID page: enters the user ID and goes on to the next page.
+    public async Task EnterUserId(string userId)
+    {
+        await Reach<UsernamePage>(20);
+        await Type("User ID", userId);
+        await Tap("Next");
+    }
+
+    // On the password page: signs in and, unless told it won't (a wrong password, a one-time code to come), lands on the dashboard.
+    public async Task EnterPassword(string password, bool lands = true)
     {
         await Reach<PasswordPage>(20);
         Set("Password", password);
         await Tap("Sign in");
+        if (!lands)
+            return;
         await Reach<DashboardPage>(30);
         // The dashboard page is made (the first tab) before the shell has gone to it; a tap before then is undone.
         Assert.True(await Eventually(() => Shell.CurrentState.Location.OriginalString.EndsWith("/CommonDashboardPage"), 15));
