@@ -32,28 +32,16 @@ public class AppTests : IAsyncLifetime
         return app.Shell;
     }
 
-    // The first page the start shows.
-    static async Task<Page> Landing(Shell shell)
-    {
-        var landed = new TaskCompletionSource<Page>();
-        shell.Navigated += (_, _) => landed.TrySetResult(shell.CurrentPage);
-        if (shell.CurrentPage != null)
-            landed.TrySetResult(shell.CurrentPage);
-        return await landed.Task.WaitAsync(TimeSpan.FromSeconds(10));
-    }
-
-    static Task<bool> AtSignIn(Shell shell) => TheApp.Eventually(() => shell.CurrentPage is WelcomePageView, 30);
-
     [Fact]
     public async Task StartRegistersEveryModuleAndLandsOnAuthInitializePageOnline()
     {
-        var shell = Start();
+        Start();
 
-        Assert.IsType<InitializePage>(await Landing(shell));
+        await app.Reach<InitializePage>(10);
         var routes = MauiApplication.Current.Services.GetServices<ViewRegistration>().Select(r => r.Name).ToHashSet();
         Assert.Subset(routes, new HashSet<string> { Pages.NoNetworkPage, Pages.CoreModule.SingleTabWebView, Pages.AuthModule.ClientSearchView,
             Pages.HMModule.FindADoctorView, Pages.WMModule.RetirementPlanDetailView, Pages.TORVEMEXModule.PlanDetailsView, Pages.CoreModule.TALREVEXPage });
-        Assert.True(await AtSignIn(shell));
+        await app.Reach<WelcomePageView>(30);
     }
 
     // Typing into a sign-in field runs the field's animations, which find the window's animation manager.
@@ -84,7 +72,7 @@ public class AppTests : IAsyncLifetime
     public async Task ASignedInUserLosingTheNetworkIsSignedOutOntoNoNetworkPage()
     {
         var shell = Start();
-        Assert.True(await AtSignIn(shell));
+        await app.Reach<WelcomePageView>(30);
         GlobalSettings.Instance.UserAuthenticated = true;
 
         AndroidDevice.SetOnline(false);
@@ -95,7 +83,8 @@ public class AppTests : IAsyncLifetime
     // A link opened while the app runs reaches MainActivity as a new intent.
     async Task OpenLink(string storedClient, string url)
     {
-        Assert.True(await AtSignIn(Start()));
+        Start();
+        await app.Reach<WelcomePageView>(30);
         await SecureStorage.Default.SetAsync("app_client", storedClient);
 
         AndroidDevice.Deliver(app.Activity, new Intent(Intent.ActionView) { Data = Android.Net.Uri.Parse(url) });
@@ -132,9 +121,7 @@ public class AppTests : IAsyncLifetime
         return app;
     }
 
-    // (The page may still be adding what it shows while its texts are read: such a read counts as not yet.)
-    async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => { try { return app.Texts.Contains(text); } catch (InvalidOperationException) { return false; } }),
-        $"\"{text}\" not on {app.Current?.GetType().Name}");
+    async Task Shows(string text) => Assert.True(await TheApp.Eventually(() => app.Texts.Contains(text)), $"\"{text}\" not on {app.Current?.GetType().Name}");
 
     // Taps what shows the text and waits for the page it opens (and the texts it should show); back to where it was.
     async Task Opens<T>(string text, params string[] texts) where T : Page

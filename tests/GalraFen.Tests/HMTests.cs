@@ -22,10 +22,8 @@ public class HMTests
         return app;
     }
 
-    // The page may still be adding views while its texts are read (then they are read again).
     static async Task Shows(TheApp app, params string[] texts) =>
-        Assert.True(await TheApp.Eventually(() => { try { return texts.All(app.Texts.ToList().Contains); } catch (InvalidOperationException) { return false; } }),
-            $"{app.Current?.GetType().Name} shows {string.Join(" | ", app.Texts)}");
+        Assert.True(await TheApp.Eventually(() => texts.All(app.Texts.ToList().Contains)), $"{app.Current?.GetType().Name} shows {string.Join(" | ", app.Texts)}");
 
     static object Item(TheApp app, string list, string property, string value) =>
         app.Items(list).FirstOrDefault(x => (string)x.GetType().GetProperty(property).GetValue(x) == value);
