@@ -87,7 +87,8 @@ public class WMTests
             app.Items("TracketrList").Cast<TrackerStep>().Select(s => s.TrackerStepStatusSpeechTextData.Split(Environment.NewLine)[0]));
     }
 
-    // The pension page and its monthly estimate leave their loading skeleton for the data they load.
+    // The pension page and its monthly estimate leave their loading skeleton for the data they load; the estimate's
+    // donut has the plan's slice, its monthly amount in its colour.
     [Fact]
     public async Task ThePensionShowsThePlanAndItsMonthlyEstimate()
     {
@@ -100,6 +101,8 @@ public class WMTests
         await app.Tap("Monthly estimate");
         await app.Reach<MonthlyEstimateView>();
         await Shows(app, "Estimated monthly payment", "$1,240.00", "Acme Pension Plan");
+        var slice = app.Get<MonthlyEstimate>("TermData").Payment[0].DonutChartList.Single();
+        Assert.Equal((1240, "#2E8B57"), (slice.LegendValue, slice.LegendColor));
 
         await app.Tap("Assumptions");
         await app.Reach<AssumptionView>();
