@@ -51,7 +51,7 @@ public class TORVEMEXTests : IAsyncLifetime
     }
 
     // The account's activity from its plan details: the statuses and dates picked on the filter page keep only what
-    // matches, the claims link asks the backend for claims only, and an activity opens its details.
+    // matches, the claims link asks the backend for claims only, and an activity opens its details (dated MM/dd/yyyy).
     [Fact]
     public async Task ActivityFiltersByStatusDatesAndTypeAndOpensDetails()
     {
@@ -86,6 +86,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<ActivityDetailsView>();
         await Shows("Health Savings Account");
         await Shows("$42.10");
+        await Shows("03/14/2025");
 
         await OpenPlan("Health Savings Account");
         await app.Tap("View your claims");
@@ -150,6 +151,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<ActivityDetailsView>();
         await Shows("Lakeview Eye Care");
         await Shows("Annual exam, glasses not included");
+        await Shows(DateTime.Now.ToString("MM/dd/yyyy"));
     }
 
     // The HSA amount page, from the plan details' insight through the eligibility question.
