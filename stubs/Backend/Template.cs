@@ -7,8 +7,9 @@
 // "$take" page through what is kept, "$item" is
 // the template for each item; with "$key" the items make an object, each under the text of $key. "$with" binds one value (an expr, or a template's result) for its "$item". "$if" picks "$then" or
 // "$else". "$as" names the bound value (default "item").
-// expr: a|b (first that is set), a=b (true when equal), a+b (lists joined), 'text', true, 12, or
-// a path such as person.plans[id=path].name; "count" gives a list's length; expr:MM/dd/yyyy writes a date in that form.
+// expr: a|b (first that is set), a=b (true when equal), a+b (lists joined), a/b (a number divided by
+// another), 'text', true, 12, or a path such as person.plans[id=path].name; "count" gives a list's
+// length; expr:MM/dd/yyyy writes a date in that form, expr:0.00 a number.
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 
@@ -106,6 +107,10 @@ namespace GalraFen.Backend
             if (format.Count == 2)
             {
                 var value = Eval(format[0], vars);
+                if (decimal.TryParse(Text(value), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var number))
+                {
+                    return JsonValue.Create(number.ToString(format[1], System.Globalization.CultureInfo.InvariantCulture));
+                }
                 return DateTime.TryParse(Text(value), System.Globalization.CultureInfo.InvariantCulture, out var date) ? JsonValue.Create(date.ToString(format[1], System.Globalization.CultureInfo.InvariantCulture)) : value;
             }
             foreach (var alternative in Split(expr, '|'))
@@ -131,7 +136,7 @@ namespace GalraFen.Backend
 
         static JsonNode Join(string expr, IDictionary<string, JsonNode> vars)
         {
-            var parts = Split(expr, '+').Select(x => Path(x.Trim(), vars)).ToList();
+            var parts = Split(expr, '+').Select(x => Divide(x.Trim(), vars)).ToList();
             if (parts.Count == 1)
             {
                 return parts[0];
@@ -141,6 +146,17 @@ namespace GalraFen.Backend
                 return new JsonArray(parts.Where(x => x != null).SelectMany(x => x.AsArray()).Select(x => x?.DeepClone()).ToArray());
             }
             return JsonValue.Create(string.Concat(parts.Select(Text)));
+        }
+
+        static JsonNode Divide(string expr, IDictionary<string, JsonNode> vars)
+        {
+            var parts = Split(expr, '/').Select(x => Path(x.Trim(), vars)).ToList();
+            if (parts.Count == 1)
+            {
+                return parts[0];
+            }
+            var numbers = parts.Select(x => decimal.TryParse(Text(x), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var n) ? n : (decimal?)null).ToList();
+            return numbers.Any(x => x == null) ? null : JsonValue.Create(numbers.Skip(1).Aggregate(numbers[0].Value, (a, b) => a / b.Value));
         }
 
         static JsonNode Path(string expr, IDictionary<string, JsonNode> vars)

@@ -160,6 +160,9 @@ public class TORVEMEXTests : IAsyncLifetime
         await OpenPlan("Health Savings Account");
         await app.Tap("Change your contribution");
         await app.Reach<HSAEligibilityView>();
+        // As a user reads the question: the amount page, made on the way here, checks its starting amount 2 s later,
+        // and that check stops the next amount page's if it comes after that page is made (they share one timer).
+        await Task.Delay(2500);
         await app.Tap("I'm covered by a high-deductible health plan.");
         await app.Tap("Continue");
         await app.Reach<HSAContributionEnterView>();
@@ -168,8 +171,8 @@ public class TORVEMEXTests : IAsyncLifetime
     }
 
     // The HSA contribution change: an amount over the plan's limit refused with the app's message, one within it
-    // declined at the terms (asked first) leaves the annual election, then through the terms and the review to its
-    // confirmation; the plan details then show the new annual election.
+    // declined at the terms (asked first) leaves the annual election, then through the terms and the review (the
+    // amount per paycheck) to its confirmation; the plan details then show the new annual election.
     [Fact]
     public async Task HsaContributionChangeWithinTheLimitIsConfirmedAndOneOverItRefused()
     {
@@ -180,6 +183,8 @@ public class TORVEMEXTests : IAsyncLifetime
         Assert.IsType<HSAContributionEnterView>(app.Current);
 
         amount.Text = "3000";
+        // 3000 a year over jrivera's 26 biweekly paychecks, once the page has checked the amount.
+        await Shows("$115.38");
         await app.Tap("Continue");
         await app.Reach<HSATermsnConditionsView>();
         await app.Tap("Decline");
@@ -189,6 +194,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await Shows("$2400");
 
         (await HsaAmount()).Text = "3000";
+        await Shows("$115.38");
         await app.Tap("Continue");
         await app.Reach<HSATermsnConditionsView>();
         await app.Tap("I agree to the HSA terms and conditions.");
@@ -197,6 +203,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<HSAContributionReviewDetailsView>();
         await Shows("Review your change");
         await Shows("New annual contribution");
+        await Shows("$115.38  per paycheck");
         await app.Tap("Submit");
         await app.Reach<HSAContributionSuccessView>();
         await Shows("Your contribution is updated");
