@@ -138,6 +138,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Tap("Save note");
         await app.Reach<ReviewClaimView>();
         await Shows("Annual exam, glasses not included");
+        var submitted = DateTime.Now.ToString("MM/dd/yyyy");
         await app.Tap("Submit claim");
 
         await app.Reach<ClaimSubmissionView>();
@@ -151,7 +152,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Reach<ActivityDetailsView>();
         await Shows("Lakeview Eye Care");
         await Shows("Annual exam, glasses not included");
-        await Shows(DateTime.Now.ToString("MM/dd/yyyy"));
+        await Shows(submitted);
     }
 
     // The HSA amount page, from the plan details' insight through the eligibility question.
