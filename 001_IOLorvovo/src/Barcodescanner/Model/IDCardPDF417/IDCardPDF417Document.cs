@@ -21,7 +21,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.IDCardPDF417 {
 			get {
 				// Exposes the Java Parcelable creator, which Android uses to rebuild this document
 				// from a Parcel. The value is read from the static field on each access.
-				return global::Java.Lang.Object.GetObject<global::Android.OS.IParcelableCreator> (_members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.IParcelableCreator> (_members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
