@@ -25,7 +25,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 				// The Java constant is wrapped in a managed peer. Its ownership flag says the
 				// returned reference is handed over to that peer, so the caller must not release
 				// it.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("Accident.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("Accident.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 			get {
 				// The same pattern as Accident. Only the field name in the lookup string differs,
 				// and it must equal the name given to Register above.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("AssignedToAccidentInsuranceDoctor.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("AssignedToAccidentInsuranceDoctor.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 			get {
 				// The same pattern as Accident. Keep the Register name and the lookup string in
 				// step when renaming.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("BirthDate.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("BirthDate.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 			get {
 				// The same pattern as Accident. The descriptor after the dot names this enum's own
 				// Java class.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("ChildNeedsCareFrom.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("ChildNeedsCareFrom.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 			get {
 				// The same pattern as Accident. The From and Until constants are separate Java
 				// fields, each with its own lookup string.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("ChildNeedsCareUntil.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("ChildNeedsCareUntil.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -75,7 +75,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 			get {
 				// The same pattern as Accident. The field name is used exactly as the Java side
 				// spells it.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("Diagnose.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("Diagnose.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType DiagnosedOn {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("DiagnosedOn.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("DiagnosedOn.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType DoctorNumber {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("DoctorNumber.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("DoctorNumber.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType DocumentDate {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("DocumentDate.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("DocumentDate.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType FirstName {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("FirstName.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("FirstName.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType HealthInsuranceNumber {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("HealthInsuranceNumber.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("HealthInsuranceNumber.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 			get {
 				// The same pattern as Accident. It pairs with IncapableOfWorkUntil, which is read
 				// from its own field.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("IncapableOfWorkSince.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("IncapableOfWorkSince.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType IncapableOfWorkUntil {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("IncapableOfWorkUntil.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("IncapableOfWorkUntil.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType InitialCertificate {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("InitialCertificate.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("InitialCertificate.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -157,7 +157,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType InsuredPersonNumber {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("InsuredPersonNumber.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("InsuredPersonNumber.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType LastName {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("LastName.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("LastName.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType PlaceOfOperationNumber {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("PlaceOfOperationNumber.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("PlaceOfOperationNumber.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType RenewedCertificate {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("RenewedCertificate.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("RenewedCertificate.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType RequiresCare {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("RequiresCare.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("RequiresCare.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 		public static global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType Status {
 			get {
 				// The same pattern as Accident.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("Status.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("Status.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace IO.Lorvovo.Barcodescanner.Model.MedicalCertificate {
 				// The same pattern as Accident. It is the last constant listed. Adding a Java
 				// constant needs a matching property here before .NET code can name it directly,
 				// though Values still returns every constant.
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("WorkAccident.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferGlobalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Barcodescanner.Model.MedicalCertificate.MedicalCertificateDocumentFieldType> (_members.StaticFields.GetObjectValue ("WorkAccident.Lio/lorvovo/barcodescanner/model/MedicalCertificate/MedicalCertificateDocumentFieldType;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
