@@ -164,7 +164,7 @@ namespace IxroDex.MAUI.Droid
 
 		internal void SetPolygon(System.Collections.Generic.IEnumerable<PointF> androidPolygon)
 		{
-			polygon = androidPolygon.Select(pt => new Microsoft.Maui.Graphics.Point(pt.X, pt.Y)).ToArray();
+			polygon = androidPolygon?.Select(pt => new Microsoft.Maui.Graphics.Point(pt.X, pt.Y)).ToArray() ?? System.Array.Empty<Point>();
 			NotifyPropertyChanged(nameof(Polygon));
 		}
 
