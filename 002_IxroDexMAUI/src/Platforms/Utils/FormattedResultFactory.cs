@@ -125,12 +125,11 @@ namespace IxroDex.MAUI.Platforms.Utils
             }
             else if (barcodeDocumentFormat is SwissQRDocument swissQrDocument)
             {
-                // The version is stored as the name of its runtime type, not as the version value
-                // itself.
+                // The version value is passed on as text.
                 return new SharedFormats.SwissQRDocument
                 (
                   swissQrDocument.ParsedSuccessful,
-                  swissQrDocument.Version?.GetType()?.ToString(),
+                  swissQrDocument.Version?.ToString(),
                   FormattedResultCollectionsConverter.ConvertSwissQRDocumentFields(
                       swissQrDocument.Fields as JavaList)
                 );
