@@ -55,6 +55,8 @@ public partial class App : Application
 
                 Application.Current.Dispatcher.Dispatch(async () =>
                 {
+                    try
+                    {
                             using (CancellationTokenSource cancelSrc = new CancellationTokenSource())
                             {
                                 string OkText = GlobalSettings.Instance.sessionTimeOutAlertMsg.InActiveLogoutMsg ?? string.Empty;
@@ -63,8 +65,7 @@ public partial class App : Application
                                 string logoutAlertMsg = GlobalSettings.Instance.sessionTimeOutAlertMsg.LogoutAlertMsg;
                                 string logoutMinutes = GlobalSettings.Instance.sessionTimeOutAlertMsg.LogoutMinutes;
                                 // Throws a FormatException if LogoutMinutes is not numeric. The
-                                // outer catch only wraps the Dispatch call, so this runs inside
-                                // the dispatched lambda, outside that catch.
+                                // catch at the end of the dispatched lambda logs it.
                                 double MinutesToAdd = double.Parse(logoutMinutes);
 
                                 string extID = GlobalSettings.Instance.sessionTimeOutAlertMsg.ExtendSessionButtonMsg;
@@ -151,6 +152,11 @@ public partial class App : Application
                                     return;
                                 }
                             }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogUtil.Instance.Error(_loggerName, ex);
+                    }
                     });
             }
         }
@@ -392,8 +398,15 @@ public partial class App : Application
             {
                 Application.Current.Dispatcher.Dispatch(async () =>
                 {
-                    IAuthenticationServices _authenticationServices = serviceProvider.GetService<IAuthenticationServices>();
-                    await _authenticationServices.TransmitSessionKeepAlive();
+                    try
+                    {
+                        IAuthenticationServices _authenticationServices = serviceProvider.GetService<IAuthenticationServices>();
+                        await _authenticationServices.TransmitSessionKeepAlive();
+                    }
+                    catch (Exception keepAliveEx)
+                    {
+                        LogUtil.Instance.Error(_loggerName, keepAliveEx);
+                    }
                 });
             }
             catch (Exception ex)
