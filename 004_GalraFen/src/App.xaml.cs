@@ -375,7 +375,7 @@ namespace GalraFen
                         PushNotificationActionHandling(payload, title ?? "", body ?? "", "background");
                     }
                 }
-                else if (!payload.PushSource.Equals("auth"))
+                else if (!"auth".Equals(payload.PushSource))
                 {
                     if (GlobalSettings.Instance.UserAuthenticated)
                     {
@@ -486,7 +486,7 @@ namespace GalraFen
                             HypeNotificationMethod(payloadData, title, body);
                         }
                     }
-                    else if (!payload.PushSource.Equals("auth"))
+                    else if (!"auth".Equals(payload.PushSource))
                     {
                         HypeNotificationMethod(payloadData, title, body);
                     }
