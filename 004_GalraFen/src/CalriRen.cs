@@ -20,15 +20,15 @@ public class CalriRen : WebViewHandler
         platformWebView.Settings.JavaScriptEnabled = true;
         platformWebView.Settings.DomStorageEnabled = true;
         platformWebView.Settings.AllowFileAccess = true;
-        platformWebView.Settings.AllowFileAccessFromFileURLs = true;
-        platformWebView.Settings.AllowUniversalAccessFromFileURLs = true;
+        platformWebView.Settings.AllowFileAccessFromFileURLs = false;
+        platformWebView.Settings.AllowUniversalAccessFromFileURLs = false;
         platformWebView.Settings.AllowContentAccess = true;
         platformWebView.Settings.SetAppCacheEnabled(false);
         platformWebView.SetOnTouchListener(new TouchListner());
         platformWebView.Settings.SetGeolocationEnabled(true);
         platformWebView.Settings.SetSupportMultipleWindows(false);
         platformWebView.Settings.JavaScriptCanOpenWindowsAutomatically = true;
-        platformWebView.Settings.MixedContentMode = MixedContentHandling.AlwaysAllow;
+        platformWebView.Settings.MixedContentMode = MixedContentHandling.NeverAllow;
         
         platformWebView.ImportantForAccessibility = Android.Views.ImportantForAccessibility.Yes;
         
