@@ -86,7 +86,7 @@ namespace GalraFen
                                 GlobalSettings.Instance.IsWebAuthNotificationLaunch = true;
                                 
                             }
-                            else if (!payload.PushSource.Equals("auth"))
+                            else if (!"auth".Equals(payload.PushSource))
                             {
                                 GlobalSettings.Instance.IsHypeNotificationLaunch = true;
                             }
@@ -168,7 +168,7 @@ namespace GalraFen
                             GlobalSettings.Instance.IsWebAuthNotificationLaunch = true;
                            
                         }
-                        else if (!payload.PushSource.Equals("auth"))
+                        else if (!"auth".Equals(payload.PushSource))
                         {
                             GlobalSettings.Instance.IsHypeNotificationLaunch = true;
                         }
