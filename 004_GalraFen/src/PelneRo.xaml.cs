@@ -61,7 +61,7 @@ namespace GalraFen
 
 		#region utilities
 
-		private static void OnFooterTabsChanged(BindableObject bindable, object oldValue, object newValue)
+		private static async void OnFooterTabsChanged(BindableObject bindable, object oldValue, object newValue)
 		{
 			if (newValue != null && newValue != oldValue)
 			{
@@ -74,10 +74,14 @@ namespace GalraFen
 						tabBar.Items.Clear();
 						foreach (var item in collection)
 						{
-							// Blocks on the async resolve with .Result, so each tab's page is
-							// created and its view model initialized synchronously, in footer
-							// order, before the next tab is added.
-							var content = tabBar.ResolveContent(item).Result;
+							// Awaits the async resolve, so each tab's page is created and its
+							// view model initialized in footer order, before the next tab is added.
+							var content = await tabBar.ResolveContent(item);
+							// A newer collection has replaced this one while awaiting; it rebuilds the tabs.
+							if (!ReferenceEquals(tabBar.FooterTabs, collection))
+							{
+								return;
+							}
 							// A footer whose page fails to resolve or initialize yields null and
 							// is left out, so the bar can hold fewer tabs than the collection.
 							if(content != null)
