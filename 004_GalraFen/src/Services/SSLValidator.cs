@@ -48,11 +48,12 @@ namespace GalraFen.Services
             // Use the default validation if the host is not expected to validate SSL Pinning
             try
             {
-                // Pinning applies only when sender.ToString() equals ZuulHostName exactly. Any
+                // Pinning applies only when the request's host (or a sender that is the host name
+                // itself, as Android's hostname verifier passes) equals ZuulHostName exactly. Any
                 // other sender, or an exception during the comparison, falls back to the default
                 // policy check.
                 if (!EnvironmentSettings.Instance.ZuulHostName
-                    .Equals(sender?.ToString() ?? ""))
+                    .Equals((sender as HttpWebRequest)?.RequestUri?.Host ?? sender?.ToString() ?? ""))
                     return sslPolicyErrors == SslPolicyErrors.None;
             }
             catch (Exception)
