@@ -154,15 +154,22 @@ namespace GalraFen.ViewModels
         /// </summary>
         private async void GetApplicationInfo()
         {
-            var appInfo = await _storeInfo.GetAppInfo(Microsoft.Maui.ApplicationModel.AppInfo.Current.PackageName);
+            try
+            {
+                var appInfo = await _storeInfo.GetAppInfo(Microsoft.Maui.ApplicationModel.AppInfo.Current.PackageName);
 
-            if (DeviceInfo.Current.Platform == DevicePlatform.iOS)
-            {
-                await Microsoft.Maui.ApplicationModel.Browser.OpenAsync(appInfo.StoreUrl, BrowserLaunchMode.External).ConfigureAwait(false);
+                if (DeviceInfo.Current.Platform == DevicePlatform.iOS)
+                {
+                    await Microsoft.Maui.ApplicationModel.Browser.OpenAsync(appInfo.StoreUrl, BrowserLaunchMode.External).ConfigureAwait(false);
+                }
+                else
+                {
+                    await _storeInfo.OpenAppInStore(Microsoft.Maui.ApplicationModel.AppInfo.Current.PackageName);
+                }
             }
-            else
+            catch (Exception e)
             {
-                await _storeInfo.OpenAppInStore(Microsoft.Maui.ApplicationModel.AppInfo.Current.PackageName);
+                LogUtil.Instance.Error(LoggerName, "App Upgrade Lable click" + e?.StackTrace);
             }
         }
 
