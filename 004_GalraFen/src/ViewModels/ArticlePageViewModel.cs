@@ -347,8 +347,8 @@ namespace GalraFen.ViewModels
             FetchPageDataLayoutState = LayoutState.Loading;
 
             promoresponse = await _commonService.GetPromoData(_promoUrl, overrideCache, pageName).ConfigureAwait(true);
-            // A null response counts as an error; a response with null Promotions only updates the
-            // title fields.
+            // A null response counts as an error; a response with null Promotions is treated as
+            // empty.
             if (promoresponse != null)
             {
                 ThrivePageName = promoresponse?.ThrivePageName;
@@ -356,7 +356,7 @@ namespace GalraFen.ViewModels
                 IsErrorUI = false;
 
                 //Setting banners
-                if (promoresponse?.Promotions != null && promoresponse?.Promotions?.Length == 0)
+                if (promoresponse?.Promotions == null || promoresponse?.Promotions?.Length == 0)
                 {
                     FetchPageDataLayoutState = LayoutState.Empty;
                 }
