@@ -372,17 +372,17 @@ namespace GalraFen.ViewModels
                 if (webUrlParameter && !string.IsNullOrWhiteSpace(val))
                 {
                     WebURL = val;
-                    // Only WebURL is moved from http to https. The web view below is built from
-                    // the value as it was passed in.
+                    // WebURL is moved from http to https. The web view below is built from
+                    // WebURL after that change.
                     if (WebURL.StartsWith("http://", StringComparison.CurrentCultureIgnoreCase))
                     {
                         WebURL = WebURL.Replace("http://", "https://");
                     }
 
                     var id = CommonUtil.CreateGuid();
-                    var viewModel = new QuareNoViewModel(_navigationService, MidevoUserDialog, new Uri(val))
+                    var viewModel = new QuareNoViewModel(_navigationService, MidevoUserDialog, new Uri(WebURL))
                     {
-                        WebContentUrl = val,
+                        WebContentUrl = WebURL,
                         UniqueId = id,
                         IsMainPage = true,
                         IsTabbedPage = false,
@@ -442,7 +442,7 @@ namespace GalraFen.ViewModels
             // data is fetched.
             if (GlobalSettings.Instance.CorporateCredentialsAuthenticationIDP.Equals("OKTA"))
             {
-                await _storageService.AddOrUpdateSecureStorage("app_credential_type", "corporate").ConfigureAwait(false);
+                await _storageService.AddOrUpdateSecureStorage("app_credential_type", "corporate").ConfigureAwait(true);
             }
 
             FetchPageDataLayoutState = LayoutState.Loading;
@@ -683,7 +683,7 @@ namespace GalraFen.ViewModels
             var hasLimitLoginReached = PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen?.HasLimitLoginReached;
             // When the login limit has been reached, the user is sent to the limit users screen
             // instead of any sign-in link.
-            if (hasLimitLoginReached.Value)
+            if (hasLimitLoginReached == true)
             {
                 UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Pre-Auth Content ScreenSignIn button tapped", "Authentication: Auth Limit users Screen");
                 await RouteToLimitUsersScreen(Pages.AuthOptionsPage);
