@@ -199,7 +199,7 @@ public class CustomAppSettingsPageViewModel : AuthViewModelBase
     /// <summary>
     /// This reloads every switch from the stores each time the page appears. Edits left unsaved
     /// before leaving the page are therefore replaced by the stored values on return. LanId and
-    /// LanPassword are not refilled here.
+    /// LanPassword are refilled here as well.
     /// </summary>
     public override void OnAppearing()
     {
@@ -218,6 +218,8 @@ public class CustomAppSettingsPageViewModel : AuthViewModelBase
         WiremockEnable = DeveloperSettings.Instance.WiremockEnabled;
         GlobalSessionID = DeveloperSettings.Instance.GlobalSessionID;
         AuthPopupEnabled = DeveloperSettings.Instance.DebugPopupEnabled;
+        LanId = DeveloperSettings.Instance.LanID;
+        LanPassword = DeveloperSettings.Instance.LanPassword;
         // All values come from in-memory settings synchronously, so there is no loading state to
         // show.
         FetchPageDataLayoutState = LayoutState.None;
