@@ -537,7 +537,7 @@ namespace GalraFen.ViewModels
                         LinkTarget target = default;
                         // The pending deep-link URL is passed to the convert-link endpoint to
                         // learn how the link should open.
-                        Uri convertLinkUri = CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ConvertLinkEndpoint + "?linkUrl=" + GlobalSettings.Instance.DeepLinkUrl);
+                        Uri convertLinkUri = CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ConvertLinkEndpoint + "?linkUrl=" + Uri.EscapeDataString(GlobalSettings.Instance.DeepLinkUrl ?? string.Empty));
                         var response = await _coreService.GetConvertLink(convertLinkUri).ConfigureAwait(true);
                         if (response != null)
                         {
@@ -649,7 +649,7 @@ namespace GalraFen.ViewModels
                 ShortcutsLayoutState = LayoutState.Loading;
                 var endpointUrls = await CoreUtility.Instance.getEndpointUrls();
                 var apiEndPointUrls = endpointUrls;
-                string refreshApsUri = apiEndPointUrls.CommonUrls.RefreshSessionForPerson;
+                string refreshApsUri = apiEndPointUrls?.CommonUrls?.RefreshSessionForPerson;
                 // Promos and data cards reload in the continuation, so they run after the
                 // session-token refresh attempt whether it succeeds or not.
                 await Task.Run(async () =>
@@ -660,8 +660,15 @@ namespace GalraFen.ViewModels
                     }
                 }).ContinueWith(async (task) =>
                 {
-                    await UpdatePromo(overrideCache: true);
-                    await AddDataCardControls(true);
+                    try
+                    {
+                        await UpdatePromo(overrideCache: true);
+                        await AddDataCardControls(true);
+                    }
+                    catch (Exception e)
+                    {
+                        LogUtil.Instance.Error(LoggerName, e, "UpdatePromo");
+                    }
                     // The IRA flag is cleared only after the refresh, so OnAppearing keeps
                     // skipping its own load until then. The other screen flags are raised so their
                     // screens refresh too.
@@ -672,7 +679,7 @@ namespace GalraFen.ViewModels
                     // Runs with callAPI false. It reloads components only when the launch or
                     // deep-link state calls for it.
                     DashboardAPICalls();
-                });
+                }, TaskScheduler.FromCurrentSynchronizationContext()).Unwrap();
             }
 
             // After the init-widget call is refreshed, only promos reload, bypassing the cache.
@@ -1035,7 +1042,7 @@ namespace GalraFen.ViewModels
         private async void ViewAllRecommendationsTapped()
         {
             // PromoHeader is set only by UpdatePromo, so this expects promos to have loaded first.
-            if (PromoHeader.Link != null)
+            if (PromoHeader?.Link != null)
             {
                 AdditionalInfo addInfo = LogSettings.Instance.AdditionalInfo;
                 addInfo.Container = Constants.Tokens.Link + Constants.Tokens.Hyphen + addInfo.PageName;
