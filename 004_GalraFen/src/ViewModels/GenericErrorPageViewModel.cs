@@ -42,7 +42,7 @@ namespace GalraFen.ViewModels
         public async override void Initialize(INavigationParameters parameters)
         {
             base.Initialize(parameters);
-            var systemDownPopupErrorMessage =await CoreUtility.Instance.getSystemMaintenanceErrorMessage(true).ConfigureAwait(false);
+            var systemDownPopupErrorMessage =await CoreUtility.Instance.getSystemMaintenanceErrorMessage(true).ConfigureAwait(true);
             SystemDownPopupErrorMessage = systemDownPopupErrorMessage;
             IsButtonDisplay = false;
             // The retry button is shown only while maintenance is flagged active at the time the
