@@ -518,7 +518,7 @@ namespace GalraFen.ViewModels
                 }
                 // Notifies subscribers, including this page's IsAllApisFailed handler registered
                 // in OnAppearing, that the landing call has completed. It is published on both the
-                // null and the success path, but not when an exception is thrown.
+                // null and the success path, and again from the catch block on an exception.
                 PubSubManager.Instance.Publisher<EVENT_VALIDATE_PAGE_API_STATUS>();
                 #endregion
             }
@@ -528,6 +528,9 @@ namespace GalraFen.ViewModels
                 IsApiFailed = true;
                 IsLandingBusy = false;
                 FetchCardLayoutState = LayoutState.Error;
+                PageHeaderLayoutState = LayoutState.Error;
+                BannerFetchPageDataLayoutState = LayoutState.Error;
+                PubSubManager.Instance.Publisher<EVENT_VALIDATE_PAGE_API_STATUS>();
             }
             finally
             {
@@ -618,6 +621,7 @@ namespace GalraFen.ViewModels
             }
             catch (Exception ex)
             {
+                CommonUtil.HideLoading();
                 LogUtil.Instance.Error(LoggerName, "OnFaqHyperLinkSelect - Failed." + ex.StackTrace);
             }
 
