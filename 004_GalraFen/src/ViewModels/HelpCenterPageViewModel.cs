@@ -236,7 +236,7 @@ namespace GalraFen.ViewModels
 
 					// When the mobile assistant is enabled, the card's own link is ignored and the
 					// global assistant URL opens in a single-tab web view.
-					if (HelpCenterData.MobileAskLisaEnabled)
+					if (HelpCenterData?.MobileAskLisaEnabled == true)
 					{
 						AnalyticsModel analyticsModel = new AnalyticsModel
 						{
