@@ -355,10 +355,10 @@ namespace GalraFen.ViewModels
                     }
 
                     // The empty screen is added only when all three lists are missing and
-                    // shared-access data is present; the data still loads and the layout still
+                    // shared-access data is absent; the data still loads and the layout still
                     // becomes Loaded.
                     if (personalInfoResponse.Addresses == null && personalInfoResponse.Emails == null && personalInfoResponse.Phones == null
-                        && personalInfoResponse.SharedAccessCardInfo != null)
+                        && personalInfoResponse.SharedAccessCardInfo == null)
                     {
                         await showEmptyScreenInfo();
                     }
