@@ -110,9 +110,9 @@ namespace GalraFen.ViewModels
             try
             {
                 FetchPageDataLayoutState = Core.Enumeration.LayoutState.Loading;
-                // The URL is built only once; a missing base URL still produces a string such as
-                // "?MyPage", so it is not rebuilt on later calls.
-                if (string.IsNullOrWhiteSpace(_slcUrl))
+                // The URL is built only once; one built without a base URL, such as "?MyPage",
+                // is rebuilt on the next call.
+                if (string.IsNullOrWhiteSpace(_slcUrl) || _slcUrl.StartsWith("?"))
                 {
                     apiEndPoints = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                     _slcUrl = apiEndPoints?.CommonUrls?.SmallLinkCardUrl + "?" + pageName;
@@ -141,7 +141,7 @@ namespace GalraFen.ViewModels
                 // Keep at the end
                 if (_hasCustomSLCFlow)
                 {
-                    if (string.IsNullOrWhiteSpace(_customSlcUrl))
+                    if (string.IsNullOrWhiteSpace(_customSlcUrl) || _customSlcUrl.StartsWith("?"))
                     {
                         _customSlcUrl = apiEndPoints?.CommonUrls?.CustomSmallLinkCardUrl + "?" + pageName;
                     }
