@@ -148,8 +148,11 @@ namespace GalraFen.ViewModels
 
                 var response = await _statustrackerService.GetStatusTrackerData(CommonUtil.GetUri(statustrackerUrl)).ConfigureAwait(true);
                 statustrackerData = response;
-                // A null response leaves both layout states at Page_Loading with no error shown,
-                // since only an exception switches to the error state.
+                // A null response switches the page content to the error state, as an exception does.
+                if (statustrackerData == null)
+                {
+                    FetchPageDataLayoutState = LayoutState.Error;
+                }
                 if (statustrackerData != null)
                 {
                     PageHeaderText = statustrackerData.TitleText;
