@@ -263,9 +263,11 @@ namespace GalraFen.ViewModels
                     // semicolon-separated list.
                     lineageTestCfgConcatCfg = string.Concat(TestCfgList.Select(o => o.LineageTestCfg));
                 }
-                // This assignment overwrites the value built from TestCfgList, so the edited rows
-                // never reach the request.
-                lineageTestCfgConcatCfg = "19968_1.0=@#HB;19968_09754_1.0=@#HB;";
+                else
+                {
+                    // Without a TestCfgList the fixed value is sent.
+                    lineageTestCfgConcatCfg = "19968_1.0=@#HB;19968_09754_1.0=@#HB;";
+                }
                 // Create a dictionary of your variables
                 var transmitTestData = new Dictionary<string, string>
 {
