@@ -26,6 +26,7 @@ public partial class DashboardPage : ContentPage
     private readonly IThemeService _themeService;
     private bool _isDataLoaded = false;
     private bool _isNotificationReceived = false;
+    private bool _isCardListLoaded = false;
 
     private DashboardPage Dashboard;
     private MidevoScrollView scrollView;
@@ -192,6 +193,11 @@ public partial class DashboardPage : ContentPage
 
             _isDataLoaded = true;
 
+            if (_isCardListLoaded)
+            {
+                SetNotificationInfo();
+            }
+
             // Resets the tab scroll state before any scroll event has been handled.
             TabSelectedMessageCommand.Default.DoScrolled(0, 0);
 
@@ -288,6 +294,7 @@ public partial class DashboardPage : ContentPage
     {
         // Loaded can fire before OnAppearing; notification handling waits until the first
         // appearance has set the loaded flag.
+        _isCardListLoaded = true;
         if (_isDataLoaded)
         {
             SetNotificationInfo();
