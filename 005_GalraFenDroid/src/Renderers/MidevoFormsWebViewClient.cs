@@ -303,9 +303,10 @@ namespace GalraFen.Droid.Renderers
             {
                 timer.Stop();
                 _pageLoadingTimer.Stop();
-                if (midevoVM != null)
+                var vm = midevoVM;
+                if (vm != null)
                 {
-                    midevoVM.FetchPageDataLayoutState = LayoutState.None;
+                    Device.BeginInvokeOnMainThread(() => vm.FetchPageDataLayoutState = LayoutState.None);
                 }
                 // System.Timers.Timer raises Elapsed on a thread-pool thread, so the message is
                 // posted to the main thread.
