@@ -72,7 +72,7 @@ namespace GalraFen.Droid.Services
                     chain1.ChainPolicy.ExtraStore.Add(certificateChain1[i]);
                 }
 
-                cert1 = certificateChain1[certificateChain1.Length - 1];
+                cert1 = certificateChain1[0];
 
                 chain1.ChainPolicy.RevocationFlag =
                     System.Security.Cryptography.X509Certificates.X509RevocationFlag.EntireChain;
@@ -87,6 +87,10 @@ namespace GalraFen.Droid.Services
                     errors = System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors;
                     LogUtil.Instance.Error(_loggerName, "verifyServerCertificate - Building certificates chain failed.");
                     return false;
+                }
+
+                if (!defaultHostnameVerifier.Verify(hostname, session)){
+                    errors |= System.Net.Security.SslPolicyErrors.RemoteCertificateNameMismatch;
                 }
 
                 return System.Net.ServicePointManager.ServerCertificateValidationCallback(hostname, cert1, chain1, errors);
