@@ -125,6 +125,7 @@ namespace GalraFen.Droid.Services
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(_loggerName, ex, "CustomAndroidClientHandler Failed");
+                throw;
             }
         }
 
