@@ -62,7 +62,7 @@ namespace GalraFen.Droid.Services
             var rejectionthrowable = reject.JavaCast<AuthenticationError>();
             CustomAuthenticationError customAuthenticationError = new CustomAuthenticationError();
             customAuthenticationError.Message = rejectionthrowable.Message;
-            customAuthenticationError.JsonData = rejectionthrowable.Data.ToString();
+            customAuthenticationError.JsonData = rejectionthrowable.Data?.ToString();
             customAuthenticationError.LocalizedMessage = rejectionthrowable.LocalizedMessage;
             customAuthenticationError.ErrorCode = GeneralConversion.getAuthError(rejectionthrowable.ErrorCode);
             _action.Invoke(false, customAuthenticationError);
@@ -137,7 +137,7 @@ namespace GalraFen.Droid.Services
             var rejectionthrowable = reject.JavaCast<AuthenticationError>();
             CustomAuthenticationError customAuthenticationError = new CustomAuthenticationError();
             customAuthenticationError.Message = rejectionthrowable.Message;
-            customAuthenticationError.JsonData = rejectionthrowable.Data.ToString();
+            customAuthenticationError.JsonData = rejectionthrowable.Data?.ToString();
             customAuthenticationError.ErrorCode = GeneralConversion.getAuthError(rejectionthrowable.ErrorCode);
             _action.Invoke(false, customAuthenticationError);
         }
@@ -463,7 +463,7 @@ namespace GalraFen.Droid.Services
         }
 
         /// <summary>
-        /// A non-blank "PASSWORD_KEY" in the client context is submitted at once without showing a
+        /// A non-blank "PASSWORD_KEY" in the client context is submitted once without showing a
         /// screen, and retryLeft is set to -1. Otherwise the shared screen is asked for input.
         /// </summary>
         public PromiseFuture PromiseInput()
@@ -475,7 +475,7 @@ namespace GalraFen.Droid.Services
                 if (valuePass != null)
                 {
                     var password = (string)valuePass;
-                    if (!string.IsNullOrWhiteSpace(password))
+                    if (!string.IsNullOrWhiteSpace(password) && retryLeft >= 0)
                     {
                         if (!promiseFuture.IsDone)
                         {
