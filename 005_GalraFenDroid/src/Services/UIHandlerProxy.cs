@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 using AndroidX.Biometric;
 using GalraFen.Core;
@@ -228,10 +229,10 @@ namespace GalraFen.Droid.Services{
                     CustomValidationError.errorDescription = text;
                     CustomValidationError.buttonLabelfirst = buttonText.ToString();
                     
-                    CustomValidationReason reason = JsonConvert.DeserializeObject<CustomValidationReason>(jsonData.Get("reason").ToString());
-                    if (reason.data != null)
+                    CustomValidationReason reason = jsonData != null && jsonData.Has("reason") ? JsonConvert.DeserializeObject<CustomValidationReason>(jsonData.Get("reason").ToString()) : null;
+                    if (reason?.data != null)
                     {
-                        CustomValidationError.errorCode = reason.data.error[0];
+                        CustomValidationError.errorCode = reason.data.error?.FirstOrDefault();
                     }else{
                         CustomValidationError.errorCode = null;
                     }
@@ -248,9 +249,9 @@ namespace GalraFen.Droid.Services{
                             CustomValidationError.errorCode = "otpLocked";
                         }
 
-                    }else if (jsonObject["reason"]["data"] != null && jsonObject["reason"]["data"]["userInactiveData"] != null){
-                        if (jsonObject["reason"]["data"]["userInactiveData"]["data"]["subjectType"].ToString().ToLower().Equals("guid")){
-                            CustomValidationError.errorCode = jsonObject["reason"]["data"]["userInactiveData"]["data"]["messageId"].ToString();
+                    }else if (jsonObject["reason"]?["data"] != null && jsonObject["reason"]["data"]["userInactiveData"] != null){
+                        if (jsonObject["reason"]["data"]["userInactiveData"]["data"]?["subjectType"]?.ToString().ToLower().Equals("guid") == true){
+                            CustomValidationError.errorCode = jsonObject["reason"]["data"]["userInactiveData"]["data"]["messageId"]?.ToString();
                         }
                     }
                 }
@@ -265,6 +266,10 @@ namespace GalraFen.Droid.Services{
                 CustomValidationError.errorHeader = null;
                 CustomValidationError.errorDescription = null;
                 CustomValidationError.buttonLabelfirst = null;
+                if (!promise_future.IsDone)
+                {
+                    promise_future.Complete(ConfirmationInput.Create(Java.Lang.Integer.ValueOf(-1)));
+                }
             }
             
             return promise_future;
