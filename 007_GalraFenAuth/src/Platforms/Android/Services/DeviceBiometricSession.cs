@@ -156,9 +156,20 @@ namespace GalraFen.Auth.Platforms.Android.Services
             string defaultRecoveryOption = defaultRecovery.JavaCast<AuthenticationErrorRecovery>().Name();
             int retriesLeft = 0;
             bool locked = false;
-            // JObject.Parse throws if the error data is null or not a JSON object, so this path
-            // needs SDK errors that carry JSON data.
-            JObject obj = Newtonsoft.Json.Linq.JObject.Parse((string)customAuthenticationError.JsonData);
+            // Error data that is missing or not a JSON object leaves obj null, which counts as no
+            // retries and not locked.
+            JObject obj = null;
+            if (!string.IsNullOrEmpty((string)customAuthenticationError.JsonData))
+            {
+                try
+                {
+                    obj = Newtonsoft.Json.Linq.JObject.Parse((string)customAuthenticationError.JsonData);
+                }
+                catch (Newtonsoft.Json.JsonReaderException)
+                {
+                    obj = null;
+                }
+            }
             if (obj != null)
             {
                 // TryParse leaves the value at zero or false when the field does not parse, so a
