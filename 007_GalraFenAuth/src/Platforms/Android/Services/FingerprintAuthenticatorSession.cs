@@ -158,8 +158,16 @@ namespace GalraFen.Auth.Platforms.Android.Services
             customAuthenticationError.Message = jError.Message;
             int retriesLeft = 0;
             bool locked = false;
-            // Parse throws when the error data is null or not a JSON object.
-            JObject obj = JObject.Parse((string)customAuthenticationError.JsonData);
+            // Error data that is missing or not a JSON object leaves obj null.
+            JObject obj = null;
+            try
+            {
+                obj = JObject.Parse((string)customAuthenticationError.JsonData);
+            }
+            catch (System.Exception)
+            {
+                obj = null;
+            }
             if (obj != null)
             {
                 if (obj["retries_left"] != null)
