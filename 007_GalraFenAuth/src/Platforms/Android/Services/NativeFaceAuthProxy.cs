@@ -127,8 +127,9 @@ namespace GalraFen.Auth.Platforms.Android.Services
             string defaultRecoveryOption = defaultRecovery.JavaCast<AuthenticationErrorRecovery>().Name();
             int retriesLeft = 0;
             bool locked = false;
-            // Parse throws when the error data is null or not a JSON object.
-            var obj = Newtonsoft.Json.Linq.JObject.Parse((string)customAuthenticationError.JsonData);
+            // Error data that is null or not a JSON object leaves obj null.
+            Newtonsoft.Json.Linq.JObject obj = null;
+            try { obj = Newtonsoft.Json.Linq.JObject.Parse((string)customAuthenticationError.JsonData); } catch (System.Exception) { }
             if (obj != null)
             {
                 // A field that does not parse leaves zero retries and not locked.
