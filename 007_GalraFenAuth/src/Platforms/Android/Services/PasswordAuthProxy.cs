@@ -66,9 +66,9 @@ namespace GalraFen.Auth.Platforms.Android.Services
 		}
 
 		/// <summary>
-		/// If the client context carries a non-blank "PASSWORD_KEY", that value is submitted at
-		/// once and no screen is shown. In every other case the password screen is opened with this
-		/// future.
+		/// If the client context carries a non-blank "PASSWORD_KEY" and it has not been submitted
+		/// yet, that value is submitted at once and no screen is shown. In every other case the
+		/// password screen is opened with this future.
 		/// </summary>
 		public PromiseFuture PromiseInput()
 		{
@@ -79,7 +79,7 @@ namespace GalraFen.Auth.Platforms.Android.Services
 				if (passwordKeyValue != null)
 				{
 					string password = (string)passwordKeyValue;
-					if (!string.IsNullOrWhiteSpace(password))
+					if (!string.IsNullOrWhiteSpace(password) && retryLeft >= 0)
 					{
 						if (!_pfPassword.IsDone)
 						{
