@@ -172,14 +172,14 @@ namespace GalraFen.Auth.Platforms.Android.Services
 
 		public void logout(Action<bool, object> handler)
 		{
-			// An exception while starting logout is swallowed, and in that case the handler is
-			// never called.
+			// An exception while starting logout is reported to the handler as a failure.
 			try
 			{
 				TransmitSDK.Instance.Logout().AddListener(new PromiseFutureBoolean(handler, "Logout "));
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				handler(false, ex);
 			}
 		}
 
