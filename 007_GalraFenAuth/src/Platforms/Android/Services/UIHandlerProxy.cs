@@ -246,14 +246,14 @@ namespace GalraFen.Auth.Platforms.Android.Services
                             CustomValidationError.errorCode = "otpLocked";
                         }
                     }
-                    else if (parsedObject["reason"]["data"] != null && parsedObject["reason"]["data"]["userInactiveData"] != null && parsedObject["reason"]["data"]["userInactiveData"]["data"]["subjectType"].ToString().ToLower().Equals("guid"))
+                    else if (parsedObject["reason"]?["data"] != null && parsedObject["reason"]["data"]["userInactiveData"] != null && parsedObject["reason"]["data"]["userInactiveData"]["data"]?["subjectType"]?.ToString().ToLower().Equals("guid") == true)
                     {
                         CustomValidationError.errorCode = parsedObject["reason"]["data"]["userInactiveData"]["data"]["messageId"].ToString();
                     }
                 }
 
-                // In the catch path this line is never reached, so the promise is returned still
-                // pending.
+                // In the catch path this line is never reached, so the catch completes the
+                // promise itself.
                 if (promise != null && !promise.IsDone)
                 {
                     promise.Complete(ConfirmationInput.Create(Integer.ValueOf(-1)));
@@ -267,6 +267,10 @@ namespace GalraFen.Auth.Platforms.Android.Services
                 CustomValidationError.errorHeader = null;
                 CustomValidationError.errorDescription = null;
                 CustomValidationError.buttonLabelfirst = null;
+                if (promise != null && !promise.IsDone)
+                {
+                    promise.Complete(ConfirmationInput.Create(Integer.ValueOf(-1)));
+                }
             }
             return promise;
         }
@@ -424,7 +428,7 @@ namespace GalraFen.Auth.Platforms.Android.Services
                  authenticatorChosen.EqualsIgnoreCase("FACEID_CHOSEN") ||
                  authenticatorChosen.EqualsIgnoreCase("BIOMETRIC_CHOSEN")))
             {
-                // If no password option exists, the promise is never completed here.
+                // If no password option exists, the selection is aborted.
                 foreach (var authenticatorOption in options)
                 {
                     if (authenticatorOption.Authenticator.Type.Name().Equals(AuthenticatorType.Password.Name()))
@@ -435,6 +439,10 @@ namespace GalraFen.Auth.Platforms.Android.Services
                         }
                         clientContext["AUTHENTICATOR_CHOSEN"] = "PASSWORD_CHOSEN";
                     }
+                }
+                if (toReturn != null && !toReturn.IsDone)
+                {
+                    toReturn.Complete(AuthenticatorSelectionResult.CreateAbortRequest());
                 }
             }
             else
@@ -476,8 +484,8 @@ namespace GalraFen.Auth.Platforms.Android.Services
                     }
                 }
 
-                // Password must be available too, so it remains as fallback; without it nothing is
-                // selected and the promise stays pending.
+                // Password must be available too, so it remains as fallback; without it the
+                // selection is aborted.
                 if (passwordChosen != null)
                 {
                     // Preference order is fingerprint, then FaceID/Face, then device biometrics,
@@ -523,14 +531,23 @@ namespace GalraFen.Auth.Platforms.Android.Services
                         getUIHandler()?.AuthenticatorSelected(false);
                     }
                 }
+                else if (toReturn != null && !toReturn.IsDone)
+                {
+                    toReturn.Complete(AuthenticatorSelectionResult.CreateAbortRequest());
+                }
             }
             return toReturn;
         }
 
         public PromiseFuture? SelectAuthenticatorFallbackAction(IList<AuthenticatorFallbackAction>? validOptions, IAuthenticatorDescription? fallbackAuth, IUIAuthenticatorSession? session, IPolicyAction? actionContext, IDictionary<string, Object>? clientContext)
         {
-            // Calls itself with the same arguments and never returns a result.
-            return SelectAuthenticatorFallbackAction(validOptions!, fallbackAuth!, session!, actionContext!, clientContext!);
+            // Answers with the first valid option the SDK offers.
+            var promise = new PromiseFuture();
+            if (validOptions != null && validOptions.Count > 0)
+            {
+                promise.Complete(validOptions[0]);
+            }
+            return promise;
         }
 
         public Boolean ShouldIncludeDisabledAuthenticatorsInMenu(IPolicyAction? p0, IDictionary<string, Object>? p1)
