@@ -676,9 +676,9 @@ namespace GalraFen.Auth.Services
                 LogUtil.Instance.Debug(_loggerName, "Currently logged in clientID=============" + GlobalSettings.Instance.ClientId);
 
                 var userInSession = GlobalSettings.Instance.UserName;
-                // This overwrites the logged-in username with the client id from the push. The
-                // comparison below therefore checks the full push user id against that client id.
-                userInSession = clientId;
+                // The SDK user key is "username~clientId", so the logged-in user is put in that
+                // form. The comparison below checks the full push user id against it.
+                userInSession = userInSession + "~" + GlobalSettings.Instance.ClientId;
 
                 LogUtil.Instance.Debug(_loggerName, "Currently logged in userInSession=============" + userInSession);
                 _transmitSdk.SetUiHandler(new CustomUIHandlerAuth(sessionCtx));
