@@ -52,7 +52,7 @@ namespace GalraFen.Auth.Transmit
 
         /// <summary>
         /// Reads approvalId, pushUserId, pushClientId and uiMode from the client context; a missing
-        /// key leaves the field null, and the direct casts throw if a value is not a string.
+        /// key leaves the field null (uiMode keeps "POPUP"), and the direct casts throw if a value is not a string.
         /// </summary>
         public ApprovalSession(string userName, IDictionary<object, object> clientContext) : base(clientContext)
         {
@@ -71,7 +71,7 @@ namespace GalraFen.Auth.Transmit
 
             object _uiModeContext;
             clientContext.TryGetValue("uiMode", out _uiModeContext);
-            _uiMode = (string)_uiModeContext;
+            _uiMode = (string)_uiModeContext ?? _uiMode;
 
             LogUtil.Instance.Debug(_loggerName, "ApprovalId in constructor of ApprovalSession: " + (string) approvalId, toSendToUsageLogging: false);
             LogUtil.Instance.Debug(_loggerName, "PushUserName in constructor of ApprovalSession: " + (string)pushUserId, toSendToUsageLogging: false);
@@ -151,7 +151,7 @@ namespace GalraFen.Auth.Transmit
                 if (WebBiometricModel != null)
                 {
                     // Any uiMode other than "FULL", including a differently cased value, falls
-                    // through to the popup. A null uiMode throws here and ends up in the catch.
+                    // through to the popup. A missing uiMode keeps the popup default.
                     if (_uiMode.Equals("FULL"))
                     {
                         //--########################################### NAVIGATE TO WEBBIOMETRIC FULL UI MODE ###########################################--//
