@@ -157,6 +157,10 @@ namespace GalraFen.Auth.Transmit
                 defaultRecoveryOption = "Fail";
                 handler(defaultRecoveryOption, failedFuture);
             }
+            else
+            {
+                handler(defaultRecoveryOption, failedFuture);
+            }
         }
 
         /// <summary>
