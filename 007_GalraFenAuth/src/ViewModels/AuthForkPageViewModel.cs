@@ -1016,9 +1016,9 @@ namespace GalraFen.Auth.ViewModels
         {
             if (PreAuthWidgetDetails != null)
             {
-                // As in MultiLinkLogin, the cast throws if the limit flag is missing; this method
-                // has no catch around it.
-                if ((bool)PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen?.HasLimitLoginReached)
+                // A missing limit flag is treated as not reached; this method has no catch
+                // around it.
+                if (PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen?.HasLimitLoginReached == true)
                 {
                     UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Authentication: Credentials Fork ScreenBiometric button tapped", "Authentication: Auth Limit users Screen");
                     await RouteToLimitUsersScreen(Pages.AuthModule.ForkView);
