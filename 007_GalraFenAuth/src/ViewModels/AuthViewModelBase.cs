@@ -143,7 +143,7 @@ namespace GalraFen.Auth.ViewModels
         /// Takes the success result of any of the three policies and forwards it to the
         /// data-loading page. Exactly one of isAuth, isBind and isCorporateCredentials is expected
         /// to be true. If two were true, the duplicate Dictionary.Add would throw, the catch below
-        /// would log it, and the user would never navigate on.
+        /// would log it, and the user would be sent back through the login failure path.
         /// </summary>
         async Task TransmitAuthSuccessProcess(string userName, string userType, PreAuthWidgetModel? preAuthWidgetDetails, object message, bool isAuth, bool isBind, bool isCorporateCredentials, bool isCallAttemptedFromForkPage = false)
         {
@@ -153,12 +153,12 @@ namespace GalraFen.Auth.ViewModels
 
                 if (!string.IsNullOrEmpty(GlobalSettings.Instance.JsonAction))
                 {
-                    // This assumes that a non-empty JsonAction always carries UserData.ActiveData.
-                    // If it does not, the null-forgiving access throws, and the whole success path
-                    // ends in the catch without navigation.
+                    // The last login time is stored only when JsonAction carries
+                    // UserData.ActiveData, for example not for an inactive user.
                     JsonActionModel? customActionObject =
                     JsonConvert.DeserializeObject<JsonActionModel>(GlobalSettings.Instance.JsonAction);
-                    await _storageService.AddOrUpdateSecureStorage("LastLoginDateTime", customActionObject!.UserData!.ActiveData.LastLogin).ConfigureAwait(true);
+                    if (customActionObject?.UserData?.ActiveData is not null)
+                        await _storageService.AddOrUpdateSecureStorage("LastLoginDateTime", customActionObject.UserData.ActiveData.LastLogin).ConfigureAwait(true);
                 }
 
                 FetchPageDataLayoutState = LayoutState.Loading;
@@ -168,8 +168,8 @@ namespace GalraFen.Auth.ViewModels
                 if (page is not null && page is NavigationPage)
                     ((page as NavigationPage)!.CurrentPage.BindingContext as ViewModelBase)!.FetchPageDataLayoutState = LayoutState.Loading;
 
-                // The active-session flag is raised before any parsing below, so it stays true
-                // even if a later step throws.
+                // The active-session flag is raised before any parsing below. The catch lowers it
+                // again if a later step throws.
                 GlobalSettings.Instance.HasActiveTransmitSession = true;
 
                 SetIsClientSkippingBiometric();
@@ -256,8 +256,8 @@ namespace GalraFen.Auth.ViewModels
                     customParams.Add("authentication_method", "");
                     customParams.Add("authentication_type", "Employer Credentials");
 
-                    // Corporate logins start with a blank identity. If JsonAction lacks a user,
-                    // empty strings go forward after the error dialog.
+                    // Corporate logins start with a blank identity. If JsonAction lacks a user, the
+                    // login stops after the error dialog.
                     userName = string.Empty;
                     userType = string.Empty;
 
@@ -265,10 +265,9 @@ namespace GalraFen.Auth.ViewModels
                     {
                         LogUtil.Instance.Debug(LoggerName, "JsonAction returned from annonymous policy", false, "App_Debug");
                         JsonActionModel? transmititemplateModel = JsonConvert.DeserializeObject<JsonActionModel>(GlobalSettings.Instance.JsonAction);
-                        // The UserData.ActiveData path is dereferenced without null checks. A
-                        // payload without it throws into the outer catch and does not reach the
-                        // dialog in the else branch.
-                        if (transmititemplateModel is not null && !string.IsNullOrEmpty(transmititemplateModel.UserData.ActiveData.UserName) && !string.IsNullOrEmpty(transmititemplateModel.UserData.ActiveData.SubjectType))
+                        // The UserData.ActiveData path is checked before use. A payload without it
+                        // reaches the dialog in the else branch.
+                        if (transmititemplateModel is not null && transmititemplateModel.UserData?.ActiveData is not null && !string.IsNullOrEmpty(transmititemplateModel.UserData.ActiveData.UserName) && !string.IsNullOrEmpty(transmititemplateModel.UserData.ActiveData.SubjectType))
                         {
                             userName = transmititemplateModel?.UserData?.ActiveData?.UserName!;
                             userType = transmititemplateModel.UserData.ActiveData.SubjectType;
@@ -282,6 +281,8 @@ namespace GalraFen.Auth.ViewModels
                             await MidevoUserDialog.AlertAsync(preAuthWidgetDetails?.CommonTextContents?.ApiFailureErrorDescriptionText!,
                             preAuthWidgetDetails?.EditTextContents?.ErrorTitleText!,
                             preAuthWidgetDetails?.CommonTextContents?.OkDescriptionText!);
+                            ResetLoginLoaders();
+                            return;
                         }
 
                         // A biometric registration made before the username was known is kept
@@ -312,7 +313,7 @@ namespace GalraFen.Auth.ViewModels
                     additionalLog = new AdditionalInfo("Login", "Login Process", "Login Process", "CM", customParams);
 
                 // The message must be a CustomAuthenticationResult. Any other type throws
-                // InvalidCastException, which is logged, and no navigation follows.
+                // InvalidCastException, which is logged and handled as a failed login.
                 var result = (CustomAuthenticationResult)message;
                 UsageLogging.Instance.UsageEventAsync(analyticsModule, $"Login Started", "Mobile", additionalLog, null, null, "authentication");
 
@@ -326,7 +327,17 @@ namespace GalraFen.Auth.ViewModels
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex, "Login info parcing failed" + ex.Message);
+                ResetLoginLoaders();
+                await MidevoAuthFailureProcess(preAuthWidgetDetails, isAuth, isBind, isCorporateCredentials).ConfigureAwait(true);
             }
+        }
+
+        private void ResetLoginLoaders()
+        {
+            GlobalSettings.Instance.HasActiveTransmitSession = false;
+            FetchPageDataLayoutState = LayoutState.None;
+            if (Microsoft.Maui.Controls.Application.Current?.MainPage is NavigationPage navigationPage && navigationPage.CurrentPage?.BindingContext is ViewModelBase pageViewModel)
+                pageViewModel.FetchPageDataLayoutState = LayoutState.None;
         }
 
 
@@ -379,7 +390,8 @@ namespace GalraFen.Auth.ViewModels
             GlobalSettings.Instance.HasActiveTransmitSession = false;
             FetchPageDataLayoutState = LayoutState.None;
 
-            (Microsoft.Maui.Controls.Shell.Current.CurrentPage.BindingContext as ViewModelBase)!.FetchPageDataLayoutState = LayoutState.None;
+            if (Microsoft.Maui.Controls.Shell.Current?.CurrentPage?.BindingContext is ViewModelBase shellViewModel)
+                shellViewModel.FetchPageDataLayoutState = LayoutState.None;
 
             // The message is cast to CustomAuthenticationError. Most later branches dereference
             // the result, so another message type throws.
@@ -661,7 +673,11 @@ namespace GalraFen.Auth.ViewModels
             // With push enabled, the current page's view model is told not to end the loader when
             // the SDK activity ends, because push registration continues after that.
             if (GlobalSettings.Instance.MobilePushNotificationEnabled)
-                (Microsoft.Maui.Controls.Shell.Current.CurrentPage.BindingContext as ViewModelBase)!.SkipTransmitEndActivityLoader = true;
+            {
+                Page? currentPage = Microsoft.Maui.Controls.Shell.Current?.CurrentPage ?? (Microsoft.Maui.Controls.Application.Current?.MainPage as NavigationPage)?.CurrentPage;
+                if (currentPage?.BindingContext is ViewModelBase currentViewModel)
+                    currentViewModel.SkipTransmitEndActivityLoader = true;
+            }
 
             SessionManager.Instance.StartTrackSessionAsync();
             GlobalSettings.Instance.IsUserBound = true;
@@ -1452,6 +1468,10 @@ namespace GalraFen.Auth.ViewModels
                             catch (Exception ex)
                             {
                                 LogUtil.Instance.Error(LoggerName, ex, "****************** Failed to IsJailbrokenOrRooted Transmit SDK");
+                                if (pageRouting)
+                                {
+                                    await InitializeAuthenticationFlow(false, isClientSwitched);
+                                }
                             }
                         }
                     });
