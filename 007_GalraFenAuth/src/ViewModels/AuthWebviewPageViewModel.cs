@@ -180,23 +180,22 @@ public class AuthWebviewPageViewModel : ViewModelBase
 
         public async Task CleanUpRequested()
         {
-            // The guard keeps an empty collection from failing on index 0. WebviewControl itself
-            // is still null if InitializeAsync has not run.
-            if (WebviewControl.Count > 0)
-            {
-                PubSubManager.Instance.Publisher<string, EVENT_CLEAN_WV>(WebviewControl[0]?.UniqueId);
-            }
-
             bool isDone = await MidevoUserDialog.ConfirmAsync(PreAuthWidgetDetails?.PageDisplayContents?.CorporateCredentials?.ClosingWindowText,
                 PreAuthWidgetDetails?.PageDisplayContents?.CorporateCredentials?.AreYouSureText,
                     PreAuthWidgetDetails?.CommonTextContents?.CancelDescriptionText,
                     PreAuthWidgetDetails?.CommonTextContents?.OkCapsDescriptionText);
 
-            // The fourth argument, OK, is the accept button, so false here means the user chose
-            // Cancel on the confirm dialog. Only that choice navigates back to the sign-in
-            // options.
+            // The Cancel text goes in the accept slot and OK in the cancel slot, so false here
+            // means the user chose OK on the confirm dialog. Only that choice cleans up the web
+            // view and navigates back to the sign-in options.
             if (!isDone)
             {
+                // The guard keeps an empty collection from failing on index 0. WebviewControl itself
+                // is still null if InitializeAsync has not run.
+                if (WebviewControl.Count > 0)
+                {
+                    PubSubManager.Instance.Publisher<string, EVENT_CLEAN_WV>(WebviewControl[0]?.UniqueId);
+                }
                 // Any pending deep link is dropped so it is not carried into the sign-in options.
                 GlobalSettings.Instance.DeepLinkUrl = null;
 
