@@ -476,13 +476,13 @@ namespace GalraFen.Auth.ViewModels
                 // none, so a value saved for a previously chosen employer never carries over.
                 if (!string.IsNullOrEmpty(selectedClient?.SubClientId))
                 {
-                    // The continuations here resume without the captured context. Later UI updates
-                    // from this method may then run off the UI thread.
-                    await _storageService.AddOrUpdateSecureStorage(Constants.StorageKeys.App_SubClientId, selectedClient?.SubClientId).ConfigureAwait(false);
+                    // The continuations here resume on the captured context, so later UI updates
+                    // from this method stay on the UI thread.
+                    await _storageService.AddOrUpdateSecureStorage(Constants.StorageKeys.App_SubClientId, selectedClient?.SubClientId).ConfigureAwait(true);
                 }
                 else
                 {
-                    await _storageService.AddOrUpdateSecureStorage(Constants.StorageKeys.App_SubClientId, string.Empty).ConfigureAwait(false);
+                    await _storageService.AddOrUpdateSecureStorage(Constants.StorageKeys.App_SubClientId, string.Empty).ConfigureAwait(true);
                 }
                 #region calling language widget
                 Uri preAuthRequestUri = CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.LanguageWidget);
@@ -500,7 +500,7 @@ namespace GalraFen.Auth.ViewModels
                             // and OnNavigatedTo resumes once a "Language" parameter comes back.
                             if (responseTranslations.TranslationInfoTranslationInfo.Languages.Any(x => x.Locale == GlobalSettings.Instance.DeviceLocale))
                             {
-                                await SetDefaultLanguage().ConfigureAwait(false);
+                                await SetDefaultLanguage().ConfigureAwait(true);
                             }
                             else
                             {
@@ -509,19 +509,19 @@ namespace GalraFen.Auth.ViewModels
                         }
                         else
                         {
-                            await CallPreAuthApi().ConfigureAwait(false);
+                            await CallPreAuthApi().ConfigureAwait(true);
                         }
                     }
                     else
                     {
                         // A missing translation block or a failed language call does not stop
                         // sign-in; the flow continues as if the device language were accepted.
-                        await SetDefaultLanguage().ConfigureAwait(false);
+                        await SetDefaultLanguage().ConfigureAwait(true);
                     }
                 }
                 else
                 {
-                    await SetDefaultLanguage().ConfigureAwait(false);
+                    await SetDefaultLanguage().ConfigureAwait(true);
                 }
                 #endregion
                 watch.End("ClientSelectionPageViewModel:ItemSelectedChanged:End");
