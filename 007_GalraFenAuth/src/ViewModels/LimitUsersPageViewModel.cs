@@ -51,6 +51,7 @@ namespace GalraFen.Auth.ViewModels
 
         #region Variables and declarations
         INavigationService _navigationService;
+        private bool _preAuthFetchFailed;
 
         #endregion Variables and declarations
 
@@ -154,10 +155,9 @@ namespace GalraFen.Auth.ViewModels
           
             await GetPreAuthData();
 
-            // Closes when the limit flag is false, but also when it is null or any part of the
-            // chain is null, for example when the fetch failed and left the previous details in
-            // place.
-            if (!PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen?.HasLimitLoginReached == true)
+            // When the fetch succeeded, closes when the limit flag is false, but also when it is
+            // null or any part of the chain is null.
+            if (!_preAuthFetchFailed && !PreAuthWidgetDetails?.PageDisplayContents?.LimitLoginScreen?.HasLimitLoginReached == true)
             {
                 CallCloseCommand();
             }
@@ -172,6 +172,7 @@ namespace GalraFen.Auth.ViewModels
             try
             {
                 //call get preauth config API;
+                _preAuthFetchFailed = false;
                 FetchPageDataLayoutState = LayoutState.Loading;
                 NavBarLayoutState = LayoutState.Loading;
 
@@ -181,14 +182,16 @@ namespace GalraFen.Auth.ViewModels
                 var result = await _coreServices.GetPreAuthClientInformation(preAuthEndPoint, true, false, false, false).ConfigureAwait(true);
                 PreAuthWidgetDetails = result;
 
-                // If the call throws, these resets are skipped and both layout states stay
-                // Loading.
+                // If the call throws, the catch block below resets both layout states.
                 FetchPageDataLayoutState = LayoutState.None;
                 NavBarLayoutState = LayoutState.None;
             }
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
+                _preAuthFetchFailed = true;
+                FetchPageDataLayoutState = LayoutState.None;
+                NavBarLayoutState = LayoutState.None;
             }
         }
 
