@@ -27,9 +27,9 @@ public class MultiCorpCredentialPageViewModel : AuthViewModelBase
     public string HeaderText
     {
         get => _headerText;
-        // Sets the field without change notification, so bindings only see values assigned before
-        // they first read it.
-        set => _headerText = value;
+        // Sets the field and raises change notification, so bindings see values assigned at any
+        // time.
+        set => SetProperty(ref _headerText, value);
     }
 
     /// <summary>
