@@ -107,9 +107,9 @@ namespace GalraFen.Auth.ViewModels
                     // Each page instance gets a new id, so a reopened page is never matched to an
                     // earlier one.
                     string pageId = CommonUtil.CreateGuid();
-                    QuareNoViewModel newWebviewControl = new QuareNoViewModel(_navigationService, MidevoUserDialog, new Uri(webURI))
+                    QuareNoViewModel newWebviewControl = new QuareNoViewModel(_navigationService, MidevoUserDialog, new Uri(WebURL))
                     {
-                        WebContentUrl = webURI,
+                        WebContentUrl = WebURL,
                         UniqueId = pageId,
                         IsMainPage = true,
                         IsTabbedPage = false,
