@@ -102,7 +102,7 @@ namespace GalraFen.Auth.ViewModels
                 var preAuthWidgetResponse = await _coreService.GetPreAuthClientInformation(url).ConfigureAwait(true);
                 PreAuthWidgetDetails = preAuthWidgetResponse;
                 // If obj is not a Participant, the cast gives null. The next line then throws, and
-                // the catch only hides the loading indicator.
+                // the catch logs the error, restores the layout and hides the loading indicator.
                 var participant = obj as Participant;
                 var preAuthDetail = new Dictionary<object, object>
                 {
@@ -111,8 +111,10 @@ namespace GalraFen.Auth.ViewModels
                 };
                 await TransmitAuthenticationProcess(participant.UserId, PreAuthWidgetDetails, preAuthDetail, false);
             }
-            catch(Exception)
+            catch(Exception ex)
             {
+                LogUtil.Instance.Error(LoggerName, ex.Message);
+                FetchPageDataLayoutState = LayoutState.Success;
                 CommonUtil.HideLoading();
             }
         }
@@ -220,14 +222,15 @@ namespace GalraFen.Auth.ViewModels
                     FetchPageDataLayoutState = LayoutState.Loading;
                     userName = HttpUtility.ParseQueryString(dialogResult.ToString()).Get("uname");
                     pwd = HttpUtility.ParseQueryString(dialogResult.ToString()).Get("upwd");
-                    // Login errors are swallowed here, so a failure can leave the layout in the
-                    // Loading state.
+                    // Login errors are logged here and the layout leaves the Loading state.
                     await LoginPersonIDDV();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                LogUtil.Instance.Error(LoggerName, ex.Message);
+                FetchPageDataLayoutState = LayoutState.Success;
+                CommonUtil.HideLoading();
             }
         }
 
