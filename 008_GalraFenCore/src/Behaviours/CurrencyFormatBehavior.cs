@@ -3,6 +3,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using System;
+using System.Globalization;
 
 namespace GalraFen.Core.Behaviours
 {
@@ -209,18 +210,18 @@ namespace GalraFen.Core.Behaviours
                 // value set on focus.
                 ReturnValue = (double)result;
 
-                 string resultwithdecimal = result.ToString("C");
-                // The first character of the culture-formatted text is dropped and replaced by
+                 string resultwithdecimal = result.ToString("C").Replace(NumberFormatInfo.CurrentInfo.CurrencySymbol, "").Trim();
+                // The culture's currency symbol is removed from the formatted text and replaced by
                 // CurrencySign.
-                return CurrencySign + resultwithdecimal.Substring(1);
+                return CurrencySign + resultwithdecimal;
             }
             else
             {
                 ReturnValue = (double)result;
                 // "C0" formats with no decimal places, so any fraction is rounded away in the
                 // text.
-                string resultwithoutdecimal = result.ToString("C0");
-                return CurrencySign + resultwithoutdecimal.Substring(1);
+                string resultwithoutdecimal = result.ToString("C0").Replace(NumberFormatInfo.CurrentInfo.CurrencySymbol, "").Trim();
+                return CurrencySign + resultwithoutdecimal;
             }
         }
 
