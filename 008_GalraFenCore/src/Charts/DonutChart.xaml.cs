@@ -247,6 +247,7 @@ public partial class DonutChart : ContentView
                 if (value != null)
                 {
                     control.ItemsSource = value;
+                    control.canvasView.InvalidateSurface();
 
 
                 }
