@@ -344,7 +344,7 @@ public static class WelriTix
         /// Reads the hfim_token cookie with a regex over document.cookie; the "|| []" makes the
         /// result undefined instead of throwing when no cookie matches.
         /// </summary>
-        public const string AuthJavaScriptCookie = @"(document.cookie.match('(?:^|;)\s*' + 'hfim_token' + '\s*=\s*([^;]*?)\s*(?:;|$)') ||[])[1];";
+        public const string AuthJavaScriptCookie = @"(document.cookie.match('(?:^|;)\\s*' + 'hfim_token' + '\\s*=\\s*([^;]*?)\\s*(?:;|$)') ||[])[1];";
         public const string AuthJavaScriptSession = "window.sessionStorage.getItem(\"hfim_token\")";
         public const string GetSessionStorageItemsInjection = "Object.keys(sessionStorage)";
         /// <summary>
