@@ -138,11 +138,11 @@ public partial class HelpCenterCard : ContentView
     {
         if (newValue is not null && bindable is HelpCenterCard control)
         {
-            if (newValue is string imageURL)
+            if (newValue is string imageURL && Uri.TryCreate(imageURL, UriKind.Absolute, out var imageUri))
             {
-                // The string must be an absolute URI: new Uri throws on relative or malformed
-                // text, and that exception leaves this handler uncaught.
-                control.imgUrl.Source = SvgImageSource.FromUri(new Uri(imageURL));
+                // The string must be an absolute URI: relative or malformed text is ignored and
+                // leaves the previous image in place.
+                control.imgUrl.Source = SvgImageSource.FromUri(imageUri);
             }
         }
     }
