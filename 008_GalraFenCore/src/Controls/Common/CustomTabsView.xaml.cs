@@ -431,9 +431,9 @@ namespace GalraFen.Core.Controls.Common
                                     }
                                 }
 
-                                // Rebuilds without a recognizer. The cells from this rebuild get
-                                // no tap recognizer from this path.
-                                await CreateAndUpdateGridTabs(view, tabs, null);
+                                // Rebuilds with the tap recognizer already attached to this cell,
+                                // so the rebuilt cells still respond to taps.
+                                await CreateAndUpdateGridTabs(view, tabs, grid.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault());
                                 if (view.TabSelectionChangedCommand != null)
                                 {
                                     view.TabSelectionChangedCommand.Execute(view);
