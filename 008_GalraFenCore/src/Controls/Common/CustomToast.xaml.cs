@@ -15,6 +15,7 @@ public partial class CustomToast : PopupPage
     /// toast's timer is stopped early.
     /// </summary>
     private static System.Timers.Timer aTimer;
+    private static CustomToast aToast;
     public CustomToast(string message)
     {
         InitializeComponent();
@@ -48,7 +49,8 @@ public partial class CustomToast : PopupPage
             aTimer.Start();
             aTimer.Elapsed += OnTimedEvent;
 
-            await MopupService.Instance.PushAsync(new CustomToast(message));
+            aToast = new CustomToast(message);
+            await MopupService.Instance.PushAsync(aToast);
         }
         catch (Exception ex)
         {
@@ -58,11 +60,22 @@ public partial class CustomToast : PopupPage
     }
     private static async void OnTimedEvent(Object sender, ElapsedEventArgs e)
     {
-        aTimer.Enabled = false;
-        aTimer.Stop();
-        aTimer.Close();
+        try
+        {
+            aTimer.Enabled = false;
+            aTimer.Stop();
+            aTimer.Close();
 
-        // Pops whatever popup is on top when the timer fires.
-        await MopupService.Instance.PopAsync();
+            // Removes the latest toast if it is still on the popup stack when the timer fires.
+            var toast = aToast;
+            if (toast != null && MopupService.Instance.PopupStack.Contains(toast))
+            {
+                await MopupService.Instance.RemovePageAsync(toast);
+            }
+        }
+        catch (Exception ex)
+        {
+            LogUtil.Instance.Error(nameof(CustomToast), ex);
+        }
     }
 }
