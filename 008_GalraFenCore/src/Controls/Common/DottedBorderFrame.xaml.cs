@@ -42,13 +42,25 @@ public partial class DottedBorderFrame : ContentView
         border.StrokeDashArray = DashPatterns;
 
         // The remove-then-add keeps this instance subscribed once to each static event. The
-        // subscription is never dropped, so the static event holds every constructed frame alive
-        // and keeps calling it after it leaves the screen.
+        // subscription is dropped when the frame is unloaded and taken up again when it loads.
         KeyboardCommandUpdated -= DottedBorderFrame_KeyboardCommandUpdatedAsync;
         KeyboardCommandUpdated += DottedBorderFrame_KeyboardCommandUpdatedAsync;
 
         KeyboardEditCommandUpdated -= DottedBorderFrame_KeyboardEditCommandUpdated;
         KeyboardEditCommandUpdated += DottedBorderFrame_KeyboardEditCommandUpdated;
+
+        Loaded += (s, e) =>
+        {
+            KeyboardCommandUpdated -= DottedBorderFrame_KeyboardCommandUpdatedAsync;
+            KeyboardCommandUpdated += DottedBorderFrame_KeyboardCommandUpdatedAsync;
+            KeyboardEditCommandUpdated -= DottedBorderFrame_KeyboardEditCommandUpdated;
+            KeyboardEditCommandUpdated += DottedBorderFrame_KeyboardEditCommandUpdated;
+        };
+        Unloaded += (s, e) =>
+        {
+            KeyboardCommandUpdated -= DottedBorderFrame_KeyboardCommandUpdatedAsync;
+            KeyboardEditCommandUpdated -= DottedBorderFrame_KeyboardEditCommandUpdated;
+        };
 
     }
     #endregion Designer
@@ -349,7 +361,7 @@ BindableProperty.Create(nameof(IconFrontFamily), typeof(string), typeof(DottedBo
     }
 
     /// <summary>
-    /// KeyboardCommandUpdated is static, so one raise reaches the handler of every live
+    /// KeyboardCommandUpdated is static, so one raise reaches the handler of every loaded
     /// DottedBorderFrame. Each instance filters on its own AddImageCommand, CommandParameter and
     /// IsKeyBoardActionAdded flag, which is why an unrelated frame's command change can end up
     /// wiring this one.
