@@ -62,7 +62,9 @@ namespace GalraFen.Core.Controls
             BindingMode.TwoWay,
             propertyChanged: (bindable, oldVal, newval) => {
                 var searchView = (CustomSearchView)bindable;
-                searchView.SearchField.TextColor = (Color)newval;
+                if (searchView.SearchField.IsFocused && !searchView.IsError) {
+                    searchView.BottomBorder.BackgroundColor = (Color)newval;
+                }
             });
 
         public static BindableProperty IsErrorProperty = BindableProperty.Create (
@@ -336,8 +338,8 @@ namespace GalraFen.Core.Controls
                                         smallLabel.TranslateTo (smallLabel.TranslationX, topMargin, 200, Easing.BounceIn));
                 }
                 SearchField.Placeholder = null;
-                SearchField.Focus ();
             }
+            SearchField.Focus ();
 
             // "ScalableLarge" must exist in the application resources as a double, or this cast
             // throws.
