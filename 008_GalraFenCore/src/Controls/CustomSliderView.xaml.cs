@@ -63,11 +63,10 @@ namespace GalraFen.Core.Controls
             OnSliderUnitMileChanged);
 
         /// <summary>
-        /// These are static, so the last unit text set on any instance is used by every
-        /// CustomSliderView.
+        /// These hold the unit texts last set on this CustomSliderView.
         /// </summary>
-        private static string mileText;
-        private static string milesText;
+        private string mileText;
+        private string milesText;
 
         public double MinimumValue
         {
@@ -128,6 +127,10 @@ namespace GalraFen.Core.Controls
             if (bindable is CustomSliderView customSliderView && newValue is double)
             {
                 double value = (double)newValue;
+                if (value >= customSliderView.slider.Maximum)
+                {
+                    customSliderView.slider.Maximum = value + 1;
+                }
                 customSliderView.slider.Minimum = value;
             }
             else
@@ -161,11 +164,11 @@ namespace GalraFen.Core.Controls
                     // The unit labels are read only when the value changes. Changing SliderUnit or
                     // SliderUnitMile later does not refresh the shown label, so bind them before
                     // SliderValue.
-                    customSliderView.sliderUnit.Text = mileText;
+                    customSliderView.sliderUnit.Text = customSliderView.mileText;
                 }
                 else
                 {
-                    customSliderView.sliderUnit.Text = milesText;
+                    customSliderView.sliderUnit.Text = customSliderView.milesText;
                 }
 
                 customSliderView.slider.Value = value;
@@ -191,12 +194,12 @@ namespace GalraFen.Core.Controls
 
         private static void OnSliderUnitChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (bindable is CustomSliderView)
+            if (bindable is CustomSliderView customSliderView)
             {
                 if (newValue is string menu)
                 {
                     // This only stores the text. It reaches the screen on the next value change.
-                    milesText = menu;
+                    customSliderView.milesText = menu;
                     return;
                 }
             }
@@ -206,11 +209,11 @@ namespace GalraFen.Core.Controls
 
         private static void OnSliderUnitMileChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (bindable is CustomSliderView)
+            if (bindable is CustomSliderView customSliderView)
             {
                 if (newValue is string menu)
                 {
-                    mileText = menu;
+                    customSliderView.mileText = menu;
                     return;
                 }
             }
