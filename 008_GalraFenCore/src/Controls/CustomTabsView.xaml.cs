@@ -125,10 +125,10 @@ namespace GalraFen.Core.Controls
                             // Tabs are matched by label text, so each tab Name is expected to be
                             // unique. If two tabs share a Name, the loop below marks every one of
                             // them selected.
-                            view.ItemSource.Where(t => t.Name == label.Text).FirstOrDefault().IsSelected = true;
+                            tabs.Where(t => t.Name == label.Text).FirstOrDefault().IsSelected = true;
                             // This sets IsSelected on every tab so that exactly the tapped name
                             // stays selected and all other tabs are cleared.
-                            foreach (CustomTab t  in view.ItemSource)
+                            foreach (CustomTab t  in tabs)
                             {
                                 if (t.Name == label.Text)
                                 {
