@@ -369,8 +369,8 @@ namespace GalraFen.Core.Controls
 
         private void EntryField_TextChanged(object sender, TextChangedEventArgs e)
         {
-            // With no limit, outside listeners get TextChanged; once a limit is set, they never
-            // receive it.
+            // With no limit, outside listeners get TextChanged straight away; with a limit, they
+            // get it once the text is within the limit.
             if (MaximumLength == null || MaximumLength == 0)
             {
                 TextChanged?.Invoke(EntryField, e);
@@ -380,9 +380,9 @@ namespace GalraFen.Core.Controls
             var inputEntry = sender as CustomEntry;
             string inputText = inputEntry.Text;
             int length = inputText.Length;
-            // count is one below the limit, so text may reach MaximumLength - 1 characters; for
-            // example, with a limit of 10, a tenth character is removed.
-            int? count = MaximumLength == null ? null : (MaximumLength - 1);
+            // count is the limit, so text may reach MaximumLength characters; for example, with
+            // a limit of 10, an eleventh character is removed.
+            int? count = MaximumLength == null ? null : MaximumLength;
             if (length > count)
             {
                 // Only the final character is removed, so a paste that overshoots by several
@@ -399,6 +399,10 @@ namespace GalraFen.Core.Controls
                     command.Execute(this);
                     MaxLengthEvent?.Invoke(this, EventArgs.Empty);
                 }
+            }
+            else
+            {
+                TextChanged?.Invoke(EntryField, e);
             }
         }
 
