@@ -95,11 +95,10 @@ namespace GalraFen.Core.Controls.Elements
         }
 
         /// <summary>
-        /// These are static, so they are shared by every CustomSliderView. The unit last set on any
-        /// instance applies to all of them.
+        /// These belong to each CustomSliderView, so every instance keeps its own unit.
         /// </summary>
-        private static string mileText;
-        private static string milesText;
+        private string mileText;
+        private string milesText;
 
         #endregion
 
@@ -182,16 +181,16 @@ namespace GalraFen.Core.Controls.Elements
                 // plural.
                 if (sldValue == 1)
                 {
-                    view.sliderUnit.Text = mileText;
+                    view.sliderUnit.Text = view.mileText;
                 }
                 else
                 {
-                    view.sliderUnit.Text = milesText;
+                    view.sliderUnit.Text = view.milesText;
                 }
 
                 view.slider.Value = sldValue;
                 // The spoken text always uses the plural unit, even when the value is 1.
-                var VoiceOverText = $"{newValue?.ToString() + milesText }";
+                var VoiceOverText = $"{newValue?.ToString() + view.milesText }";
 
                 var labelText = string.Empty;
                 try
@@ -275,10 +274,10 @@ namespace GalraFen.Core.Controls.Elements
 
         private static void OnSliderUnitChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (bindable is CustomSliderView && newValue is string sldUnit)
+            if (bindable is CustomSliderView view && newValue is string sldUnit)
             {
                 // This is the plural unit. It is also appended to every spoken value.
-                milesText = sldUnit;
+                view.milesText = sldUnit;
             }
             else
             {
@@ -288,9 +287,9 @@ namespace GalraFen.Core.Controls.Elements
 
         private static void OnSliderUnitMileChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (bindable is CustomSliderView && newValue is string sldUnit)
+            if (bindable is CustomSliderView view && newValue is string sldUnit)
             {
-                mileText = sldUnit;
+                view.mileText = sldUnit;
             }
             else
             {
