@@ -69,20 +69,26 @@ public partial class CustomTextInput : ContentView
     public static BindableProperty FocusedColorProperty = BindableProperty.Create(propertyName: "FocusedColor", returnType: typeof(Color),
                 declaringType: typeof(CustomTextInput), defaultValue: Color.FromArgb("276DE2"), propertyChanged: (bindable, oldVal, newval) =>
                 {
-                    (bindable as CustomTextInput).EntryField.TextColor = (Color)newval;
+                    CustomTextInput customEntry = (CustomTextInput)bindable;
+                    if (!customEntry.IsError && customEntry.EntryField.IsFocused)
+                        customEntry.textEntryFrame.BorderColor = (Color)newval;
                 },
                 defaultBindingMode: BindingMode.TwoWay);
 
     public static BindableProperty UnFocusedColorProperty = BindableProperty.Create(propertyName: "UnFocusedColor", returnType: typeof(Color),
             declaringType: typeof(CustomTextInput), defaultValue: Color.FromArgb("282828"), propertyChanged: (bindable, oldVal, newval) =>
             {
-                (bindable as CustomTextInput).EntryField.TextColor = (Color)newval;
+                CustomTextInput customEntry = (CustomTextInput)bindable;
+                if (!customEntry.IsError && !customEntry.EntryField.IsFocused)
+                    customEntry.textEntryFrame.BorderColor = (Color)newval;
             }, defaultBindingMode: BindingMode.TwoWay);
 
     public static BindableProperty ErrorColorProperty = BindableProperty.Create(propertyName: "ErrorColor", returnType: typeof(Color),
                 declaringType: typeof(CustomTextInput), defaultValue: Color.FromArgb("C61A1A"), propertyChanged: (bindable, oldVal, newval) =>
                 {
-                    (bindable as CustomTextInput).EntryField.TextColor = (Color)newval;
+                    CustomTextInput customEntry = (CustomTextInput)bindable;
+                    if (customEntry.IsError)
+                        customEntry.textEntryFrame.BorderColor = (Color)newval;
                 },
                 defaultBindingMode: BindingMode.TwoWay);
 
@@ -608,7 +614,7 @@ public partial class CustomTextInput : ContentView
     private void EntryField_TextChanged(object sender, TextChangedEventArgs e)
     {
         // A null or zero MaximumLength means no cap: TextChanged is forwarded and nothing is
-        // trimmed. Once a cap is set, TextChanged is no longer raised to subscribers at all.
+        // trimmed. Once a cap is set, TextChanged is forwarded for text that is within the cap.
         if (MaximumLength == 0 || MaximumLength == null)
         {
             TextChanged?.Invoke(EntryField, e);
@@ -619,11 +625,9 @@ public partial class CustomTextInput : ContentView
 
         var text = entry.Text;
 
-        // Trims once the length reaches MaximumLength, so the kept text is one character shorter
-        // than the cap; with MaximumLength 10, typing the tenth character removes it again and
-        // leaves 9. Only the last character is dropped, so a paste that overshoots by several
-        // characters is cut by just one per change event.
-        if (text.Length > (MaximumLength - 1))
+        // Trims once the length exceeds MaximumLength. Only the last character is dropped, so a
+        // paste that overshoots by several characters is cut by just one per change event.
+        if (text.Length > MaximumLength)
         {
             text = text.Remove(text.Length - 1);
             // Setting Text here raises TextChanged again, which re-runs this check on the
@@ -636,6 +640,10 @@ public partial class CustomTextInput : ContentView
                 MaxLengthCommand.Execute(this);
                 MaxLengthEvent?.Invoke(this, EventArgs.Empty);
             }
+        }
+        else
+        {
+            TextChanged?.Invoke(EntryField, e);
         }
 
     }
