@@ -139,8 +139,8 @@ public partial class ImageDatePickerView : EntryViewBase
 
             // The picker is described by the caption text so screen readers announce the field
             // name once the caption has floated.
-            if (EntryField != null)
-                SemanticProperties.SetDescription(EntryField, smallLabel.Text);
+            if (placeholderLabel != null)
+                SemanticProperties.SetDescription(placeholderLabel, smallLabel.Text);
         }
     }
 
