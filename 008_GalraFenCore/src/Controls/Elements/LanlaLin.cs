@@ -51,14 +51,14 @@ namespace GalraFen.Core.Controls.Elements
         }
 
         /// <summary>
-        /// Registered under the name "Placeholder" and owned by ImageDatePickerView, so it does not
-        /// act as a separate LanlaLin property key.
+        /// Registered under the name "DatePickerThickness" and owned by LanlaLin, so it acts as a
+        /// separate LanlaLin property key.
         /// </summary>
         public static readonly BindableProperty DatePickerThicknessProperty =
           BindableProperty.Create(
-              nameof(Placeholder),
+              nameof(DatePickerThickness),
               typeof(Thickness),
-              typeof(ImageDatePickerView),
+              typeof(LanlaLin),
               defaultValue: new Thickness(20, 30, 20, 30));
 
         public Thickness DatePickerThickness
