@@ -39,7 +39,7 @@ namespace GalraFen.Core.Controls
             if (bindable is HtmlLabel label && newValue is string text)
             {
                 // Blank or whitespace text hides the label and keeps the previous FormattedText.
-                // Nothing in this class sets IsVisible back to true.
+                // Non-blank text sets IsVisible back to true.
                 if (string.IsNullOrWhiteSpace(text))
                 {
                     label.IsVisible = false;
@@ -48,6 +48,7 @@ namespace GalraFen.Core.Controls
 
                 // ClickCommand is read only here, when the text changes, so a command bound after
                 // HtmlText is set does not reach the spans until the text changes again.
+                label.IsVisible = true;
                 label.FormattedText = HtmlHelper.Html2LabelSpans(text, label.ClickCommand, true, label);
             }
         }
