@@ -27,10 +27,10 @@ namespace GalraFen.Core.Controls
         {
             var scroll = sender as InfiniteScrollView;
 
-            // This fires when the offset passes the last scrollable position. For example, with
-            // content 1000 high and view 600 high, it fires when ScrollY is above 400. It fires on
-            // every Scrolled event past that point, and CanExecute is not checked.
-            if (scroll.ContentSize.Height - scroll.Height < e.ScrollY && ScrollToBottomCommand != null)
+            // This fires when the offset reaches the last scrollable position. For example, with
+            // content 1000 high and view 600 high, it fires when ScrollY is 400 or above. It fires on
+            // every Scrolled event from that point, and CanExecute is not checked.
+            if (scroll.ContentSize.Height - scroll.Height <= e.ScrollY && ScrollToBottomCommand != null)
             {
                 // The command receives the current content height.
                 ScrollToBottomCommand.Execute(scroll.ContentSize.Height);
