@@ -53,8 +53,7 @@ public partial class ExpandableStackLayout : ContentView
 
             var items = ItemsSource?.Cast<object>().ToList();
 
-            if (items.IsNullOrEmpty() || ItemTemplate is null)
-                itemsLayout.IsVisible = false;
+            itemsLayout.IsVisible = !(items.IsNullOrEmpty() || ItemTemplate is null);
 
             BindableLayout.SetItemTemplate(itemsLayout, ItemTemplate);
             // MinRows defaults to -1, which never collapses the list. For example, with MinRows =
