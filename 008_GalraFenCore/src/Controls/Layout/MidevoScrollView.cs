@@ -73,9 +73,9 @@ namespace GalraFen.Core.Controls.Layout
                         LogEventCommand?.Execute(ComponentName);
                     }
                 }
-                else if (e.ScrollY < Scroll_Log_Factor)
+                else if (e.ScrollY < Scroll_Log_Factor - ((ContentSize.Height * 20) / 100))
                 {
-                    // Moving back below the threshold lowers it by one step and logs, so scrolling
+                    // Moving back below the last crossed threshold lowers it by one step and logs, so scrolling
                     // back and forth across a boundary logs each crossing.
                     Scroll_Log_Factor = Scroll_Log_Factor - ((ContentSize.Height * 20) / 100);
                     LogEventCommand?.Execute(ComponentName);
@@ -91,7 +91,7 @@ namespace GalraFen.Core.Controls.Layout
                         LogEventCommand?.Execute(ComponentName);
                     }
                 }
-                else if (e.ScrollX < Scroll_Log_Factor)
+                else if (e.ScrollX < Scroll_Log_Factor - ((ContentSize.Width * 20) / 100))
                 {
                     Scroll_Log_Factor = Scroll_Log_Factor - ((ContentSize.Width * 20) / 100);
                     LogEventCommand?.Execute(ComponentName);
