@@ -66,15 +66,23 @@ namespace GalraFen.Core.Controls
         {
             if (!disposedValue)
             {
+                disposedValue = true;
+
                 if (disposing)
                 {
-                    if (OnClearCookiesRequested is not null)
+                    var clearCookiesHandler = OnClearCookiesRequested;
+                    if (clearCookiesHandler is not null)
                     {
-                        await OnClearCookiesRequested();
+                        try
+                        {
+                            await clearCookiesHandler();
+                        }
+                        catch (Exception ex)
+                        {
+                            LogUtil.Instance.Error(_loggerName, ex);
+                        }
                     }
                 }
-
-                disposedValue = true;
             }
         }
 
