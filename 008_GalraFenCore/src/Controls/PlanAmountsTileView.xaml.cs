@@ -272,6 +272,7 @@ namespace GalraFen.Core.Controls
                 if (values.IsNullOrEmpty())
                 {
                     picker.SingleItem.IsVisible = true;
+                    picker.MultipleItem.IsVisible = false;
                 }
                 else
                 {
