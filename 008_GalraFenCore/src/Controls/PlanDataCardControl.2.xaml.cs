@@ -85,7 +85,7 @@ namespace GalraFen.Core.Controls
 					Padding = new Thickness(0),
 					Margin = new Thickness(0)
 				};
-				errorMessageLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("PlanDetailHasError", source: planDataCard));
+				errorMessageLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("BindingContext.PlanDetailHasError", source: planDataCard));
 				errorMessageLabel.SetBinding(Label.TextProperty, new Binding("BindingContext.OnErrorCardMessage", source: planDataCard));
 				errorMessageLabel.SetDynamicResource(Label.FontFamilyProperty, "ScalableThin");
 				errorMessageLabel.SetDynamicResource(Label.FontSizeProperty, "ScalableBody");
@@ -341,7 +341,7 @@ namespace GalraFen.Core.Controls
 					Margin = new Thickness(0)
 				};
 				bottomCaptionLabel.SetBinding(Label.TextProperty, new Binding("ProgressBarControl.BottomCaptionLabel"));
-				bottomCaptionLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("DataCardDetails.BottomCaptionLabel", converter: (IValueConverter)GetResource("StringToBoolConverter")));
+				bottomCaptionLabel.SetBinding(VisualElement.IsVisibleProperty, new Binding("ProgressBarControl.BottomCaptionLabel", converter: (IValueConverter)GetResource("StringToBoolConverter")));
 				bottomCaptionLabel.SetDynamicResource(Label.FontFamilyProperty, "ScalableRegular");
 				bottomCaptionLabel.SetDynamicResource(Label.FontSizeProperty, "ScalableSmall");
 				bottomCaptionLabel.TextColor = (Color)GetResource("neutral6");
