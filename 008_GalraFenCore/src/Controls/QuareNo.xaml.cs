@@ -436,7 +436,7 @@ public partial class QuareNo : ContentView
             }
             if (GlobalSettings.Instance.IsAskLisaUPointImpl && !vm.IsInitialPage)
             {
-                await CustomWebContent.EvaluateJavaScriptAsync(AskLisaStorageSession).ConfigureAwait(true);
+                CustomWebContent.Eval(AskLisaStorageSession);
             }
             Uri newUri = new Uri(newUrl);
             // The completedftu pseudo-URL tells the app the first-time-use flow is done. It is
