@@ -23,11 +23,11 @@ namespace GalraFen.Core.Controls
         public static readonly BindableProperty PaymentStatusProperty =
             BindableProperty.Create(nameof(PaymentStatus), typeof(string), typeof(SingleAmountTileView), string.Empty, BindingMode.OneWay, propertyChanged: OnPaymentStatusChanged);
         public static readonly BindableProperty AmountColorProperty =
-            BindableProperty.Create(nameof(AmountColor), typeof(Color), typeof(SingleAmountTileView), DefaultAmountColor, BindingMode.OneWay, propertyChanged: OnAmountColorChanged);
+            BindableProperty.Create(nameof(AmountColor), typeof(Color), typeof(SingleAmountTileView), GetDefaultTextColor(), BindingMode.OneWay, propertyChanged: OnAmountColorChanged);
         public static readonly BindableProperty AmountLabelProperty =
             BindableProperty.Create(nameof(AmountLabel), typeof(string), typeof(SingleAmountTileView), string.Empty, BindingMode.OneWay, propertyChanged: OnAmountLabelChanged);
         public static readonly BindableProperty AmountLabelColorProperty =
-            BindableProperty.Create(nameof(AmountLabelColor), typeof(Color), typeof(SingleAmountTileView), DefaultAmountLabelColor, BindingMode.OneWay, propertyChanged: OnAmountLabelColorChanged);
+            BindableProperty.Create(nameof(AmountLabelColor), typeof(Color), typeof(SingleAmountTileView), GetDefaultTextColor(), BindingMode.OneWay, propertyChanged: OnAmountLabelColorChanged);
         public static readonly BindableProperty HasRightArrowProperty =
             BindableProperty.Create(nameof(HasRightArrow), typeof(bool), typeof(PlanTileView), false, BindingMode.OneWay, propertyChanged: OnHasRightArrowChanged);
         public static readonly BindableProperty IsLastRowProperty =
@@ -139,6 +139,15 @@ namespace GalraFen.Core.Controls
         #endregion
 
         #region Methods
+        /// <summary>
+        /// Reads "defaulttextcolor" from the first merged dictionary, for use as a property default.
+        /// </summary>
+        private static Color GetDefaultTextColor()
+        {
+            Application.Current.Resources.MergedDictionaries.FirstOrDefault().TryGetValue("defaulttextcolor", out var color);
+            return (Color)color;
+        }
+
         /// <summary>
         /// Blank, whitespace-only or non-string titles hide the label instead of showing empty
         /// space. The label already starts hidden in the XAML, so no title means no title row.
