@@ -90,17 +90,22 @@ namespace GalraFen.Core.Controls
         private static void OnTitleChanged(BindableObject bindable, object oldValue, object newValue)
         {
             // The label starts hidden in XAML and is shown only once a string arrives; this
-            // callback never hides it again, even for an empty string.
+            // callback hides it again only when the value is cleared to null, not for an empty string.
             if (bindable is SplitBalanceTileView view &&
                 newValue is string text)
             {
                 view.titleLabel.Text = text;
                 view.titleLabel.IsVisible = true;
             }
+            else if (bindable is SplitBalanceTileView cleared && newValue == null)
+            {
+                cleared.titleLabel.Text = null;
+                cleared.titleLabel.IsVisible = false;
+            }
             else
             {
-                // A null value also reaches this throw, so clearing Title after it was set raises
-                // an exception instead of hiding the label.
+                // Only an incompatible bindable or value reaches this throw; a null value hides
+                // the label instead.
                 throw new ArgumentException("One of the arumgnets are null or incompatible!");
             }
         }
@@ -112,6 +117,11 @@ namespace GalraFen.Core.Controls
             {
                 view.labelAboveAmount.Text = text;
                 view.labelAboveAmount.IsVisible = true;
+            }
+            else if (bindable is SplitBalanceTileView cleared && newValue == null)
+            {
+                cleared.labelAboveAmount.Text = null;
+                cleared.labelAboveAmount.IsVisible = false;
             }
             else
             {
@@ -134,6 +144,12 @@ namespace GalraFen.Core.Controls
                 view.centLabel.Text = cent;
                 view.amountLabel.IsVisible = true;
             }
+            else if (bindable is SplitBalanceTileView cleared && newValue == null)
+            {
+                cleared.dollarLabel.Text = null;
+                cleared.centLabel.Text = null;
+                cleared.amountLabel.IsVisible = false;
+            }
             else
             {
                 throw new ArgumentException("One of the arumgnets are null or incompatible!");
@@ -147,6 +163,11 @@ namespace GalraFen.Core.Controls
             {
                 view.labelBelowAmount.Text = text;
                 view.labelBelowAmount.IsVisible = true;
+            }
+            else if (bindable is SplitBalanceTileView cleared && newValue == null)
+            {
+                cleared.labelBelowAmount.Text = null;
+                cleared.labelBelowAmount.IsVisible = false;
             }
             else
             {
