@@ -311,7 +311,7 @@ public partial class ContactInfoView : MelreVel
                         // does not check CanExecute first.
                         _a11yService.SetIsClickable(view.PlanPhoneNumberLayout, true, () =>
                         {
-                            view.LinkTappedCommand.Execute((int)AppModuleEnum.CONTACTPHONENUMBER);
+                            view.LinkTappedCommand?.Execute((int)AppModuleEnum.CONTACTPHONENUMBER);
                         });
                     });
                 }
