@@ -29,9 +29,13 @@ public class FooterTabItemSelectionConverter : IValueConverter
                 string pageName = linkArray[0];
                 // Generic landing pages carry the real page in the query, so the text after the
                 // first "=" becomes the page name.
-                if (GenericLandingPage.Equals(pageName) && !string.IsNullOrWhiteSpace(linkArray[1]))
+                if (GenericLandingPage.Equals(pageName) && linkArray.Length > 1 && !string.IsNullOrWhiteSpace(linkArray[1]))
                 {
-                    pageName = linkArray[1].Split('=')[1];
+                    var queryParts = linkArray[1].Split('=');
+                    if (queryParts.Length > 1)
+                    {
+                        pageName = queryParts[1];
+                    }
                 }
                 if (!string.IsNullOrEmpty(viewModel.FooterPageName)
                        && viewModel.FooterPageName.Equals(pageName))
