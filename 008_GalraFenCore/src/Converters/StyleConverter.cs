@@ -28,9 +28,9 @@ public class StyleConverter : IValueConverter
                 // "Pay ", "now", " today".
                 String[] words = stylewords.Split(allStylewords, StringSplitOptions.RemoveEmptyEntries);
                 MatchCollection matchCollection = Regex.Matches(stylewords, "<b>(.+?)</b>");
-                // With one piece or none (no tags, or text entirely inside one tag) the original
+                // With one piece or none and no tagged phrase (no tags at all) the original
                 // string is returned unformatted.
-                if (words.Length > 1)
+                if (words.Length > 1 || matchCollection.Count > 0)
                 {
                     FormattedString formattedString = new();
                     foreach (String word in words)
