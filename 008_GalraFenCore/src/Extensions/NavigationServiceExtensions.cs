@@ -313,11 +313,11 @@ namespace GalraFen.Core.Extensions
             {
                 if (Microsoft.Maui.Controls.Application.Current.MainPage != null)
                 {
-                    // The loop runs countToRemove + 1 times, and each NavigateBack call is not
+                    // The loop runs countToRemove times, and each NavigateBack call is
                     // awaited.
-                    for (int pages = 0; pages <= countToRemove; pages++)
+                    for (int pages = 0; pages < countToRemove; pages++)
                     {
-                        navigationService.NavigateBack(null);
+                        await navigationService.NavigateBack(null);
                     }
                 }
             }
