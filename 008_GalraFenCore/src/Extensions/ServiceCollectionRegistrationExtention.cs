@@ -68,7 +68,7 @@ namespace GalraFen.Core.Extensions
         public static global::Microsoft.Extensions.DependencyInjection.IServiceCollection RegisterViewForNavigation<TView>(this global::Microsoft.Extensions.DependencyInjection.IServiceCollection services, string name = null)
         where TView : global::Microsoft.Maui.Controls.Page
         {
-            return RegisterViewForNavigation(services, typeof(TView), null, name);
+            return RegisterForNavigation(services, typeof(TView), null, name);
         }
 
         /// <summary>
