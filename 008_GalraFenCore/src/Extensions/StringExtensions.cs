@@ -238,14 +238,14 @@ namespace GalraFen.Core.Extensions
         public static Stream GetStream(this string str)
         {
             var stream = new MemoryStream();
-            // Disposing the writer disposes the underlying MemoryStream as well, so setting
-            // Position afterwards depends on how that stream handles disposal.
+            // Disposing the writer disposes the underlying MemoryStream as well, so its contents
+            // are copied into a new readable stream afterwards.
             using (var writer = new StreamWriter(stream))
             {
                 writer.Write(str);
                 writer.Flush();
             }
-            stream.Position = 0;
+            stream = new MemoryStream(stream.ToArray());
 
             return stream;
         }
