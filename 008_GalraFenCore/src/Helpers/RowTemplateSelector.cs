@@ -17,7 +17,7 @@ public class RowTemplateSelector : DataTemplateSelector
     {
         // Spaces are stripped before parsing, so "Single Value Row" matches SingleValueRow. Letter
         // case must still match.
-        if (Enum.TryParse((item as RowModule).RowTemplate.Replace(" ", ""), out RowTemplateEnum templateType))
+        if (Enum.TryParse((item as RowModule)?.RowTemplate?.Replace(" ", ""), out RowTemplateEnum templateType))
         {
             switch (templateType)
             {
