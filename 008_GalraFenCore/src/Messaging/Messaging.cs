@@ -106,7 +106,7 @@ namespace GalraFen.Core.Messaging
             {
                 if (_messages.Count > 0)
                 {
-                    foreach (var item in _messages)
+                    foreach (var item in new List<KeyValuePair<Guid, Message>>(_messages))
                     {
                         if (item.Value.ObserverCommand == command)
                         {
