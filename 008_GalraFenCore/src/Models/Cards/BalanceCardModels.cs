@@ -1,3 +1,4 @@
+using System.Globalization;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Extensions;
 using CommunityToolkit.Mvvm.ComponentModel;
@@ -702,9 +703,9 @@ public class SimpleBalanceDetails : ObservableObject
 	public string ValueColor { get; set; }
 
 	/// <summary>
-	/// Parsing only takes place when the string is not null; a missing key gives 0, while an empty
-	/// or non-numeric string makes double.Parse throw on read. Parsing follows the current culture,
-	/// so "12.5" reads as 12.5 only where "." is the decimal mark.
+	/// Parsing only takes place when the string is not null; a missing key, an empty or a
+	/// non-numeric string gives 0. Parsing uses the invariant culture, so "12.5" reads as 12.5
+	/// on every device.
 	/// </summary>
 	[JsonIgnore]
 	public double ConvertedTotalBarAmount
@@ -714,7 +715,7 @@ public class SimpleBalanceDetails : ObservableObject
 			double convertedData = 0;
 			if (TotalBarAmount != null)
 			{
-				convertedData = double.Parse(TotalBarAmount);
+				double.TryParse(TotalBarAmount, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out convertedData);
 			}
 			return convertedData;
 		}
@@ -728,14 +729,14 @@ public class SimpleBalanceDetails : ObservableObject
 			double convertedData = 0;
 			if (ColoredBarAmount != null)
 			{
-				convertedData = double.Parse(ColoredBarAmount);
+				double.TryParse(ColoredBarAmount, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out convertedData);
 			}
 			return convertedData;
 		}
 	}
 	/// <summary>
-	/// The chart shows when both amounts are present, even as empty text; in that case reading the
-	/// converted amounts throws.
+	/// The chart shows when both amounts are present, even as empty text; in that case the
+	/// converted amounts read as 0.
 	/// </summary>
 	[JsonIgnore]
 	public bool ShowChart
