@@ -111,7 +111,7 @@ namespace GalraFen.Core.Models
         public bool TryGetValue<T>(string key, out T value)
         {
             var data = GetValue<T>(key);
-            if (data is not null)
+            if (this[key] is not null)
             {
                 value = data;
                 return true;
