@@ -18,10 +18,10 @@ namespace GalraFen.Core.Platform
             try
             {
                 var renderer = Microsoft.Maui.Controls.Compatibility.Platform.Android.Platform.GetRenderer(visualElement);
-                // A new MauiContext built on the application context is created on each call, so
-                // ToPlatform may create a fresh platform view instead of reusing the one on
-                // screen.
-                MauiContext mauiContext = new MauiContext(ServiceResolver.Services_Provider, Android.App.Application.Context);
+                // The handler's MauiContext is reused when the element already has one, so
+                // ToPlatform returns the platform view on screen; otherwise a new MauiContext
+                // built on the application context is created.
+                IMauiContext mauiContext = visualElement?.Handler?.MauiContext ?? new MauiContext(ServiceResolver.Services_Provider, Android.App.Application.Context);
                 Android.Views.View visualElementElement = visualElement?.ToPlatform(mauiContext);
                 if (visualElementElement is LayoutViewGroup)
                 {
