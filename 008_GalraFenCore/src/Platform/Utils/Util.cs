@@ -39,7 +39,7 @@ namespace GalraFen.Core.Platform.Utils
                 var target = new File(newFile, path);
                 target.DeleteOnExit();
 
-                var uri = Uri.Parse(path);
+                var uri = Uri.Parse(file.FullPath);
                 
                 if (uri!.Scheme == "content")
                 {
