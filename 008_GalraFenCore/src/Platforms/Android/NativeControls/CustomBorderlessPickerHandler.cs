@@ -12,7 +12,8 @@ namespace GalraFen.Core.Platforms.Android.NativeControls
         {
             base.ConnectHandler(platformView);
             platformView.Background = null;
-            platformView.SetHintTextColor(VirtualView.TitleColor.ToAndroid());
+            if (VirtualView.TitleColor != null)
+                platformView.SetHintTextColor(VirtualView.TitleColor.ToAndroid());
             platformView.SetPadding(0, 0, 0, 0);
         }
     }
