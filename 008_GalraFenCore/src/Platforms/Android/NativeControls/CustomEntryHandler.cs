@@ -44,11 +44,12 @@ namespace GalraFen.Core.Platforms.Android.NativeControls
 
         private static void MapInputType(CustomEntryHandler handler, CustomEntry virtualView)
         {
-            // Mapped from IsTextPredictionEnabled but reads IsTextPredictionNeeded. When that is
-            // false, the input type is left unchanged.
+            // Mapped from IsTextPredictionEnabled and also reads IsTextPredictionNeeded. When that is
+            // false, only the standard prediction mapping applies.
+            EntryHandler.MapIsTextPredictionEnabled(handler, virtualView);
             if (virtualView != null && virtualView.IsTextPredictionNeeded)
             {
-                handler.PlatformView.InputType = global::Android.Text.InputTypes.TextVariationPassword;
+                handler.PlatformView.InputType |= global::Android.Text.InputTypes.ClassText;
             }
         }
 
