@@ -35,7 +35,7 @@ namespace GalraFen.Core.Platforms.Android.Renderers
                 {
                     // The visible-password input type turns off keyboard suggestions while keeping
                     // the text readable.
-                    Control.InputType = InputTypes.TextVariationVisiblePassword;
+                    Control.InputType = InputTypes.ClassText | InputTypes.TextFlagMultiLine | InputTypes.TextVariationVisiblePassword;
                 }
             }
         }
