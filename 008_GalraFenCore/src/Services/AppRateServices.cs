@@ -72,9 +72,8 @@ namespace GalraFen.Core.Services
 		}
 
 		/// <summary>
-		/// The dialog runs inside Dispatch, which does not wait for the work to finish. This method
-		/// returns before the user answers, and exceptions thrown inside the lambda are not caught
-		/// by the surrounding try.
+		/// The dialog runs inside DispatchAsync, which is awaited. This method returns after the
+		/// user answers, and exceptions thrown inside the lambda are caught by the surrounding try.
 		/// </summary>
 		async Task showRateInAppStoreAlert(INavigationService navigationService)
 		{
@@ -82,7 +81,7 @@ namespace GalraFen.Core.Services
 			{
 				var rateItAlert = ServiceResolver.Resolve<IAlertService>();
 
-				Application.Current.Dispatcher.Dispatch(async () =>
+				await Application.Current.Dispatcher.DispatchAsync(async () =>
 				{
 					var dialogChoice = await rateItAlert.Display(appRatingsContents.LikeThisAppText ?? string.Empty, appRatingsContents.GiveUsRatingText, appRatingsContents.CancelDescriptionText, appRatingsContents.NoThanksText, appRatingsContents.RateItNowText);
 					// The Display call is expected to return "Yes" for rate-it-now and "No" for
@@ -171,7 +170,7 @@ namespace GalraFen.Core.Services
 						}
 					}
 					// Hides the loading shown above. An exception before this line skips it, and
-					// the catch does not hide it.
+					// the catch hides it instead.
 					_userDialogs.HideUserDialog();
 					return true;
 				}
@@ -183,6 +182,7 @@ namespace GalraFen.Core.Services
 			}
 			catch (Exception ex)
 			{
+				_userDialogs.HideUserDialog();
 				LogUtil.Instance.Error(_loggerName, ex);
 				return false;
 			}
@@ -202,8 +202,8 @@ namespace GalraFen.Core.Services
 			try
 			{
 				GetAppRateContent();
-				// Blocks on .Result inside an async method.
-				if (ShouldCountLogin().Result)
+				// Awaits the check for whether this login should be counted.
+				if (await ShouldCountLogin())
 				{
 					// An empty default marks the first login, which stores "1". Otherwise the
 					// stored text is parsed and incremented, for example "4" becomes "5".
@@ -252,7 +252,7 @@ namespace GalraFen.Core.Services
 			var currentVersionString = VersionTracking.CurrentVersion.Split('-')[0];
 			Version currentVersion = new Version(currentVersionString);
 
-			var LastPromptVersionString = LastPromptedVersion().Result;
+			var LastPromptVersionString = Task.Run(() => LastPromptedVersion()).Result;
 			if (LastPromptVersionString != null)
 			{
 				var LastPromptVersionNumber = LastPromptVersionString.Split('-')[0];
