@@ -84,7 +84,7 @@ namespace GalraFen.Core.Services
                                 // Only dashboard titles are cut to 50 characters plus "...". A
                                 // 60-character title becomes 53 characters; a title of 50 or fewer
                                 // is kept whole.
-                                promo.TitleTextEllipsised = promo.TitleText.Length > 50 ? promo.TitleText[..50] + "..." : promo.TitleText;
+                                promo.TitleTextEllipsised = promo.TitleText?.Length > 50 ? promo.TitleText[..50] + "..." : promo.TitleText;
                             }
                             if (promo.ReadIndicator && pageKey[1].Equals(Pages.DashboardView))
                             {
@@ -723,10 +723,10 @@ namespace GalraFen.Core.Services
                     {
                         if (GlobalSettings.Instance.ReadInterstitialCardOnScreen.TryGetValue(thrivePageName, out List<string>? cardList))
                         {
-                            // This finds the first entry that starts with cardId. Entries have the
+                            // This finds the first entry that starts with cardId followed by "::". Entries have the
                             // form "cardId::yyyy-MM-dd". When no entry matches, FirstOrDefault
                             // gives null and IndexOf returns -1.
-                            int cardIndex = cardList.IndexOf(cardList.Where(x => x.StartsWith(cardId)).FirstOrDefault());
+                            int cardIndex = cardList.IndexOf(cardList.Where(x => x.StartsWith(cardId + "::")).FirstOrDefault());
                             if (cardIndex > -1)
                             {
                                 // A card read again gets another "::yyyy-MM-dd" appended to its
