@@ -147,13 +147,13 @@ namespace GalraFen.Core.Services
         }
 
         /// <summary>
-        /// The client id is not part of the key, so two client ids asking for the same path and
-        /// language get whichever result was stored first.
+        /// The client id is part of the key, so two client ids asking for the same path and
+        /// language get separate cache entries.
         /// </summary>
         public async Task<T> GetAsync<T>(Uri uri, string clientId,
            CancellationToken? cancellationToken, bool overideCache = false, string pageName = null)
         {
-            string cacheKey = GetCacheKey(uri, GlobalSettings.Instance.LanguageCode);
+            string cacheKey = GetCacheKey(uri, GlobalSettings.Instance.LanguageCode) + "_" + clientId;
             if (overideCache)
             {
                 this.RemoveApiCache(cacheKey);
