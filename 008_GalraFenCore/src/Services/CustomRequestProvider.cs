@@ -409,7 +409,7 @@ namespace GalraFen.Core.Services
                             {
                                 var globalPersonIdentifier = responseData["globalPersonIdentifier"].ToString();
 
-                                _pendoService.StartSession(globalPersonIdentifier, GlobalSettings.Instance.ClientId);
+                                _pendoService?.StartSession(globalPersonIdentifier, GlobalSettings.Instance.ClientId);
 
                             }
                             else
