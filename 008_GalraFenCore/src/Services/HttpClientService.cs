@@ -96,9 +96,12 @@ namespace GalraFen.Core.Services
                 "ChainElements count - AFTER buikding with cer file = " + chain?.ChainElements?.Count(),
                 false, "App_Debug");
 
-            // Only the chain-build result decides here. sslPolicyErrors is ignored once pinning
-            // applies to the host.
-            if (chainBuildResult)
+            // The chain must build, end at the pinned root, and carry no policy error other than
+            // chain errors once pinning applies to the host.
+            if (chainBuildResult && chain.ChainElements.Count > 0 &&
+                chain.ChainElements[chain.ChainElements.Count - 1].Certificate.Thumbprint == rootCert.Thumbprint &&
+                (sslPolicyErrors & ~System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors) ==
+                System.Net.Security.SslPolicyErrors.None)
             {
                 LogUtil.Instance.Debug(_loggerName, "chain builds!", false, "App_Debug");
                 valid = true;
