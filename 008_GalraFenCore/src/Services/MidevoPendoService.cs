@@ -69,7 +69,7 @@ namespace GalraFen.Core.Services
                 }
             }
 
-            pendo?.StartSession(visitorId, accountId, null, null);
+            pendo?.StartSession(visitorId, accountId, visitorData, accountData);
         }
 
         public void EndSession()
