@@ -47,8 +47,8 @@ namespace GalraFen.Core.Services
             {
                 // A modal that hosts its own navigation stack with more than one page pops within
                 // that stack first; only a modal showing its root page is dismissed as a whole.
-                if(Navigation.ModalStack[0].Navigation.NavigationStack.Count > 1)
-                    return Navigation.ModalStack[0].Navigation.PopAsync();
+                if(Navigation.ModalStack[Navigation.ModalStack.Count - 1].Navigation.NavigationStack.Count > 1)
+                    return Navigation.ModalStack[Navigation.ModalStack.Count - 1].Navigation.PopAsync();
                 return Navigation.PopModalAsync();
             }
 
@@ -192,7 +192,7 @@ namespace GalraFen.Core.Services
             }
 
             if (_currentPage != null)
-                path = (_currentPage.BindingContext as ViewModelBase).PageNavigationPath;
+                path = (_currentPage.BindingContext as ViewModelBase)?.PageNavigationPath;
 
             return path;
         }
