@@ -14,6 +14,7 @@ using Microsoft.Maui.Devices;
 using Microsoft.Maui.Storage;
 using System;
 using System.Security;
+using System.Runtime.CompilerServices;
 using Microsoft.Maui.Controls;
 
 namespace GalraFen.Core.Services.PlatformServices
@@ -24,6 +25,23 @@ namespace GalraFen.Core.Services.PlatformServices
     /// </summary>
     public class A11yService : IA11yService
     {
+        private static readonly ConditionalWeakTable<Android.Views.View, System.EventHandler> clickHandlers = new();
+
+        private static void ApplyClick(Android.Views.View view, bool isClickable, System.Action action)
+        {
+            if (clickHandlers.TryGetValue(view, out var old))
+            {
+                view.Click -= old;
+                clickHandlers.Remove(view);
+            }
+            if (isClickable)
+            {
+                System.EventHandler handler = (_, __) => action?.Invoke();
+                view.Click += handler;
+                clickHandlers.Add(view, handler);
+            }
+            view.Clickable = isClickable;
+        }
         void IA11yService.SetControlType(Microsoft.Maui.Controls.VisualElement element, ControlType controlType)
         {
             var view = element.GetViewForAccessibility();
@@ -59,10 +77,8 @@ namespace GalraFen.Core.Services.PlatformServices
                 view.SetAccessibilityDelegate(new MyAccessibilityDelegate(controlType));
             }
 
-            // Clickable is forced to true whatever isClickable says. Each call adds another Click
-            // handler, so calling twice runs the action twice.
-            view.Clickable = true;
-            view.Click += (_, __) => action?.Invoke();
+            // Clickable follows isClickable. Each call replaces any earlier Click handler.
+            ApplyClick(view, isClickable, action);
 
         }
 
@@ -92,8 +108,7 @@ namespace GalraFen.Core.Services.PlatformServices
         {
             if (element is Android.Views.View view)
             {
-                view.Clickable = true;
-                view.Click += (_, __) => action?.Invoke();
+                ApplyClick(view, isClickable, action);
             }
         }
 
