@@ -1,6 +1,6 @@
 // Stand-in for the Android.App members Core's platform code calls (Mono.Android): the alert dialog its alert
 // service builds. No screen here: the dialog keeps its title, message and buttons, and a button press
-// (PerformButtonClick, what a tap on it does) runs that button's handler and dismisses the dialog; a dialog shown is
+// (PerformButtonClick, what a tap on it does) runs that button's handler and dismisses the dialog (DismissEvent); a dialog shown is
 // handed to whoever listens (the device stand-in).
 using System;
 using System.Collections.Generic;
@@ -15,7 +15,13 @@ namespace Android.App
 
 		public virtual void Show () => IsShowing = true;
 
-		public virtual void Dismiss () => IsShowing = false;
+		public event EventHandler DismissEvent;
+
+		public virtual void Dismiss ()
+		{
+			IsShowing = false;
+			DismissEvent?.Invoke (this, EventArgs.Empty);
+		}
 	}
 
 	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]

@@ -45,10 +45,11 @@ namespace GalraFen.Core.Services.PlatformServices
                     taskCompletionSource.TrySetResult("No");
                 }));
             alertDialog = builder.Create();
+            alertDialog.DismissEvent += (sender, args) => taskCompletionSource.TrySetResult("Cancel");
             alertDialog.Show();
 
 
-            // The task never completes if the dialog is dismissed without pressing a button, for
+            // The task completes with "Cancel" if the dialog is dismissed without pressing a button, for
             // example by Cancel or by tapping outside it.
             return taskCompletionSource.Task;
         }
