@@ -39,7 +39,7 @@ namespace GalraFen.Core.Services.PlatformServices
         async Task<(bool, string)> ICalendarService.AddEventsToCalendar(DateTime startDate, DateTime endDate, string title, string description, string location)
         {
             var isCalendarPermissionGranted = await CheckCalendarPermissions();
-            var returnValue = true;
+            var returnValue = false;
             var errorMessage = string.Empty;
 
             try
@@ -67,6 +67,7 @@ namespace GalraFen.Core.Services.PlatformServices
                         cv.Put("eventEndTimezone", "UTC");
                         Android.Net.Uri uri = Android.App.Application.Context.ContentResolver.Insert(Android.Provider.CalendarContract.Events.ContentUri, cv);
                         System.Console.WriteLine("Uri for new event: {0}", uri);
+                        returnValue = uri != null;
 
                     }
 
@@ -78,8 +79,7 @@ namespace GalraFen.Core.Services.PlatformServices
                 System.Console.WriteLine("Calendar exception: " + ex?.ToString());
             }
 
-            // Returns true whenever nothing threw, including when permission is denied or no
-            // calendar exists; the message is always empty.
+            // Returns true only when the event was inserted; the message is always empty.
             return (returnValue, errorMessage);
         }
 
@@ -362,7 +362,7 @@ namespace GalraFen.Core.Services.PlatformServices
         private async Task<(bool, string)> AddEventsToSpecificCalendar(Models.Calendar selectedCalendar, CalendarEvent calendarEvent)
         {
             var isCalendarPermissionGranted = await CheckCalendarPermissions();
-            var returnValue = true;
+            var returnValue = isCalendarPermissionGranted;
             var errorMessage = string.Empty;
             try
             {
@@ -404,10 +404,10 @@ namespace GalraFen.Core.Services.PlatformServices
             {
                 System.Console.WriteLine("Exception: " + ex?.ToString());
                 LogUtil.Instance.Error("Exception: android CalendarService AddEventsToSpecificCalendar", ex);
+                returnValue = false;
             }
 
-            // Always returns true with an empty message, even when the insert failed and was only
-            // logged.
+            // Returns false with an empty message when the insert failed and was logged.
             return (returnValue, errorMessage);
         }
 
@@ -461,8 +461,8 @@ namespace GalraFen.Core.Services.PlatformServices
 
                 calendarCursor.Close();
 
-                await AddEventsToSpecificCalendar(calendar, calendarEvent);
-                return true;
+                var (added, _) = await AddEventsToSpecificCalendar(calendar, calendarEvent);
+                return added;
 
             }
             catch (System.Exception)
