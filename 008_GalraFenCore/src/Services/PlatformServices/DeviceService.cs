@@ -92,9 +92,8 @@ class DeviceService : IDeviceService
     void IDeviceService.HideKeyboard()
     {
         var activity = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity;
-        // The activity is dereferenced before the null check, so a null activity throws here
-        // instead of being skipped.
-        if (activity.GetSystemService(Context.InputMethodService) is InputMethodManager inputMethodManager && activity != null)
+        // The activity is checked for null before it is used, so a null activity is skipped.
+        if (activity != null && activity.GetSystemService(Context.InputMethodService) is InputMethodManager inputMethodManager)
         {
             var inp = activity;
             // With no focused view the token is null and hiding is still attempted.
