@@ -42,7 +42,15 @@ namespace GalraFen.Core.Services
                 new Task(async () =>
                 {
                     var watchApi = Services.StopWatch.Start("RestApiService:GetPromoData:Start");
-                    var data = await _commonService.GetPromoData(promoUrl, false, pageName).ConfigureAwait(true);
+                    PromotionsList data = null;
+                    try
+                    {
+                        data = await _commonService.GetPromoData(promoUrl, false, pageName).ConfigureAwait(true);
+                    }
+                    catch (Exception)
+                    {
+                        data = null;
+                    }
                     watchApi.End("RestApiService:GetPromotionData:End");
 
                     // The callback also receives a null result when the service returns null.
