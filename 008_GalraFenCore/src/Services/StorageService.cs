@@ -140,11 +140,11 @@ namespace GalraFen.Core.Services
                         System.Console.WriteLine("xamarin key: "+key);
                         if(!string.IsNullOrEmpty(xamarinValue))
                         {
-                            LegacySecureStorage.Remove(key);
                             value = xamarinValue;
-                            // This write is fire-and-forget, so it may not have finished when the
-                            // method returns.
-                            await AddOrUpdateSecureStorage(key, value);
+                            // The write is awaited, so the legacy copy is only removed once it is
+                            // stored.
+                            await SecureStorage.Default.SetAsync(key, value);
+                            LegacySecureStorage.Remove(key);
                         }
                     }
                 }
