@@ -257,8 +257,8 @@ public partial class ProviderCardTemplate : Frame
                     string stDescription = "";
                     for (int i = 0; i < val.Count; ++i)
                     {
-                        stDescription += val[i];
-                        providerCardTemplate.specialityTypeDetails.Text += val[i];
+                        stDescription += (i > 0 ? ", " : "") + val[i];
+                        providerCardTemplate.specialityTypeDetails.Text = stDescription;
                     }
                     SemanticProperties.SetDescription(providerCardTemplate.specialityTypeDetails,
                                    (stDescription));
