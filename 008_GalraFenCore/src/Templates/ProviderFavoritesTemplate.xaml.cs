@@ -261,8 +261,9 @@ public partial class ProviderFavoritesTemplate
                     control.specialityTypeDetails.Text = string.Empty;
                     for (int i = 0; i < specialityTypeinfo.Count; i++)
                     {
-                        a11y_addressList += specialityTypeinfo[i];
-                        control.specialityTypeDetails.Text += specialityTypeinfo[i];
+                        string separator = i > 0 ? ", " : string.Empty;
+                        a11y_addressList += separator + specialityTypeinfo[i];
+                        control.specialityTypeDetails.Text += separator + specialityTypeinfo[i];
                     }
 
                     // The screen reader gets the same joined text that is displayed.
