@@ -56,7 +56,7 @@ namespace GalraFen.Core.Util
             if (GlobalSettings.Instance.UserAuthenticated && url != null)
             {
 
-                string navigationPath = EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ConvertLinkEndpoint + "?linkUrl=" + url;
+                string navigationPath = EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ConvertLinkEndpoint + "?linkUrl=" + Uri.EscapeDataString(url);
                 var convertLinkUri = CommonUtil.GetUri(navigationPath);
                 var convertLinkModel = await _coreServices.GetConvertLink(convertLinkUri, true, null).ConfigureAwait(true);
                 if (convertLinkModel != null)
@@ -99,7 +99,7 @@ namespace GalraFen.Core.Util
 
                     try
                     {
-                        String convertLinkUrl = EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ConvertLinkEndpoint + "?linkUrl=" + GlobalSettings.Instance.DeepLinkUrl;
+                        String convertLinkUrl = EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ConvertLinkEndpoint + "?linkUrl=" + Uri.EscapeDataString(GlobalSettings.Instance.DeepLinkUrl);
                         var convertLinkUri = CommonUtil.GetUri(convertLinkUrl);
                         var convertLinkModel = await _coreServices.GetConvertLink(convertLinkUri, false, null).ConfigureAwait(true);
                         if (convertLinkModel != null)
