@@ -976,7 +976,7 @@ namespace GalraFen.Core.Util
                 if (!isEligibleFooter)
                 {
                     var splitscreenName = getPageName(screenName);
-                    var card = data?.MenuCards?.Where(x => getPageName(x.Link?.LinkHref.ToLower()) == screenName.ToLower()).FirstOrDefault();
+                    var card = data?.MenuCards?.Where(x => getPageName(x.Link?.LinkHref.ToLower()) == splitscreenName.ToLower()).FirstOrDefault();
                     if (card != null)
                     {
                         await navService.TryNavigateAsync(card?.Link?.LinkHref, null, false, true);
