@@ -37,6 +37,7 @@ namespace GalraFen.Core.Util
         public void Dispose()
         {
             Cancel(cts);
+            cts = null;
         }
 
         /// <summary>
