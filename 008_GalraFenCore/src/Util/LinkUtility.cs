@@ -265,9 +265,8 @@ namespace GalraFen.Core.Util
                 case LinkType.SSO:
                 case LinkType.SSOPDF:
                     {
-                        // With no destination the call goes straight to ProcessBrowserTarget,
-                        // which logs the empty href and returns.
-                        if (string.IsNullOrWhiteSpace(ssoDestination))
+                        // With a destination the call goes straight to ProcessBrowserTarget.
+                        if (!string.IsNullOrWhiteSpace(ssoDestination))
                         {
                             await ProcessBrowserTarget(linkTarget, ssoDestination).ConfigureAwait(false);
                         }
@@ -282,9 +281,9 @@ namespace GalraFen.Core.Util
 
                                 if (ssoResposne != null)
                                 {
-                                    // The SSO call only has to succeed; the page opened is the
-                                    // ssoDestination passed in, not the response.
-                                    await ProcessBrowserTarget(linkTarget, ssoDestination).ConfigureAwait(false);
+                                    // Without a destination passed in, the page opened is the
+                                    // SSO response.
+                                    await ProcessBrowserTarget(linkTarget, ssoResposne).ConfigureAwait(false);
                                 }
                             }
                             catch (Exception ex)
