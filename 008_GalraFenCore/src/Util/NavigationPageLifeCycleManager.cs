@@ -45,6 +45,8 @@ namespace GalraFen.Core.Util
         {
             //Unsubscribing from _page life cycles
             page.NavigatedTo -= Page_NavigatedTo;
+            page.NavigatingFrom -= Page_NavigatingFrom;
+            page.NavigatedFrom -= Page_NavigatedFrom;
             page.Appearing -= Page_Appearing;
             page.Disappearing -= Page_Disappearing;
         }
