@@ -34,6 +34,8 @@ namespace GalraFen.Core.Util
 
         public bool IsSessionActive { get; private set; }
 
+        private bool isTrackTimerStarted;
+
         private System.Diagnostics.Stopwatch TimeoutStatusStopWatch = new System.Diagnostics.Stopwatch();
         private System.Diagnostics.Stopwatch sessionStopWatch = new System.Diagnostics.Stopwatch();
         private System.Diagnostics.Stopwatch tokenStopWatch = new System.Diagnostics.Stopwatch();
@@ -87,8 +89,8 @@ namespace GalraFen.Core.Util
         }
 
         /// <summary>
-        /// Compares only the Minutes component of each TimeSpan, so an elapsed time of 1 h 5 min
-        /// counts as 5 and reads as not timed out.
+        /// Compares the total minutes of each TimeSpan, so an elapsed time of 1 h 5 min counts as
+        /// 65 and reads as timed out.
         /// </summary>
         public bool SessionTimeoutStatus()
         {
@@ -97,7 +99,7 @@ namespace GalraFen.Core.Util
                 if (this.sessionStopWatch.IsRunning)
                 {
                     TimeSpan sessionSpan = this.sessionStopWatch.Elapsed;
-                    return sessionSpan.Minutes >= this.sessionDuration.Minutes;
+                    return sessionSpan.TotalMinutes >= this.sessionDuration.TotalMinutes;
                 }
                 return false;
             }
@@ -128,9 +130,9 @@ namespace GalraFen.Core.Util
         }
 
         /// <summary>
-        /// Each watch is restarted only when idle, so calling this again keeps elapsed times. Every
-        /// call still adds another 30-second timer, and the callback returns true, so none of them
-        /// ever stops.
+        /// Each watch is restarted only when idle, so calling this again keeps elapsed times. Only
+        /// the first call adds the 30-second timer, and the callback returns true, so it never
+        /// stops.
         /// </summary>
         public void StartTrackSessionAsync()
         {
@@ -152,6 +154,10 @@ namespace GalraFen.Core.Util
             if (!this.transmitSessionStopWatch.IsRunning)
                 this.transmitSessionStopWatch.Restart();
 
+            if (this.isTrackTimerStarted)
+                return;
+            this.isTrackTimerStarted = true;
+
             // Each tick hands the check back to the UI thread through Task.Run and Dispatch; the
             // published events and GlobalSettings reads happen there.
             Microsoft.Maui.Controls.Application.Current.Dispatcher.StartTimer(new TimeSpan(0, 0, 30), () =>
@@ -169,7 +175,7 @@ namespace GalraFen.Core.Util
                             // LogoutDuration 25; the alert is raised at 25 elapsed minutes.
                             if (this.ActiveSessionAlertStopWatch.IsRunning)
                             {
-                                if (this.ActiveSessionAlertStopWatch.Elapsed.Minutes >= LogoutDuration)
+                                if ((int)this.ActiveSessionAlertStopWatch.Elapsed.TotalMinutes >= LogoutDuration)
                                 {
                                     if(!GlobalSettings.Instance.IsAppInBackground)
                                         PubSubManager.Instance.Publisher<string, ActiveSessionEvent>("ActiveSessionAlertShow");
@@ -209,9 +215,9 @@ namespace GalraFen.Core.Util
                                 // Strictly greater, so the countdown starts one minute after the
                                 // alert. With 30 and 25, elapsed 26 gives "4 minutes", and elapsed
                                 // 29 publishes OneMinuteLogout.
-                                if (this.ActiveSessionForceCloseWatch.Elapsed.Minutes > LogoutDuration)
+                                if ((int)this.ActiveSessionForceCloseWatch.Elapsed.TotalMinutes > LogoutDuration)
                                 {
-                                    int minutes = int.Parse(GlobalSettings.Instance.ExpireActiveSession.SessionMaxTime) - this.ActiveSessionForceCloseWatch.Elapsed.Minutes;
+                                    int minutes = int.Parse(GlobalSettings.Instance.ExpireActiveSession.SessionMaxTime) - (int)this.ActiveSessionForceCloseWatch.Elapsed.TotalMinutes;
                                     if (minutes > 1)
                                         PubSubManager.Instance.Publisher<string, TimeOutCountDown>(String.Format(GlobalSettings.Instance.ExpireActiveSession.LogoutAlertMsg, minutes));
                                     else if(minutes == 1)
@@ -219,7 +225,7 @@ namespace GalraFen.Core.Util
                                 }
                                 if (this.ActiveSessionForceCloseWatch.IsRunning)
                                 {
-                                    // Hours are folded in here, unlike the other checks.
+                                    // Hours are folded in here as well.
                                     // ForceClose is published on every tick past the limit while
                                     // the app is in the foreground, because this watch is not
                                     // stopped here.
@@ -247,7 +253,7 @@ namespace GalraFen.Core.Util
                                     // Once the inactivity notice threshold is reached, the status
                                     // watch stops and the countdown watch takes over, so this
                                     // fires once per idle period.
-                                    if (this.TimeoutStatusStopWatch.Elapsed.Minutes >= GlobalSettings.Instance.TimeoutStatusNotificationDuration.Minutes)
+                                    if (this.TimeoutStatusStopWatch.Elapsed.TotalMinutes >= GlobalSettings.Instance.TimeoutStatusNotificationDuration.TotalMinutes)
                                     {
                                         this.TimeoutStatusStopWatch.Stop();
 
@@ -282,7 +288,7 @@ namespace GalraFen.Core.Util
 
                             // Returning here skips the token and transmit renewal checks on the
                             // tick that times out.
-                            if (this.sessionStopWatch.Elapsed.Minutes >= sessionDuration.Minutes)
+                            if (this.sessionStopWatch.Elapsed.TotalMinutes >= sessionDuration.TotalMinutes)
                             {
                                 PubSubManager.Instance.Publisher<string, SessionTimeoutEvent>("SessionTimedOut");
                                 return;
@@ -294,7 +300,7 @@ namespace GalraFen.Core.Util
                                 {
                                     // Keeps publishing every tick until ExtendTokenSession
                                     // restarts the token watch.
-                                    if (this.tokenStopWatch.Elapsed.Minutes >= sessionTokenDuration.Minutes)
+                                    if (this.tokenStopWatch.Elapsed.TotalMinutes >= sessionTokenDuration.TotalMinutes)
                                     {
                                         PubSubManager.Instance.Publisher<string, RenewSessionTokenEvent>("RenewToken");
                                     }
@@ -302,7 +308,7 @@ namespace GalraFen.Core.Util
                                 // Transmit Session Token
                                 if (this.transmitSessionStopWatch.IsRunning)
                                 {
-                                    if (this.transmitSessionStopWatch.Elapsed.Minutes >= transmitSessionDuration.Minutes)
+                                    if (this.transmitSessionStopWatch.Elapsed.TotalMinutes >= transmitSessionDuration.TotalMinutes)
                                     {
                                         PubSubManager.Instance.Publisher<string, RenewTransmitSessionEvent>("RenewTransmitSession");
                                     }
