@@ -112,6 +112,9 @@ namespace GalraFen.Core.Util
                     {
                         jsonClientId = clientId;
                     }
+                    Dictionary<string, object> headerSnapshot;
+                    lock (_defaultMidevoRequestHeader)
+                    {
                     // The shared dictionary is reused across calls, so keys written earlier stay
                     // in it.
                     _defaultMidevoRequestHeader["clientId"] = jsonClientId;
@@ -135,7 +138,9 @@ namespace GalraFen.Core.Util
                     // after it.
                     string channelData = UpdateChannelRequestData("srcPlatform::FenlaVel", galraFenChannelData);
                     _defaultMidevoRequestHeader["channelRequestData"] = channelData;
-                    string convertedString = await Task.Run(() => JsonConvert.SerializeObject(_defaultMidevoRequestHeader)).ConfigureAwait(true);
+                    headerSnapshot = new Dictionary<string, object>(_defaultMidevoRequestHeader);
+                    }
+                    string convertedString = await Task.Run(() => JsonConvert.SerializeObject(headerSnapshot)).ConfigureAwait(true);
                     midevoRequestHeaderString = convertedString;
                 }
                 else
