@@ -75,14 +75,21 @@ namespace GalraFen.Core.ViewModels.AppUpgrade
 
         private async void GetApplicationInfo()
         {
-            var storeInfo = await _storeInfo.GetAppInfo(AppInfo.Current.PackageName);
-            if (DeviceInfo.Platform == DevicePlatform.iOS)
+            try
             {
-                await Browser.OpenAsync(storeInfo.StoreUrl, BrowserLaunchMode.External).ConfigureAwait(false);
+                var storeInfo = await _storeInfo.GetAppInfo(AppInfo.Current.PackageName);
+                if (DeviceInfo.Platform == DevicePlatform.iOS)
+                {
+                    await Browser.OpenAsync(storeInfo.StoreUrl, BrowserLaunchMode.External).ConfigureAwait(false);
+                }
+                else
+                {
+                    await _storeInfo.OpenAppInStore(AppInfo.Current.PackageName);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                await _storeInfo.OpenAppInStore(AppInfo.Current.PackageName);
+                LogUtil.Instance.Error(nameof(AppUpgradeDialogViewModel), "GetApplicationInfo - Failed." + ex?.StackTrace);
             }
 
         }
