@@ -77,10 +77,9 @@ namespace GalraFen.Core.ViewModels
             if (healthCard != null)
             {
                 IsErrorUI = false;
-                // If the widget has no Text, the title and button text become null. The
-                // description line reads Text without '?', so it throws first in that case.
+                // If the widget has no Text, the title, description and button text become null.
                 Title = healthCard?.Text?.NeedCameraAccessTitleText;
-                CameraDescText = healthCard?.Text.NeedCameraAccessDescriptionText;
+                CameraDescText = healthCard?.Text?.NeedCameraAccessDescriptionText;
                 EnableCameraText = healthCard?.Text?.EnableCameraText;
                 FetchPageDataLayoutState = LayoutState.Success;
             }
