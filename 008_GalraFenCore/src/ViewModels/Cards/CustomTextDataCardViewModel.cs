@@ -128,23 +128,23 @@ namespace GalraFen.Core.ViewModels.Cards
                     OnErrorCardMessage = await getCommonDatacardErrorText();
                     AccessibilityHelpText = OnErrorCardTitle + Environment.NewLine + OnErrorCardMessage;
                 }
-                else if (TextDataCardDetails != null && TextDataCardDetails.ItemDetails != null && TextDataCardDetails.ItemDetails.Length > 0 && TextDataCardDetails.ItemDetails[0].Components != null)
+                else if (TextDataCardDetails != null && TextDataCardDetails.ItemDetails != null && TextDataCardDetails.ItemDetails.Length > 0 && TextDataCardDetails.ItemDetails[0].Components != null && TextDataCardDetails.ItemDetails[0].Components.Length > 0)
                 {
                     PubSub.PubSubManager.Instance.Publisher<Events.EVENT_DATA_CARD_VALID_RESP>();
                     DataCardDetails = TextDataCardDetails;
                     ElementDetails = DataCardDetails?.ItemDetails[0]?.Components[0]?.Elements;
-                    AccessibilityHelpText = ElementDetails.Title;
-                    if (!string.IsNullOrEmpty(ElementDetails.Line1))
+                    AccessibilityHelpText = ElementDetails?.Title;
+                    if (!string.IsNullOrEmpty(ElementDetails?.Line1))
                     {
                         // Each non-empty line is added with a newline only when text already
                         // exists. With only Line2 set, the speech text is just Line2.
                         AccessibilityHelpText += string.IsNullOrEmpty(AccessibilityHelpText) ? ElementDetails.Line1 : Environment.NewLine + ElementDetails.Line1;
                     }
-                    if (!string.IsNullOrEmpty(ElementDetails.Line2))
+                    if (!string.IsNullOrEmpty(ElementDetails?.Line2))
                     {
                         AccessibilityHelpText += string.IsNullOrEmpty(AccessibilityHelpText) ? ElementDetails.Line2 : Environment.NewLine + ElementDetails.Line2;
                     }
-                    if (!string.IsNullOrEmpty(ElementDetails.Line3))
+                    if (!string.IsNullOrEmpty(ElementDetails?.Line3))
                     {
                         AccessibilityHelpText += string.IsNullOrEmpty(AccessibilityHelpText) ? ElementDetails.Line3 : Environment.NewLine + ElementDetails.Line3;
                     }
