@@ -138,7 +138,7 @@ namespace GalraFen.Core.ViewModels.Cards
                                 // A chart is built only when the YTD table has rows and the plan
                                 // is not third-party. Other plans get the compact 3-row layout
                                 // below.
-                                if (saving.RateOfReturnCardDetails != null && saving.RateOfReturnCardDetails.RateOfReturnYtdGraphTable.Length > 0 && !saving.RateOfReturnCardDetails.IsThirdPartyPlan)
+                                if (saving.RateOfReturnCardDetails != null && saving.RateOfReturnCardDetails.RateOfReturnYtdGraphTable != null && saving.RateOfReturnCardDetails.RateOfReturnYtdGraphTable.Length > 0 && !saving.RateOfReturnCardDetails.IsThirdPartyPlan)
                                 {
                                     blanceCard.Chart = new Chart<LineChart.LineChart>(GenerateLineCharts(saving.RateOfReturnCardDetails?.RateOfReturnYtdGraphTable?.ToList(), saving.ColorCode)) { YTitle = "", XTitle = "" };
                                     saving.RorDetailedViewSpeechText = results?.RateOfReturnSpeechTexts?.RorDetailedViewSpeechText;
