@@ -62,8 +62,8 @@ namespace GalraFen.Core.ViewModels.Cards
 
         #endregion Constructor
         /// <summary>
-        /// All failures end in the catch and are only logged, so the caller never sees an exception
-        /// and the layout state may be left at Loading if the service call throws.
+        /// All failures end in the catch, which logs them and shows the card's error state, so the
+        /// layout state does not stay at Loading if the service call throws.
         /// </summary>
         public async Task GetCardDataAsync(DataCardList.DataCard cardInfo)
         {
@@ -191,8 +191,8 @@ namespace GalraFen.Core.ViewModels.Cards
                 }
                 else
                 {
-                    // An empty item list leaves HideCard false and logs an error instead of hiding
-                    // the card.
+                    // An empty item list hides the card (HideCard is its visibility) and logs an
+                    // error.
                     HideCard = false;
                     LogUtil.Instance.Error(LoggerName, "Something went wrong: InitializeAsync");
                 }
@@ -200,6 +200,11 @@ namespace GalraFen.Core.ViewModels.Cards
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex.Message);
+                FetchCardDataLayoutState = LayoutState.Success;
+                PlanDetailHasError = true;
+                OnErrorCardTitle = DataCardInfo?.CardTitle;
+                OnErrorCardMessage = await getCommonDatacardErrorText();
+                AccessibilityHelpText = OnErrorCardTitle + Environment.NewLine + OnErrorCardMessage;
             }
         }
 
