@@ -103,8 +103,8 @@ namespace GalraFen.Core.ViewModels.Cards
         }
 
         /// <summary>
-        /// Everything, including the service call, is inside one try, so a failure before the state
-        /// change leaves the card in the Loading state.
+        /// Everything, including the service call, is inside one try, so a failure anywhere shows
+        /// the common error text on the card.
         /// </summary>
         public async Task GetCardDataAsync(DataCard cardInfo)
         {
@@ -200,6 +200,12 @@ namespace GalraFen.Core.ViewModels.Cards
             catch (Exception e)
             {
                 LogUtil.Instance.Error(LoggerName, e?.Message, nameof(GetCardDataAsync));
+                FetchCardDataLayoutState = Enumeration.LayoutState.Success;
+                OnErrorCardTitle = DataCardInfo?.CardTitle;
+                OnErrorCardMessage = await getCommonDatacardErrorText();
+                PlanDetailHasError = true;
+                ShowDetailArrow = false;
+                AccessibilityHelpText = OnErrorCardTitle + Environment.NewLine + OnErrorCardMessage;
             }
         }
     }
