@@ -115,9 +115,8 @@ namespace GalraFen.Core.ViewModels
             {
                 FetchPageDataLayoutState = Enumeration.LayoutState.Loading;
                 var langlist = await _coreservices.GetLanguageResponseAsync(CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.LanguageWidget),false,null).ConfigureAwait(true);
-                // Passing a null Languages list to the ObservableCollection constructor throws,
-                // and the catch then only logs, leaving the layout in Loading.
-                LanguageList = new ObservableCollection<Language>(langlist?.TranslationInfoTranslationInfo?.Languages);
+                // A missing Languages list yields an empty collection; the error UI is shown below.
+                LanguageList = new ObservableCollection<Language>(langlist?.TranslationInfoTranslationInfo?.Languages ?? Enumerable.Empty<Language>());
                 Message = langlist?.TranslationInfoTranslationInfo?.PhoneLangMessage;
                 Title = langlist?.TranslationInfoTranslationInfo?.SelectLangDescription;
                 // With no stored language the code falls back to "en_US" before matching, so one
@@ -139,7 +138,7 @@ namespace GalraFen.Core.ViewModels
                 // compare against it to detect a change.
                 SelectedLanguage = selectedLocale?.Locale;
                 _ = PreAuthWidgetDetails;
-                if (langlist != null)
+                if (langlist?.TranslationInfoTranslationInfo?.Languages != null)
                 {
                     IsErrorUI = false;
                     Title = langlist?.TranslationInfoTranslationInfo?.SelectLangDescription;
