@@ -144,8 +144,7 @@ namespace GalraFen.Core.ViewModels
         private async void ExecuteHubTappedCommand(object parameter)
         {
             var selected = parameter as Language;
-            // This value is later replaced, because ShowSelectedLanguage stores the display name
-            // in the same field.
+            // ShowSelectedLanguage stores the same locale in this field.
             selectedLanguage = selected.Locale;
             ShowSelectedLanguage(selected);
             SelectedLanguage = selected.LanguageLanguage;
@@ -208,7 +207,7 @@ namespace GalraFen.Core.ViewModels
             {
                 FetchPageDataLayoutState = Enumeration.LayoutState.Loading;
                 var langlist = await _coreservices.GetLanguageResponseAsync(CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.LanguageWidget), false, null).ConfigureAwait(true);
-                LanguageList = new ObservableCollection<Language>(langlist?.TranslationInfoTranslationInfo?.Languages);
+                LanguageList = new ObservableCollection<Language>(langlist?.TranslationInfoTranslationInfo?.Languages ?? Enumerable.Empty<Language>());
                 Message = langlist?.TranslationInfoTranslationInfo?.PhoneLangMessage;
                 Title = langlist?.TranslationInfoTranslationInfo?.SelectLangDescription;
                 // Preselection uses the item the service marks LangSelected, not the stored
@@ -254,7 +253,7 @@ namespace GalraFen.Core.ViewModels
                     {
                         if (item == selected)
                         {
-                            selectedLanguage = item.LanguageLanguage;
+                            selectedLanguage = item.Locale;
                             item.IsSelected = true;
                             Application.Current.Resources.TryGetValue("navbarbackgroundnewcolor", out object value);
                             // If the resource key is missing, value is null and the Color cast
