@@ -61,7 +61,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
         {
             try
             {
-                ApiEndPointUrls urlService = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                ApiEndPointUrls urlService = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 // ConfigureAwait(true) brings the continuation back to the calling context before
                 // bound properties are set.
                 CheckScanModel data = await _commonServices.GetCheckScanData(CommonUtil.GetUri(urlService?.WealthUrls?.CheckScanWidgetUrl), true, null).ConfigureAwait(true);
@@ -72,7 +72,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
                     Title = CheckScanService?.CheckScanningScreenContents?.RolloverCheckScanHeaderText;
 
                     // to show the example content
-                    if (CheckScanService?.CheckScanningScreenContents?.ViewExampleContent.Length > 0)
+                    if (CheckScanService?.CheckScanningScreenContents?.ViewExampleContent?.Length > 0)
                     {
                         // Only runs when the content has at least one example; otherwise Examples
                         // keeps its previous value.
