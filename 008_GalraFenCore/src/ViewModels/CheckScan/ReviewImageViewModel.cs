@@ -137,7 +137,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
 		{
 			try
 			{
-                ApiEndPointUrls urlService = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                ApiEndPointUrls urlService = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 CheckScanModel data = await _commonServices.GetCheckScanData(CommonUtil.GetUri(urlService?.WealthUrls?.CheckScanWidgetUrl),false).ConfigureAwait(true);
 
 				this.CheckScanService = data;
