@@ -332,9 +332,9 @@ namespace GalraFen.Core.ViewModels.CheckScan
             try
             {
                 FetchPageDataLayoutState = LayoutState.Loading;
-                CommonTextContents cachedTexts = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(false);
+                CommonTextContents cachedTexts = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(true);
                 CommonText = cachedTexts;
-                var apiEndPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                var apiEndPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 // This resumes on the captured context, because the bound properties below are set
                 // after the await.
                 var response = await _commonServices.GetCheckScanData(CommonUtil.GetUri(apiEndPointUrls?.WealthUrls?.CheckScanWidgetUrl)).ConfigureAwait(true);
@@ -582,16 +582,15 @@ namespace GalraFen.Core.ViewModels.CheckScan
                         var numberFormat = CultureInfo.GetCultureInfo(GetLangCode).NumberFormat;
                         var parseDecimal = decimal.Parse(txtWithoutCurrencySymbol, numberFormat);
 
-                        // The test looks only for a period as the decimal mark, whatever the
-                        // separator of the current culture is.
-                        if (txtWithoutCurrencySymbol.Contains("."))
+                        // The test looks for the decimal separator of the current culture.
+                        if (txtWithoutCurrencySymbol.Contains(numberFormat.NumberDecimalSeparator))
                         {
                             // Decimals are cut to two places, not rounded. For example, "12.349"
                             // becomes 12.34 and then "$12.34" under en-US.
                             CheckScanData.CheckAmount = string.Format(CultureInfo.GetCultureInfo(GetLangCode), "{0:C}", (Math.Truncate(parseDecimal * 100) / 100));
                             // A positive amount that truncates to zero, such as "0.001" becoming
                             // "$0.00", is rejected like zero.
-                            if (CheckScanData.CheckAmount.Equals(GetCurrencySymbol + "0.00"))
+                            if (Math.Truncate(parseDecimal * 100) / 100 == 0)
                             {
                                 ErrorText = CheckScanService?.CheckScanningScreenContents?.EnterCheckAmount;
                                 IsError = true;
@@ -602,7 +601,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
                         }
                         else
                         {
-                            // Without a period the parsed value is formatted as currency as it is.
+                            // Without a decimal separator the parsed value is formatted as currency as it is.
                             // For example, "1500" becomes "$1,500.00" under en-US.
                             CheckScanData.CheckAmount = parseDecimal.ToString("C", CultureInfo.GetCultureInfo(GlobalSettings.Instance.LanguageCode.Replace("_", "-")));
                         }
