@@ -91,7 +91,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
         {
             try
             {
-                var endpointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                var endpointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 // ConfigureAwait(true) brings execution back to the captured context before the
                 // bound properties below are set.
                 CheckScanModel checkScanModel = await _commonServices.GetCheckScanData(CommonUtil.GetUri(
