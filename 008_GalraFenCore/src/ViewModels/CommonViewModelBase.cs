@@ -1279,7 +1279,10 @@ namespace GalraFen.Core.ViewModels
                             PencilTemplateList = menuItems?.PencilNotifications?.notifications.ToRangeObservableCollection();
                             // The last insight notification is flagged so that the view can style
                             // it as the end of the list.
-                            PencilTemplateList.LastOrDefault().LastItem = true;
+                            if (PencilTemplateList.Count > 0)
+                            {
+                                PencilTemplateList.LastOrDefault().LastItem = true;
+                            }
 
                         }
                         #endregion //Insights
@@ -2378,6 +2381,8 @@ namespace GalraFen.Core.ViewModels
         }
         public async void PromotionOptout(Promotion promotion)
         {
+            try
+            {
             // A promotion found in the banner list is opted out there. Otherwise it is looked up
             // in the secondary list and must be present there.
             if (BannerPromotionList != null && BannerPromotionList.Count > 0 && BannerPromotionList.Where(x => x.UniqueId == promotion.UniqueId).Any())
@@ -2423,6 +2428,11 @@ namespace GalraFen.Core.ViewModels
                     SecondaryPromoList.Where(x => x.UniqueId == promotion.UniqueId).FirstOrDefault().IsLoading = false;
                     await RetryPromoOptoutAPI(promotion);
                 }
+            }
+            }
+            catch (Exception e)
+            {
+               LogUtil.Instance.Error(LoggerName, e);
             }
         }
 
