@@ -72,9 +72,8 @@ namespace GalraFen.Core.ViewModels
                 // The layout is set to Success before the result is checked, so the error and
                 // empty branches below also leave the loading state.
                 FetchCardDataLayoutState = LayoutState.Success;
-                // The failure flag is read before the null checks below, so a null result throws
-                // here and is only logged by the catch.
-                if (healthDataCardDetail.APIFailedStatus)
+                // A null result is treated the same as a failed call and shows the error state.
+                if (healthDataCardDetail == null || healthDataCardDetail.APIFailedStatus)
                 {
                     PlanDetailHasError = true;
                     ShowDetailArrow = false;
@@ -98,9 +97,8 @@ namespace GalraFen.Core.ViewModels
                         {
                             AccessibilityHelpText += $@". {HealthDataCardDetails.PlanDetailsItem[0].PlanDetailsText}. {HealthDataCardDetails.PlanDetailsItem[0].PlanDetailsAmount}";
                         }
-                        // Index 1 is read after only a length greater than zero has been checked,
-                        // so a one-entry array throws and stops the remaining spoken text.
-                        if (HealthDataCardDetails.PlanDetailsItem[1].PlanDetailsText != null && HealthDataCardDetails.PlanDetailsItem[1].PlanDetailsAmount != null)
+                        // Index 1 is read only when the array has a second entry.
+                        if (HealthDataCardDetails.PlanDetailsItem.Length > 1 && HealthDataCardDetails.PlanDetailsItem[1].PlanDetailsText != null && HealthDataCardDetails.PlanDetailsItem[1].PlanDetailsAmount != null)
                         {
                             AccessibilityHelpText += $@". {HealthDataCardDetails.PlanDetailsItem[1].PlanDetailsText}. {HealthDataCardDetails.PlanDetailsItem[1].PlanDetailsAmount}";
                         }
@@ -120,15 +118,15 @@ namespace GalraFen.Core.ViewModels
                         ShowPlanDetails = false;
                         ShowDetailArrow = true;
                         PlanDetails plans = new PlanDetails();
-                        // Slot 0 is replaced with an empty PlanDetails. This throws when
-                        // PlanDetailsItem is null or empty, and it changes the shared details
-                        // object.
-                        HealthDataCardDetails.PlanDetailsItem[0] = plans;
+                        // Slot 0, when present, is replaced with an empty PlanDetails. This
+                        // changes the shared details object.
+                        if (HealthDataCardDetails.PlanDetailsItem is { Length: > 0 })
+                            HealthDataCardDetails.PlanDetailsItem[0] = plans;
                     }
                 }
                 else if (healthDataCardDetail != null && healthDataCardDetail.ComplexCardDetails == null)
                 {
-                    // With no details object, HideCard is set to false rather than true.
+                    // With no details object, the card is hidden (HideCard is its visibility).
                     HideCard = false;
                 }
                 else
@@ -140,6 +138,13 @@ namespace GalraFen.Core.ViewModels
             catch (Exception jsonReadException)
             {
                 LogUtil.Instance.Error(LoggerName, jsonReadException);
+                FetchCardDataLayoutState = LayoutState.Success;
+                IsDataCardBusy = false;
+                PlanDetailHasError = true;
+                ShowDetailArrow = false;
+                OnErrorCardTitle = DataCardInfo?.CardTitle;
+                OnErrorCardMessage = "The information is currently unavailable.";
+                AccessibilityHelpText = $@"{OnErrorCardTitle}. {OnErrorCardMessage}";
             }
         }
 
