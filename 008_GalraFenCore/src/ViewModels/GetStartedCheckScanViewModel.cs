@@ -133,9 +133,9 @@ namespace GalraFen.Core.ViewModels
             CommonText = commonTexts;
             try
             {
-                // ConfigureAwait(false) can continue off the UI thread. The next await uses true,
-                // but that only returns to the context it started on.
-                var apiUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                // Both awaits use ConfigureAwait(true) so the property updates below run on the
+                // context the load started on.
+                var apiUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 CheckScanModel checkScanData = await _commonServices.GetCheckScanData(CommonUtil.GetUri(apiUrls?.WealthUrls?.CheckScanWidgetUrl),false).ConfigureAwait(true);
                 CheckScanService = checkScanData;
                 if (CheckScanService != null)
@@ -195,12 +195,12 @@ namespace GalraFen.Core.ViewModels
         {
             AnalyticsModel analyticsData = null;
 
-            // CheckScanService is dereferenced without '?', so a tap before a successful load
-            // throws inside this async void method.
+            // CheckScanService is dereferenced with '?', so a tap before a successful load
+            // gives a null label.
             analyticsData = new AnalyticsModel
             {
                 Action = "Link Click",
-                Label = CheckScanService.CheckScanningScreenContents.RollOverProcessLink.LinkDisplayText
+                Label = CheckScanService?.CheckScanningScreenContents?.RollOverProcessLink?.LinkDisplayText
             };
 
             await InternalProcessLink(CheckScanService?.CheckScanningScreenContents?.RollOverProcessLink, null, analyticsData).ConfigureAwait(true);
@@ -218,7 +218,7 @@ namespace GalraFen.Core.ViewModels
                 analyticsData = new AnalyticsModel
                 {
                     Action = "Link Click",
-                    Label = CheckScanService.CheckScanningScreenContents.RollOverProcessLink.LinkDisplayText
+                    Label = CheckScanService?.CheckScanningScreenContents?.RollOverProcessLink?.LinkDisplayText
                 };
                 await InternalProcessLink(CheckScanService?.CheckScanningScreenContents?.RollOverProcessLink, null, analyticsData).ConfigureAwait(true);
             }
