@@ -163,7 +163,7 @@ namespace GalraFen.Core.ViewModels
                                 if (uriResult != null)
                                 {
                                     // Hosts containing "bcove" take the href unchanged; other
-                                    // Brightcove hosts get "&amp;playsinline" appended, which
+                                    // Brightcove hosts get "&playsinline" appended, which
                                     // assumes the href already has a query string.
                                     if (uriResult.Host.Contains("bcove"))
                                     {
@@ -171,7 +171,7 @@ namespace GalraFen.Core.ViewModels
                                     }
                                     else
                                     {
-                                        VideoSource = InterstitialCard.MediaLink.LinkHref + "&amp;playsinline";
+                                        VideoSource = InterstitialCard.MediaLink.LinkHref + "&playsinline";
                                     }
                                 }
                             }
