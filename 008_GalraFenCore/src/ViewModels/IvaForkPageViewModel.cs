@@ -174,7 +174,7 @@ namespace GalraFen.Core.ViewModels
         {
             try
             {
-                ApiEndPointUrls endPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                ApiEndPointUrls endPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 // ConfigureAwait(true) keeps the property updates below on the captured context,
                 // since they drive bound UI.
                 IvaSimplifiedEnrollmentModel result = await _commonServices.GetIvaSimplifiedEnrollmentData(CommonUtil.GetUri(endPointUrls?.CommonUrls?.IvaSimplifiedEnrollmentUrl)).ConfigureAwait(true);
