@@ -415,8 +415,7 @@ namespace GalraFen.Core.ViewModels
                         StatusInProgressTextFormat = journeyListItemdetailsServiceResult?.Journey?.StatusInProgressText;
                         StatusDoneTextFormart = journeyListItemdetailsServiceResult?.Journey?.StatusDoneText;
                         StatusInPendingTextFormat = journeyListItemdetailsServiceResult?.Journey?.StatusTaskPendingText;
-                        // Throws if Title or Description is null. The catch then shows the error
-                        // state.
+                        // Throws if Title is null. The catch then shows the error state.
                         if (String.IsNullOrEmpty(Title.Trim()))
                         {
                             PageHeaderLayoutState = LayoutState.Hide;
@@ -426,7 +425,7 @@ namespace GalraFen.Core.ViewModels
                             PageHeaderLayoutState = LayoutState.Success;
                         }
 
-                        if (String.IsNullOrEmpty(Description.Trim()))
+                        if (String.IsNullOrEmpty(Description?.Trim()))
                         {
                             IsDescVisible = false;
                         }
@@ -486,7 +485,7 @@ namespace GalraFen.Core.ViewModels
                                         }
                                     }
                                 }
-                                foreach (var itemdtl in item.DidYouKnow)
+                                foreach (var itemdtl in item.DidYouKnow ?? Array.Empty<Didyouknow>())
                                 {
                                     if (itemdtl?.title != null)
                                     {
@@ -575,8 +574,8 @@ namespace GalraFen.Core.ViewModels
                 
                 if (inputValue != null)
                 {
-                    // Blocks further ticks until the request completes. It is re-enabled only on
-                    // the success path, so a failed request leaves checkboxes disabled.
+                    // Blocks further ticks until the request completes. It is re-enabled when
+                    // the handler ends, whether or not the request succeeded.
                     IsCheckboxEnabled = false;
                     JourneyTask taskupdate = (JourneyTask)inputValue;
                     JourneyRequestParam journeyUpdateTask = new JourneyRequestParam();
@@ -614,6 +613,7 @@ namespace GalraFen.Core.ViewModels
                                 {
                                     var removeIndex = JourneyUpdatedItems.FindIndex(a => a == taskupdate.ItemNumber);
                                     JourneyUpdatedItems.RemoveAt(removeIndex);
+                                    break;
                                 }
                                 else if (!JourneyUpdatedItems.Contains(taskupdate.ItemNumber))
                                 {
@@ -707,6 +707,10 @@ namespace GalraFen.Core.ViewModels
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
+            }
+            finally
+            {
+                IsCheckboxEnabled = true;
             }
         }
 
