@@ -351,8 +351,8 @@ namespace GalraFen.Core.ViewModels.Journeys
                 if (response != null)
                 {
                     // Each list is rebuilt only when the response has items for it and that list
-                    // is the selected one. An empty or missing list leaves the previous collection
-                    // and title untouched, and the title stays whatever an earlier fetch set.
+                    // is the selected one. An empty or missing list empties the selected
+                    // collection, and the title stays whatever an earlier fetch set.
                     if (response?.AvailableJourneys != null && response?.AvailableJourneys?.Length > 0)
                     {
                         if (IsAvailableSelected)
@@ -405,6 +405,10 @@ namespace GalraFen.Core.ViewModels.Journeys
                             AvailableJourneyDetails = response?.AvailableJourneys?.ToRangeObservableCollection();
                         }
                     }
+                    else if (IsAvailableSelected)
+                    {
+                        AvailableJourneyDetails = new Models.Journeys[0].ToRangeObservableCollection();
+                    }
                     if (response?.ClosedJourneys != null && response?.ClosedJourneys?.Length > 0)
                     {
                         if (IsClosedSelected)
@@ -433,6 +437,10 @@ namespace GalraFen.Core.ViewModels.Journeys
                             SelectedListTypeTitle = response?.ClosedJourneysListPageTitleText;
                             ClosedJourneyDetails = response?.ClosedJourneys?.ToRangeObservableCollection();
                         }
+                    }
+                    else if (IsClosedSelected)
+                    {
+                        ClosedJourneyDetails = new Models.Journeys[0].ToRangeObservableCollection();
                     }
                     if (response?.InProgressJourneys != null && response?.InProgressJourneys?.Length > 0)
                     {
@@ -469,6 +477,10 @@ namespace GalraFen.Core.ViewModels.Journeys
                             SelectedListTypeTitle = response?.InProgressJourneysListPageTitleText;
                             InProgressJourneyDetails = response?.InProgressJourneys?.ToRangeObservableCollection();
                         }
+                    }
+                    else if (IsInProgressSelected)
+                    {
+                        InProgressJourneyDetails = new Models.InProgressJourney[0].ToRangeObservableCollection();
                     }
 
                     // Loading is hidden here only when the response is non-null; the else branch
