@@ -85,9 +85,8 @@ namespace GalraFen.Core.ViewModels
             try
             {
                 data = await dataCardService.GetLineChartData(DataCardInfo.CardDataApi).ConfigureAwait(true);
-                // APIFailedStatus is read before the null test on the next branch, so a null
-                // result throws here and is only logged by the catch.
-                if (data.APIFailedStatus)
+                // A null result skips both branches and falls to the no-data branch.
+                if (data?.APIFailedStatus == true)
                 {
                     PlanDetailHasError = true;
                     OnErrorCardTitle = DataCardInfo.CardTitle;
@@ -108,7 +107,7 @@ namespace GalraFen.Core.ViewModels
                         // The chart is only built when the graph table has rows and the plan is
                         // not third-party. Otherwise the card keeps ShowRORChartAndLegend false
                         // and uses 3 rows instead of 6.
-                        if ((savingsDetails.RateOfReturnCardDetails?.RateOfReturnYtdGraphTable.Length ?? 0) != 0 && !savingsDetails.RateOfReturnCardDetails.IsThirdPartyPlan)
+                        if ((savingsDetails.RateOfReturnCardDetails?.RateOfReturnYtdGraphTable?.Length ?? 0) != 0 && !savingsDetails.RateOfReturnCardDetails.IsThirdPartyPlan)
                         {
                             LineChartDataCard.Chart = new Chart<LineChart.LineChart>(GenerateLineCharts(savingsDetails.RateOfReturnCardDetails?.RateOfReturnYtdGraphTable?.ToList(), savingsDetails.ColorCode))
                             {
@@ -164,10 +163,8 @@ namespace GalraFen.Core.ViewModels
                         }
 
 
-                        // RateOfReturnCardDetails is dereferenced without a null check here,
-                        // unlike the chart condition above. A plan without it throws, and the
-                        // catch stops the whole list from being published.
-                        var totalamount = savingsDetails.RateOfReturnCardDetails.TotalDollarPlanBalance;
+                        // A plan without RateOfReturnCardDetails gets no balance text.
+                        var totalamount = savingsDetails.RateOfReturnCardDetails?.TotalDollarPlanBalance;
                         if (totalamount != null)
                         {
                             string centText = null;
