@@ -201,11 +201,11 @@ namespace GalraFen.Core.ViewModels
                     if (PreAuthWidgetDetails?.PageDisplayContents?.LogoImage != null) {
                         HeaderImage = PreAuthWidgetDetails?.PageDisplayContents?.LogoImage;
                         // Use the PDF SSO address from the widget response when it has one.
-                        // Otherwise prefix the stored relative value with the gateway endpoint.
+                        // Otherwise prefix the stored relative value with the gateway endpoint if it lacks it.
                         // Both happen only when a logo is present.
                         if (!string.IsNullOrWhiteSpace(PreAuthWidgetDetails?.ApiEndPointUrls?.CommonUrls?.PdfSsoLinkUrl)) {
                             GlobalSettings.Instance.PdfSsoLinkUrl = PreAuthWidgetDetails?.ApiEndPointUrls?.CommonUrls?.PdfSsoLinkUrl;
-                        } else {
+                        } else if (GlobalSettings.Instance.PdfSsoLinkUrl == null || !GlobalSettings.Instance.PdfSsoLinkUrl.StartsWith(EnvironmentSettings.Instance.ZuulEndpoint, StringComparison.OrdinalIgnoreCase)) {
                             GlobalSettings.Instance.PdfSsoLinkUrl = EnvironmentSettings.Instance.ZuulEndpoint + GlobalSettings.Instance.PdfSsoLinkUrl;
                         }
 
@@ -438,6 +438,7 @@ namespace GalraFen.Core.ViewModels
                             await NavigationService.TryNavigateBackAsync(navparams).ConfigureAwait(true);
                         }
                     }
+                    RedirectToUsername = false;
                 });
             } else {
                 MessagingCenter.Send<string>("UniqueId2", "cleanWebView");
@@ -459,9 +460,8 @@ namespace GalraFen.Core.ViewModels
                 } else {
                     await NavigationService.TryNavigateBackAsync(navparams).ConfigureAwait(true);
                 }
+                RedirectToUsername = false;
             }
-
-            RedirectToUsername = false;
         }
 
         
