@@ -142,6 +142,11 @@ namespace GalraFen.Core.ViewModels
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
+                FetchCardDataLayoutState = LayoutState.Success;
+                PlanDetailHasError = true;
+                ShowDetailArrow = false;
+                OnErrorCardTitle = cardInfo.CardTitle;
+                OnErrorCardMessage = "The information is currently unavailable.";
             }
         }
 
