@@ -81,7 +81,7 @@ namespace GalraFen.Core.ViewModels.Popups
         }
 
         /// <summary>
-        /// A null Actions array makes the foreach throw, and this method does not catch it.
+        /// A null Actions array yields an empty button list.
         /// </summary>
         public override void OnDialogOpened(INavigationParameters parameters)
         {
@@ -97,6 +97,7 @@ namespace GalraFen.Core.ViewModels.Popups
                     Description = paramSent.EditMessage;
 
                     List<GalraFen.Core.Models.Action> actions = paramSent.Actions.IsNullOrEmpty() ? new List<GalraFen.Core.Models.Action>() : new List<GalraFen.Core.Models.Action>(paramSent.Actions.Length);
+                    if (paramSent.Actions != null)
                     foreach (var action in paramSent.Actions)
                     {
                         // Each action yields at most one button. The first non-blank text wins, in
