@@ -895,6 +895,7 @@ namespace GalraFen.Core.ViewModels
                     // Logged whether or not the update succeeded. A null response is serialised as
                     // "null".
                     UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", JsonConvert.SerializeObject(updateFavoriteProgram), isAdditionalInfo);
+                   IsFavoriteClickEnabled = true;
                    CommonUtil.HideLoading();
                    
                 }
@@ -902,6 +903,7 @@ namespace GalraFen.Core.ViewModels
             }
             catch (Exception e)
             {
+                IsFavoriteClickEnabled = true;
                 CommonUtil.HideLoading();
                 LogUtil.Instance.Error(LoggerName, e);
             }
