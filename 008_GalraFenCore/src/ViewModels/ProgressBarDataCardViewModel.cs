@@ -128,9 +128,9 @@ namespace GalraFen.Core.ViewModels
                 }
                 AccessibilityHelpText = "";
                 ShowDetailArrow = true;
-                // NumberOfRows starts at 2 from the constructor and only grows here, so each
-                // repeated load adds to it again. Example: label and qualifier text plus an amount
-                // on a fresh card give 2 + 2 + 1 = 5.
+                // NumberOfRows is reset to 2 on each load and then grows here. Example: label and
+                // qualifier text plus an amount give 2 + 2 + 1 = 5.
+                NumberOfRows = 2;
                 if (!string.IsNullOrEmpty(DataCardDetails.LabelText) && !string.IsNullOrEmpty(DataCardDetails.QualifierText))
                     NumberOfRows += 2;
                 else
