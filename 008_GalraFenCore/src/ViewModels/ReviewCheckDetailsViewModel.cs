@@ -623,7 +623,7 @@ namespace GalraFen.Core.ViewModels
                 // the cached value.
                 if (string.IsNullOrWhiteSpace(_checkScanWidgetUrl))
                 {
-                    var endPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                    var endPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                     _checkScanWidgetUrl = endPointUrls.WealthUrls.CheckScanWidgetUrl;
                 }
                 var response = await _commonServices.GetCheckScanData(CommonUtil.GetUri(_checkScanWidgetUrl)).ConfigureAwait(true);
@@ -662,7 +662,7 @@ namespace GalraFen.Core.ViewModels
                         {
                             // This requires the saved PlanId to be one of the eligible plans.
                             // Otherwise FirstOrDefault gives null, IndexOf gives -1, and the
-                            // indexer throws into the catch below, leaving the page in Loading.
+                            // indexer throws into the catch below, which shows the error state.
                             var planData = PlanItems.Where(x => x.PlanId == CheckScanData.PlanId).FirstOrDefault();
                             int index = PlanItems.IndexOf(planData);
                             Selected = PlanItems[index];
@@ -712,7 +712,7 @@ namespace GalraFen.Core.ViewModels
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
-
+                FetchPageDataLayoutState = LayoutState.Error;
             }
             // This runs after both success and failure so the scroll view's children are
             // recomputed for whatever state is shown.
@@ -912,8 +912,13 @@ namespace GalraFen.Core.ViewModels
             {
                 CommonUtil.ShowLoading();
                 FetchPageDataLayoutState = LayoutState.Loading;
-                var endPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                var endPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
 
+                if (Selected != null && CheckScanData != null)
+                {
+                    CheckScanData.PlanId = Selected.PlanId;
+                    CheckScanData.PlanName = Selected.PlanDescription;
+                }
                 // NumberOfImages is fixed at 2 and matches the two ImagePost entries below, so
                 // both sides are always sent.
                 CheckScanPost data = new CheckScanPost
@@ -966,6 +971,7 @@ namespace GalraFen.Core.ViewModels
                     // the caller neither navigates nor clears the data.
                     if (response.hasServerEdit)
                     {
+                        CommonUtil.HideLoading();
                         await MidevoUserDialog.AlertAsync(response.editMessage, CommonText?.ErrorDescriptionText, CommonText?.OkDescriptionText);
                         // return false for edit message with error
                         return false;
