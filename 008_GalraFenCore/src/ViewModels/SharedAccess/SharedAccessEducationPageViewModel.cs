@@ -120,8 +120,8 @@ namespace GalraFen.Core.ViewModels.SharedAccess
         }
 
         /// <summary>
-        /// Both layout states go to Loading first; the page stays in Loading if the server call
-        /// throws, because the catch below never sets another state.
+        /// Both layout states go to Loading first; if the server call throws, the catch below
+        /// shows the page Error state and keeps the nav bar usable.
         /// </summary>
         public override async Task FetchDataAsync(System.Threading.CancellationToken cancellationToken)
         {
@@ -196,6 +196,8 @@ namespace GalraFen.Core.ViewModels.SharedAccess
             catch (System.Exception ex)
             {
                 LogUtil.Instance.Error(nameof(SharedAccessEducationPageViewModel), ex.Message, nameof(FetchDataAsync));
+                this.FetchPageDataLayoutState = LayoutState.Error;
+                this.NavBarLayoutState = LayoutState.Success;
             }
 
             ReComputeChildElements(this.scrollView);
