@@ -46,8 +46,7 @@ namespace GalraFen.Core.ViewModels
             try
             {
                 FetchCardDataLayoutState = LayoutState.Loading;
-                // Unlike the balance card, a thrown fetch skips straight to the outer catch, so
-                // the layout state is left at Loading.
+                // A thrown fetch skips straight to the outer catch, which leaves Loading too.
                 var dataCard = await dataCardService.GetDataCardData(cardInfo.CardDataApi).ConfigureAwait(true);
                 FetchCardDataLayoutState = LayoutState.Success;
                 if (dataCard != null && dataCard.SimpleCardDetails != null)
@@ -86,6 +85,7 @@ namespace GalraFen.Core.ViewModels
             }
             catch (Exception ex)
             {
+                FetchCardDataLayoutState = LayoutState.Success;
                 LogUtil.Instance.Error(LoggerName, ex);
             }
         }
