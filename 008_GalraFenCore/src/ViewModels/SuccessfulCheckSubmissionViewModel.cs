@@ -133,11 +133,11 @@ namespace GalraFen.Core.ViewModels
                 // widget data are fetched.
                 FetchPageDataLayoutState = LayoutState.Loading;
                 Models.ApiEndPointUrls apiEndPointUrls;
-                Models.CommonTextContents commonText = await GalraFen.Core.Util.CoreUtility.Instance.getCommonTexts().ConfigureAwait(false);
+                Models.CommonTextContents commonText = await GalraFen.Core.Util.CoreUtility.Instance.getCommonTexts().ConfigureAwait(true);
                 // CommonText is stored before the widget call, so Return can read ReturnBtnText
                 // even when the later widget fetch fails.
                 CommonText = commonText;
-                apiEndPointUrls = await GalraFen.Core.Util.CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                apiEndPointUrls = await GalraFen.Core.Util.CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 // A failed call is handled here by switching to the error layout.
                 var result = await _commonServices.GetCheckScanData(CommonUtil.GetUri(apiEndPointUrls?.WealthUrls?.CheckScanWidgetUrl)).ConfigureAwait(true);
                 CheckScanService = result;
@@ -149,7 +149,7 @@ namespace GalraFen.Core.ViewModels
                     LinkDisplayText = " " + CheckScanService?.CheckScanningScreenContents?.RolloverGuidelineLink?.LinkDisplayText + " ";
                     SuccessImage = CheckScanService?.CheckScanningScreenContents?.SuccessfulSubmissionImage;
                     IsImageVisible = true;
-                    var healthCardResult = await _commonServices.GetHealthIdCardWidgetAsync(cancellationToken).ConfigureAwait(false);
+                    var healthCardResult = await _commonServices.GetHealthIdCardWidgetAsync(cancellationToken).ConfigureAwait(true);
                     // A null widget result keeps the previous DoneText but still lets the page
                     // reach the success state.
                     if (healthCardResult != null)
@@ -176,7 +176,7 @@ namespace GalraFen.Core.ViewModels
 
         private async void Return()
         {
-            Util.UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", CommonText.ReturnBtnText);
+            Util.UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", CommonText?.ReturnBtnText);
             // Clears the flow flag before leaving so the check scan flow is treated as finished
             // once the stack is popped.
             GlobalSettings.Instance.IsCheckScanFlowStarted = false;
@@ -199,7 +199,7 @@ namespace GalraFen.Core.ViewModels
             analytics = new Models.AnalyticsModel
             {
                 Action = "Link Click",
-                Label = CheckScanService.CheckScanningScreenContents.RolloverGuidelineLink.LinkDisplayText,
+                Label = CheckScanService?.CheckScanningScreenContents?.RolloverGuidelineLink?.LinkDisplayText,
                 EventID = "check_scan_event"
             };
             await InternalProcessLink(CheckScanService?.CheckScanningScreenContents?.RolloverGuidelineLink, analyticsModel: analytics).ConfigureAwait(true);
