@@ -284,7 +284,7 @@ namespace GalraFen.Core.ViewModels
                         // the stored value, so that stored value must be a relative path.
                         if (!String.IsNullOrWhiteSpace(PreAuthWidgetDetails?.ApiEndPointUrls?.CommonUrls?.PdfSsoLinkUrl))
                             GlobalSettings.Instance.PdfSsoLinkUrl = PreAuthWidgetDetails?.ApiEndPointUrls?.CommonUrls?.PdfSsoLinkUrl;
-                        else
+                        else if (GlobalSettings.Instance.PdfSsoLinkUrl == null || !GlobalSettings.Instance.PdfSsoLinkUrl.StartsWith(EnvironmentSettings.Instance.ZuulEndpoint ?? string.Empty, StringComparison.Ordinal))
                             GlobalSettings.Instance.PdfSsoLinkUrl = EnvironmentSettings.Instance.ZuulEndpoint + GlobalSettings.Instance.PdfSsoLinkUrl;
                     }
                 }
@@ -534,6 +534,7 @@ namespace GalraFen.Core.ViewModels
             // the end of this method happen before the user answers.
             if (_displayPopUpOnClose)
             {
+                var redirectToUsername = RedirectToUsername;
                 Application.Current.Dispatcher.Dispatch(async () =>
                 {
                     PubSubManager.Instance.Publisher<EVENT_SETRANSACTIONFLAG_STATUS>();
@@ -559,7 +560,7 @@ namespace GalraFen.Core.ViewModels
                         PubSubManager.Instance.EventUnSubscriber<CalriRenDelegate, AWV_EVENT_UPDATE_TAB>(this);
                         PubSubManager.Instance.EventUnSubscriber<string, EVENT_CLOSE_TAB>(this);
                         PubSubManager.Instance.EventUnSubscriber<EVENT_CLOSE_AUTH_FTU>(this);
-                        if (RedirectToUsername)
+                        if (redirectToUsername)
                         {
                             navparams.Add("FTU", true);
                             await NavigationService.TryNavigateAsync("NavigationPage/" + Constants.Pages.AuthModule.UsernameView, navparams).ConfigureAwait(true);
