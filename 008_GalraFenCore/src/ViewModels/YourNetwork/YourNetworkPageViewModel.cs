@@ -78,8 +78,7 @@ public class YourNetworkPageViewModel : ViewModelBase
         {
             FetchPageDataLayoutState = LayoutState.Loading;
             var cmn = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
-            // When the endpoint URL is missing, no request is made and the layout state stays at
-            // Loading, because the error flag is never set.
+            // When the endpoint URL is missing, no request is made and the error flag is set.
             if (cmn != null && cmn.CommonUrls.YourNetworkLandingScreenUrl != null)
             {
                 var res = await _commonServices.GetYourNetworkPageData(cmn.CommonUrls.YourNetworkLandingScreenUrl, false).ConfigureAwait(true);
@@ -95,6 +94,10 @@ public class YourNetworkPageViewModel : ViewModelBase
                 {
                     api_failure = true;
                 }
+            }
+            else
+            {
+                api_failure = true;
             }
         }
         catch (Exception ex)
@@ -147,11 +150,11 @@ public class YourNetworkPageViewModel : ViewModelBase
     }
 
     /// <summary>
-    /// Unlike the other handlers, this one has no null checks and no catch, so a null advisor or
-    /// link throws into the command.
+    /// Unlike the other handlers, this one has no catch; a null advisor or link is ignored.
     /// </summary>
     private async Task FinancialAdvisorCardSelected(FinancialAdvisor advisor)
     {
+        if (advisor == null || advisor.Link == null) { return; }
         var additionalInfo = LogSettings.Instance.AdditionalInfo;
         additionalInfo.Container = advisor.Title + "  " + additionalInfo.PageName;
         additionalInfo.ContentType = advisor.Title;
