@@ -15,23 +15,39 @@ namespace GalraFen.Core.Views.Wellbeing;
 
 public partial class ProgramsListingView
 {
+	private static ProgramsListingView? _current;
 	/// <summary>
-	/// Wires view-model events to navigation and help. Subscriptions are static and never removed,
-	/// so each new instance adds another handler.
+	/// Wires view-model events to navigation and help. Subscriptions are static, so the instance
+	/// created or shown last takes them over from the previous one.
 	/// </summary>
 	public ProgramsListingView()
 	{
 		InitializeComponent();
 
-		ProgramsListingViewModel.CloseEvent += ProgramsListingViewModel_CloseEvent;
-		ProgramsListingViewModel.HelpEvent += OnClick;
+		TakeOverEvents();
 		WellBeingProgramListPage.Loaded += WellBeingProgramListPage_Loaded;
 
 		Appearing += ProgramsListingView_Appearing;
 	}
 
+	private void TakeOverEvents()
+	{
+		if (_current == this)
+			return;
+		if (_current != null)
+		{
+			ProgramsListingViewModel.CloseEvent -= _current.ProgramsListingViewModel_CloseEvent;
+			ProgramsListingViewModel.HelpEvent -= _current.OnClick;
+		}
+		_current = this;
+
+		ProgramsListingViewModel.CloseEvent += ProgramsListingViewModel_CloseEvent;
+		ProgramsListingViewModel.HelpEvent += OnClick;
+	}
+
 	private void ProgramsListingView_Appearing(object? sender, EventArgs e)
 	{
+		TakeOverEvents();
 		// Sent on every appearance so the ongoing-programme section refreshes after returning from
 		// another page.
 		MessagingCenter.Send(this.BindingContext, ParameterNameConstants.RefreshOngoingProgramUI);
