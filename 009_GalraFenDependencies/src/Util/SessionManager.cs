@@ -38,6 +38,10 @@ namespace GalraFen.Dependencies.Util
         /// independent of user activity.
         /// </summary>
         Stopwatch tokenStopWatch = new Stopwatch();
+        /// <summary>
+        /// Identifies the most recently started timer; older timers stop at their next tick.
+        /// </summary>
+        int timerGeneration;
 
         public SessionManager()
         {
@@ -106,10 +110,15 @@ namespace GalraFen.Dependencies.Util
                 tokenStopWatch.Restart();
             }
 
-            // Each call adds another 30-second timer and none is ever stopped, because the
-            // callback returns true, so calling this twice doubles the published events.
+            // Each call starts a 30-second timer; any timer started by an earlier call stops at
+            // its next tick, so only one timer publishes events.
+            var generation = ++timerGeneration;
             Device.StartTimer(TimeSpan.FromSeconds(30), () =>
             {
+                if (generation != timerGeneration)
+                {
+                    return false;
+                }
                 // The check runs on a thread-pool thread, so SessionTimeoutEvent and
                 // RenewSessionTokenEvent subscribers are not on the UI thread unless they ask for
                 // it.
