@@ -1,5 +1,6 @@
 using GalraFen.Core;
 using GalraFen.Core.WelriTix;
+using System.Linq;
 using System.Windows.Input;
 
 namespace GalraFen.HM.Controls.Elements;
@@ -69,11 +70,11 @@ public partial class AdvancedAutoCompleteView : ContentView
                 {
                     k.helpertext.Text = dataS.HelperText;
                     // Reads only the first message of the first validation entry; an empty
-                    // ValidationErrorMessages or messages list throws here, so the field data must
-                    // always carry at least one message.
-                    k.ErrorLabel.ErrorText = dataS.ValidationErrorMessages[0].messages[0].MessageText;
+                    // ValidationErrorMessages or messages list leaves the error text empty.
+                    var errorText = dataS.ValidationErrorMessages.FirstOrDefault()?.messages.FirstOrDefault()?.MessageText;
+                    k.ErrorLabel.ErrorText = errorText;
                     SemanticProperties.SetDescription(k.helpertext, dataS.HelperText);
-                    SemanticProperties.SetDescription(k.ErrorLabel, dataS.ValidationErrorMessages[0].messages[0].MessageText);
+                    SemanticProperties.SetDescription(k.ErrorLabel, errorText);
                     // Returning here skips the log below, which runs only when the bindable or the
                     // new value has the wrong type.
                     return;
