@@ -138,6 +138,9 @@ public partial class PickerEntryView : ContentView
                         }
                         else if(entries.Count > 1)
                         {
+                            chosenSsmdEntry.textEntryFrame.IsEnabled = true;
+                            chosenSsmdEntry.pickerView.IsEnabled = true;
+                            chosenSsmdEntry.pickerIcon.IsVisible = true;
                             // The loop does not stop at the first match, so if several entries are
                             // flagged Selected, the last one wins. If none is flagged, the picker
                             // keeps whatever selection it already had.
