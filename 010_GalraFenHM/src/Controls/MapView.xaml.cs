@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.Linq;
 using GalraFen.Core;
 using GalraFen.Core.Interfaces;
 using GalraFen.HM.Models;
@@ -160,9 +161,13 @@ public partial class MapView
             LogUtil.Instance.Error("MapView", "OnItemsSourceChanged: One of the arumgnets are null or incompatible!", "OnItemsSourceChanged", "D:\\MiveRio\\GalraFen.HM\\Controls\\MapView.xaml.cs", 174);
             return;
         }
-        // The collection is passed to the map and each item is also added to Pins one by one. Pins
-        // from an earlier collection are not removed here, so assigning a new collection adds its
-        // pins to the existing ones.
+        // The collection is passed to the map and each item is also added to Pins one by one. Tagged
+        // pins from an earlier collection are removed first, so assigning a new collection replaces
+        // them.
+        foreach (var oldPin in view.map.Pins.Where(p => p.Tag != null).ToList())
+        {
+            view.map.Pins.Remove(oldPin);
+        }
         view.map.ItemsSource = items;
         if (0 < items.Count)
         {
