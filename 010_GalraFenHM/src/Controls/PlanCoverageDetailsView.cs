@@ -55,6 +55,9 @@ public partial class PlanCoverageDetailsView : ContentView
         rootLayout.Children.Add(header);
 
         coveragesLayout.Padding = new Thickness(0d);
+        coveragesLayout.ColumnDefinitions = new ColumnDefinitionCollection(
+            new ColumnDefinition(GridLength.Star),
+            new ColumnDefinition(GridLength.Star));
         coveragesLayout.ColumnSpacing = 20d;
         coveragesLayout.SetValue(VisualElement.BackgroundColorProperty, FindStaticResource("white"));
         coveragesLayout.Margin = new Thickness(0d, 20d, 0d, 20d);
