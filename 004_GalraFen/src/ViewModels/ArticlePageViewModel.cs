@@ -338,9 +338,8 @@ namespace GalraFen.ViewModels
             apiEndPoints = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
 
             // The promo URL is built only once per view model. Later calls reuse it even if
-            // pageName changes, and a null endpoint config still yields a URL beginning
-            // "?screen=".
-            if (string.IsNullOrWhiteSpace(_promoUrl))
+            // pageName changes; one built from a null endpoint config ("?screen=...") is rebuilt.
+            if (string.IsNullOrWhiteSpace(_promoUrl) || _promoUrl.StartsWith("?"))
             {
                 _promoUrl = $"{apiEndPoints?.CommonUrls?.PromoUrl}?screen={pageName}";
             }
