@@ -772,7 +772,7 @@ namespace GalraFen.ViewModels
         {
             ArticleCardLayoutState = LayoutState.Success;
             apiEndPoints ??= await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
-            if (string.IsNullOrWhiteSpace(_bannerPromoUrl))
+            if (string.IsNullOrWhiteSpace(_bannerPromoUrl) || _bannerPromoUrl.StartsWith("?"))
             {
                 // Built once. For example, a PromoUrl of "/promos" gives "/promos?screen="
                 // followed by the dashboard page name.
