@@ -432,7 +432,7 @@ namespace GalraFen.ViewModels
                 // The landing URL is built once per view model instance and reused, with the
                 // current ConfigPageName appended as "?screen=". If ConfigPageName changes later
                 // on the same instance, the cached URL still points at the first screen.
-                if (string.IsNullOrWhiteSpace(_landingWidgetUrl))
+                if (string.IsNullOrWhiteSpace(_landingWidgetUrl) || _landingWidgetUrl.StartsWith("?"))
                 {
                     var endpointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
                     _landingWidgetUrl = endpointUrls?.CommonUrls?.GenericLandingPageWidget + "?screen=" + this.ConfigPageName;
