@@ -153,7 +153,7 @@ namespace GalraFen.ViewModels
 			{
 				// The endpoint list is read once per view model; later fetches reuse the built
 				// URL. With pageName "Benefits" the URL ends in "?screen=Benefits".
-				if (string.IsNullOrWhiteSpace(helpcenterUrl))
+				if (string.IsNullOrWhiteSpace(helpcenterUrl) || helpcenterUrl.StartsWith("?"))
 				{
 					ApiEndPointUrls? apiEndPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
 					helpcenterUrl = apiEndPointUrls?.CommonUrls?.HelpCenterUrl + "?screen=" + pageName;
