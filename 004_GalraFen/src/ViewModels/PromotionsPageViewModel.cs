@@ -157,11 +157,11 @@ namespace GalraFen.ViewModels
 
             IsErrorUI = false;
             apiEndPoints = await Services.RestApi.GetEndpointUrls();
-            if (string.IsNullOrWhiteSpace(_promoUrl))
+            if (string.IsNullOrWhiteSpace(_promoUrl) || _promoUrl.StartsWith("?"))
             {
                 // The URL is built once and cached in _promoUrl, so later loads reuse the first
                 // screen name even if pageName changes. If the endpoint lookup returns null, the
-                // URL becomes "?screen=..." with an empty base.
+                // URL becomes "?screen=..." with an empty base and is rebuilt on the next load.
                 _promoUrl = $"{apiEndPoints?.CommonUrls?.PromoUrl}?screen={pageName}";
             }
 
