@@ -144,12 +144,12 @@ namespace GalraFen.ViewModels
                     screenName = navparams["screen"]?.ToString();
                 }
 
-                if (string.IsNullOrWhiteSpace(ResourcesInfoEndPoint))
+                if (string.IsNullOrWhiteSpace(ResourcesInfoEndPoint) || ResourcesInfoEndPoint.StartsWith("?"))
                 {
                     var _epUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
                     // The endpoint is built once and cached, so the screen name read on the first
                     // fetch stays in the query string for later fetches. A null url section yields
-                    // just "?screen=" plus the name.
+                    // just "?screen=" plus the name, which is rebuilt on the next fetch.
                     ResourcesInfoEndPoint = _epUrls?.CommonUrls?.ResourcesUrl + "?screen=" + screenName;
                 }               
                 var Texts = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(true);
