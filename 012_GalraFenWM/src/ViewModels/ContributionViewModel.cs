@@ -392,7 +392,7 @@ namespace GalraFen.WM.ViewModels
                 apiEndPoints = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
                 // The promo URL is cached after its first build. The endpoints themselves are
                 // still fetched again on every call.
-                if (string.IsNullOrWhiteSpace(_promoUrl))
+                if (string.IsNullOrWhiteSpace(_promoUrl) || _promoUrl.StartsWith("?"))
                 {
                     _promoUrl = apiEndPoints?.CommonUrls?.PromoUrl + "?screen=dccontributionspage";
                 }
