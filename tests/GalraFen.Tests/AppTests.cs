@@ -215,6 +215,19 @@ public class AppTests : IAsyncLifetime
         await app.Reach<DocumentHistoryPage>();
     }
 
+    // A tapped push whose payload names no source is not an auth push: it opens the page it names.
+    [Fact]
+    public async Task ATappedPushWithoutASourceOpensThePageItsPayloadNames()
+    {
+        await SignedIn();
+        var tapped = new Intent();
+        tapped.PutExtra("payload", "{\"push_deeplink_type\":\"app\",\"push_deeplink\":\"" + Pages.DocumentHistoryPage + "\"}");
+
+        AndroidDevice.Deliver(app.Activity, tapped);
+
+        await app.Reach<DocumentHistoryPage>();
+    }
+
     // The personal information page's review link hands the dialer the benefits center's number, prefixed once.
     [Fact]
     public async Task ThePhoneLinkDialsTheBenefitsCenter()
