@@ -120,8 +120,8 @@ namespace GalraFen.Core.ViewModels
                 // Unlike the other card, IsDataCardBusy is not set in this method.
                 SingleComboCustomDataCard singleComboCustomDataCard = await dataCardService.GetSingleComboCustomDataCardData(cardInfo.CardDataApi).ConfigureAwait(true);
                 FetchCardDataLayoutState = LayoutState.Success;
-                // A null result throws on this flag before the null check below is reached.
-                if (singleComboCustomDataCard.APIFailedStatus)
+                // A null result is treated the same as a failed call and shows the error state.
+                if (singleComboCustomDataCard == null || singleComboCustomDataCard.APIFailedStatus)
                 {
                     PlanDetailHasError = true;
                     ShowDetailArrow = false;
