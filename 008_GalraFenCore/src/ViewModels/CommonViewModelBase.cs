@@ -1737,7 +1737,7 @@ namespace GalraFen.Core.ViewModels
 
                 // Like the promo URL, the screen name is fixed into _interstitialUrl on the first
                 // call.
-                if (string.IsNullOrWhiteSpace(_interstitialUrl))
+                if (string.IsNullOrWhiteSpace(_interstitialUrl) || _interstitialUrl.StartsWith("?"))
                 {
                     _interstitialUrl = apiEndPoints?.CommonUrls?.InterstitialCardUrl + "?screen=" + screenName;
                 }
@@ -1931,7 +1931,7 @@ namespace GalraFen.Core.ViewModels
 
                 // The screen name is baked into the cached URL on the first call. Later calls with
                 // another screenName still request the first screen.
-                if (string.IsNullOrWhiteSpace(_promoUrl))
+                if (string.IsNullOrWhiteSpace(_promoUrl) || _promoUrl.StartsWith("?"))
                 {
                     _promoUrl = apiEndPoints?.CommonUrls?.PromoUrl + "?screen=" + screenName;
                 }
@@ -2031,7 +2031,7 @@ namespace GalraFen.Core.ViewModels
                 ApiEndPointUrls urls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 apiEndPoints = urls;
             }
-            if (string.IsNullOrWhiteSpace(_bannerPromoUrl))
+            if (string.IsNullOrWhiteSpace(_bannerPromoUrl) || _bannerPromoUrl.StartsWith("?"))
             {
                 // Cached on first use with the first pageName. PageName below is still updated on
                 // every call.
