@@ -104,9 +104,9 @@ namespace GalraFen.Core.ViewModels.Cards
             }
             else
             {
-                // An empty ComplexCardDetails list hides the card, unlike an API failure, which
-                // shows the error card.
-                HideCard = true;
+                // An empty ComplexCardDetails list hides the card (HideCard is its visibility), unlike
+                // an API failure, which shows the error card.
+                HideCard = false;
                 LogUtil.Instance.Error(LoggerName, "Something went wrong: InitializeAsync");
             }            
         }
