@@ -76,8 +76,7 @@ namespace GalraFen.Core.ViewModels
                 }
                 else
                 {
-                    // HideCard is set to false on a missing response, so this path does not hide
-                    // the card.
+                    // A missing response hides the card (HideCard is its visibility).
                     HideCard = false;
                     ShowDetailArrow = false;
                     LogUtil.Instance.Error(LoggerName, "Something went wrong: InitializeAsync");

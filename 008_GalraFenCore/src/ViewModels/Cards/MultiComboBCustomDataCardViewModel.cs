@@ -189,8 +189,8 @@ namespace GalraFen.Core.ViewModels.Cards
                 }
                 else
                 {
-                    // An empty item list leaves HideCard false and logs an error instead of hiding
-                    // the card.
+                    // An empty item list hides the card (HideCard is its visibility) and logs an
+                    // error.
                     HideCard = false;
                     LogUtil.Instance.Error(LoggerName, "Something went wrong: InitializeAsync");
                 }

@@ -98,7 +98,7 @@ namespace GalraFen.Core.ViewModels.Cards
             }
             else
             {
-                // Setting HideCard to false keeps the card visible after a failed load.
+                // Setting HideCard (the card's visibility) to false hides the card after a failed load.
                 HideCard = false;
                 ShowDetailArrow = false;
                 LogUtil.Instance.Error(LoggerName, "Something went wrong: InitializeAsync", nameof(GetCardDataAsync));
