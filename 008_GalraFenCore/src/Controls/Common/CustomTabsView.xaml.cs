@@ -213,12 +213,12 @@ namespace GalraFen.Core.Controls.Common
                     {
                         var clickedGrid = sender as Grid;
                         var label = clickedGrid.Children.OfType<Label>().FirstOrDefault();
-                        var clickedTab = view.ItemSource.Where(t => t.Name == label.Text).FirstOrDefault();
+                        var clickedTab = tabs.Where(t => t.Name == label.Text).FirstOrDefault();
                         clickedTab.IsSelected = true;
 
                         // This loop leaves exactly one selected tab per distinct name. It also
                         // clears any selection left on the other tabs.
-                        foreach (var tab in view.ItemSource)
+                        foreach (var tab in tabs)
                         {
                             if (tab.Name == label.Text)
                             {
@@ -231,8 +231,7 @@ namespace GalraFen.Core.Controls.Common
                         }
 
                         // Rebuilds from the collection captured when this handler was created,
-                        // while the selection flags are read from view.ItemSource. Both refer to
-                        // the same collection until ItemSource is replaced.
+                        // the one whose selection flags were just set.
                         await CreateAndUpdateGridTabs(view, tabs, tapGestureRecogniser);
                         if (view.TabSelectionChangedCommand != null)
                         {
