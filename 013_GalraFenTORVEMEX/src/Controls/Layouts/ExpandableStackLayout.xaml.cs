@@ -187,10 +187,7 @@ public partial class ExpandableStackLayout
                 // even if ItemsSource is a one-shot enumerable.
                 var items = this.ItemsSource?.Cast<object>()?.ToList();
 
-                if (GalraFen.Core.Extensions.CollectionExtensions.IsNullOrEmpty(items) || this.ItemTemplate == null)
-                {
-                    this.itemsLayout.IsVisible = false;
-                }
+                this.itemsLayout.IsVisible = !(GalraFen.Core.Extensions.CollectionExtensions.IsNullOrEmpty(items) || this.ItemTemplate == null);
 
                 BindableLayout.SetItemTemplate(this.itemsLayout, this.ItemTemplate);
 
