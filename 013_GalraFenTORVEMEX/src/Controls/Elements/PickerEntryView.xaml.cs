@@ -89,6 +89,13 @@ public partial class PickerEntryView : EntryViewBase
                     view.smallLabel.IsEnabled = false;
                     view.smallLabel.TextColor = Color.FromHex("#B3B3B3");
                 }
+                else
+                {
+                    view.textEntryFrame.IsEnabled = true;
+                    view.pickerView.IsEnabled = true;
+                    view.smallLabel.IsEnabled = true;
+                    view.pickerIcon.IsVisible = true;
+                }
             }
             else
             {
