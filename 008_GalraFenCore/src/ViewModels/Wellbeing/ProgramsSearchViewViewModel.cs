@@ -990,8 +990,8 @@ namespace GalraFen.Core.ViewModels.Wellbeing
                 {
                     CommonUtil.ShowLoading();
                     // Turning this off also disables the command through CanExecuteCheckChanged.
-                    // It is turned back on only after a SUCCESS response, so repeat taps are
-                    // blocked while the request runs.
+                    // It is turned back on once the request ends, so repeat taps are blocked
+                    // while the request runs.
                     IsFavoriteClickEnabled = false;
                     Program programParam = new Program();
                     programParam.ProgramId = selectedFavoriteProgram?.ProgramId;
@@ -1096,6 +1096,7 @@ namespace GalraFen.Core.ViewModels.Wellbeing
                                                                   "Button Click",
                                                                   JsonConvert.SerializeObject(response),
                                                            additionalInfo: info);
+                    IsFavoriteClickEnabled = true;
                     CommonUtil.HideLoading();
 
                 }
@@ -1103,6 +1104,7 @@ namespace GalraFen.Core.ViewModels.Wellbeing
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
+                IsFavoriteClickEnabled = true;
                 CommonUtil.HideLoading();
             }
         }
