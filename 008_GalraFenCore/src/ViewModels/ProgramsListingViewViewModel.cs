@@ -653,8 +653,8 @@ namespace GalraFen.Core.ViewModels
                     // response.
                     CommonUtil.ShowLoading();//Loading hide at API Response Handle  
                     // The favourite command stays disabled while the request runs, which gates
-                    // repeat taps through CanExecuteCheckChanged. It is set back to true here only
-                    // after a SUCCESS response.
+                    // repeat taps through CanExecuteCheckChanged. It is set back to true once the
+                    // request ends.
                     IsFavoriteClickEnabled = false;
                     var programParam = new Models.Wellbeing.Program();
                     programParam.ProgramId = selectedFavoriteProgram?.ProgramId;
@@ -755,12 +755,14 @@ namespace GalraFen.Core.ViewModels
                     // The usage event is logged with the serialized response, or "null", whether
                     // or not the save succeeded.
                     UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", JsonConvert.SerializeObject(apiresult), additionalInfo);
+                    IsFavoriteClickEnabled = true;
                     CommonUtil.HideLoading();
                 }
             }
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
+                IsFavoriteClickEnabled = true;
                 CommonUtil.HideLoading();
             }
         }
