@@ -252,4 +252,27 @@ public class CoreTests : IAsyncLifetime
         Assert.False(IxroDex.MAUI.IxroDex.LicenseInfo.IsValid);
         Assert.Equal(IxroDex.MAUI.Constants.LicenseStatus.FailureNotSet, IxroDex.MAUI.IxroDex.LicenseInfo.Status);
     }
+
+    // Two tasks ticked and unticked again change nothing: back returns to the journeys list the journey was opened from.
+    [Fact]
+    public async Task TicksUndoneLeaveTheJourneyUnchangedAndBackReturnsToTheList()
+    {
+        await Open("See all journeys");
+        await app.Tap("Available journeys");
+        await app.Reach<JourneyAllItemListPage>();
+        await app.Tap("Open enrollment");
+        await app.Reach<JourneyListItemDetailsPage>();
+        await Shows("Choose your plans*");
+        var tasks = app.Items("JourneySectionDetail").Cast<GalraFen.Core.Models.Section>().Last().Tasks;
+        foreach (var (task, on) in new[] { (tasks[0], true), (tasks[1], true), (tasks[0], false), (tasks[1], false) })
+        {
+            await app.Run("UpdateTaskTappedEvent", task);
+            Assert.True(await TheApp.Eventually(() => task.Checked == on && app.Get<bool>("IsCheckboxEnabled"), 15));
+        }
+
+        await app.Run("JourneyBackCommand");
+
+        await Task.Delay(2000);
+        await app.Reach<JourneyAllItemListPage>();
+    }
 }
