@@ -710,6 +710,7 @@ namespace GalraFen.Core.ViewModels
                                     {
                                         var UpdatedRem = ProgramsUpdatedItems.FindIndex(a => a == selectedFavoriteProgram?.ProgramId);
                                         ProgramsUpdatedItems.RemoveAt(UpdatedRem);
+                                        break;
                                     }
                                     else if (!ProgramsUpdatedItems.Contains(selectedFavoriteProgram?.ProgramId))
                                     {
