@@ -572,8 +572,7 @@ namespace GalraFen.Core.Util
         {
             GetCoreServices = ServiceResolver.Resolve<ICoreServices>();
             INavigationService NavServices = ServiceResolver.Resolve<INavigationService>();
-            // DeepLinkUrl is appended as it stands, with no URL escaping.
-            Uri LinkIdFinalUri = CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ConvertLinkEndpoint + "?linkUrl=" + GlobalSettings.Instance.DeepLinkUrl);
+            Uri LinkIdFinalUri = CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ConvertLinkEndpoint + "?linkUrl=" + Uri.EscapeDataString(GlobalSettings.Instance.DeepLinkUrl ?? string.Empty));
             var getLinkIDRes = await GetCoreServices.GetConvertLink(LinkIdFinalUri, true).ConfigureAwait(true);
             if (getLinkIDRes != null)
             {
