@@ -275,4 +275,21 @@ public class CoreTests : IAsyncLifetime
         await Task.Delay(2000);
         await app.Reach<JourneyAllItemListPage>();
     }
+
+    // An sso:// link tapped in the web view is converted with all of its parameters, and the page it converts to opens.
+    [Fact]
+    public async Task AnSsoLinkTappedInTheWebViewKeepsAllItsParameters()
+    {
+        Assert.True(await TheApp.Eventually(() => app.Get<GalraFen.Core.Models.Link>("GMCLink") != null));
+        await app.Run("GmcCommand");
+        var messages = await app.Reach<MultiTabWebviewPage>();
+        Assert.True(await TheApp.Eventually(() => app.Elements().OfType<Microsoft.Maui.Controls.WebView>().Any()));
+        const string link = "sso://benefits.acme-mfg.example/claims?tab=open&year=2026";
+
+        ((Microsoft.Maui.Controls.IWebViewController)app.Elements().OfType<Microsoft.Maui.Controls.WebView>().First()).SendNavigating(
+            new Microsoft.Maui.Controls.WebNavigatingEventArgs(Microsoft.Maui.WebNavigationEvent.NewPage, null, link));
+
+        Assert.True(await TheApp.Eventually(() => app.Current != messages && app.Items("WebviewControl").Any(w => ((GalraFen.Core.ViewModels.QuareNoViewModel)w).WebContentUrl == link)),
+            string.Join(", ", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.QuareNoViewModel)w).WebContentUrl)));
+    }
 }
