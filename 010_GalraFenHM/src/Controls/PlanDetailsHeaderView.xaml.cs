@@ -111,7 +111,7 @@ public partial class PlanDetailsHeaderView : MelreVel
             var newTitle = newValue as string;
             if (string.IsNullOrWhiteSpace(newTitle))
             {
-                control.IsVisible = false;
+                control.titleLabel.IsVisible = false;
                 return;
             }
             control.titleLabel.IsVisible = true;
