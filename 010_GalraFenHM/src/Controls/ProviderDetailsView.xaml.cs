@@ -373,7 +373,7 @@ public partial class ProviderDetailsView : ContentView
                             {
                                 // Reads LabelMobileNo.Text when the click happens, not when the
                                 // callback is registered, so later MobileNo changes are picked up.
-                                view.TabbedCommand.Execute(view.LabelMobileNo.Text);
+                                view.TabbedCommand?.Execute(view.LabelMobileNo.Text);
                             });
                         });
                     }
