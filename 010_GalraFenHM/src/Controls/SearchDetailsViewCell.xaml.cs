@@ -20,7 +20,7 @@ namespace GalraFen.HM.Controls
         /// </summary>
         private static void OnAccessibilityHelpTextChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (newValue == null) return;
+            if (newValue == null) { ((SearchDetailsViewCell)bindable).SearchDetailsViewStack.AccessibilityHelpText = null; SemanticProperties.SetDescription(((SearchDetailsViewCell)bindable).SearchDetailsViewStack, null); return; }
             var control = bindable as SearchDetailsViewCell;
             var helptext = newValue as string;
             if (!string.IsNullOrEmpty(helptext))
@@ -50,7 +50,7 @@ namespace GalraFen.HM.Controls
         /// </summary>
         private static void OnTitleChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (newValue == null) return;
+            if (newValue == null) { ((SearchDetailsViewCell)bindable).LabelTitle.IsVisible = false; return; }
             var control = bindable as SearchDetailsViewCell;
             var title = newValue as string;
             if (!string.IsNullOrEmpty(title))
@@ -87,7 +87,7 @@ namespace GalraFen.HM.Controls
         /// </summary>
         private static void OnSubTitleChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (newValue == null) return;
+            if (newValue == null) { ((SearchDetailsViewCell)bindable).LabelSubTitle.IsVisible = false; return; }
             var control = bindable as SearchDetailsViewCell;
             var subTitle = newValue as string;
             if (!string.IsNullOrEmpty(subTitle))
@@ -121,7 +121,7 @@ namespace GalraFen.HM.Controls
         /// </summary>
         private static void OnValueTitleChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (newValue == null) return;
+            if (newValue == null) { ((SearchDetailsViewCell)bindable).LabelValue.IsVisible = false; return; }
             var control = bindable as SearchDetailsViewCell;
             var valueTitle = newValue as string;
             if (!string.IsNullOrEmpty(valueTitle))
