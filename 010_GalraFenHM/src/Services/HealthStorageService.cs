@@ -59,8 +59,8 @@ namespace GalraFen.HM.Services
             // unchanged list is written back.
             MedicalCard sidelist = lst.FirstOrDefault(c => c.Id == cardModel.Id);
             lst.Remove(sidelist);
-            // This write is not awaited, so the method can finish before the storage update does.
-            JsonStringStorage(lst);
+            // The write is awaited, so the method finishes after the storage update does.
+            await JsonStringStorageAsync(lst).ConfigureAwait(false);
         }
         /// <summary>
         /// Returns null, not an empty list, when nothing is stored. Callers must check for null
@@ -115,7 +115,7 @@ namespace GalraFen.HM.Services
             {
                 List<MedicalCard> medicalcardlist = new List<MedicalCard>();
                 medicalcardlist.Add(value);
-                JsonStringStorage(medicalcardlist);
+                await JsonStringStorageAsync(medicalcardlist).ConfigureAwait(false);
             }
             else
             {
@@ -123,7 +123,7 @@ namespace GalraFen.HM.Services
                 if (obj == null)
                 {
                     lst.Add(value);
-                    JsonStringStorage(lst);
+                    await JsonStringStorageAsync(lst).ConfigureAwait(false);
                 }
                 else
                 {
@@ -168,7 +168,7 @@ namespace GalraFen.HM.Services
                         obj.BackImage.FileName = value.BackImage.FileName;
                         obj.BackImage.Rotation = value.BackImage.Rotation;
                     }
-                    JsonStringStorage(lst);
+                    await JsonStringStorageAsync(lst).ConfigureAwait(false);
                 }
             }
         }
@@ -369,18 +369,23 @@ namespace GalraFen.HM.Services
                 else
                 {
                     // Asks for medium accuracy with a 10 second timeout. If the device gives no
-                    // fix, the returned object keeps its default coordinates.
+                    // fix, null is returned.
                     var location = await Geolocation.GetLocationAsync(new GeolocationRequest(GeolocationAccuracy.Medium, TimeSpan.FromSeconds(10.0))).ConfigureAwait(true);
                     if (location != null)
                     {
                         userSelectedLocation.Latitude = location.Latitude;
                         userSelectedLocation.Longitude = location.Longitude;
                     }
+                    else
+                    {
+                        userSelectedLocation = null;
+                    }
                 }
             }
             catch (Exception exe)
             {
                 LogUtil.Instance.Error(LoggerName, exe);
+                userSelectedLocation = null;
             }
             return userSelectedLocation;
         }
@@ -506,16 +511,12 @@ namespace GalraFen.HM.Services
         }
         #endregion Public Method
         #region Private Method
-        /// <summary>
-        /// loadParameter is not awaited, so username and clientid may still hold values from an
-        /// earlier load when the key is formatted.
-        /// </summary>
-        private void JsonStringStorage(List<MedicalCard> data)
+        private async Task JsonStringStorageAsync(List<MedicalCard> data)
         {
-            loadParameter();
+            await loadParameter();
             string jsonString = JsonConvert.SerializeObject(data);
             var _key = string.Format(CultureInfo.CurrentCulture, WelriTix.HM.HealthCardsCacheKey, username, clientid);
-            _storageService.AddOrUpdateSecureStorage(_key, jsonString);
+            await _storageService.AddOrUpdateSecureStorage(_key, jsonString).ConfigureAwait(false);
         }
         #endregion
     }
