@@ -191,8 +191,8 @@ namespace GalraFen.HM.Services
                 }
                 
                 // The query is joined by plain concatenation. A null searchText gives
-                // "?searchText=" with nothing after it, and the text is sent without escaping.
-                var uri = CommonUtil.GetUri(locationAutocompleteUrl + "?searchText=" + searchText);
+                // "?searchText=" with nothing after it; the text is escaped.
+                var uri = CommonUtil.GetUri(locationAutocompleteUrl + "?searchText=" + Uri.EscapeDataString(searchText ?? string.Empty));
                 getlistresult = await _customHttpClient.GetAsync<List<LocationSearch>>(uri).ConfigureAwait(false);
                 
             }
@@ -247,7 +247,7 @@ namespace GalraFen.HM.Services
                 }
                 // Uses the same searchText parameter name as autocomplete but a different
                 // endpoint, SsmdLocationUrl.
-                var uri = CommonUtil.GetUri(locationUrl + "?searchText=" + Address);
+                var uri = CommonUtil.GetUri(locationUrl + "?searchText=" + Uri.EscapeDataString(Address ?? string.Empty));
                 GetPatientAddressExactLocation = await _customHttpClient.GetAsync<List<LocationSearch>>(uri).ConfigureAwait(false);
             }
             catch (Exception ex)
