@@ -572,6 +572,9 @@ public class AddCardViewModel : HealthViewModelBase
                 catch (Exception ex)
                 {
                     LogUtil.Instance.Error(LoggerName, ex);
+                    IsBusy = false;
+                    MidevoUserDialog.HideUserDialog();
+                    return;
                 }
                 await _healthStorageService.SaveHealthCardDetailsAsync(_selectedCard).ConfigureAwait(true);
             }
@@ -637,11 +640,11 @@ public class AddCardViewModel : HealthViewModelBase
     {
         base.OnNavigatedTo(parameters);
 
-        // A null CardServiceText means page text is not loaded yet; the fetch is started through
-        // the command and is not awaited, so the title lines below use null-conditional access.
+        // A null CardServiceText means page text is not loaded yet; the fetch is awaited so it
+        // finishes before a card is loaded, and the title lines below use null-conditional access.
         if (CardServiceText == null)
         {
-            FetchDataCommand.Execute(null);
+            await FetchDataCommand.ExecuteAsync(null).ConfigureAwait(true);
         }
 
         if (parameters == null)
