@@ -253,7 +253,7 @@ namespace GalraFen.HM.ViewModels
 
             if (SelectedLocation != null)
             {
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", FindProviderTexts.PinnedLocationMessage + " Dest: Health: Find A Doctor Screen");
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", FindProviderTexts?.PinnedLocationMessage + " Dest: Health: Find A Doctor Screen");
                  UsageLogging.Instance.UsageEventAsync("Internal Link", "Link Click", "Find A Doctor Choose Location Exit Dest: Find A Doctor");
                 await _healthStorageService.StoreUserLocationAsync(SelectedLocation).ConfigureAwait(true);
                 BackCommand.Execute(null);
