@@ -144,9 +144,9 @@ public class DirectionsViewModel : ViewModelBase
 	{
 		FetchPageDataLayoutState = Core.Enumeration.LayoutState.Loading;
 
-		// ConfigureAwait(false) means the following property sets and GetDirections may resume off
-		// the captured context.
-		CommonTextContents commonTexts = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(false);
+		// ConfigureAwait(true) keeps the following property sets and GetDirections on the captured
+		// context.
+		CommonTextContents commonTexts = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(true);
 
 		// The prefix sits between distance and duration, e.g. "5 mi" + ", About" + " 12 mins"
 		// gives "5 mi, About 12 mins".
