@@ -198,8 +198,46 @@ namespace GalraFen.HM.ViewModels
                     Title = FindADoctorDetails.FindProviderText.FiltersDescription;
                     userId = await _healthStorageService.GetUserIdAsync().ConfigureAwait(true);
                     storedFilterValues = await _healthStorageService.GetStoredSearchParamsAsync().ConfigureAwait(true);
+                    // The stored radius is taken first whatever user it belongs to. It is then
+                    // overwritten either by the same value for a matching user or by the plan
+                    // default.
+                    if (storedFilterValues != null)
+                    {
+                        SearchRadiusValue = storedFilterValues.SearchRaduisValue;
+                    }
+                    if (storedFilterValues != null)
+                    {
+                        // Stored toggles, specialities and languages are restored only when they
+                        // were saved by the same user. A different user gets the defaults.
+                        if (userId == storedFilterValues.UserId)
+                        {
+                            SearchRadiusValue = storedFilterValues.SearchRaduisValue;
+                            // A stored radius of 0.0 counts as never set, so the plan default
+                            // replaces it.
+                            if (SearchRadiusValue == 0.0)
+                            {
+                                SetDefaultRadius();
+                            }
+                            IsOutOfNetwork = storedFilterValues.IncludeOutOfNetwork;
+                            IsBoardCertified = storedFilterValues.IsBoardCertified;
+                            IsAcceptingPatients = storedFilterValues.IsAcceptingNewPatients;
+                            IsMaleSelected = storedFilterValues.IsMaleSelected;
+                            IsFemaleSelected = storedFilterValues.IsFemaleSelected;
+                            GetStoredSpecialitiesAndLanguages(storedFilterValues);
+                        }
+                        else
+                        {
+                            // On a user mismatch only the radius is reset here. The toggles keep
+                            // their current values.
+                            SetDefaultRadius();
+                        }
+                    }
+                    else
+                    {
+                        SetDefaultRadius();
+                    }
                     // These help texts are built from the toggle values as they stand when this
-                    // runs. The stored toggle values are applied further down, after this block.
+                    // runs. The stored toggle values have already been applied above.
                     if (FindADoctorDetails != null)
                     {
                         // Speciality and language help texts end with the "opens page" phrase
@@ -255,44 +293,6 @@ namespace GalraFen.HM.ViewModels
                         {
                             Gendermalehelptext = Gendermalehelptext + FindADoctorDetails.FindProviderText.MaleTextDescription + System.Environment.NewLine + "Unselected" + System.Environment.NewLine + "Double tap to select";
                         }
-                    }
-                    // The stored radius is taken first whatever user it belongs to. It is then
-                    // overwritten either by the same value for a matching user or by the plan
-                    // default.
-                    if (storedFilterValues != null)
-                    {
-                        SearchRadiusValue = storedFilterValues.SearchRaduisValue;
-                    }
-                    if (storedFilterValues != null)
-                    {
-                        // Stored toggles, specialities and languages are restored only when they
-                        // were saved by the same user. A different user gets the defaults.
-                        if (userId == storedFilterValues.UserId)
-                        {
-                            SearchRadiusValue = storedFilterValues.SearchRaduisValue;
-                            // A stored radius of 0.0 counts as never set, so the plan default
-                            // replaces it.
-                            if (SearchRadiusValue == 0.0)
-                            {
-                                SetDefaultRadius();
-                            }
-                            IsOutOfNetwork = storedFilterValues.IncludeOutOfNetwork;
-                            IsBoardCertified = storedFilterValues.IsBoardCertified;
-                            IsAcceptingPatients = storedFilterValues.IsAcceptingNewPatients;
-                            IsMaleSelected = storedFilterValues.IsMaleSelected;
-                            IsFemaleSelected = storedFilterValues.IsFemaleSelected;
-                            GetStoredSpecialitiesAndLanguages(storedFilterValues);
-                        }
-                        else
-                        {
-                            // On a user mismatch only the radius is reset here. The toggles keep
-                            // their current values.
-                            SetDefaultRadius();
-                        }
-                    }
-                    else
-                    {
-                        SetDefaultRadius();
                     }
                 }
             }
@@ -611,9 +611,9 @@ namespace GalraFen.HM.ViewModels
             OnCertificationCheckedChanged();
         }
         /// <summary>
-        /// Copies the on-screen values into FindADoctorFilters, then takes location, network,
-        /// zipcode and the dictionaries from storedFilterValues. storedFilterValues must be
-        /// non-null here.
+        /// Copies the on-screen values into FindADoctorFilters, then takes location, network and
+        /// zipcode from storedFilterValues when there are any, and its dictionaries only when they
+        /// are this user's.
         /// </summary>
         private async void OnApplyCommand()
         {
@@ -625,15 +625,21 @@ namespace GalraFen.HM.ViewModels
             FindADoctorFilters.IsMaleSelected = IsMaleSelected;
             FindADoctorFilters.IsFemaleSelected = IsFemaleSelected;
             FindADoctorFilters.PlanType = planType;
-            FindADoctorFilters.UserLocation.Latitude = storedFilterValues.UserLocation.Latitude;
-            FindADoctorFilters.UserLocation.Longitude = storedFilterValues.UserLocation.Longitude;
-            FindADoctorFilters.NetworkCode = storedFilterValues.NetworkCode;
-            FindADoctorFilters.Zipcode = storedFilterValues.Zipcode;
-            // After GetStoredSpecialitiesAndLanguages, both objects refer to the same
-            // dictionaries. Picker changes made through SetSpecialities or SetLanguages therefore
-            // already appear in storedFilterValues.
-            FindADoctorFilters.Specialities = storedFilterValues.Specialities;
-            FindADoctorFilters.Languages = storedFilterValues.Languages;
+            if (storedFilterValues != null)
+            {
+                FindADoctorFilters.UserLocation.Latitude = storedFilterValues.UserLocation.Latitude;
+                FindADoctorFilters.UserLocation.Longitude = storedFilterValues.UserLocation.Longitude;
+                FindADoctorFilters.NetworkCode = storedFilterValues.NetworkCode;
+                FindADoctorFilters.Zipcode = storedFilterValues.Zipcode;
+                // After GetStoredSpecialitiesAndLanguages, both objects refer to the same
+                // dictionaries. Picker changes made through SetSpecialities or SetLanguages therefore
+                // already appear in storedFilterValues.
+                if (userId == storedFilterValues.UserId)
+                {
+                    FindADoctorFilters.Specialities = storedFilterValues.Specialities;
+                    FindADoctorFilters.Languages = storedFilterValues.Languages;
+                }
+            }
             // Saved before going back so that the previous screen reads the new values from
             // storage.
             await _healthStorageService.StoreSearchParametersAsync(FindADoctorFilters).ConfigureAwait(true);
