@@ -227,6 +227,8 @@ namespace GalraFen.HM.ViewModels
 			catch (Exception ex)
 			{
 				LogUtil.Instance.Error(LoggerName, ex);
+				FetchPageDataLayoutState = LayoutState.Error;
+				MidevoUserDialog.Alert(ErrorMessage.DescriptionText, ErrorMessage.TitleText, ErrorMessage.BtnText);
 			}
 			finally
 			{
@@ -763,9 +765,8 @@ namespace GalraFen.HM.ViewModels
 				{
 					if (!(userLocation.Latitude == 0 && userLocation.Longitude == 0))
 					{
-						// This assignment writes into the stored UserLocation object, so it
-						// requires that object to be non-null even when the check above allowed a
-						// null one.
+						// A missing stored UserLocation object is created before it is written.
+						storedParams.UserLocation ??= new UserGeoLocation();
 						storedParams.UserLocation.Latitude = userLocation.Latitude;
 						storedParams.UserLocation.Longitude = userLocation.Longitude;
 					}
