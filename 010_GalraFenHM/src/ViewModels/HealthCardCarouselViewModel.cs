@@ -80,7 +80,7 @@ namespace GalraFen.HM.ViewModels
                         // Secure storage keys are the image FileName plus "_front" or "_back". An
                         // empty string comes back when nothing is stored, and that side is
                         // skipped.
-                        var frontImage = await storageService.GetSecureStorage(selectedCard.FrontImage.FileName + "_front", string.Empty).ConfigureAwait(false);
+                        var frontImage = await storageService.GetSecureStorage(selectedCard.FrontImage.FileName + "_front", string.Empty).ConfigureAwait(true);
                         if (!string.IsNullOrEmpty(frontImage))
                         {
                             // Stored values are Base64 text. Text that is not valid Base64 throws
@@ -102,7 +102,7 @@ namespace GalraFen.HM.ViewModels
 
                     if (selectedCard.BackImage != null)
                     {
-                        var backImage = await storageService.GetSecureStorage(selectedCard.BackImage.FileName + "_back", string.Empty).ConfigureAwait(false);
+                        var backImage = await storageService.GetSecureStorage(selectedCard.BackImage.FileName + "_back", string.Empty).ConfigureAwait(true);
                         if (!string.IsNullOrEmpty(backImage))
                         {
                             var backImageData = Convert.FromBase64String(backImage);
