@@ -352,11 +352,7 @@ namespace GalraFen.HM.ViewModels
                                 {
                                     // TryOpenAsync already tries to open the map and returns false
                                     // when no map app handles it.
-                                    if (await Map.Default.TryOpenAsync(location, options))
-                                    {
-                                        await Map.Default.OpenAsync(location, options);
-                                    }
-                                    else
+                                    if (!await Map.Default.TryOpenAsync(location, options))
                                     {
                                         MidevoUserDialog.Alert("Maps are not open", "", "OK");
                                     }
@@ -508,9 +504,8 @@ namespace GalraFen.HM.ViewModels
                 else
                 {
                     // Matching is a case-insensitive substring test on Fullname. A favourite with
-                    // a null Fullname throws here, and the catch below hides the spinner and logs
-                    // the error.
-                    ProviderList = new ObservableCollection<HealthNavFavorite>(TotalHealthNavFevoriteList.Where(q => q.Fullname.ToLower().Contains(SearchText.ToLower())));
+                    // a null Fullname does not match.
+                    ProviderList = new ObservableCollection<HealthNavFavorite>(TotalHealthNavFevoriteList.Where(q => q.Fullname?.ToLower().Contains(SearchText.ToLower()) == true));
                 }
 
                 if (ProviderList != null && ProviderList.Count > 0)
