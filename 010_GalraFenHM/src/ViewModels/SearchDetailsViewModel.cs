@@ -438,18 +438,18 @@ namespace GalraFen.HM.ViewModels
                         // does not read this value.
                         var lastItem = provider.Location.BoardCertifications.Last();
                         // Walks one index past the end. For indices below Count every
-                        // certification is first set to true; the extra pass at i == Count then
-                        // resets only the final one to false. With three certifications, the
-                        // result is true, true, false.
+                        // certification is first set to false; the extra pass at i == Count then
+                        // sets only the final one to true. With three certifications, the
+                        // result is false, false, true.
                         for (int i = 0; i <= provider.Location.BoardCertifications.Count; i++)
                         {
                             if (i == provider.Location.BoardCertifications.Count)
                             {
-                                provider.Location.BoardCertifications[i - 1].IsLastElement = false;
+                                provider.Location.BoardCertifications[i - 1].IsLastElement = true;
                             }
                             else
                             {
-                                provider.Location.BoardCertifications[i].IsLastElement = true;
+                                provider.Location.BoardCertifications[i].IsLastElement = false;
                             }
                         }
                     }
