@@ -67,9 +67,8 @@ namespace GalraFen.HM.ViewModels
             try
             {
                 base.Initialize(parameters);
-                // The loading dialog opened here is hidden only inside FetchDefaultSpecialities or
-                // FetchDefaultLanguages. If neither "Specialities" nor "Languages" is passed,
-                // nothing here hides it.
+                // The loading dialog opened here is hidden inside FetchDefaultSpecialities or
+                // FetchDefaultLanguages, and again when Initialize finishes on any path.
                 MidevoUserDialog.ShowLoading();
                 if (parameters.ContainsKey("SpecialityOrLanguageTitle"))
                 {
@@ -102,6 +101,10 @@ namespace GalraFen.HM.ViewModels
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
+            }
+            finally
+            {
+                MidevoUserDialog.HideUserDialog();
             }
         }
 
