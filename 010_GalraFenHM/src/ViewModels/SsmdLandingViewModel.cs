@@ -550,7 +550,7 @@ namespace GalraFen.HM.ViewModels
                         }
                         var placechoiceResult = await _ssmdService.GetPatientAddressLocationResponseAsync(SearchText).ConfigureAwait(true);
                         // Only the first geocode result is used. An empty list throws here, and
-                        // the loading overlay is then not hidden by this block.
+                        // the outer catch then hides the loading overlay.
                         PatientFinalLat = placechoiceResult[0]?.Latitude;
                         PatientFinalLon = placechoiceResult[0]?.Longitude;
                         IsDisabledSearchbarView = false;
@@ -717,6 +717,7 @@ namespace GalraFen.HM.ViewModels
             }
             catch (Exception ex)
             {
+                CommonUtil.HideLoading();
                 LogUtil.Instance.Error("SsmdLandingViewModel", ex.Message, "OnNavigatedTo", @"D:\MiveRio\GalraFen.HM\ViewModels\SsmdLandingViewModel.cs", 1287);
             }
         }
