@@ -656,6 +656,7 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
                 else
                 {
                     FetchPageDataLayoutState = LayoutState.Error;
+                    return;
                 }
                 
             }
@@ -1036,12 +1037,12 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
                     {
                         var positionsSet = new ObservableCollection<PinLocation>();
                         var primary = new ProviderAddress();
-                        // A primary address must have Location and CustomLocationImage set. Both
-                        // are read here without a null check.
+                        // A primary address gets a pin only when it has a Location. Its
+                        // CustomLocationImage is read here without a null check.
                         if (ProviderProfileCompleteData?.Sections?.Locations?.Primary != null)
                         {
                             primary = ProviderProfileCompleteData?.Sections?.Locations?.Primary?.Address;
-                            if (primary != null)
+                            if (primary?.Location != null)
                             {
                                 var item = new PinLocation()
                                 {
@@ -1054,8 +1055,8 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
                             }
                         }
                         // Pins are added in the order primary, additional, facility. Positions[0]
-                        // is therefore the primary address whenever it exists, and that pin
-                        // centres the map.
+                        // is therefore the primary address whenever it has a location, and that
+                        // pin centres the map.
                         var speciality = ProviderProfileCompleteData?.Sections?.Locations?.Additional?.Addresses;
                         var facility = ProviderProfileCompleteData?.Sections?.Locations?.Facility?.Addresses;
                         if (speciality != null)
@@ -1123,6 +1124,15 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
                         // case.
                         OnChangeTabsTapped();
 
+                    }
+                    else
+                    {
+                        // Without locations there is no primary address, so action "1" is removed.
+                        if (ProviderProfileCompleteData?.QuickActions != null)
+                        {
+                            ProviderQuickActions = new ObservableCollection<QuickAction>(ProviderProfileCompleteData.QuickActions.Where(a => a.Id != "1"));
+                        }
+                        OnChangeTabsTapped();
                     }
                     if (ProviderProfileCompleteData != null)
                     {
