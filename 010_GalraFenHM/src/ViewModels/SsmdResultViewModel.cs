@@ -731,6 +731,8 @@ namespace GalraFen.HM.ViewModels
                     else
                     {
                         FetchPageDataLayoutState = LayoutState.Error;
+                        CommonUtil.HideLoading();
+                        return;
                     }
 
                 }
@@ -774,8 +776,11 @@ namespace GalraFen.HM.ViewModels
                     {
                         IsApiEmpty = false;
                         IsShowCarousel = false;
+                        ListCounter = 0;
+                        RequestBodySkip = 0;
+                        pinLocationStore.Clear();
                         SearchResults = providerResult;
-                        SearchResults.PageTitle = providerResult?.PageTitle.ToString() ?? "";
+                        SearchResults.PageTitle = providerResult?.PageTitle?.ToString() ?? "";
                         if (providerResult?.EstimatedCostTooltip != null)
                         {
                             EstimatedCostTooltipValue = providerResult?.EstimatedCostTooltip;
@@ -816,8 +821,8 @@ namespace GalraFen.HM.ViewModels
                         LoadMoreButtonText = providerResult?.LoadMoreText;
                         string formattedString = string.Empty;
                         var counter = 0;
-                        // The foreach throws if Filters or any level before it is null; the outer
-                        // catch then shows the error state even though results arrived.
+                        // The foreach runs only when Filters and every level before it are present.
+                        if (providerResult?.SearchDetails?.ResultFilters?.Filters != null)
                         foreach (var item in providerResult?.SearchDetails?.ResultFilters?.Filters)
                         {
                             if (counter == 0)
@@ -832,16 +837,21 @@ namespace GalraFen.HM.ViewModels
                             }
                             counter++;
                         }
-                        SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
+                        if (SearchResults.SearchDetails?.ResultFilters != null)
+                            SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
                         ResultFiltersLabel = formattedString.ToString();
                         EditFilterLabel = providerResult?.SearchDetails?.ResultFilters?.EditSeachLink?.LinkDisplayText;
-                        SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
+                        if (SearchResults.SearchDetails?.ResultFilters != null)
+                            SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
 
-                        SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
+                        if (SearchResults.SearchDetails?.ResultFilters != null)
+                            SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
                         ResultFiltersLabel = formattedString.ToString();
                         EditFilterLabel = providerResult?.SearchDetails?.ResultFilters?.EditSeachLink?.LinkDisplayText;
-                        SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
-                        SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
+                        if (SearchResults.SearchDetails?.ResultFilters != null)
+                            SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
+                        if (SearchResults.SearchDetails?.ResultFilters != null)
+                            SearchResults.SearchDetails.ResultFilters.FiltersText = formattedString;
 
                         AlreadySelectedText = providerResult?.ComparisonInfo?.SelectionLimitPopUpDescription;
                         ViewAllLocationsText = providerResult?.ComparisonInfo?.ViewAllLocationsText;
@@ -862,21 +872,21 @@ namespace GalraFen.HM.ViewModels
                             {
                                 itemproviderresult.MoreInformation.IsShowSeparatorForEstimatedCost = true;
                             }
-                            else
+                            else if (itemproviderresult?.MoreInformation != null)
                             {
                                 itemproviderresult.MoreInformation.IsShowSeparatorForEstimatedCost = false;
                             }
                             //ProviderResult Score image 
-                            if (string.IsNullOrEmpty(itemproviderresult?.MoreInformation?.ScoreImage))
+                            if (itemproviderresult?.MoreInformation != null && string.IsNullOrEmpty(itemproviderresult?.MoreInformation?.ScoreImage))
                             {
                                 itemproviderresult.MoreInformation.IsScoreImageAvailable = false;
                             }
-                            else
+                            else if (itemproviderresult?.MoreInformation != null)
                             {
                                 itemproviderresult.MoreInformation.IsScoreImageAvailable = true;
                             }
 
-                            // ListCounter is never reset, so marker numbers keep counting across
+                            // ListCounter is reset only by a first-page fetch, so marker numbers keep counting across
                             // Load More pages: the sixth provider overall gets marker 6, and
                             // matching numbers join list rows to map pins.
                             ListCounter = ListCounter + 1;
@@ -901,7 +911,7 @@ namespace GalraFen.HM.ViewModels
                                     Location = new Microsoft.Maui.Devices.Sensors.Location(latVal, longVal),
                                     ImageSource = ImageSource.FromUri(new Uri(listImgurl))
                                 };
-                                // pinLocationStore only grows, so every reload of PinLocation
+                                // pinLocationStore grows across Load More pages, so every reload of PinLocation
                                 // below holds the pins from all pages loaded so far.
                                 pinLocationStore.Add(pin);
                             }
