@@ -117,6 +117,7 @@ namespace GalraFen.HM.ViewModels
                 // starting at RequestBodySkip.
                 RequestBodySkip = 0;
                 RequestBodyTake = 5;
+                ListSearchHistory?.Clear();
                 bool isSuccess = await GetHistoryRecords();
                 if (isSuccess)
                     FetchPageDataLayoutState = LayoutState.Success;
