@@ -135,9 +135,9 @@ namespace GalraFen.HM.Views
 
         private void DropGestureRecognizer_DragOver(object sender, DragEventArgs e)
         {
-            // Reports no accepted operation while dragging over a card; the drop handler above
-            // still performs the reorder.
-            e.AcceptedOperation = DataPackageOperation.None;
+            // Accepts the operation while dragging over a card so the drop handler above
+            // performs the reorder.
+            e.AcceptedOperation = DataPackageOperation.Copy;
         }
     }
 }
