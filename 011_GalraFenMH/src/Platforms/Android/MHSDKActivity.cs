@@ -53,8 +53,9 @@ public class MHSDKActivity : MauiAppCompatActivity
 
     public void checkMELLETIAPageTimeInterval()
     {
-        // A new timer is made on every resume; OnStop closes the previous one, so only one is live
+        // A new timer is made on every resume; any previous one is closed first, so only one is live
         // at a time.
+        aTimer?.Close();
         aTimer = new System.Timers.Timer();
         aTimer.Elapsed += new ElapsedEventHandler(OnTimedEvent);
         aTimer.AutoReset = true;
