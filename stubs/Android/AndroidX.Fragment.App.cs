@@ -49,6 +49,7 @@ namespace AndroidX.Fragment.App
 	public partial class Fragment
 	{
 		public FragmentManager FragmentManager { get; internal set; }
+		public FragmentManager ChildFragmentManager { get; internal set; }
 	}
 
 	public abstract partial class FragmentManager

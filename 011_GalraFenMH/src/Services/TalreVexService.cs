@@ -218,7 +218,7 @@ namespace GalraFen.MH.Services
 
                 if (fragment != null)
                 {
-                    var childFragmentManager = fragment.FragmentManager;
+                    var childFragmentManager = fragment.ChildFragmentManager;
                     if (childFragmentManager != null)
                     {
                         int count = childFragmentManager.BackStackEntryCount;
@@ -282,9 +282,9 @@ namespace GalraFen.MH.Services
         {
             try
             {
-                // The fragment lookup and the pops run on a thread-pool thread, not the UI thread.
+                // The fragment lookup and the pops run on the UI thread.
                 // Any exception surfaces through the await and is logged below.
-                await System.Threading.Tasks.Task.Run(() =>
+                await MainThread.InvokeOnMainThreadAsync(() =>
                 {
                     var currentActivity = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity;
                     FragmentManager fm = currentActivity.GetFragmentManager();
@@ -292,7 +292,7 @@ namespace GalraFen.MH.Services
 
                     if (fragment != null)
                     {
-                        var childFragmentManager = fragment.FragmentManager;
+                        var childFragmentManager = fragment.ChildFragmentManager;
 
                         if (childFragmentManager != null)
                         {
