@@ -179,7 +179,7 @@ namespace GalraFen.WM.ViewModels
         }
         /// <summary>
         /// Loads the contribution widget and builds the rows in this order: paycheck, sources,
-        /// company match. Exceptions are logged only.
+        /// company match. Exceptions are logged and the page data state is set to Error.
         /// </summary>
         public async Task GetContributionDataAPI(CancellationToken cancellationToken)
         {
@@ -193,7 +193,7 @@ namespace GalraFen.WM.ViewModels
                 // endpoints are missing, it becomes just "?planId=..." and is still cached.
                 if (string.IsNullOrWhiteSpace(_contributionWidgetUrl))
                 {
-                    ApiEndPointUrls endPoints = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                    ApiEndPointUrls endPoints = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                     // The plan id comes from Initialize. If none was passed, the query ends with
                     // an empty planId.
                     _contributionWidgetUrl = endPoints?.WealthUrls?.ContributionUrl + "?planId=" + _planId;
@@ -302,6 +302,7 @@ namespace GalraFen.WM.ViewModels
             }
             catch (Exception ex)
             {
+                FetchPageDataLayoutState = LayoutState.Error;
                 LogUtil.Instance.Error(LoggerName, ex);
 
             }
@@ -389,7 +390,7 @@ namespace GalraFen.WM.ViewModels
             try
             {
                 SecondoryPromotionsLayoutState = LayoutState.Loading;
-                apiEndPoints = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                apiEndPoints = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 // The promo URL is cached after its first build. The endpoints themselves are
                 // still fetched again on every call.
                 if (string.IsNullOrWhiteSpace(_promoUrl) || _promoUrl.StartsWith("?"))
@@ -446,11 +447,14 @@ namespace GalraFen.WM.ViewModels
         {
             // The screen hides only when all three parts have failed together: page data NoData,
             // shortcuts Error and promotions Error. Any single success keeps it visible. IsShowUI
-            // is never set back to true here, so once it is hidden, a later successful retry does
-            // not show it again.
+            // is otherwise set back to true, so a later successful retry shows it again.
             if (FetchPageDataLayoutState == LayoutState.NoData && ShortcutsLayoutState == LayoutState.Error && SecondoryPromotionsLayoutState == LayoutState.Error)
             {
                 IsShowUI = false;
+            }
+            else
+            {
+                IsShowUI = true;
             }
         }
     }
