@@ -226,7 +226,7 @@ namespace GalraFen.WM.ViewModels
                 // is configured it stays null, and the next fetch tries again.
                 if (string.IsNullOrWhiteSpace(_investmentWidgetUrl))
                 {
-                    var currentUrl = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                    var currentUrl = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                     _investmentWidgetUrl = (currentUrl != null && currentUrl?.WealthUrls != null && !string.IsNullOrEmpty(currentUrl?.WealthUrls?.InvestmentUrl))
                         ? $"{currentUrl?.WealthUrls?.InvestmentUrl}?planId={_planId}"
                         : null;
@@ -259,8 +259,8 @@ namespace GalraFen.WM.ViewModels
                     DonutTitleName = (string)$"{InvestmentScreen?.InvestmentMixPageTitleFirstText}{'\n'}{InvestmentScreen?.InvestmentMixPageTitleSecondText}";
                     // AutoRebalanceSupported, PlanAutoRebalanceElections, AutoRebanaceAfEnabled,
                     // IsManagedAccountElig and IsManagedAccountEnrolled are read with .Value, so a
-                    // missing flag in the response throws; the catch below then only logs it, and
-                    // the layout state stays on Loading.
+                    // missing flag in the response throws; the catch below then logs it and sets
+                    // the layout state to Error.
                     if ((InvestmentScreen?.AutoRebalanceSupported).Value)
                     {
                         AutoRebalanceEligOrEnrollText = true;
@@ -430,6 +430,8 @@ namespace GalraFen.WM.ViewModels
             catch (Exception e)
             {
                 LogUtil.Instance.Error(LoggerName, e);
+                IsInvestmentApi = false;
+                FetchPageDataLayoutState = LayoutState.Error;
             }
         }
 
@@ -505,10 +507,14 @@ namespace GalraFen.WM.ViewModels
         private void SetViewState()
         {
             // The page content is hidden only when both the investment data and the shortcuts
-            // failed to give content. Once hidden, it is not shown again from here.
+            // failed to give content. Otherwise it is shown again.
             if (FetchPageDataLayoutState == LayoutState.Error && ShortcutsLayoutState == LayoutState.Custom)
             {
                 IsShowUI = false;
+            }
+            else
+            {
+                IsShowUI = true;
             }
         }
 
