@@ -121,8 +121,7 @@ namespace GalraFen.WM.ViewModels
                 this.FetchPageDataLayoutState = LayoutState.Loading;
                 var term = await this._wealthService.GetDefinedBenefitsPaymentsWidgetAsync(cancellationToken).ConfigureAwait(true);
                 this.TermData = term;
-                // The loading state is cleared only on success; an exception from the service call
-                // skips this line.
+                // The loading state is cleared here on success, and in the catch block on failure.
                 this.FetchPageDataLayoutState = LayoutState.Success;
                 if (this.TermData != null)
                 {
@@ -169,6 +168,7 @@ namespace GalraFen.WM.ViewModels
             }
             catch (Exception e)
             {
+                this.FetchPageDataLayoutState = LayoutState.Success;
                 LogUtil.Instance.Error(this.LoggerName, e);
             }
         }
