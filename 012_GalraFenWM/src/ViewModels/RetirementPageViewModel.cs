@@ -160,7 +160,7 @@ namespace GalraFen.WM.ViewModels
             base.Initialize(parameters);
             // The subscription is removed in OnNavigatedFrom, so the empty-screen check only runs
             // while this page is the one navigated to. Navigating back in subscribes again through
-            // Initialize only if Initialize runs again.
+            // OnNavigatedTo.
             MessagingCenter.Subscribe<PrismApplication>(Application.Current, "ISTransactionCompleted", CheckIfRetirementTabIsEmpty);
             // These commands are started without being awaited, so plans, header/footer, shortcuts
             // and promotions load side by side and may finish in any order.
@@ -199,15 +199,13 @@ namespace GalraFen.WM.ViewModels
 
                 this.FetchPageDataLayoutState = LayoutState.Loaded;
 
-                // Wealth is dereferenced here before the null check further down, so a null result
-                // from the service lands in the catch block and leaves both layout states at
-                // Loading rather than reaching the Empty branch.
-                if (Wealth.ApiErrored)
+                // A null result from the service skips this branch and reaches the Empty branch
+                // further down.
+                if (Wealth?.ApiErrored == true)
                 {
-                    // After ConfigureAwait(false) the rest of this branch may run off the UI
-                    // thread, so the error texts and layout states below are set from whatever
-                    // thread the text lookup finishes on.
-                    var commonTexts = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(false);
+                    // ConfigureAwait(true) keeps the rest of this branch on the UI thread, so the
+                    // error texts and layout states below are set there.
+                    var commonTexts = await CoreUtility.Instance.getCommonTexts().ConfigureAwait(true);
                     ErrorTitle = commonTexts?.ErrorDescriptionText;
                     ErrorMessage = commonTexts?.ChannelServiceFailureText;
                     // A space is prepended so the retry link text reads as a separate word when
@@ -308,6 +306,8 @@ namespace GalraFen.WM.ViewModels
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(this.LoggerName, ex);
+                this.FetchPageDataLayoutState = LayoutState.Failed;
+                this.PageHeaderLayoutState = LayoutState.Empty;
             }
         }
 
@@ -319,6 +319,8 @@ namespace GalraFen.WM.ViewModels
 		{
          
             base.OnNavigatedTo(parameters);
+            MessagingCenter.Unsubscribe<PrismApplication>(Application.Current, "ISTransactionCompleted");
+            MessagingCenter.Subscribe<PrismApplication>(Application.Current, "ISTransactionCompleted", CheckIfRetirementTabIsEmpty);
             // Only the component named in SelectedComponentName is fetched again, and the true
             // argument forces a refresh. The token source is never cancelled or kept, so these
             // fetches cannot be cancelled.
