@@ -392,9 +392,8 @@ namespace GalraFen.WM.ViewModels
                 {
                     MonthList = SavingsPlanDetails.RateOfReturnPerformanceTable.Months.ToRangeObservableCollection();
                 }
-                // GetHelpText and GetCombinedHelpText dereference RateOfReturnDetails,
-                // GainLossDetails and PageHeader without checks; if any is null the exception is
-                // logged by the catch below and the remaining steps are skipped.
+                // GetHelpText and GetCombinedHelpText skip any of RateOfReturnDetails,
+                // GainLossDetails and PageHeader that is null.
                 GetHelpText(SavingsPlanDetails);
                 CombinedHelpText = GetCombinedHelpText();
                 // A null chart gives only a newline, because string concatenation turns null into
@@ -403,6 +402,7 @@ namespace GalraFen.WM.ViewModels
             }
             catch (Exception ex)
             {
+                FetchPageDataLayoutState = LayoutState.None;
                 LogUtil.Instance.Error(LoggerName, ex);
             }
             finally
@@ -425,22 +425,22 @@ namespace GalraFen.WM.ViewModels
         private string GetCombinedHelpText()
         {
             string combinedHelpText = string.Empty;
-            if (!string.IsNullOrWhiteSpace(SavingsPlanDetails.PageHeader.CurrentBalanceLabel))
+            if (!string.IsNullOrWhiteSpace(SavingsPlanDetails.PageHeader?.CurrentBalanceLabel))
             {
                 combinedHelpText += SavingsPlanDetails.PageHeader.CurrentBalanceLabel;
             }
 
-            if (!string.IsNullOrWhiteSpace(SavingsPlanDetails.PageHeader.CurrentBalance))
+            if (!string.IsNullOrWhiteSpace(SavingsPlanDetails.PageHeader?.CurrentBalance))
             {
                 combinedHelpText += Environment.NewLine + SavingsPlanDetails.PageHeader.CurrentBalance;
             }
 
-            if (!string.IsNullOrWhiteSpace(SavingsPlanDetails.PageHeader.AsOfDateText))
+            if (!string.IsNullOrWhiteSpace(SavingsPlanDetails.PageHeader?.AsOfDateText))
             {
                 combinedHelpText += Environment.NewLine + SavingsPlanDetails.PageHeader.AsOfDateText;
             }
 
-            if (!string.IsNullOrWhiteSpace(SavingsPlanDetails.PageHeader.LoanBalanceExcludeText))
+            if (!string.IsNullOrWhiteSpace(SavingsPlanDetails.PageHeader?.LoanBalanceExcludeText))
             {
                 combinedHelpText += Environment.NewLine + SavingsPlanDetails.PageHeader.LoanBalanceExcludeText;
             }
@@ -454,7 +454,7 @@ namespace GalraFen.WM.ViewModels
         private void GetHelpText(SavingsPlan savingsPlanDetails)
         {
             // Both parts must be non-empty; otherwise the previous help text is kept.
-            if (!string.IsNullOrEmpty(savingsPlanDetails.RateOfReturnDetails.Text) && !string.IsNullOrEmpty(savingsPlanDetails.RateOfReturnDetails.Value))
+            if (!string.IsNullOrEmpty(savingsPlanDetails.RateOfReturnDetails?.Text) && !string.IsNullOrEmpty(savingsPlanDetails.RateOfReturnDetails?.Value))
             {
                 string val = savingsPlanDetails.RateOfReturnDetails.Value;
                 if (savingsPlanDetails.RateOfReturnDetails.Value.StartsWith("-"))
@@ -464,7 +464,7 @@ namespace GalraFen.WM.ViewModels
                 RORDetailsHelpText = savingsPlanDetails.RateOfReturnDetails.Text + Environment.NewLine + val;
             }
 
-            if (!string.IsNullOrEmpty(savingsPlanDetails.GainLossDetails.Text) && !string.IsNullOrEmpty(savingsPlanDetails.GainLossDetails.Value))
+            if (!string.IsNullOrEmpty(savingsPlanDetails.GainLossDetails?.Text) && !string.IsNullOrEmpty(savingsPlanDetails.GainLossDetails?.Value))
             {
                 string gainLossvalue = savingsPlanDetails.GainLossDetails.Value;
                 if (savingsPlanDetails.GainLossDetails.Value.StartsWith("-"))
