@@ -41,7 +41,7 @@ public partial class CarouselInsightMessageView : MelreVel
             // Each card gets its own name scope so every instance can register "optionsImage" and
             // "messagesLayout" without clashing with other cards, since one scope rejects a
             // duplicate name.
-            var nameScope = new NameScope();
+            INameScope nameScope = new NameScope();
             NameScope.SetNameScope(cardLayout, nameScope);
 
             // The trigger binds to the carousel itself rather than to the card item, so it tracks
