@@ -208,7 +208,9 @@ public partial class DocumentSelectorView : ContentView
     private async Task TakePhoto()
     {
 
-        await Permissions.RequestAsync<Permissions.Camera>();
+        var status = await Permissions.RequestAsync<Permissions.Camera>();
+        if (status != PermissionStatus.Granted)
+            return;
 
         var result = await MediaPicker.Default.CapturePhotoAsync();
 
