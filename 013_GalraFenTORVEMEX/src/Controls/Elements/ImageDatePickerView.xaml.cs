@@ -24,7 +24,7 @@ public partial class ImageDatePickerView : EntryViewBase
     }
 
     public static readonly BindableProperty SelectedDateProperty =
-        BindableProperty.Create(nameof(SelectedDate), typeof(DateTime?), typeof(ImageDatePickerView), null, BindingMode.OneWay);
+        BindableProperty.Create(nameof(SelectedDate), typeof(DateTime?), typeof(ImageDatePickerView), null, BindingMode.TwoWay);
 
     public DateTime? SelectedDate
     {
