@@ -114,11 +114,12 @@ public partial class MidevoCheckBoxGroup : ContentView
                 // (such as null) falls to the else branch, which hides only the option list and
                 // leaves the header in place.
                 control.IsVisible = itemSource is { Count: > 0 };
+                control.buttonList.IsVisible = true;
                 // The selection is created on first use so that checked items in the source have
                 // somewhere to go.
                 if (control.SelectedItems == null)
                 {
-                    control.SelectedItems = new ObservableCollection<OptionItem>();
+                    control.SelectedItems = new ObservableCollection<OptionItem>(itemSource.Where(q => q.IsChecked));
                 }
 
                 // This copies each option's IsChecked into SelectedItems. Contains and Remove use
@@ -171,7 +172,7 @@ public partial class MidevoCheckBoxGroup : ContentView
         {
             if (SelectedItems == null)
             {
-                SelectedItems = new ObservableCollection<OptionItem>();
+                SelectedItems = new ObservableCollection<OptionItem>(ItemSource.Where(q => q.IsChecked));
             }
 
             // The selection is updated from the option's old IsChecked value before that value is
