@@ -31,6 +31,10 @@ public partial class PickerEntryView : EntryViewBase
     public string AccesibilityText { get => (string)GetValue(AccesibilityTextProperty); set => SetValue(AccesibilityTextProperty, value); }
     #endregion
 
+    private bool isSingleValueLocked;
+    private Color unlockedFrameBackgroundColor;
+    private Color unlockedLabelTextColor;
+
     public PickerEntryView()
     {
         InitializeComponent();
@@ -79,6 +83,12 @@ public partial class PickerEntryView : EntryViewBase
                 // locked and greyed out, so the user cannot change it.
                 if (newList.Count == 1)
                 {
+                    if (!view.isSingleValueLocked)
+                    {
+                        view.unlockedFrameBackgroundColor = view.textEntryFrame.BackgroundColor;
+                        view.unlockedLabelTextColor = view.smallLabel.TextColor;
+                        view.isSingleValueLocked = true;
+                    }
                     view.pickerView.SelectedItem = (ValidValue)newList[0];
                     view.pickerView.SelectedIndex = 0;
                     view.textEntryFrame.IsEnabled = false;
@@ -88,6 +98,16 @@ public partial class PickerEntryView : EntryViewBase
                     view.pickerIcon.IsVisible = false;
                     view.smallLabel.IsEnabled = false;
                     view.smallLabel.TextColor = Color.FromHex("#B3B3B3");
+                }
+                else if (view.isSingleValueLocked)
+                {
+                    view.isSingleValueLocked = false;
+                    view.textEntryFrame.IsEnabled = true;
+                    view.textEntryFrame.BackgroundColor = view.unlockedFrameBackgroundColor;
+                    view.pickerView.IsEnabled = true;
+                    view.smallLabel.IsEnabled = true;
+                    view.pickerIcon.IsVisible = true;
+                    view.smallLabel.TextColor = view.unlockedLabelTextColor;
                 }
                 else
                 {
