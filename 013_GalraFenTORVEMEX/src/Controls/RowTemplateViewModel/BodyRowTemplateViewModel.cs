@@ -9,8 +9,8 @@ using GalraFen.Core;
 namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
 {
     /// <summary>
-    /// Copies a row's messages into RowMsg for a body row; loading leaves the layout state at
-    /// Loading unless the copy fails.
+    /// Copies a row's messages into RowMsg for a body row; loading moves the layout state from
+    /// Loading to Success once messages are copied, or to Error if the copy fails.
     /// </summary>
     public class BodyRowTemplateViewModel : TnCRowTemplateBaseViewModel
     {
@@ -28,7 +28,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
         public async Task GetRowModuleDataAsync(MessageContent rowModule)
         {
             RowModuleInfo = rowModule;
-            // Nothing here moves the state past Loading; it changes only to Error when the copy
+            // The state moves to Success once messages are copied, or to Error when the copy
             // throws.
             FetchCardDataLayoutState = LayoutState.Loading;
             // Messages is read without a null check, so a module with null Messages throws here,
@@ -38,6 +38,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
                 try
                 {
                     RowMsg = RowModuleInfo.Messages;
+                    FetchCardDataLayoutState = LayoutState.Success;
                 }
                 catch (Exception ex)
                 {
