@@ -36,6 +36,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
                 try
                 {
                     RowMsg = RowModuleInfo.Messages;
+                    FetchCardDataLayoutState = LayoutState.None;
                 }
                 catch (Exception ex)
                 {
