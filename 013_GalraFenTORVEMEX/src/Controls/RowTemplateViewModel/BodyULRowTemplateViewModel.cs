@@ -9,7 +9,7 @@ using GalraFen.Core;
 namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
 {
     /// <summary>
-    /// Same loading rules as the other body rows; the layout state stays Loading after a successful
+    /// Same loading rules as the other body rows; the layout state leaves Loading after a successful
     /// copy.
     /// </summary>
     public class BodyULRowTemplateViewModel : TnCRowTemplateBaseViewModel
@@ -36,6 +36,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
                 try
                 {
                     RowMsg = RowModuleInfo.Messages;
+                    FetchCardDataLayoutState = LayoutState.None;
                 }
                 catch (Exception ex)
                 {
