@@ -152,10 +152,11 @@ public class Message : INotifyPropertyChanged
 
         set
         {
-            // Setting this raises PropertyChanged only for TNCChecked; a view bound to
-            // DescriptionHelpText is not notified by this change.
+            // Setting this raises PropertyChanged for TNCChecked and for DescriptionHelpText,
+            // whose text depends on the checked state.
             _tncchecked = value;
             NotifyPropertyChanged();
+            NotifyPropertyChanged(nameof(DescriptionHelpText));
         }
     }
 
