@@ -671,7 +671,7 @@ public class ReimbursementsService : IReimbursementsService
                 planType = BoostYourHSAPlanDetails?.PlanType,
                 coverageBeginDate = BoostYourHSAPlanDetails?.CoverageBeginDate,
                 maximumSourceAmount = (double)BoostYourHSAPlanDetails?.MaximumSourceAmount,
-                minimumSourceAmount = (double)BoostYourHSAPlanDetails?.MaximumSourceAmount,
+                minimumSourceAmount = (double)BoostYourHSAPlanDetails?.MinimumSourceAmount,
                 adjustedActualContributionAmount = (double)BoostYourHSAPlanDetails?.AdjustedActualContributionAmount,
                 validElectionIncrementAmount = (double)BoostYourHSAPlanDetails?.ValidElectionIncrementAmount
             };
