@@ -504,9 +504,9 @@ namespace GalraFen.TORVEMEX.ViewModels
                 }
                 else
                 {
-                    // Only a comma-separated value fills SelectedStatusList. A single status with
-                    // no comma sets nothing, and IsFromInsightAction stays false.
-                    if (transactionStatus.Contains(","))
+                    // A single status or a comma-separated list fills SelectedStatusList and sets
+                    // IsFromInsightAction.
+                    if (!string.IsNullOrWhiteSpace(transactionStatus))
                     {
                         SelectedStatusList = transactionStatus.Split(",");
                         if (!SelectedStatusList.IsNullOrEmpty())
@@ -809,9 +809,10 @@ namespace GalraFen.TORVEMEX.ViewModels
         private async void DoShowFilterPage()
         {
             // The date format is copied into the filter content before navigating, so the filter
-            // page gets it with the rest of that content. This throws if the widget or its
+            // page gets it with the rest of that content. It is skipped if the widget or its
             // FilterAndSortContents is null.
-            activityWidget.FilterAndSortContents.DateFormatText = activityWidget?.Module?.HeaderContents?.DateFormatText;
+            if (activityWidget?.FilterAndSortContents != null)
+                activityWidget.FilterAndSortContents.DateFormatText = activityWidget?.Module?.HeaderContents?.DateFormatText;
             var navigationParams = new NavigationParameters
                 {
                     { "UniqueStatusList", StatusList},
