@@ -840,6 +840,10 @@ public class ClaimDocUploadViewModel : ReimbursementViewModelBase
                 null, OkText);
             return false;
         }
+        finally
+        {
+            IsDocUploading = false;
+        }
         return await Task.FromResult(false);
     }
     #endregion DoDeleteAllDocumentClicked
@@ -1052,6 +1056,7 @@ public class ClaimDocUploadViewModel : ReimbursementViewModelBase
     protected override async void OnEditsOk()
     {
         base.OnEditsOk();
+        isDeleteAllButtonClick = false;
         if (IsGoToClaimOptions)
         {
             if (AttachedDocList != null && AttachedDocList.Count > 0)
@@ -1095,6 +1100,7 @@ public class ClaimDocUploadViewModel : ReimbursementViewModelBase
             }
             else if (isDeleteAllButtonClick)
             {
+                isDeleteAllButtonClick = false;
                 var deleteResult = await DeleteAllDocumentAsyn();
                 if (deleteResult)
                 {
@@ -1120,12 +1126,14 @@ public class ClaimDocUploadViewModel : ReimbursementViewModelBase
         }
         catch (Exception e)
         {
+            LogUtil.Instance.Error(LoggerName, e);
         }
     }
 
     protected override void OnEditsCancel()
     {
         base.OnEditsCancel();
+        isDeleteAllButtonClick = false;
     }
 
     protected override void OnEditsContinue()
