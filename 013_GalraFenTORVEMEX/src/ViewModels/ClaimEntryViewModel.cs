@@ -581,8 +581,13 @@ namespace GalraFen.TORVEMEX.ViewModels
                     OnPropertyChanged(nameof(EntryList));
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.IsValidateButtonEnable = true;
+                LogUtil.Instance.Error(LoggerName, ex);
+                IsApiFailed = true;
+                FetchPageDataLayoutState = LayoutState.Error;
+                PageHeaderLayoutState = LayoutState.Custom;
             }
         }
 
@@ -765,7 +770,7 @@ namespace GalraFen.TORVEMEX.ViewModels
             }
             catch (Exception e)
             {
-                MidevoUserDialog.Alert(e?.InnerException?.ToString(), "", "OK", null, null);
+                MidevoUserDialog.Alert(e?.Message, "", "OK", null, null);
                 LogUtil.Instance.Error(LoggerName, e);
                 IsApiFailed = true;
                 FetchPageDataLayoutState = LayoutState.Error;
