@@ -352,10 +352,10 @@ namespace GalraFen.TORVEMEX.ViewModels
                         var cToken = new CancellationTokenSource().Token;
                         var doclist = await _reimbursementsService.RemoveAllDocumentAsync(docNameInfo, cToken, false).ConfigureAwait(true); ;
                         // A null result means the server delete failed. An alert is shown and
-                        // IsDocUploading stays true, so the loading overlay is not cleared on this
-                        // path.
+                        // the loading overlay is cleared.
                         if (doclist == null)
                         {
+                            IsDocUploading = false;
                             var screenData = await _storageService.GetReviewClaimWidetAsync();
                             MidevoUserDialog.Alert(screenData.DocDeleteAPIFail, null, OkText);
                         }
@@ -386,8 +386,10 @@ namespace GalraFen.TORVEMEX.ViewModels
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogUtil.Instance.Error(LoggerName, ex);
+                IsDocUploading = false;
             }
         }
 
