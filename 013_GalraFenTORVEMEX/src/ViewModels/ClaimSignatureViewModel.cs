@@ -357,11 +357,15 @@ public class ClaimSignatureViewModel : ReimbursementViewModelBase
     {
         try
         {
-            // In draw mode a missing pad image blocks saving; in type mode the check is skipped,
-            // so typed text is never checked for being empty here.
+            // In draw mode a missing pad image blocks saving; in type mode an empty typed
+            // signature blocks saving.
             if (SignaturePad == null && IsDrawOpen)
             {
                 await MidevoUserDialog.AlertAsync(SignValidationText, null, OkText);
+            }
+            else if (!IsDrawOpen && string.IsNullOrEmpty(TypeSignature))
+            {
+                await MidevoUserDialog.AlertAsync(TypeValidationText, null, OkText);
             }
             else
             {
