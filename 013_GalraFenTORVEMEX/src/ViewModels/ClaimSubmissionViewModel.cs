@@ -308,6 +308,7 @@ public class ClaimSubmissionViewModel : ReimbursementViewModelBase
                             PageHeaderLayoutState = LayoutState.ApiCallFailure;
                             return;
                         }
+                        PlatformEdit = popupMessages;
                         editsConfig = popupMessages.EditsConfigs?.FirstOrDefault();
                         if (editsConfig != null)
                         {
