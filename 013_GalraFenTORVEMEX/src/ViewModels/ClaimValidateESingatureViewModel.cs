@@ -140,7 +140,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
                         // The null-conditional chain yields null when any link is null, and null
                         // == false is false, so the list is set only when entries exist.
-                        if (review.ClaimSubmissionReviewModule?.ReviewModuleDetails?.ReviewClaimInformationList.FormEntries?.IsNullOrEmpty() == false)
+                        if (review.ClaimSubmissionReviewModule?.ReviewModuleDetails?.ReviewClaimInformationList?.FormEntries?.IsNullOrEmpty() == false)
                         {
                             if (review.ClaimSubmissionReviewModule?.ReviewModuleDetails?.ReviewClaimInformationList.FormEntries?.Count > 0)
                             {
