@@ -134,8 +134,8 @@ namespace GalraFen.TORVEMEX.ViewModels
             try
             {
                 
-                // The first tick creates the source. Each later tick cancels that same source
-                // before its token is passed on.
+                // The first tick creates the source. Each later tick cancels the previous source
+                // and replaces it before its token is passed on.
                 if (cancellationTokenSource == null)
                 {
                     cancellationTokenSource = new CancellationTokenSource();
@@ -144,6 +144,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 else
                 {
                     cancellationTokenSource.Cancel();
+                    cancellationTokenSource = new CancellationTokenSource();
                 }
 
                 // Closing on the first tick makes the AutoReset timer fire only once per wait;
