@@ -283,7 +283,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 // plan amounts missing from the content aborts the submission through the catch
                 // block.
                 dataRequeat.maximumSourceAmount = (double)EligibilityContentData?.PlanDetails?.MaximumSourceAmount;
-                dataRequeat.minimumSourceAmount = (double)EligibilityContentData?.PlanDetails?.MaximumSourceAmount;
+                dataRequeat.minimumSourceAmount = (double)EligibilityContentData?.PlanDetails?.MinimumSourceAmount;
                 dataRequeat.adjustedActualContributionAmount = (double)EligibilityContentData?.PlanDetails?.AdjustedActualContributionAmount;
                 dataRequeat.validElectionIncrementAmount = (double)EligibilityContentData?.PlanDetails?.ValidElectionIncrementAmount;
                 var data = await _reimbursementsService.UpdateContributionAmountWidget(dataRequeat, cancellationToken, "true", "commit");
@@ -619,14 +619,15 @@ namespace GalraFen.TORVEMEX.ViewModels
                         List<Message> disChedkedMandatoryTnCList = messages[0]?.Where(x => x.MessageId != "MANDATORY" && x.TNCChecked)?.ToList();
 
                         // A ticked non-mandatory statement wins over MANDATORY. It shows the
-                        // invalid message and the return button, and ContinueEnabled is not
-                        // changed in this branch. When only MANDATORY is ticked, the valid message
+                        // invalid message and the return button, and Continue is disabled.
+                        // When only MANDATORY is ticked, the valid message
                         // shows and Continue is enabled. With nothing ticked, everything is hidden
                         // and Continue is disabled.
                         if (disChedkedMandatoryTnCList?.Count > 0)
                         {
                             IsInValidMessage = true;
                             IsValidMessage = false;
+                            ContinueEnabled = false;
                             ReturnHSAVisible = true;
                             EligibilityValidation = EligibilityContentData?.InValidSelection;
                             IconData = EligibilityContentData?.InValidSelection?.Icon;
