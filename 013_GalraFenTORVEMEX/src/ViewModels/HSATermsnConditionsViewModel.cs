@@ -392,15 +392,14 @@ namespace GalraFen.TORVEMEX.ViewModels
             try
             {
                 // The decline dialog is built the same way as the consent one, from the "decline"
-                // error entry, with Actions[1] as confirm and Actions[0] as cancel. These lambdas
-                // do not null-check ErrorCode, so an entry without one throws here and the
-                // exception is logged below.
-                var result = await MidevoUserDialog.ConfirmAsync(TTNC.Error.Where(x => x.ErrorCode.ToLower() == "decline").SingleOrDefault()?.ErrorMsg,TTNC.Error.Where(x => x.ErrorCode.ToLower() == "decline").SingleOrDefault()?.ErrorTitle,
-                                    TTNC.Error.Where(x => x.ErrorCode.ToLower() == "decline").SingleOrDefault()?.Actions[1].Label,
-                                    TTNC.Error.Where(x => x.ErrorCode.ToLower() == "decline").SingleOrDefault()?.Actions[0].Label);
+                // error entry, with Actions[1] as confirm and Actions[0] as cancel. Entries
+                // without an ErrorCode are skipped.
+                var result = await MidevoUserDialog.ConfirmAsync(TTNC.Error.Where(x => x?.ErrorCode?.ToLower() == "decline").SingleOrDefault()?.ErrorMsg,TTNC.Error.Where(x => x?.ErrorCode?.ToLower() == "decline").SingleOrDefault()?.ErrorTitle,
+                                    TTNC.Error.Where(x => x?.ErrorCode?.ToLower() == "decline").SingleOrDefault()?.Actions[1].Label,
+                                    TTNC.Error.Where(x => x?.ErrorCode?.ToLower() == "decline").SingleOrDefault()?.Actions[0].Label);
                 if (result)
                 {
-                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", TTNC.Error.Where(x => x.ErrorCode.ToLower() == "decline").SingleOrDefault()?.ErrorCode + "- HSA Contribution Flow", null, null, "hsa_contribution_event", null);
+                    UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", TTNC.Error.Where(x => x?.ErrorCode?.ToLower() == "decline").SingleOrDefault()?.ErrorCode + "- HSA Contribution Flow", null, null, "hsa_contribution_event", null);
                     // Going back after a confirmed decline requires a second link in the response.
                     // With only one link the confirmation is logged but nothing else happens.
                     if (TTNC?.Link[1] != null)
