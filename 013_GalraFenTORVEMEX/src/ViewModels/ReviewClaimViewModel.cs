@@ -422,8 +422,8 @@ namespace GalraFen.TORVEMEX.ViewModels
         {
             try
             {
-                // Both layouts are set to Loading here. Only the failure paths below change them
-                // back, to the error layout.
+                // Both layouts are set to Loading here. Paths below that do not leave the page
+                // change them back, to the loaded or the error layout.
                 PageHeaderLayoutState = LayoutState.Loading;
                 FetchPageDataLayoutState = LayoutState.Loading;
                 if (await _storageService.Get_IsPlanAdministator_TORVEMEX())
@@ -440,6 +440,8 @@ namespace GalraFen.TORVEMEX.ViewModels
                         var objOut = await _reimbursementsService.RemoveAllDocumentAsync(filesInfo, _cancellationToken, false).ConfigureAwait(true);
                         if (objOut == null)
                         {
+                            PageHeaderLayoutState = LayoutState.Loaded;
+                            FetchPageDataLayoutState = LayoutState.Loaded;
                             return false;
                         }
                         OnPropertyChanged(nameof(AttachedDocList));
@@ -475,6 +477,8 @@ namespace GalraFen.TORVEMEX.ViewModels
                 FetchPageDataLayoutState = LayoutState.ErrorLayout;
                 return false;
             }
+            PageHeaderLayoutState = LayoutState.Loaded;
+            FetchPageDataLayoutState = LayoutState.Loaded;
             return false;
         }
 
