@@ -283,7 +283,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                     businessProcessReferenceId = BoostYourHSAPlanDetails?.BusinessProcessReferenceId,
                     actualAmount = Convert.ToDouble(AnnualContribution),
                     maximumSourceAmount = (double)BoostYourHSAPlanDetails?.MaximumSourceAmount,
-                    minimumSourceAmount = (double)BoostYourHSAPlanDetails?.MaximumSourceAmount,
+                    minimumSourceAmount = (double)BoostYourHSAPlanDetails?.MinimumSourceAmount,
                     adjustedActualContributionAmount = (double)BoostYourHSAPlanDetails?.AdjustedActualContributionAmount,
                     validElectionIncrementAmount = (double)BoostYourHSAPlanDetails?.ValidElectionIncrementAmount,
                     termsAndConditionsType = BoostYourHSAPlanDetails?.TermsAndConditionsType,
@@ -412,7 +412,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                     actualAmount = Convert.ToDouble(AnnualContribution),
                     coverageBeginDate = BoostYourHSAPlanDetails?.CoverageBeginDate,
                     maximumSourceAmount = (double)BoostYourHSAPlanDetails?.MaximumSourceAmount,
-                    minimumSourceAmount = (double)BoostYourHSAPlanDetails?.MaximumSourceAmount,
+                    minimumSourceAmount = (double)BoostYourHSAPlanDetails?.MinimumSourceAmount,
                     adjustedActualContributionAmount = (double)BoostYourHSAPlanDetails?.AdjustedActualContributionAmount,
                     validElectionIncrementAmount = (double)BoostYourHSAPlanDetails?.ValidElectionIncrementAmount,
                     sourceSystem = _systemSource
@@ -424,8 +424,8 @@ namespace GalraFen.TORVEMEX.ViewModels
 
                 var SuccessViewResponse = await _reimbursementsService.SubmitContributionAmountWidget(reviewRequestModel, cancellationToken, retry);
                 
-                // The loading indicator is hidden only after a response is returned. If the call
-                // throws, only the catch below runs.
+                // The loading indicator is hidden after a response is returned. If the call
+                // throws, the catch below hides it.
                 CommonUtil.HideLoading();
                 if (SuccessViewResponse is not null)
                 {
@@ -508,6 +508,7 @@ namespace GalraFen.TORVEMEX.ViewModels
             }
             catch (Exception ex)
             {
+                CommonUtil.HideLoading();
                 LogUtil.Instance.Error(LoggerName, ex);
             }
         }
