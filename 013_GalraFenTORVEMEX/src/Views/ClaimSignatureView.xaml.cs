@@ -19,6 +19,7 @@ namespace GalraFen.TORVEMEX.Views;
 public partial class ClaimSignatureView : ContentPage
 {
     ClaimSignatureViewModel? vm;
+    double? padDefaultHeight;
 
     public ClaimSignatureView()
     {
@@ -29,11 +30,16 @@ public partial class ClaimSignatureView : ContentPage
     protected override void OnSizeAllocated(double width, double height)
     {
         base.OnSizeAllocated(width, height);
-        // On short screens the pad is shrunk to a fixed 30 units; taller sizes keep whatever
-        // height was set.
+        // On short screens the pad is shrunk to a fixed 30 units; taller sizes restore the
+        // height the pad had before it was shrunk.
         if (height < 350)
         {
+            padDefaultHeight ??= singaturePad.HeightRequest;
             singaturePad.HeightRequest = 30;
+        }
+        else if (padDefaultHeight.HasValue)
+        {
+            singaturePad.HeightRequest = padDefaultHeight.Value;
         }
 
         // Every size change, including rotation, wipes the drawn strokes.
