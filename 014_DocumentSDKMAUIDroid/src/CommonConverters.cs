@@ -155,7 +155,7 @@ internal static class CommonConverters
             useExtended = true;
         }
 
-        var msiPlesseyChecksumAlgorithms = BarcodeScannerAdditionalConfig.DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS;
+        var msiPlesseyChecksumAlgorithms = Java.Util.EnumSet.CopyOf(BarcodeScannerAdditionalConfig.DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS);
         if (parameters.MsiPlesseyChecksumAlgorithm != null)
         {
             msiPlesseyChecksumAlgorithms.Clear();
