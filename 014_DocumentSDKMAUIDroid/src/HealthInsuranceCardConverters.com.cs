@@ -66,13 +66,17 @@ namespace DocumentSDK.MAUI.Droid
         }
 
         /// <summary>
-        /// Only FailedDetection and Success are mapped; any other native status throws.
+        /// Only FailedDetection, FailedValidation and Success are mapped; any other native status throws.
         /// </summary>
         private static HealthInsuranceCardDetectionStatus Convert(IO.Lorvovo.Hicscanner.Model.HealthInsuranceCardDetectionStatus native)
         {
             if (native == IO.Lorvovo.Hicscanner.Model.HealthInsuranceCardDetectionStatus.FailedDetection)
             {
                 return HealthInsuranceCardDetectionStatus.FailedDetection;
+            }
+            else if (native == IO.Lorvovo.Hicscanner.Model.HealthInsuranceCardDetectionStatus.FailedValidation)
+            {
+                return HealthInsuranceCardDetectionStatus.FailedValidation;
             }
             else if (native == IO.Lorvovo.Hicscanner.Model.HealthInsuranceCardDetectionStatus.Success)
             {
