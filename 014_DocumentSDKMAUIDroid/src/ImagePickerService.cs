@@ -38,10 +38,8 @@ namespace DocumentSDK.MAUI.Droid
                 Android.Net.Uri? selectedImage = data.Data;
                 Log.Debug("MAUI_LOG", "Intent Data:"+data.DataString);
 
-                // The stream is opened once and the factory always returns the same instance, so
-                // the source can be read only once.
-                var stream = sdkActivity.ContentResolver!.OpenInputStream(selectedImage!);
-                return ImageSource.FromStream(() => stream);
+                // The factory opens a new stream each time the source is read.
+                return ImageSource.FromStream(() => sdkActivity.ContentResolver!.OpenInputStream(selectedImage!));
             }
 
             return null;
