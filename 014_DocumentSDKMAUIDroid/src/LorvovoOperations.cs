@@ -78,8 +78,8 @@ namespace DocumentSDK.MAUI.Droid
                     // FileImageSource.File holds a plain path, so the file scheme is prefixed to
                     // make Uri.Parse yield a file URI the SDK can open.
                     var inputUrls = fileImages.Select(s => Android.Net.Uri.Parse("file://" + s.File)).ToArray();
-                    // The output URI gets the same file-scheme prefix as the inputs.
-                    IxroDex.CreatePDF(inputUrls, Android.Net.Uri.Parse($"file://{outputUri?.ToString()}"), pageSize);
+                    // The output URI is already a file URI and is passed to the SDK as it is.
+                    IxroDex.CreatePDF(inputUrls, outputUri, pageSize);
 
                     return new Uri(outputUri.ToString());
                 }
@@ -300,7 +300,7 @@ namespace DocumentSDK.MAUI.Droid
 
                         if (options.AdditionalParameters.MsiPlesseyChecksumAlgorithm is BarcodeSDK.MAUI.Constants.MSIPlesseyChecksumAlgorithm algorithm)
                         {
-                            var enumSetMSI = BarcodeScannerAdditionalConfig.DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS;
+                            var enumSetMSI = Java.Util.EnumSet.CopyOf(BarcodeScannerAdditionalConfig.DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS);
                             enumSetMSI.Clear();
                             enumSetMSI.Add(algorithm.ToNative());
                             additionalBuilder.SetMsiPlesseyChecksumAlgorithms(enumSetMSI);
