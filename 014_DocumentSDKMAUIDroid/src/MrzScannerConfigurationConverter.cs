@@ -27,8 +27,8 @@ namespace DocumentSDK.MAUI.Droid
             if(config.FinderTextHintColor != null) result.SetFinderTextHintColor(config.FinderTextHintColor.ToArgb());
             if(config.FlashEnabled.HasValue) result.SetFlashEnabled(config.FlashEnabled.Value); 
             // Goes through the local ToNative, which throws for any mode other than Landscape or
-            // Portrait. The other converters skip such a mode instead.
-            if (config.OrientationLockMode.HasValue) result.SetOrientationLockMode(ToNative(config.OrientationLockMode.Value));
+            // Portrait, so any other mode is skipped here, as the other converters do.
+            if (config.OrientationLockMode.HasValue && (config.OrientationLockMode.Value == BarcodeSDK.MAUI.Constants.CameraOrientationMode.Landscape || config.OrientationLockMode.Value == BarcodeSDK.MAUI.Constants.CameraOrientationMode.Portrait)) result.SetOrientationLockMode(ToNative(config.OrientationLockMode.Value));
             if (config.SuccessBeepEnabled.HasValue) result.SetSuccessBeepEnabled(config.SuccessBeepEnabled.Value); 
             if (config.TopBarBackgroundColor != null) result.SetTopBarBackgroundColor(config.TopBarBackgroundColor.ToArgb());
             if (config.TopBarButtonsColor != null) result.SetTopBarButtonsColor(config.TopBarButtonsColor.ToArgb());
