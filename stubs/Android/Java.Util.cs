@@ -68,12 +68,12 @@ namespace Java.Util
 }
 
 // Added for 002's Android side (issue 4): the collection calls its barcode settings make on an EnumSet. A managed
-// collection keeps its elements; EnumSet.Of makes one holding the given constant.
+// collection keeps its elements; EnumSet.Of makes one holding the given constant, CopyOf one holding another's.
 namespace Java.Util
 {
 	public abstract partial class AbstractCollection
 	{
-		readonly System.Collections.Generic.List<Java.Lang.Object> elements = new ();
+		internal readonly System.Collections.Generic.List<Java.Lang.Object> elements = new ();
 
 		public virtual bool Add (Java.Lang.Object e)
 		{
@@ -94,6 +94,13 @@ namespace Java.Util
 		{
 			var set = new ElementSet ();
 			set.Add (e);
+			return set;
+		}
+
+		public static EnumSet CopyOf (EnumSet s)
+		{
+			var set = new ElementSet ();
+			set.elements.AddRange (s.elements);
 			return set;
 		}
 

@@ -292,7 +292,7 @@ namespace IxroDex.MAUI.Droid
                 notDefaultValue = true;
             }
 
-            var checksum = DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS;
+            var checksum = Java.Util.EnumSet.CopyOf(DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS);
             // When set, the list holds only the one chosen algorithm in place of the defaults.
             if (parameters.MsiPlesseyChecksumAlgorithm != null)
             {

@@ -87,9 +87,9 @@ internal class LorvovoOperations : IIxroDexService, IBarcodeDetectionService
                     if (options.AdditionalParameters.MsiPlesseyChecksumAlgorithm is { } checksumAlgorithm)
                     {
                         var checksumEnum = global::IxroDex.MAUI.Droid.Utils.ConvertEnums.ToNative(checksumAlgorithm);
-                        // The SDK's shared default collection is cleared and refilled here, so the
+                        // A copy of the SDK's shared default collection is cleared and refilled here, so the
                         // chosen algorithm becomes the only one accepted.
-                        var checksum = IO.Lorvovo.Sdk.Barcode.Entity.BarcodeScannerAdditionalConfig.DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS;
+                        var checksum = Java.Util.EnumSet.CopyOf(IO.Lorvovo.Sdk.Barcode.Entity.BarcodeScannerAdditionalConfig.DEFAULT_MSI_PLESSEY_CHECKSUM_ALGORITHMS);
                         checksum.Clear();
                         checksum.Add(checksumEnum);
                         additionalBuilder.SetMsiPlesseyChecksumAlgorithms(checksum);
