@@ -253,7 +253,7 @@ internal class LorvovoOperations : IIxroDexService, IBarcodeDetectionService
             // Sources are turned into file URIs by prefixing the scheme to the raw path, so each
             // File must be an absolute path.
             var uris = files.Select(s => Android.Net.Uri.Parse("file://" + s.File)).ToArray();
-            var outputFileUri = Android.Net.Uri.Parse("file://" + outputPath);
+            var outputFileUri = outputPath;
             // Images are validated before any rendering work starts.
             IxroDex_Droid.CheckThrowImages(uris);
 
