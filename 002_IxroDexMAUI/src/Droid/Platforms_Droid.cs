@@ -310,10 +310,9 @@ namespace IxroDex.MAUI.Droid
                 Android.Util.Log.Debug("MAUI_LOG", "Intent Data:" + result.Intent.DataString);
 
                 var contentResolver = currentActivity.ContentResolver;
-                System.IO.Stream stream = contentResolver.OpenInputStream(uri);
 
-                // The stream is opened once here, so the returned source can only be read once.
-                return Microsoft.Maui.Controls.ImageSource.FromStream(() => stream);
+                // The factory opens a new stream each time the source is read.
+                return Microsoft.Maui.Controls.ImageSource.FromStream(() => contentResolver.OpenInputStream(uri));
             }
             return null;
         }
