@@ -340,9 +340,8 @@ namespace GalraFen.WM.ViewModels
             try
             {
                 FetchPageDataLayoutState = LayoutState.Loading;
-                // ConfigureAwait(false) means the property setters below may run off the UI
-                // thread.
-                RetirementTracker retirementTrackerDetails = await _wealthService.GetRetirementTrackerDetailsAsync(cancellationToken).ConfigureAwait(false);
+                // ConfigureAwait(true) keeps the property setters below on the UI thread.
+                RetirementTracker retirementTrackerDetails = await _wealthService.GetRetirementTrackerDetailsAsync(cancellationToken).ConfigureAwait(true);
                 RetirementTrackerDetails = retirementTrackerDetails;
                 if (RetirementTrackerDetails != null)
                 {
