@@ -294,7 +294,7 @@ namespace GalraFen.WM.ViewModels.Ira
         {
             try
             {
-                var apiEndPointsURL = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
+                var apiEndPointsURL = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(true);
                 // A missing endpoint configuration passes null to GetUri; any failure here lands
                 // in the catch and the error state.
                 var results = await _wealthServices.GetIRALandingPageData(CommonUtil.GetUri(apiEndPointsURL?.WealthUrls?.IraLandingPageUrl), true).ConfigureAwait(true);
