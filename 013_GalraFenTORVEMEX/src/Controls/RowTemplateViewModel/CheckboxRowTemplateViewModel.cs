@@ -132,6 +132,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
                     await Task.Delay(500);
                     IsDataAvailable = true;
                     RowMsg = RowModuleInfo.Messages;
+                    FetchCardDataLayoutState = LayoutState.Success;
                 }
                 catch (Exception ex)
                 {
