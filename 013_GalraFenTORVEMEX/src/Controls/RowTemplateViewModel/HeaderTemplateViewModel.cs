@@ -36,8 +36,8 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
         }
 
         /// <summary>
-        /// Sets Loading first, then only switches to Fail when the assignment throws; success
-        /// leaves Loading.
+        /// Sets Loading first, then Success once the messages are copied, or Fail when the
+        /// assignment throws.
         /// </summary>
         public async Task GetRowModuleDataAsync(MessageContent rowModule)
         {
@@ -50,6 +50,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
                 try
                 {
                     RowMsg = RowModuleInfo.Messages;
+                    FetchCardDataLayoutState = LayoutState.Success;
                 }
                 catch (Exception ex)
                 {
