@@ -51,6 +51,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
                 try
                 {
                     RowMsg = RowModuleInfo.Messages;
+                    FetchCardDataLayoutState = Core.Enumeration.LayoutState.Success;
                 }
                 catch (Exception ex)
                 {
