@@ -38,6 +38,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
                     // Assigns the same array instance, so later changes to the module's array also
                     // show here.
                     RowMsg = RowModuleInfo.Messages;
+                    FetchCardDataLayoutState = Core.Enumeration.LayoutState.Success;
                 }
                 catch (Exception ex)
                 {
