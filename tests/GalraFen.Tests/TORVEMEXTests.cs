@@ -50,6 +50,17 @@ public class TORVEMEXTests : IAsyncLifetime
         Assert.DoesNotContain("Change your contribution", app.Texts);
     }
 
+    // An in-app link to the account's activity naming one status (as an insight's link names it) lists only that status.
+    [Fact]
+    public async Task ActivityLinkWithOneStatusListsOnlyThatStatus()
+    {
+        var navigation = MauiApplication.Current.Services.GetRequiredService<INavigationService>();
+        await navigation.NavigationAsync(GalraFen.Core.Constants.Pages.TORVEMEXModule.ActivityListView + "?planId=HSA-1001&planType=HSA&transactionStatus=Paid");
+        await app.Reach<ActivityListView>();
+        await Shows("2 results");
+        Assert.DoesNotContain("Payroll contribution", app.Texts);
+    }
+
     // The account's activity from its plan details: the statuses and dates picked on the filter page keep only what
     // matches, the claims link asks the backend for claims only, and an activity opens its details (dated MM/dd/yyyy).
     [Fact]
@@ -211,6 +222,19 @@ public class TORVEMEXTests : IAsyncLifetime
 
         await OpenPlan("Health Savings Account");
         await Shows("$3000.0");
+    }
+
+    // The HSA terms are asked for with the plan's own minimum, which their answer hands on to the review.
+    [Fact]
+    public async Task HsaTermsAreAskedWithThePlansMinimum()
+    {
+        (await HsaAmount()).Text = "3000";
+        await Shows("$115.38");
+        await app.Tap("Continue");
+        await app.Reach<HSATermsnConditionsView>();
+        var terms = (GalraFen.TORVEMEX.ViewModels.HSATermsnConditionsViewModel)app.ViewModel;
+        Assert.True(await TheApp.Eventually(() => terms.TTNC?.PlanDetail != null));
+        Assert.Equal(0, terms.TTNC.PlanDetail.MinimumSourceAmount);
     }
 
     // A claim form without its mandatory service date isn't sent: the date shows its message and the form stays.
