@@ -139,6 +139,7 @@ public partial class PickerEntryView : ContentView
                         else if(entries.Count > 1)
                         {
                             chosenSsmdEntry.textEntryFrame.IsEnabled = true;
+                            chosenSsmdEntry.textEntryFrame.BackgroundColor = Colors.Transparent;
                             chosenSsmdEntry.pickerView.IsEnabled = true;
                             chosenSsmdEntry.pickerIcon.IsVisible = true;
                             // The loop does not stop at the first match, so if several entries are
