@@ -679,10 +679,10 @@ public class AddCardViewModel : HealthViewModelBase
                 string image;
                 if (_selectedCard.FrontImage != null)
                 {
-                    // ConfigureAwait(false) means the following property setters and ImageSource
-                    // creation may run off the UI thread.
+                    // ConfigureAwait(true) keeps the following property setters and ImageSource
+                    // creation on the UI thread.
                     image = await _storageService.GetSecureStorage($"{_selectedCard.FrontImage.FileName}_front", string.Empty)
-                        .ConfigureAwait(false);
+                        .ConfigureAwait(true);
                     FrontEncryptedImage = image;
                     // An empty stored value leaves that side showing its template, while the card
                     // keeps its image object until Done clears it.
@@ -697,7 +697,7 @@ public class AddCardViewModel : HealthViewModelBase
 
                 if (_selectedCard.BackImage != null)
                 {
-                    image = await _storageService.GetSecureStorage($"{_selectedCard.BackImage.FileName}_back", string.Empty).ConfigureAwait(false);
+                    image = await _storageService.GetSecureStorage($"{_selectedCard.BackImage.FileName}_back", string.Empty).ConfigureAwait(true);
                     BackEncryptedImage = image;
                     if (!string.IsNullOrEmpty(BackEncryptedImage))
                     {
