@@ -76,6 +76,25 @@ public class HMTests
         Assert.Equal("David Okafor, MD", ((Providers)app.Items("ProviderList").ElementAt(app.Get<int>("SelectedProviderIndex"))).FormattedNameOrFacility);
     }
 
+    // A filter set and applied is read out as selected when the filters open again.
+    [Fact]
+    public async Task FindADoctorFiltersReadAnAppliedFilterAsSelected()
+    {
+        var app = await Health();
+        await app.Tap("Find a doctor");
+        await app.Reach<FindADoctorView>();
+        await app.Tap("Filters");
+        await app.Reach<FindADoctorFilterView>();
+        app.Set("IsBoardCertified", true);
+        await app.Tap("Apply");
+        await app.Reach<FindADoctorView>();
+        await Shows(app, "Filters (1)");
+
+        await app.Tap("Filters (1)");
+        await app.Reach<FindADoctorFilterView>();
+        Assert.True(await TheApp.Eventually(() => app.Get<string>("BoardCertificationhelptext")?.EndsWith("Double tap to unselect") == true), app.Get<string>("BoardCertificationhelptext"));
+    }
+
     [Fact]
     public async Task FindADoctorSaysSoWhenNoProviderMatches()
     {
