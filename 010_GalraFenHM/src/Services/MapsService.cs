@@ -65,7 +65,7 @@ public class MapsService : IMapsService
         GooglePlaceAutoCompleteResult autoCompleteResult = null;
         try
         {
-            Uri uri = new Uri(EnvironmentSettings.Instance.GoogleMapsApiEndpoint + $"api/place/autocomplete/json?input={Uri.EscapeUriString(text)}&key={_googleApiKey}&language={GlobalSettings.Instance.LanguageCode}");
+            Uri uri = new Uri(EnvironmentSettings.Instance.GoogleMapsApiEndpoint + $"api/place/autocomplete/json?input={Uri.EscapeDataString(text)}&key={_googleApiKey}&language={GlobalSettings.Instance.LanguageCode}");
             autoCompleteResult = await _httpClient.GetAsync<GooglePlaceAutoCompleteResult>(uri).ConfigureAwait(false);
         }
         catch (Exception exe)
