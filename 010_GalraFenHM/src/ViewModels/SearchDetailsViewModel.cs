@@ -223,14 +223,9 @@ namespace GalraFen.HM.ViewModels
                                 var options = new MapLaunchOptions { Name = myLabel.Facility };
                                 try
                                 {
-                                    // TryOpenAsync already launches the maps app when it succeeds.
-                                    // Calling OpenAsync afterwards asks the maps app to open the
-                                    // same location a second time.
-                                    if (await Microsoft.Maui.ApplicationModel.Map.Default.TryOpenAsync(location, options))
-                                    {
-                                        await Microsoft.Maui.ApplicationModel.Map.Default.OpenAsync(location, options);
-                                    }
-                                    else
+                                    // TryOpenAsync already launches the maps app and returns
+                                    // false when no maps app handles it.
+                                    if (!await Microsoft.Maui.ApplicationModel.Map.Default.TryOpenAsync(location, options))
                                     {
                                         MidevoUserDialog.Alert("Maps are not opende", "", "OK");
                                     }
