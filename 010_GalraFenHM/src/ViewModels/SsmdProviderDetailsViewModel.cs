@@ -1481,12 +1481,9 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
                             var options = new MapLaunchOptions { Name = Name };
                             try
                             {
-                                // TryOpenAsync already opens the maps app when it returns true.
-                                if(await Microsoft.Maui.ApplicationModel.Map.Default.TryOpenAsync(location, options))
-                                {
-                                    await Microsoft.Maui.ApplicationModel.Map.Default.OpenAsync(location, options);
-                                }
-                                else
+                                // TryOpenAsync already opens the maps app and returns false when
+                                // no maps app handles it.
+                                if(!await Microsoft.Maui.ApplicationModel.Map.Default.TryOpenAsync(location, options))
                                 {
                                     MidevoUserDialog.Alert("Maps are not open","","OK");
                                 }
