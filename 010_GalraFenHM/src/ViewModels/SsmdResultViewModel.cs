@@ -1461,13 +1461,9 @@ namespace GalraFen.HM.ViewModels
                             var options = new MapLaunchOptions { Name = selectedObj.FullName };
                             try
                             {
-                                // TryOpenAsync already opens the maps app when it returns true, so
-                                // the OpenAsync call that follows opens it again.
-                                if (await Microsoft.Maui.ApplicationModel.Map.Default.TryOpenAsync(location, options))
-                                {
-                                   await Microsoft.Maui.ApplicationModel.Map.Default.OpenAsync(location, options);
-                                }
-                                else
+                                // TryOpenAsync already opens the maps app and returns false when
+                                // no maps app handles it.
+                                if (!await Microsoft.Maui.ApplicationModel.Map.Default.TryOpenAsync(location, options))
                                 {
                                     base.MidevoUserDialog.Alert("Maps are not open");
                                 }
