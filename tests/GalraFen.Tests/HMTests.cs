@@ -1,4 +1,5 @@
 using GalraFen.Core.Constants;
+using GalraFen.Host;
 using GalraFen.HM.Models;
 using GalraFen.HM.Views;
 using GalraFen.Views;
@@ -185,6 +186,18 @@ public class HMTests
         await app.Tap("Favorite providers");
         await app.Reach<HealthNavFavoritesPage>();
         await Shows(app, "Elena Morales, MD", "David Okafor, MD", "55 Medical Plaza, Springfield, IL 62702");
+    }
+
+    // Directions on a found provider hand the maps app its place once.
+    [Fact]
+    public async Task SsmdDirectionsOpenTheMapOnce()
+    {
+        var app = await Health();
+        await SsmdResults(app);
+        var before = AndroidDevice.Opened.Count(u => u.Scheme == "geo");
+
+        await app.Tap("Directions");
+        Assert.Equal(1, AndroidDevice.Opened.Count(u => u.Scheme == "geo") - before);
     }
 
     // The wallet readies the scanner before it lists the cards on the device; with no scanner licence to be had, the
