@@ -617,7 +617,6 @@ namespace GalraFen.HM.ViewModels
 
                                     if (canOpen)
                                     {
-                                            await Map.Default.OpenAsync(location, options);
                                             return;
 
                                     }
