@@ -82,7 +82,7 @@ public partial class IconWithLabelNameQuickLinkView : ContentView
 
     public string MainObjectID
     {
-        get => (string)GetValue(MainObjectIDProperty);
+        get => GetValue(MainObjectIDProperty)?.ToString();
         set => SetValue(MainObjectIDProperty, value);
     }
 
