@@ -419,7 +419,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
                             else
                             {
                                 //Front Image
-                                string GetFrontImage = await storageService.GetSecureStorage(card.FrontImage.FileName + "_front", string.Empty).ConfigureAwait(false);
+                                string GetFrontImage = await storageService.GetSecureStorage(card.FrontImage.FileName + "_front", string.Empty).ConfigureAwait(true);
                                 // An empty result means no secure entry exists under this key. The
                                 // image is then left as it was loaded.
                                 if (!string.IsNullOrEmpty(GetFrontImage))
@@ -448,7 +448,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
                             else
                             {
                                 //Back Image
-                                string GetBackImage = await storageService.GetSecureStorage(card.BackImage.FileName + "_back", string.Empty).ConfigureAwait(false);
+                                string GetBackImage = await storageService.GetSecureStorage(card.BackImage.FileName + "_back", string.Empty).ConfigureAwait(true);
                                 if (!string.IsNullOrEmpty(GetBackImage))
                                 {
                                     card.BackImage = new MedicalCardImage { FileName = card.BackImage.FileName, Rotation = card.BackImage.Rotation, ImageHelpText = CardServiceText.BackCardImageText, EncodedImage = GetBackImage };
