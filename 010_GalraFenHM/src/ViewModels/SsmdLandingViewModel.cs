@@ -2279,7 +2279,7 @@ namespace GalraFen.HM.ViewModels
             try
             {
                 //Build: CBIMPL-2578 - [Android] Location permission modal does not open upon tapping current location in SSMD (Voyager 4/30-Resolved)
-                var status = await _storageService.GetSecureStorage("true", "").ConfigureAwait(false);
+                var status = await _storageService.GetSecureStorage("true", "").ConfigureAwait(true);
                 if (!string.IsNullOrEmpty(status))
                 {
                     await getcurrentlocation();
