@@ -199,7 +199,7 @@ namespace GalraFen.HM.ViewModels
                         null, null, "generic_event", null);
                 // The call is placed only after the user confirms in the dialog. The number
                 // doubles as the dialog's message text.
-                if (await MidevoUserDialog.ConfirmAsync(string.Empty, phoneNumber, FindProviderTexts.CallDescription, FindProviderTexts.CancelDescription).ConfigureAwait(true))
+                if (await MidevoUserDialog.ConfirmAsync(string.Empty, phoneNumber, FindProviderTexts?.CallDescription, FindProviderTexts?.CancelDescription).ConfigureAwait(true))
                 {
                     LinkUtility.Instance.PlacePhoneCall(phoneNumber);
                 }
@@ -474,15 +474,15 @@ namespace GalraFen.HM.ViewModels
             {
                 IsListVisible = true;
                 RotationValue = 90.0;
-                BoardCertificationSpeechText = FindProviderTexts.BoardCertificationDescription + Environment.NewLine + GlobalSettings.Instance.IsExpandedText;
-                await AccessibilityHelperUtil.Instance.AnnounceErrorMessage((FindProviderTexts.BoardCertificationDescription + Environment.NewLine + GlobalSettings.Instance.IsExpandedText), true).ConfigureAwait(true);
+                BoardCertificationSpeechText = FindProviderTexts?.BoardCertificationDescription + Environment.NewLine + GlobalSettings.Instance.IsExpandedText;
+                await AccessibilityHelperUtil.Instance.AnnounceErrorMessage((FindProviderTexts?.BoardCertificationDescription + Environment.NewLine + GlobalSettings.Instance.IsExpandedText), true).ConfigureAwait(true);
             }
             else
             {
                 IsListVisible = false;
                 RotationValue = 270.0;
-                BoardCertificationSpeechText = FindProviderTexts.BoardCertificationDescription + Environment.NewLine + GlobalSettings.Instance.IsCollapsedText;
-                await AccessibilityHelperUtil.Instance.AnnounceErrorMessage((FindProviderTexts.BoardCertificationDescription + Environment.NewLine + GlobalSettings.Instance.IsCollapsedText), true).ConfigureAwait(true);
+                BoardCertificationSpeechText = FindProviderTexts?.BoardCertificationDescription + Environment.NewLine + GlobalSettings.Instance.IsCollapsedText;
+                await AccessibilityHelperUtil.Instance.AnnounceErrorMessage((FindProviderTexts?.BoardCertificationDescription + Environment.NewLine + GlobalSettings.Instance.IsCollapsedText), true).ConfigureAwait(true);
             }
         }
 
