@@ -567,7 +567,7 @@ namespace GalraFen.HM.ViewModels
             {
                 // Asks the user to confirm before dialing, and only places the call on a positive
                 // answer. An empty or null number does nothing.
-                if (await MidevoUserDialog.ConfirmAsync(string.Empty, phoneNumber, FindProviderTexts.CallDescription, FindProviderTexts.CancelDescription, null, null).ConfigureAwait(true))
+                if (await MidevoUserDialog.ConfirmAsync(string.Empty, phoneNumber, FindProviderTexts?.CallDescription, FindProviderTexts?.CancelDescription, null, null).ConfigureAwait(true))
                 {
 #pragma warning disable CA1416 // Validate platform compatibility
                     LinkUtility.Instance.PlacePhoneCall(phoneNumber);
