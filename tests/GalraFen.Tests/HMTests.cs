@@ -200,6 +200,21 @@ public class HMTests
         Assert.Equal(1, AndroidDevice.Opened.Count(u => u.Scheme == "geo") - before);
     }
 
+    // Directions on a favourite (its numeric provider id read as text) hand the maps app its place once.
+    [Fact]
+    public async Task FavouriteDirectionsOpenTheMapOnce()
+    {
+        var app = await Health();
+        await app.Tap("Favorite providers");
+        await app.Reach<HealthNavFavoritesPage>();
+        await Shows(app, "Elena Morales, MD");
+        var before = AndroidDevice.Opened.Count(u => u.Scheme == "geo");
+
+        await app.Tap("Directions");
+        Assert.True(await TheApp.Eventually(() => AndroidDevice.Opened.Count(u => u.Scheme == "geo") > before));
+        Assert.Equal(1, AndroidDevice.Opened.Count(u => u.Scheme == "geo") - before);
+    }
+
     // The wallet readies the scanner before it lists the cards on the device; with no scanner licence to be had, the
     // licence check stops it there and the wallet shows its error state (its own catch of LorvovoLicenseException).
     [Fact]
