@@ -188,31 +188,29 @@ public class HMTests
         await Shows(app, "Elena Morales, MD", "David Okafor, MD", "55 Medical Plaza, Springfield, IL 62702");
     }
 
-    // Directions on a found provider hand the maps app its place once.
+    // Directions hand the maps app its place once: on a found provider, and on a favourite (its numeric provider id
+    // read as text).
     [Fact]
-    public async Task SsmdDirectionsOpenTheMapOnce()
+    public async Task DirectionsOpenTheMapOnce()
     {
+        static int Geo() => AndroidDevice.Opened.Count(u => u.Scheme == "geo");
         var app = await Health();
         await SsmdResults(app);
-        var before = AndroidDevice.Opened.Count(u => u.Scheme == "geo");
+        var before = Geo();
 
         await app.Tap("Directions");
-        Assert.Equal(1, AndroidDevice.Opened.Count(u => u.Scheme == "geo") - before);
-    }
+        Assert.Equal(1, Geo() - before);
 
-    // Directions on a favourite (its numeric provider id read as text) hand the maps app its place once.
-    [Fact]
-    public async Task FavouriteDirectionsOpenTheMapOnce()
-    {
-        var app = await Health();
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.HMModule.HealthPage);
+        await app.Reach<GenericLandingPage>();
         await app.Tap("Favorite providers");
         await app.Reach<HealthNavFavoritesPage>();
         await Shows(app, "Elena Morales, MD");
-        var before = AndroidDevice.Opened.Count(u => u.Scheme == "geo");
+        before = Geo();
 
         await app.Tap("Directions");
-        Assert.True(await TheApp.Eventually(() => AndroidDevice.Opened.Count(u => u.Scheme == "geo") > before));
-        Assert.Equal(1, AndroidDevice.Opened.Count(u => u.Scheme == "geo") - before);
+        Assert.True(await TheApp.Eventually(() => Geo() > before));
+        Assert.Equal(1, Geo() - before);
     }
 
     // The wallet readies the scanner before it lists the cards on the device; with no scanner licence to be had, the
