@@ -20,8 +20,8 @@ namespace GalraFen.HM.Controls
         /// </summary>
         private static void OnAccessibilityHelpTextChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            if (newValue == null) { ((SearchDetailsViewCell)bindable).SearchDetailsViewStack.AccessibilityHelpText = null; SemanticProperties.SetDescription(((SearchDetailsViewCell)bindable).SearchDetailsViewStack, null); return; }
             var control = bindable as SearchDetailsViewCell;
+            if (newValue == null) { control.SearchDetailsViewStack.AccessibilityHelpText = null; SemanticProperties.SetDescription(control.SearchDetailsViewStack, null); return; }
             var helptext = newValue as string;
             if (!string.IsNullOrEmpty(helptext))
             {

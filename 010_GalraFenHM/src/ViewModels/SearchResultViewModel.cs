@@ -613,15 +613,12 @@ namespace GalraFen.HM.ViewModels
 
                                 try
                                 {
-                                    var canOpen = await  Map.Default.TryOpenAsync(location, options);
-
-                                    if (canOpen)
+                                    // TryOpenAsync already opens the maps app and returns false when
+                                    // no maps app handles it.
+                                    if (!await Map.Default.TryOpenAsync(location, options))
                                     {
-                                            return;
-
+                                        MidevoUserDialog.Alert("Maps are not opende");
                                     }
-
-                                    MidevoUserDialog.Alert("Maps are not opende");
 
                                     return; 
                                 }
