@@ -5,7 +5,7 @@ using Microsoft.Maui.Controls.Internals;
 
 public partial class ContributionPage : GalraFen.Core.Views.BaseModalView
 {
-    private sealed partial class bi
+    private sealed partial class ContributionItemTemplate
     {
         internal object LoadDataTemplate()
         {

@@ -15,7 +15,7 @@ public partial class ContributionPage
         InitializeComponent();
     }
 
-    private sealed partial class bi
+    private sealed partial class ContributionItemTemplate
     {
         internal ContributionPage root;
         // The page's own scope holds "investmentList"; the template has no scopes between.

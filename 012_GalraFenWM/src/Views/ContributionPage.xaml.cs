@@ -170,7 +170,7 @@ public partial class ContributionPage : BaseModalView
         showListTrigger.Setters.Add(new Setter { Property = VisualElement.IsVisibleProperty, Value = true });
         investmentList.Triggers.Add(showListTrigger);
 
-        var contributionItemTemplate = new bi { root = this };
+        var contributionItemTemplate = new ContributionItemTemplate { root = this };
         BindableLayout.SetItemTemplate(investmentList, new DataTemplate(contributionItemTemplate.LoadDataTemplate));
         frameLayout.Children.Add(investmentList);
 
