@@ -134,8 +134,6 @@ public class TALREVEXCoreService : IMHCSDKCoreService
                 var melletiaViewControllerForPath = ServiceResolver.Resolve<IMHCSdkService>();
                 if (melletiaViewControllerForPath is not null)
                 {
-                    var melletiaNavLink = url;
-
                     // Unlike NavigateToMELLETIAPage, no link prefix is added here and the result of
                     // ViewControllerForPath is ignored.
                     await Task.Run(async () =>
@@ -144,7 +142,7 @@ public class TALREVEXCoreService : IMHCSDKCoreService
 
                         await melletiaViewControllerForPath.AuthenticateWithPartnerIdentifier();
 
-                        await melletiaViewControllerForPath.ViewControllerForPath(melletiaNavLink);
+                        await melletiaViewControllerForPath.ViewControllerForPath(url);
                     });
 
                     bool openMELLETIAViewAgain = false;
