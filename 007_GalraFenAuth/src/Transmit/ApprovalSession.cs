@@ -169,7 +169,7 @@ namespace GalraFen.Auth.Transmit
                  else
                 {
                     LogUtil.Instance.Debug(_loggerName, "WebBiometric page details not found.", toSendToUsageLogging: false);
-                    await ZenveRel.AlertAsync("Something went wrong. You won't be logged on to UPoint", "Error", "OK").ConfigureAwait(true);
+                    await MidevoUserDialog.AlertAsync("Something went wrong. You won't be logged on to UPoint", "Error", "OK").ConfigureAwait(true);
                 }
        
             }
@@ -212,7 +212,7 @@ namespace GalraFen.Auth.Transmit
                 if (theApprovalToHandle == null)
                 {
                     LogUtil.Instance.Debug(_loggerName, "Web Biometric Popup Mode: Approval Request not found", toSendToUsageLogging: false);
-                    await ZenveRel.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
+                    await MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
                     UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Approval Request not found", "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
 
@@ -221,7 +221,7 @@ namespace GalraFen.Auth.Transmit
                 else if (theApprovalToHandle.Status.Equals("Approved"))
                 {
                     LogUtil.Instance.Debug(_loggerName, "Web Biometric Popup Mode: Approval Request already approved likely on a different device", toSendToUsageLogging: false);
-                    await ZenveRel.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
+                    await MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
                     UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Approval Request already approved likely on a different device", "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
 
@@ -230,7 +230,7 @@ namespace GalraFen.Auth.Transmit
                 else if (theApprovalToHandle.Status.Equals("Denied"))
                 {
                     LogUtil.Instance.Debug(_loggerName, "Web Biometric Popup Mode: Approval Request already denied likely on a different device", toSendToUsageLogging: false);
-                    await ZenveRel.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
+                    await MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
                     UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Approval Request already denied likely on a different device", "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
 
@@ -238,7 +238,7 @@ namespace GalraFen.Auth.Transmit
                 else if(theApprovalToHandle.IsExpired || theApprovalToHandle.Status.Equals("Expired"))
                 {
                     LogUtil.Instance.Debug(_loggerName, "Web Biometric Popup Mode: Approval Request expired", toSendToUsageLogging: false);
-                    await ZenveRel.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
+                    await MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
                     UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Approval Request expired", "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
 
@@ -252,7 +252,7 @@ namespace GalraFen.Auth.Transmit
 
                     // A true result means the Yes button was chosen. No, or dismissing the popup,
                     // is treated as a deny and sent to the server.
-                    if (await ZenveRel.ConfirmAsync(WebBiometricModel?.WebBiometricLandingScreen?.MessageText,
+                    if (await MidevoUserDialog.ConfirmAsync(WebBiometricModel?.WebBiometricLandingScreen?.MessageText,
                         null,
                         WebBiometricModel?.WebBiometricLandingScreen?.YesText,
                         WebBiometricModel?.WebBiometricLandingScreen?.NoText).ConfigureAwait(true))
@@ -270,7 +270,7 @@ namespace GalraFen.Auth.Transmit
 
                                 // Not awaited, so FinishSession runs while the success alert is
                                 // still on screen.
-                                ZenveRel.AlertAsync(WebBiometricModel.WebBiometricLoginSuccessScreen.MessageText, null, WebBiometricModel.WebBiometricLoginSuccessScreen.CloseText).ConfigureAwait(false);
+                                MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricLoginSuccessScreen.MessageText, null, WebBiometricModel.WebBiometricLoginSuccessScreen.CloseText).ConfigureAwait(false);
 
                                 UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Approve succeeded", "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
 
@@ -292,37 +292,37 @@ namespace GalraFen.Auth.Transmit
                                 if (yy.ErrorCode == CustomAuthenticationErrorCode.MissingApprovalRequest)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "User canceled biometrics scan in approval journey", toSendToUsageLogging: false);
-                                    ZenveRel.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
+                                    MidevoUserDialog.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
                                 }
                                 else if (yy.ErrorCode == CustomAuthenticationErrorCode.RequestExpired)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "User sitting on approve prompt or biometric scan prompt for too long", toSendToUsageLogging: false);
-                                    ZenveRel.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
+                                    MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
                                 }
                                 else if (yy.ErrorCode == CustomAuthenticationErrorCode.RequestDenied)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "The request has been denied previously. Most likely on a differnt device", toSendToUsageLogging: false);
-                                    ZenveRel.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
+                                    MidevoUserDialog.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
 
                                 }
                                 else if (yy.ErrorCode == CustomAuthenticationErrorCode.MissingSession)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "The Transmit session is missing. Most likely user sitting on a prompt in the middle of journey for too long", toSendToUsageLogging: false);
-                                    ZenveRel.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
+                                    MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
                                 }
                                 else if (yy.ErrorCode == CustomAuthenticationErrorCode.ExchangeFailed)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "The request is in a wrong state. Most likely request was handled on another device after approval journey started on this device.", toSendToUsageLogging: false);
-                                    ZenveRel.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
+                                    MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
 
                                 }
                                 else
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "The request is in a wrong state or other errors", toSendToUsageLogging: false);
-                                    ZenveRel.AlertAsync(WebBiometricModel.WebBiometricLoginFailedScreen.MessageText, null, WebBiometricModel.WebBiometricLoginFailedScreen.CloseText).ConfigureAwait(true);
+                                    MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricLoginFailedScreen.MessageText, null, WebBiometricModel.WebBiometricLoginFailedScreen.CloseText).ConfigureAwait(true);
 
 
                                 }
@@ -349,7 +349,7 @@ namespace GalraFen.Auth.Transmit
                             if (status)
                             {
                                 LogUtil.Instance.Debug(_loggerName, "Deny approval completed!!!!!!!!!!!!!!!!!!!!!!", toSendToUsageLogging: false);
-                                ZenveRel.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
+                                MidevoUserDialog.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
 
                                 UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Deny succeeded", "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
                             }
@@ -363,7 +363,7 @@ namespace GalraFen.Auth.Transmit
 
 
                                 // Fixed text here, not the server texts used by the approve path.
-                                ZenveRel.AlertAsync("Something went wrong. You won't be logged on to UPoint", "OK").ConfigureAwait(true) ;
+                                MidevoUserDialog.AlertAsync("Something went wrong. You won't be logged on to UPoint", "OK").ConfigureAwait(true) ;
                                 UsageLogging.Instance.UsageErrorAsync("Web Biometric Popup Mode: Deny failed. Reason: " + yy.ErrorCode.ToString() + ":" + yy.Message, "", "WebBiometric");
                             }
 

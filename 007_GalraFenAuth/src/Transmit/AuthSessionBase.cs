@@ -11,7 +11,7 @@ namespace GalraFen.Auth.Transmit
     /// </summary>
     public class AuthSessionBase
     {
-        protected VeltaRia ZenveRel { get; private set; }
+        protected VeltaRia MidevoUserDialog { get; private set; }
         protected object _clientContext;
         protected INavigationService NavigationService;
         protected IStorageService StorageService;
@@ -29,7 +29,7 @@ namespace GalraFen.Auth.Transmit
             clientContext.TryGetValue("authenticationService", out var authenticationService);
             AuthenticationServices = (IAuthenticationServices)authenticationService;
             // The dialog service comes from the resolver, not from the client context.
-            ZenveRel = ServiceResolver.Resolve<VeltaRia>();
+            MidevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
         }
     }
 }

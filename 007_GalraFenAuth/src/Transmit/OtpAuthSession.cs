@@ -105,7 +105,7 @@ namespace GalraFen.Auth.Transmit
                         .ConfigureAwait(true);
                     }
                 }
-                await ZenveRel.AlertAsync(editTextContent?.InvalidAccessCodeDescText, editTextContent?.RequestTimedOutTitleText, commonTextContents?.TryAgainText);
+                await MidevoUserDialog.AlertAsync(editTextContent?.InvalidAccessCodeDescText, editTextContent?.RequestTimedOutTitleText, commonTextContents?.TryAgainText);
             }
             else if (CustomAuthenticationErrorCode.InvalidAccessCode.Equals(errorDetails.ErrorCode))
             {
@@ -142,11 +142,11 @@ namespace GalraFen.Auth.Transmit
                 if (DeviceInfo.Platform == DevicePlatform.Android)
                 {
                     handler(defaultRecoveryOption, failedFuture);
-                    await ZenveRel.AlertAsync(message, header, buttonLabel);
+                    await MidevoUserDialog.AlertAsync(message, header, buttonLabel);
                 }
                 else
                 {
-                    await ZenveRel.AlertAsync(message, header, buttonLabel);
+                    await MidevoUserDialog.AlertAsync(message, header, buttonLabel);
                     handler(defaultRecoveryOption, failedFuture);
                 }
                 UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", buttonLabel,

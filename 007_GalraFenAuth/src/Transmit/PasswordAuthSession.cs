@@ -41,7 +41,7 @@ namespace GalraFen.Auth.Transmit
             var _commonTexts = await CoreUtility.Instance.getCommonTexts();
             // The alert is awaited first, so logging and the failure callback run only after the
             // user dismisses it. Null text sets leave the alert's strings null.
-            await ZenveRel.AlertAsync(message: _editternalTexts?.MaximumAttempsText, title: _editternalTexts?.AuthenticationFailedText, okText: _commonTexts?.OkCapsDescriptionText);
+            await MidevoUserDialog.AlertAsync(message: _editternalTexts?.MaximumAttempsText, title: _editternalTexts?.AuthenticationFailedText, okText: _commonTexts?.OkCapsDescriptionText);
             UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", _commonTexts?.OkCapsDescriptionText, "Authentication: Password Screen", _editternalTexts?.MaximumAttempsText, "generic_event");
             // Fails the authenticator only after the alert has closed.
             failPasswordCallback(failedFuture);
