@@ -242,7 +242,7 @@ namespace GalraFen.Auth.ViewModels
         {
             ppt = obj as Participant;
             var navParams = new NavigationParameters();
-            var result = await ((Task<object>)NavigationService.DisplayPopups(Pages.AuthModule.PPTHelperPopup, navParams)).ConfigureAwait(true);
+            var result = await NavigationService.DisplayPopups(Pages.AuthModule.PPTHelperPopup, navParams).ConfigureAwait(true);
             CloseDialogCallback(result);
         }
 

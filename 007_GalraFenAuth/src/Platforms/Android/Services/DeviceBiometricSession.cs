@@ -152,18 +152,18 @@ namespace GalraFen.Auth.Platforms.Android.Services
             CustomAuthenticationError customAuthenticationError = new CustomAuthenticationError();
             customAuthenticationError.JsonData = jError?.Data?.ToString();
             CommonUtil.ShowErrorPopup($"{jError.ErrorCode} {jError.Message}");
-            customAuthenticationError.ErrorCode = (CustomAuthenticationErrorCode)(GeneralConversion.getAuthError(jError.ErrorCode));
+            customAuthenticationError.ErrorCode = GeneralConversion.getAuthError(jError.ErrorCode);
             string defaultRecoveryOption = defaultRecovery.JavaCast<AuthenticationErrorRecovery>().Name();
             int retriesLeft = 0;
             bool locked = false;
             // Error data that is missing or not a JSON object leaves obj null, which counts as no
             // retries and not locked.
             JObject obj = null;
-            if (!string.IsNullOrEmpty((string)customAuthenticationError.JsonData))
+            if (!string.IsNullOrEmpty(customAuthenticationError.JsonData))
             {
                 try
                 {
-                    obj = Newtonsoft.Json.Linq.JObject.Parse((string)customAuthenticationError.JsonData);
+                    obj = Newtonsoft.Json.Linq.JObject.Parse(customAuthenticationError.JsonData);
                 }
                 catch (Newtonsoft.Json.JsonReaderException)
                 {

@@ -154,7 +154,7 @@ namespace GalraFen.Auth.Platforms.Android.Services
             CustomAuthenticationError customAuthenticationError = new CustomAuthenticationError();
             customAuthenticationError.JsonData = jError?.Data?.ToString();
             CommonUtil.ShowErrorPopup($"{jError.ErrorCode} {jError.Message}");
-            customAuthenticationError.ErrorCode = (CustomAuthenticationErrorCode)(GeneralConversion.getAuthError(jError.ErrorCode));
+            customAuthenticationError.ErrorCode = GeneralConversion.getAuthError(jError.ErrorCode);
             customAuthenticationError.Message = jError.Message;
             int retriesLeft = 0;
             bool locked = false;
@@ -162,7 +162,7 @@ namespace GalraFen.Auth.Platforms.Android.Services
             JObject obj = null;
             try
             {
-                obj = JObject.Parse((string)customAuthenticationError.JsonData);
+                obj = JObject.Parse(customAuthenticationError.JsonData);
             }
             catch (System.Exception)
             {

@@ -123,13 +123,13 @@ namespace GalraFen.Auth.Platforms.Android.Services
             customAuthenticationError.JsonData = jError?.Data?.ToString();
             // No error popup is shown here; the error reaches the user only through the recovery
             // screen.
-            customAuthenticationError.ErrorCode = (CustomAuthenticationErrorCode)(GeneralConversion.getAuthError(jError.ErrorCode));
+            customAuthenticationError.ErrorCode = GeneralConversion.getAuthError(jError.ErrorCode);
             string defaultRecoveryOption = defaultRecovery.JavaCast<AuthenticationErrorRecovery>().Name();
             int retriesLeft = 0;
             bool locked = false;
             // Error data that is null or not a JSON object leaves obj null.
             Newtonsoft.Json.Linq.JObject obj = null;
-            try { obj = Newtonsoft.Json.Linq.JObject.Parse((string)customAuthenticationError.JsonData); } catch (System.Exception) { }
+            try { obj = Newtonsoft.Json.Linq.JObject.Parse(customAuthenticationError.JsonData); } catch (System.Exception) { }
             if (obj != null)
             {
                 // A field that does not parse leaves zero retries and not locked.
