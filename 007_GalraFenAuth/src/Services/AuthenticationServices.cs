@@ -199,9 +199,9 @@ namespace GalraFen.Auth.Services
                 // The override block runs only when developer override is enabled and the
                 // configuration was updated. It rewrites UdpTestCfg, TestCfgList, ClientLineages
                 // and SystemDate from the override info.
-                if (((GlobalSettingsRefactor)GlobalSettings.Instance).OverrideConfigInfo != null)
+                if (GlobalSettings.Instance.OverrideConfigInfo != null)
                 {
-                    OverrideConfigModel overrideConfigInfo = ((GlobalSettingsRefactor)GlobalSettings.Instance).OverrideConfigInfo;
+                    OverrideConfigModel overrideConfigInfo = GlobalSettings.Instance.OverrideConfigInfo;
                     logInRequestModel.UdpTestCfg = overrideConfigInfo?.UdpTestCfg;
 
                     List<ClientLineages> lstClientLineages = new List<ClientLineages>();
@@ -281,9 +281,9 @@ namespace GalraFen.Auth.Services
                 //Dev Team Override Settings
                 if(DeveloperSettings.Instance.OverrideConfigEnabled && DeveloperSettings.Instance.ConfigurationUpdated)
                 {
-                    if (((GlobalSettingsRefactor)GlobalSettings.Instance).OverrideConfigInfo != null)
+                    if (GlobalSettings.Instance.OverrideConfigInfo != null)
                     {
-                        string overrideconfig = JsonConvert.SerializeObject(((GlobalSettingsRefactor)GlobalSettings.Instance).OverrideConfigInfo);
+                        string overrideconfig = JsonConvert.SerializeObject(GlobalSettings.Instance.OverrideConfigInfo);
                         // The override config used for a successful login is kept per user and
                         // client. The key is the encoded lower-case username, then the client id,
                         // then a fixed suffix. This reads GlobalSettings.UserName, not the
@@ -391,8 +391,8 @@ namespace GalraFen.Auth.Services
                     requestbody.AppName = EnvironmentSettings.Instance.TransmitAppName;
                     requestbody.AppVersion = VersionTracking.CurrentVersion;
                     requestbody.Timezone = TimeZoneInfo.Local.DisplayName;
-                    requestbody.DeviceLocale = ((GlobalSettingsRefactor)GlobalSettings.Instance).DeviceLocale;
-                    requestbody.AppLocale = ((GlobalSettingsRefactor)GlobalSettings.Instance).LanguageCode;
+                    requestbody.DeviceLocale = GlobalSettings.Instance.DeviceLocale;
+                    requestbody.AppLocale = GlobalSettings.Instance.LanguageCode;
 
                     var requestBody = JsonConvert.SerializeObject(requestbody);
 

@@ -185,7 +185,7 @@ namespace GalraFen.Auth.ViewModels
             // showing.
             GlobalSettings.Instance.IsWebBiomatricDisplayed = true;
             SetUIElements();
-            ((GlobalSettingsRefactor)GlobalSettings.Instance).InterstitialCardVisibility = true;
+            GlobalSettings.Instance.InterstitialCardVisibility = true;
             UsageLogging.Instance.UsageEventAsync("Submission",
                                                 "Started",
                                                 "WebBiometric Functionality", null, null,

@@ -82,7 +82,7 @@ namespace GalraFen.Auth.ViewModels
             OpenFaqCommand = new AsyncRelayCommand(NavToHelpPage);
             SearchBoxTappedCommand = new Command(RouteToClientSearchScreen);
 
-            ((GlobalSettingsRefactor)GlobalSettings.Instance).DeviceOrientationMode = "portraitAndLandscape";
+            GlobalSettings.Instance.DeviceOrientationMode = "portraitAndLandscape";
         }
 
         private bool _deviceOrientations;
@@ -186,13 +186,13 @@ namespace GalraFen.Auth.ViewModels
                 // are non-blank; one alone is not enough.
                 if (string.IsNullOrWhiteSpace(ClientPageWidgetDetails?.CommonContents?.ServiceUnavailableMessageTitleText) || string.IsNullOrWhiteSpace(ClientPageWidgetDetails?.CommonContents?.ServiceUnavailableMessageDescriptionText))
                 {
-                    ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClientErrorText = false;
-                    ((GlobalSettingsRefactor)GlobalSettings.Instance).IsCommonErrorText = false;
+                    GlobalSettings.Instance.IsClientErrorText = false;
+                    GlobalSettings.Instance.IsCommonErrorText = false;
                 }
                 else
                 {
-                    ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClientErrorText = false;
-                    ((GlobalSettingsRefactor)GlobalSettings.Instance).IsCommonErrorText = true;
+                    GlobalSettings.Instance.IsClientErrorText = false;
+                    GlobalSettings.Instance.IsCommonErrorText = true;
                 }
             }
             else
@@ -203,7 +203,7 @@ namespace GalraFen.Auth.ViewModels
                     // content is still in Loading.
                     await ForceUpdate(ClientPageWidgetDetails.AppUpgradeDetails);
                 }
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).IsCommonErrorText = false;
+                GlobalSettings.Instance.IsCommonErrorText = false;
                 FetchPageDataLayoutState = LayoutState.Error;
             }
             NavBarLayoutState = LayoutState.Success;

@@ -451,7 +451,7 @@ namespace GalraFen.Auth.Views
             try
             {
                 FetchPageDataLayoutState = Core.Enumeration.LayoutState.Loading;
-                await GetSelectedLanguage(((GlobalSettingsRefactor)GlobalSettings.Instance).LanguageCode);
+                await GetSelectedLanguage(GlobalSettings.Instance.LanguageCode);
                 await CheckAccountLockStatus();
                 FetchPageDataLayoutState = Core.Enumeration.LayoutState.None;
             }
@@ -591,7 +591,7 @@ namespace GalraFen.Auth.Views
             if (IsLangaugeChanged)
             {
                 parameters.Add("IsLanguageChanged", IsLangaugeChanged);                
-                parameters.Add("Language", ((GlobalSettingsRefactor)GlobalSettings.Instance).LanguageCode ?? "en_US");
+                parameters.Add("Language", GlobalSettings.Instance.LanguageCode ?? "en_US");
             }
         }
         public override void OnNavigatedTo(INavigationParameters parameters)
@@ -840,7 +840,7 @@ namespace GalraFen.Auth.Views
 
                 // Combines the header, the chosen language and the "opens page" speech text for
                 // screen readers. When the language row is hidden, the middle line is empty.
-                LanguageHelpText = LanguageHeaderText + NewLine + SelectedLanguage + NewLine + ((GlobalSettingsRefactor)GlobalSettings.Instance).SpeechText_OpensAppPage;
+                LanguageHelpText = LanguageHeaderText + NewLine + SelectedLanguage + NewLine + GlobalSettings.Instance.SpeechText_OpensAppPage;
 
             }
             catch { }

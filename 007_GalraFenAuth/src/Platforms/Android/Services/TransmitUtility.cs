@@ -199,29 +199,28 @@ public class TransmitLoggerProxy : Java.Lang.Object, IxdeDex.Mobile.Sdk.IEvteRia
     {
         // Off, Critical, Error and any unrecognized level are logged as SDK errors; Warning, Info
         // and Debug go to the debug log under the "App_Transmit_Debug" tag. Every branch passes
-        // the UxTransmitLoggingEnabled setting, which requires GlobalSettings.Instance to be a
-        // GlobalSettingsRefactor, or the cast throws.
+        // the UxTransmitLoggingEnabled setting.
         if (IxdeDex.Mobile.Sdk.LogLevel.Off.Name().Equals(loglevel.Name()))
             LogUtil.Instance.TransmitSDKError("TransmitSDKLogging", loglevel.Name() + ":" + message1 + ":" + message2,
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).UxTransmitLoggingEnabled);
+                GlobalSettings.Instance.UxTransmitLoggingEnabled);
         else if (IxdeDex.Mobile.Sdk.LogLevel.Critical.Name().Equals(loglevel.Name()))
             LogUtil.Instance.TransmitSDKError("TransmitSDKLogging", loglevel.Name() + ":" + message1 + ":" + message2,
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).UxTransmitLoggingEnabled);
+                GlobalSettings.Instance.UxTransmitLoggingEnabled);
         else if (IxdeDex.Mobile.Sdk.LogLevel.Error.Name().Equals(loglevel.Name()))
             LogUtil.Instance.TransmitSDKError("TransmitSDKLogging", loglevel.Name() + ":" + message1 + ":" + message2,
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).UxTransmitLoggingEnabled);
+                GlobalSettings.Instance.UxTransmitLoggingEnabled);
         else if (IxdeDex.Mobile.Sdk.LogLevel.Warning.Name().Equals(loglevel.Name()))
             LogUtil.Instance.Debug("TransmitSDKLogging", loglevel.Name() + ":" + message1 + ":" + message2,
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).UxTransmitLoggingEnabled, "App_Transmit_Debug");
+                GlobalSettings.Instance.UxTransmitLoggingEnabled, "App_Transmit_Debug");
         else if (IxdeDex.Mobile.Sdk.LogLevel.Info.Name().Equals(loglevel.Name()))
             LogUtil.Instance.Debug("TransmitSDKLogging", loglevel.Name() + ":" + message1 + ":" + message2,
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).UxTransmitLoggingEnabled, "App_Transmit_Debug");
+                GlobalSettings.Instance.UxTransmitLoggingEnabled, "App_Transmit_Debug");
         else if (IxdeDex.Mobile.Sdk.LogLevel.Debug.Name().Equals(loglevel.Name()))
             LogUtil.Instance.Debug("TransmitSDKLogging", loglevel.Name() + ":" + message1 + ":" + message2,
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).UxTransmitLoggingEnabled, "App_Transmit_Debug");
+                GlobalSettings.Instance.UxTransmitLoggingEnabled, "App_Transmit_Debug");
         else
             LogUtil.Instance.TransmitSDKError("TransmitSDKLogging", loglevel.Name() + ":" + message1 + ":" + message2,
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).UxTransmitLoggingEnabled);
+                GlobalSettings.Instance.UxTransmitLoggingEnabled);
     }
 }
 
