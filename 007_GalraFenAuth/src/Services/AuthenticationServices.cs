@@ -87,8 +87,7 @@ namespace GalraFen.Auth.Services
 
                 // The token argument is the literal "transmitToken", not a real token. This path
                 // authenticates with the person ID carried in requestBody.
-                bool response = await _customHttpClient.LogonAsync(url, requestBody, "transmitToken").ConfigureAwait(false);
-                return response;
+                return await _customHttpClient.LogonAsync(url, requestBody, "transmitToken").ConfigureAwait(false);
             }
             catch (Exception ex)
             {

@@ -251,8 +251,7 @@ namespace GalraFen.Auth.Platforms.Android.Services
 			var userInfo = TransmitSDK.Instance.GetUserInfo(userHandle);
 			if (userInfo != null)
 			{
-				CustomUserInfo d = GeneralConversion.ToCustomUserInfo(userInfo);
-				return d;
+				return GeneralConversion.ToCustomUserInfo(userInfo);
 			}
 			return null;
 		}
