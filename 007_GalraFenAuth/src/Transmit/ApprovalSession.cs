@@ -279,40 +279,40 @@ namespace GalraFen.Auth.Transmit
                             {
                                 // Direct cast, so a failure payload of any other type throws
                                 // inside the callback, and then FinishSession is not reached.
-                                var yy = (CustomAuthenticationError)message;
-                                LogUtil.Instance.Debug(_loggerName, "Approve callback failed: !!!!!!!!!!!!!!!!!!!!!!" + yy.ErrorCode.ToString(), toSendToUsageLogging: false);
+                                var error = (CustomAuthenticationError)message;
+                                LogUtil.Instance.Debug(_loggerName, "Approve callback failed: !!!!!!!!!!!!!!!!!!!!!!" + error.ErrorCode.ToString(), toSendToUsageLogging: false);
 
-                                LogUtil.Instance.Debug(_loggerName, "Approve callback failed: !!!!!!!!!!!!!!!!!!!!!!" + yy.Message, toSendToUsageLogging: false);
-                                UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Approve incomplete. Reason: " + yy.ErrorCode.ToString() + ":" + yy.Message, "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
+                                LogUtil.Instance.Debug(_loggerName, "Approve callback failed: !!!!!!!!!!!!!!!!!!!!!!" + error.Message, toSendToUsageLogging: false);
+                                UsageLogging.Instance.UsageDebugAsync("Web Biometric Popup Mode: Approve incomplete. Reason: " + error.ErrorCode.ToString() + ":" + error.Message, "UxDebug", "ApprovalSession.RenderUIPopupMode", "WebBiometric");
 
 
 
                                 // Each error code picks which server-supplied screen text is
                                 // shown; any code not listed gets the login-failed text.
-                                if (yy.ErrorCode == CustomAuthenticationErrorCode.MissingApprovalRequest)
+                                if (error.ErrorCode == CustomAuthenticationErrorCode.MissingApprovalRequest)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "User canceled biometrics scan in approval journey", toSendToUsageLogging: false);
                                     MidevoUserDialog.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
                                 }
-                                else if (yy.ErrorCode == CustomAuthenticationErrorCode.RequestExpired)
+                                else if (error.ErrorCode == CustomAuthenticationErrorCode.RequestExpired)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "User sitting on approve prompt or biometric scan prompt for too long", toSendToUsageLogging: false);
                                     MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
                                 }
-                                else if (yy.ErrorCode == CustomAuthenticationErrorCode.RequestDenied)
+                                else if (error.ErrorCode == CustomAuthenticationErrorCode.RequestDenied)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "The request has been denied previously. Most likely on a differnt device", toSendToUsageLogging: false);
                                     MidevoUserDialog.AlertAsync(WebBiometricModel?.WebBiometricCancelledScreen?.MessageText, null, WebBiometricModel?.WebBiometricCancelledScreen?.CloseText).ConfigureAwait(true);
 
                                 }
-                                else if (yy.ErrorCode == CustomAuthenticationErrorCode.MissingSession)
+                                else if (error.ErrorCode == CustomAuthenticationErrorCode.MissingSession)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "The Transmit session is missing. Most likely user sitting on a prompt in the middle of journey for too long", toSendToUsageLogging: false);
                                     MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
 
                                 }
-                                else if (yy.ErrorCode == CustomAuthenticationErrorCode.ExchangeFailed)
+                                else if (error.ErrorCode == CustomAuthenticationErrorCode.ExchangeFailed)
                                 {
                                     LogUtil.Instance.Debug(_loggerName, "The request is in a wrong state. Most likely request was handled on another device after approval journey started on this device.", toSendToUsageLogging: false);
                                     MidevoUserDialog.AlertAsync(WebBiometricModel.WebBiometricExpiredScreen.MessageText, null, WebBiometricModel.WebBiometricExpiredScreen.CloseText).ConfigureAwait(true);
@@ -355,16 +355,16 @@ namespace GalraFen.Auth.Transmit
                             }
                             else
                             {
-                                var yy = (CustomAuthenticationError)message;
-                                LogUtil.Instance.Debug(_loggerName, "Deny approval failed: !!!!!!!!!!!!!!!!!!!!!!" + yy.ErrorCode.ToString(), toSendToUsageLogging: false);
+                                var error = (CustomAuthenticationError)message;
+                                LogUtil.Instance.Debug(_loggerName, "Deny approval failed: !!!!!!!!!!!!!!!!!!!!!!" + error.ErrorCode.ToString(), toSendToUsageLogging: false);
 
-                                LogUtil.Instance.Debug(_loggerName, "Deny approval failed: !!!!!!!!!!!!!!!!!!!!!!" + yy.Message, toSendToUsageLogging: false);
+                                LogUtil.Instance.Debug(_loggerName, "Deny approval failed: !!!!!!!!!!!!!!!!!!!!!!" + error.Message, toSendToUsageLogging: false);
                                 
 
 
                                 // Fixed text here, not the server texts used by the approve path.
                                 MidevoUserDialog.AlertAsync("Something went wrong. You won't be logged on to UPoint", "OK").ConfigureAwait(true) ;
-                                UsageLogging.Instance.UsageErrorAsync("Web Biometric Popup Mode: Deny failed. Reason: " + yy.ErrorCode.ToString() + ":" + yy.Message, "", "WebBiometric");
+                                UsageLogging.Instance.UsageErrorAsync("Web Biometric Popup Mode: Deny failed. Reason: " + error.ErrorCode.ToString() + ":" + error.Message, "", "WebBiometric");
                             }
 
                             FinishSession();
