@@ -1553,7 +1553,7 @@ namespace GalraFen.Auth.ViewModels
             {
                 // The full exception is shown to the user only at log level 5. It is always logged
                 // and reported.
-                if (EnvironmentSettings.Instance.LogLevel == 5)
+                if (EnvironmentSettings.Instance.LogLevel == (int)LogLevelEnum.Debug)
                 {
                     await Core.ServiceResolver.Resolve<Core.Interfaces.IAlertService>().Display("******************Exception thrown intialize Transmit SDK", "Exception: " + ex?.ToString(), "Cancel", "No Thanks", "OK");
                 }

@@ -1,6 +1,7 @@
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models.Auth;
+using GalraFen.Core.Enumeration;
 using Android.Accounts;
 using Android.Security;
 using IxdeDex.Mobile.Sdk;
@@ -58,22 +59,22 @@ namespace GalraFen.Auth.Platforms.Android.Services
 		{
 			switch (loglevel)
 			{
-				case 0:
+				case (int)LogLevelEnum.Off:
 					TransmitSDK.Instance.SetLogLevel(LogLevel.Off);
 					break;
-				case 1:
+				case (int)LogLevelEnum.Critical:
 					TransmitSDK.Instance.SetLogLevel(LogLevel.Critical);
 					break;
-				case 2:
+				case (int)LogLevelEnum.Error:
 					TransmitSDK.Instance.SetLogLevel(LogLevel.Error);
 					break;
-				case 3:
+				case (int)LogLevelEnum.VWarning:
 					TransmitSDK.Instance.SetLogLevel(LogLevel.Warning);
 					break;
-				case 4:
+				case (int)LogLevelEnum.Info:
 					TransmitSDK.Instance.SetLogLevel(LogLevel.Info);
 					break;
-				case 5:
+				case (int)LogLevelEnum.Debug:
 					TransmitSDK.Instance.SetLogLevel(LogLevel.Debug);
 					break;
 				default:
@@ -85,7 +86,7 @@ namespace GalraFen.Auth.Platforms.Android.Services
 		public void SetTransmitLogger()
 		{
 			// The external logger is attached only at log level 5, which is Debug.
-			if (EnvironmentSettings.Instance.LogLevel == 5)
+			if (EnvironmentSettings.Instance.LogLevel == (int)LogLevelEnum.Debug)
 			{
 				TransmitSDK.Instance.SetExternalLogger(new TransmitLoggerProxy());
 			}
