@@ -37,12 +37,12 @@ namespace GalraFen.Auth.Transmit
         ///This method shows the maximum attempts alert and fails the password authenticator in context.
         public async void cancelPasswordAuthenticator(Action<Object> failPasswordCallback, Object failedFuture)
         {
-            var _editternalTexts = await CoreUtility.Instance.getEditTexts();
+            var _editTexts = await CoreUtility.Instance.getEditTexts();
             var _commonTexts = await CoreUtility.Instance.getCommonTexts();
             // The alert is awaited first, so logging and the failure callback run only after the
             // user dismisses it. Null text sets leave the alert's strings null.
-            await MidevoUserDialog.AlertAsync(message: _editternalTexts?.MaximumAttempsText, title: _editternalTexts?.AuthenticationFailedText, okText: _commonTexts?.OkCapsDescriptionText);
-            UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", _commonTexts?.OkCapsDescriptionText, "Authentication: Password Screen", _editternalTexts?.MaximumAttempsText, "generic_event");
+            await MidevoUserDialog.AlertAsync(message: _editTexts?.MaximumAttempsText, title: _editTexts?.AuthenticationFailedText, okText: _commonTexts?.OkCapsDescriptionText);
+            UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", _commonTexts?.OkCapsDescriptionText, "Authentication: Password Screen", _editTexts?.MaximumAttempsText, "generic_event");
             // Fails the authenticator only after the alert has closed.
             failPasswordCallback(failedFuture);
         }
