@@ -80,7 +80,7 @@ namespace Android.App
 	}
 }
 
-// Added for 002's Android side (issue 4): the activity result codes, the [Activity] attribute and the activity
+// Added for 002's Android side: the activity result codes, the [Activity] attribute and the activity
 // lifecycle members its proxy activity overrides and calls.
 namespace Android.App
 {

@@ -19,7 +19,7 @@ namespace Android.Content.Res
 	}
 }
 
-// Added for 002's Android side (issue 4): the system resources' display metrics its screen metrics read. This host
+// Added for 002's Android side: the system resources' display metrics its screen metrics read. This host
 // has no display, so the metrics stay at zero.
 namespace Android.Content.Res
 {

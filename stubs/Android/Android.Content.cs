@@ -69,7 +69,7 @@ namespace Android.Content
 	}
 }
 
-// Added for 002's Android side (issue 4): the intent, context and content resolver calls its ready-to-use screens and
+// Added for 002's Android side: the intent, context and content resolver calls its ready-to-use screens and
 // image picker make. An intent keeps its action, type, data, flags and extras; no activity runs in this host, so
 // starting one does nothing.
 namespace Android.Content

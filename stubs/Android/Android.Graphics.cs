@@ -139,7 +139,7 @@ namespace Android.Graphics
 	}
 }
 
-// Added for 002's Android side (issue 4): the bitmap, matrix, point and rectangle members its image code uses. There
+// Added for 002's Android side: the bitmap, matrix, point and rectangle members its image code uses. There
 // is no graphics stack behind this host: no data decodes to a bitmap (the factory answers null, as Android does for
 // undecodable data), a bitmap carries its size only, and nothing encodes one.
 namespace Android.Graphics

@@ -13,7 +13,7 @@ namespace Android.Net
 	}
 }
 
-// Added for 002's Android side (issue 4): parsing a URI string or a file into a URI and reading its parts.
+// Added for 002's Android side: parsing a URI string or a file into a URI and reading its parts.
 namespace Android.Net
 {
 	public abstract partial class Uri

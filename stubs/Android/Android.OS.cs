@@ -80,7 +80,7 @@ namespace Android.OS
 	}
 }
 
-// Added for 002's Android side (issue 4): the platform version its SDK wrapper checks. This host stands in for the
+// Added for 002's Android side: the platform version its SDK wrapper checks. This host stands in for the
 // Android release MAUI 10 targets (API level 36).
 namespace Android.OS
 {

@@ -575,7 +575,7 @@ namespace Android.Runtime
 	}
 }
 
-// Added for 002's Android side (issue 4): enumerating a Java list. No JVM holds the list's elements here, so a list
+// Added for 002's Android side: enumerating a Java list. No JVM holds the list's elements here, so a list
 // wrapped around a handle enumerates none.
 namespace Android.Runtime
 {
@@ -585,7 +585,7 @@ namespace Android.Runtime
 	}
 }
 
-// ---- Added for Auth (issue 9): Mono.Android's JavaCast in Android.Runtime, which Auth imports. On a Java object or
+// ---- Added for Auth: Mono.Android's JavaCast in Android.Runtime, which Auth imports. On a Java object or
 // throwable it is the closer match, so files importing Java.Interop too still resolve one method; both read JavaHeap.
 namespace Android.Runtime
 {

@@ -58,7 +58,7 @@ namespace Android.Util
 	}
 }
 
-// Added for 002's Android side (issue 4): the log its SDK wrapper writes (to the console here, as logcat would get it)
+// Added for 002's Android side: the log its SDK wrapper writes (to the console here, as logcat would get it)
 // and the display metrics type.
 namespace Android.Util
 {

@@ -84,7 +84,7 @@ namespace Java.IO
 	}
 }
 
-// Added for 002's Android side (issue 4): creating a directory with its parents.
+// Added for 002's Android side: creating a directory with its parents.
 namespace Java.IO
 {
 	public partial class File

@@ -348,7 +348,7 @@ namespace Java.Interop
 	}
 }
 
-// ---- Added for the health SDK stand-in (issue 26, stubs/TalrevexSdk): the code of a Java library's classes ----
+// ---- Added for the health SDK stand-in (stubs/TalrevexSdk): the code of a Java library's classes ----
 namespace Java.Interop
 {
 	/// <summary>

@@ -330,7 +330,7 @@ namespace Java.Lang
 	}
 }
 
-// Added for 002's Android side (issue 4): loading a native library, which this host has none of: nothing is loaded.
+// Added for 002's Android side: loading a native library, which this host has none of: nothing is loaded.
 namespace Java.Lang
 {
 	public static partial class JavaSystem
@@ -359,7 +359,7 @@ namespace Java.Lang
 	}
 }
 
-// ---- Added for Auth (issue 9): Mono.Android's conversion from a Java object to string; String.EqualsIgnoreCase ----
+// ---- Added for Auth: Mono.Android's conversion from a Java object to string; String.EqualsIgnoreCase ----
 namespace Java.Lang
 {
 	public partial class Object

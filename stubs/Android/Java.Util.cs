@@ -67,7 +67,7 @@ namespace Java.Util
 	}
 }
 
-// Added for 002's Android side (issue 4): the collection calls its barcode settings make on an EnumSet. A managed
+// Added for 002's Android side: the collection calls its barcode settings make on an EnumSet. A managed
 // collection keeps its elements; EnumSet.Of makes one holding the given constant, CopyOf one holding another's.
 namespace Java.Util
 {
@@ -110,7 +110,7 @@ namespace Java.Util
 	}
 }
 
-// Added for 002's Android side (issue 4): random UUIDs for its temporary file names.
+// Added for 002's Android side: random UUIDs for its temporary file names.
 namespace Java.Util
 {
 	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
@@ -129,7 +129,7 @@ namespace Java.Util
 	}
 }
 
-// ---- Added for Auth (issue 9): walking an iterator (JSONObject.Keys) ----
+// ---- Added for Auth: walking an iterator (JSONObject.Keys) ----
 namespace Java.Util
 {
 	public partial interface IIterator

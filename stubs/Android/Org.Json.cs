@@ -21,7 +21,7 @@ namespace Org.Json
 	}
 }
 
-// ---- Added for Auth (issue 9): the JSON object's values are kept in managed memory, as Java objects ----
+// ---- Added for Auth: the JSON object's values are kept in managed memory, as Java objects ----
 namespace Org.Json
 {
 	public partial class JSONObject
