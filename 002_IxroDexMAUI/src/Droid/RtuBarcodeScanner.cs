@@ -31,7 +31,7 @@ namespace IxroDex.MAUI.Droid
             IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeScannerConfiguration nativeConf = configuration != null ? configuration.Convert() : new IO.Lorvovo.Sdk.UI.View.Barcode.Configuration.BarcodeScannerConfiguration();
             var intent = RootSdk.NewIntent(IxroDex_Droid.ApplicationContext, nativeConf);
 
-            var result = (ActivityResult) await ActivityResultDispatcher.ReceiveProxyActivityResult(IxroDex_Droid.ApplicationContext, intent);
+            var result = await ActivityResultDispatcher.ReceiveProxyActivityResult(IxroDex_Droid.ApplicationContext, intent);
             // Every non-Ok result, not only a cancel, is reported as Canceled.
             if (result.Result != Android.App.Result.Ok)
             {

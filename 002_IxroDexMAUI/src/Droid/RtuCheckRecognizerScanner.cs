@@ -35,7 +35,7 @@ namespace IxroDex.MAUI.Droid
                 configuration != null? configuration.Convert() : new IO.Lorvovo.Sdk.UI.View.Check.Configuration.CheckRecognizerConfiguration();
             var intent = RootSdk.NewIntent(IxroDex_Droid.ApplicationContext, nativeConf);
 
-            var result = (ActivityResult)await ActivityResultDispatcher.ReceiveProxyActivityResult(IxroDex_Droid.ApplicationContext, intent);
+            var result = await ActivityResultDispatcher.ReceiveProxyActivityResult(IxroDex_Droid.ApplicationContext, intent);
             // Every non-Ok result is reported as Canceled.
             if (result.Result != Android.App.Result.Ok)
             {

@@ -41,7 +41,7 @@ namespace IxroDex.MAUI.Droid
                 configuration != null ? configuration.Convert(sdkPage) : new IO.Lorvovo.Sdk.UI.View.Edit.Configuration.CroppingConfiguration(sdkPage);
             var intent = RootSdk.NewIntent(IxroDex_Droid.ApplicationContext, nativeConf);
 
-            var result = (ActivityResult)await ActivityResultDispatcher.ReceiveProxyActivityResult(IxroDex_Droid.ApplicationContext, intent);
+            var result = await ActivityResultDispatcher.ReceiveProxyActivityResult(IxroDex_Droid.ApplicationContext, intent);
             if (result.Result == Android.App.Result.Ok)
             {
                 var sdkResultPage = (IO.Lorvovo.Sdk.Persistence.Page)result.Intent.GetParcelableExtra("rtuResult");

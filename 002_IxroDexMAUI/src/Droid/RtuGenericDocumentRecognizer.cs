@@ -48,7 +48,7 @@ internal static class RtuGenericDocumentRecognizer
 
             // GetResultAndErase removes each entry from the repository, so a result can be read
             // only once. Entries that are already gone come back null and are dropped.
-            var documents = ((IEnumerable)wrappers)
+            var documents = wrappers
                 .Cast<IO.Lorvovo.Sdk.UI.Result.ResultWrapper>()
                 .Select(wrapper => (IO.Lorvovo.Genericdocument.Entity.GenericDocument)IxroDex_Droid.InternalSDK.ResultRepositoryForClass(wrapper.Clazz).GetResultAndErase(wrapper.ResultId))
                 .Where(document => document != null)
