@@ -348,9 +348,7 @@ namespace DocumentSDK.MAUI.Droid
             var sdk = new IO.Lorvovo.Sdk.IxroDex(DocumentSDK.MAUI.Droid.Utils.Platform.Context);
             var estimator = sdk.CreateBlurEstimator();
 
-            var blurness = estimator.EstimateInBitmap(bitmap, 0);
-
-            return blurness;
+            return estimator.EstimateInBitmap(bitmap, 0);
         }
 
         public Task<IEnumerable<IScannedPageService>> RefreshImageUris(IEnumerable<IScannedPageService> pages)

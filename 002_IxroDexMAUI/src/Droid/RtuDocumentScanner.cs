@@ -32,9 +32,7 @@ internal static class RtuDocumentScanner
         // configuration.
         var nativeConfig = configuration != null ? DocumentScannerConfigurationConverter.Convert(configuration) : new IO.Lorvovo.Sdk.UI.View.Camera.Configuration.DocumentScannerConfiguration();
         var intent = DocumentScannerActivity.NewIntent(IxroDex_Droid.ApplicationContext, nativeConfig);
-        var res = await HandleScannerIntentResult(intent);
-
-        return res;
+        return await HandleScannerIntentResult(intent);
     }
 
     /// <summary>
@@ -46,9 +44,7 @@ internal static class RtuDocumentScanner
     {
         var nativeConfig = configuration != null ? DocumentScannerConfigurationConverter.Convert(configuration) : new IO.Lorvovo.Sdk.UI.View.Camera.Configuration.FinderDocumentScannerConfiguration();
         var intent = FinderDocumentScannerActivity.NewIntent(IxroDex_Droid.ApplicationContext, nativeConfig);
-        var res = await HandleScannerIntentResult(intent);
-
-        return res;
+        return await HandleScannerIntentResult(intent);
     }
 
     private static async Task<DocumentScannerResult> HandleScannerIntentResult(Intent intent)
