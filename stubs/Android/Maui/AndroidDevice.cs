@@ -119,7 +119,7 @@ namespace GalraFen.Host
 					var dispatcher = new AndroidDispatcher ();
 					DispatcherProvider.SetCurrent (new AndroidDispatcherProvider (dispatcher));
 					typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)
-						.Invoke (null, new object[] { (Func<bool>) (() => !dispatcher.IsDispatchRequired), (Action<Action>) (a => dispatcher.Dispatch (a)) });
+						.Invoke (null, new object[] { () => !dispatcher.IsDispatchRequired, (Action<Action>) (a => dispatcher.Dispatch (a)) });
 				}
 				// A run's network listeners go with its process: those an earlier run left are dropped; a fresh
 				// install has no permission granted.
