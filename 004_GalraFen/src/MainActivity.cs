@@ -109,8 +109,8 @@ namespace GalraFen
             AndroidX.AppCompat.App.AppCompatDelegate.DefaultNightMode = AndroidX.AppCompat.App.AppCompatDelegate.ModeNightNo;
             // The chrome client set here answers both the legacy openFileChooser call, which this
             // lambda serves with an image-only picker, and OnShowFileChooser in ObdaDor.
-#if ANDROID // CalriRen, the web view handler, needs MAUI's Android build
-            CalriRen.SetChromClient(new ObdaDor((uploadMsg, acceptType, capture) => { 
+#if ANDROID // MidevoWebViewHandler, the web view handler, needs MAUI's Android build
+            MidevoWebViewHandler.SetChromClient(new ObdaDor((uploadMsg, acceptType, capture) => { 
                 // The callback is kept so a later activity result can hand the picked file back to
                 // the web view.
                 _mUploadMessage = uploadMsg;

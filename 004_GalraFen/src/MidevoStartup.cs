@@ -56,7 +56,7 @@ namespace GalraFen
         static void AddHandlers(this IMauiHandlersCollection handlers)
         {
 #if ANDROID
-            handlers.AddHandler(typeof(MidevoWebViewPlatformControl), typeof(CalriRen));
+            handlers.AddHandler(typeof(MidevoWebViewPlatformControl), typeof(MidevoWebViewHandler));
             // Every Shell, AppShell included, is drawn by ValvoniaShellRenderer instead of the
             // default Shell handler.
             handlers.AddHandler(typeof(Shell), typeof(ValvoniaShellRenderer));

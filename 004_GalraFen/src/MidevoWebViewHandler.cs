@@ -9,7 +9,7 @@ using Microsoft.Maui.Platform;
 
 namespace GalraFen;
 
-public class CalriRen : WebViewHandler
+public class MidevoWebViewHandler : WebViewHandler
 {
     private MidevoWebViewPlatformControl midevoWebView;
     private static WebChromeClient? _webChromeClient;
