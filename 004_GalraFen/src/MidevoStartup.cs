@@ -57,9 +57,9 @@ namespace GalraFen
         {
 #if ANDROID
             handlers.AddHandler(typeof(MidevoWebViewPlatformControl), typeof(MidevoWebViewHandler));
-            // Every Shell, AppShell included, is drawn by ValvoniaShellRenderer instead of the
+            // Every Shell, AppShell included, is drawn by CustomShellRenderer instead of the
             // default Shell handler.
-            handlers.AddHandler(typeof(Shell), typeof(ValvoniaShellRenderer));
+            handlers.AddHandler(typeof(Shell), typeof(CustomShellRenderer));
 #endif
         }
 

@@ -7,9 +7,9 @@ namespace GalraFen.Platforms.Android.NativeControls;
 /// Swaps in custom toolbar and bottom navigation appearance trackers. All other ShellRenderer
 /// behaviour is inherited unchanged.
 /// </summary>
-public class ValvoniaShellRenderer : ShellRenderer
+public class CustomShellRenderer : ShellRenderer
 {
-    public ValvoniaShellRenderer() : base()
+    public CustomShellRenderer() : base()
     {
     }
     protected override IShellToolbarAppearanceTracker CreateToolbarAppearanceTracker()
