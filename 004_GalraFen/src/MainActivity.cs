@@ -108,9 +108,9 @@ namespace GalraFen
             // explicitly set LIGHT mode to help Android 10+ with dark mode
             AndroidX.AppCompat.App.AppCompatDelegate.DefaultNightMode = AndroidX.AppCompat.App.AppCompatDelegate.ModeNightNo;
             // The chrome client set here answers both the legacy openFileChooser call, which this
-            // lambda serves with an image-only picker, and OnShowFileChooser in ObdaDor.
+            // lambda serves with an image-only picker, and OnShowFileChooser in MidevoWebViewChromeClient.
 #if ANDROID // MidevoWebViewHandler, the web view handler, needs MAUI's Android build
-            MidevoWebViewHandler.SetChromClient(new ObdaDor((uploadMsg, acceptType, capture) => { 
+            MidevoWebViewHandler.SetChromClient(new MidevoWebViewChromeClient((uploadMsg, acceptType, capture) => { 
                 // The callback is kept so a later activity result can hand the picked file back to
                 // the web view.
                 _mUploadMessage = uploadMsg;
@@ -381,7 +381,7 @@ namespace GalraFen
             return MauiProgram.CreateMauiApp();
         }
     }
-    class ObdaDor : WebChromeClient
+    class MidevoWebViewChromeClient : WebChromeClient
     {
         IValueCallback message;
         MainActivity activity;
@@ -392,7 +392,7 @@ namespace GalraFen
         static int filechooser = 1;
 
         Action<IValueCallback, Java.Lang.String, Java.Lang.String> callback;
-        public ObdaDor(Action<IValueCallback, Java.Lang.String, Java.Lang.String> callback, MainActivity context)
+        public MidevoWebViewChromeClient(Action<IValueCallback, Java.Lang.String, Java.Lang.String> callback, MainActivity context)
         {
             activity = context;
             this.callback = callback;
