@@ -3,7 +3,7 @@ using GalraFen.Core.Models;
 namespace GalraFen
 {
     /// <summary>
-    /// A tab of the signed-in tab bar (PelneRo), made from a footer item of the menu.
+    /// A tab of the signed-in tab bar (FooterTabBar), made from a footer item of the menu.
     /// </summary>
     public class TabShellItem : ShellContent
     {

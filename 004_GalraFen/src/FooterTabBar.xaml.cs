@@ -14,7 +14,7 @@ using GalraFen.Core.Constants;
 
 namespace GalraFen
 {
-	public partial class PelneRo : TabBar
+	public partial class FooterTabBar : TabBar
 	{
 		#region "Properities"
 
@@ -24,7 +24,7 @@ namespace GalraFen
 		public static readonly BindableProperty FooterTabsProperty = BindableProperty.Create(
 			propertyName: nameof(FooterTabs),
 			returnType: typeof(RangeObservableCollection<Footer>),
-			declaringType: typeof(PelneRo),
+			declaringType: typeof(FooterTabBar),
 			defaultValue: default,
 			defaultBindingMode: BindingMode.OneWay,
 			propertyChanged: OnFooterTabsChanged);
@@ -38,7 +38,7 @@ namespace GalraFen
 		public static readonly BindableProperty LoginParamProperty = BindableProperty.Create(
 			propertyName: nameof(LoginParam),
 			returnType: typeof(INavigationParameters),
-			declaringType: typeof(PelneRo),
+			declaringType: typeof(FooterTabBar),
 			defaultValue: default,
 			defaultBindingMode: BindingMode.OneWay);
 
@@ -52,7 +52,7 @@ namespace GalraFen
 
 		#region Initialization
 
-		public PelneRo()
+		public FooterTabBar()
 		{
 			InitializeComponent();
 		}
@@ -65,7 +65,7 @@ namespace GalraFen
 		{
 			if (newValue != null && newValue != oldValue)
 			{
-				if (bindable is PelneRo tabBar)
+				if (bindable is FooterTabBar tabBar)
 				{
 					if (newValue is RangeObservableCollection<Footer> collection)
 					{
@@ -153,7 +153,7 @@ namespace GalraFen
 			}
 			catch (Exception ex)
 			{
-				LogUtil.Instance.Error("PelneRo", ex);
+				LogUtil.Instance.Error("FooterTabBar", ex);
 				return null;
 			}
 			return content;
