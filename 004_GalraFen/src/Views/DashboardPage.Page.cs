@@ -1,6 +1,6 @@
 namespace GalraFen.Views;
 
-// The page's constructor (DashboardPage.xaml; the templates stand in DashboardPage.2/.3).
+// The page's constructor (DashboardPage.xaml; the templates stand in DashboardPage.NotificationItemTemplate/.TabItemTemplate).
 public partial class DashboardPage
 {
     public DashboardPage()
