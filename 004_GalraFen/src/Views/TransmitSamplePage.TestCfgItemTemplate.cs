@@ -4,7 +4,7 @@ namespace GalraFen.Views;
 
 public partial class TransmitSamplePage : ContentPage
 {
-	private sealed partial class fr
+	private sealed partial class TestCfgItemTemplate
 	{
 		/// <summary>
 		/// Builds one row per item: a caption over an editable text box. Each call returns a fresh
