@@ -188,7 +188,7 @@ public partial class App : Application
 
                 // Unsubscribes from the active-session event after any answer, so this prompt is
                 // not raised again.
-                PubSubManager.Instance.EventUnSubscriber<string, ActiveSessionEvent>((object)this);
+                PubSubManager.Instance.EventUnSubscriber<string, ActiveSessionEvent>(this);
 
                 if (result)
                 {
@@ -201,7 +201,7 @@ public partial class App : Application
                 {
                     // Dismissing the prompt also stops the countdown subscription for this
                     // instance.
-                    PubSubManager.Instance.EventUnSubscriber<string, TimeOutCountDown>((object)this);
+                    PubSubManager.Instance.EventUnSubscriber<string, TimeOutCountDown>(this);
                 }
             }
         }
@@ -499,7 +499,7 @@ public partial class App : Application
 
                     // Android applies the user's font scale on top of these sizes, so they are
                     // divided by the scaling factor to cancel it. For example, 16 / 1.3 ≈ 12.3.
-                    var fontSizeValue = (double)fontStyleJsonValue[fontStyleName] / userPixeDensity;
+                    var fontSizeValue = fontStyleJsonValue[fontStyleName] / userPixeDensity;
 
                     Application.Current.Resources[fontStyleName.ToString()] = fontSizeValue;
                 }
@@ -516,7 +516,7 @@ public partial class App : Application
                 foreach (var fontName in GlobalSettings.Instance.NonScalableFontSize.Keys)
                 {
                     double userPixeDensity = deviceService.FontScallingFactor();
-                    Application.Current.Resources[fontName.ToString()] = (double)GlobalSettings.Instance.NonScalableFontSize[fontName] / userPixeDensity;
+                    Application.Current.Resources[fontName.ToString()] = GlobalSettings.Instance.NonScalableFontSize[fontName] / userPixeDensity;
                 }
             }
 

@@ -345,8 +345,8 @@ namespace GalraFen
 
                 GlobalSettings.Instance.IsNotificationLaunch = true;
 
-                JObject resultJsonDataObject = (JObject)JObject.Parse(payloaddata.ToString());
-                var payload = ((JToken)resultJsonDataObject).ToObject<Core.Models.PushNotification>();
+                JObject resultJsonDataObject = JObject.Parse(payloaddata.ToString());
+                var payload = resultJsonDataObject.ToObject<Core.Models.PushNotification>();
                 // An auth approval push starts the approval journey in "PUSH" mode and then clears
                 // the notification-launch flags. Other auth pushes are not routed. Non-auth pushes
                 // are routed as "background".
@@ -446,9 +446,9 @@ namespace GalraFen
             {
                 if (payloadData != null)
                 {
-                    JObject resultJsonDataObject = (JObject)JObject.Parse(payloadData);
+                    JObject resultJsonDataObject = JObject.Parse(payloadData);
 
-                    var payload = ((JToken)resultJsonDataObject).ToObject<GalraFen.Core.Models.PushNotification>();
+                    var payload = resultJsonDataObject.ToObject<GalraFen.Core.Models.PushNotification>();
                     if (payload.PushSource != null && payload.PushContent != null)
                     {
                         if (payload.PushSource.Equals("auth") && payload.PushContent.PushType.Equals("approval"))
@@ -505,8 +505,8 @@ namespace GalraFen
         /// </summary>
         async void HypeNotificationMethod(string payloadData, string title, string body)
         {
-            JObject resultJsonDataObject = (JObject)JObject.Parse(payloadData);
-            var payload = ((JToken)resultJsonDataObject).ToObject<GalraFen.Core.Models.PushNotification>();
+            JObject resultJsonDataObject = JObject.Parse(payloadData);
+            var payload = resultJsonDataObject.ToObject<GalraFen.Core.Models.PushNotification>();
             VeltaRia _midevoUserDialog = serviceProvider.GetService<VeltaRia>();
             if (Microsoft.Maui.Devices.DeviceInfo.Platform == Microsoft.Maui.Devices.DevicePlatform.iOS)
             {
@@ -551,8 +551,8 @@ namespace GalraFen
         /// </summary>
         async Task CreateLocalNotificationPopup(string payloadData, string title, string body, string NotificationType = null)
         {
-            JObject resultJsonDataObject = (JObject)JObject.Parse(payloadData);
-            var payload = ((JToken)resultJsonDataObject).ToObject<GalraFen.Core.Models.PushNotification>();
+            JObject resultJsonDataObject = JObject.Parse(payloadData);
+            var payload = resultJsonDataObject.ToObject<GalraFen.Core.Models.PushNotification>();
             Dispatcher.Dispatch(async () =>
             {
                 try
