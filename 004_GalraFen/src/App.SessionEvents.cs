@@ -243,11 +243,9 @@ public partial class App : Application
                Application.Current.Dispatcher.Dispatch(async () =>
                {
 
-                   CommonTextContents commonTextContents = await CoreUtility.Instance.getCommonTexts();
-                   _commonTextContents = commonTextContents;
+                   _commonTextContents = await CoreUtility.Instance.getCommonTexts();
 
-                   EditTextContent editTextContents = await CoreUtility.Instance.getEditTexts();
-                   _editTextContent = editTextContents;
+                   _editTextContent = await CoreUtility.Instance.getEditTexts();
 
 
                    VeltaRia _midevoUserDialog = serviceProvider.GetService<VeltaRia>();

@@ -24,8 +24,7 @@ namespace GalraFen.Platforms.Android.Util
             {
                 // Under contention GetOrAdd may run the conversion more than once, but only one
                 // result is stored and returned.
-                var bitmapDescriptor = _cache.GetOrAdd(descriptor.Id, _ => defaultFactory.ToNative(descriptor));
-                return bitmapDescriptor;
+                return _cache.GetOrAdd(descriptor.Id, _ => defaultFactory.ToNative(descriptor));
             }
             return defaultFactory.ToNative(descriptor);
         }
