@@ -9,7 +9,7 @@ namespace GalraFen.Views
 {
     public partial class GenericLandingPage
     {
-        private sealed partial class fe
+        private sealed partial class FaqRowTemplate
         {
             internal object LoadDataTemplate()
             {
