@@ -11,7 +11,7 @@ namespace GalraFen.Views {
     /// </summary>
     public partial class PersonalInformationPage : global::GalraFen.Core.Views.BaseModalView {
         
-        private sealed partial class fj {
+        private sealed partial class AddressCardTemplate {
             
             /// <summary>
             /// Builds one address card: a vertical stack holding a five-row, two-column grid. The
