@@ -9,7 +9,7 @@ namespace GalraFen.Views;
 
 public partial class PersonalInformationPage : BaseModalView
 {
-	private sealed partial class fk
+	private sealed partial class EmailCardTemplate
 	{
 		/// <summary>
 		/// Builds the item template for one contact card; each call returns a new view tree.
