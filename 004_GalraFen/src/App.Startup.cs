@@ -236,7 +236,7 @@ namespace GalraFen
         async void RoutingWithNotification(PushNotification payload)
         {
             //Check ClientId is Saved or not
-            if (GlobalSettings.Instance.ClientId.Equals("00000"))
+            if (GlobalSettings.Instance.ClientId.Equals(Constants.AppStorageConstants.DefaultClientID))
             {
                 var _storageServices = serviceProvider.GetService<IStorageService>();
                 var clientId = await _storageServices.GetSecureStorage("app_client", string.Empty);
