@@ -36,8 +36,7 @@ namespace GalraFen
     {
       base.OnPropertyChanging(propertyName);
 
-      var globalSettingsRefactor = (GlobalSettingsRefactor)GlobalSettings.Instance;
-      if (globalSettingsRefactor.IsBluetoothHardwareKeyboardConnected && (propertyName == "FlyoutIsPresented"))
+      if (GlobalSettings.Instance.IsBluetoothHardwareKeyboardConnected && (propertyName == "FlyoutIsPresented"))
       {
         if (!FlyoutIsPresented)
         {
@@ -58,7 +57,7 @@ namespace GalraFen
       try
       {
         var target = args.Target.Location.OriginalString;
-        if (target.Length > 0 && target.Contains(Pages.MenuPage) && !((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted)
+        if (target.Length > 0 && target.Contains(Pages.MenuPage) && !GlobalSettings.Instance.IsClaimSubmissionFlowStarted)
         {
           string footerTabTarget = string.Empty;
 

@@ -176,9 +176,9 @@ public class CustomAppSettingsPageViewModel : AuthViewModelBase
     {
         DeveloperSettings.Instance.LanID = LanId;
         DeveloperSettings.Instance.LanPassword = LanPassword;
-        ((GlobalSettingsRefactor)GlobalSettings.Instance).KeepWebviewCookies = KeepWebViewCookie;
-        ((GlobalSettingsRefactor)GlobalSettings.Instance).UxUsagesLoggingEnabled = UsageEvent;
-        ((GlobalSettingsRefactor)GlobalSettings.Instance).UxErrorEventEnabled = ErrorEvent;
+        GlobalSettings.Instance.KeepWebviewCookies = KeepWebViewCookie;
+        GlobalSettings.Instance.UxUsagesLoggingEnabled = UsageEvent;
+        GlobalSettings.Instance.UxErrorEventEnabled = ErrorEvent;
         DeveloperSettings.Instance.HttpCallKibanaLogs = DebugHttpCallEvent;
         DeveloperSettings.Instance.NavigationKibanaLogs = DebugNavigationEvent;
         DeveloperSettings.Instance.WebviewKibanaLogs = DebugWebViewEvent;
@@ -206,9 +206,9 @@ public class CustomAppSettingsPageViewModel : AuthViewModelBase
         base.OnAppearing();
         // These reads use the same casts as the save path and fail the same way if the instance
         // type differs.
-        KeepWebViewCookie = ((GlobalSettingsRefactor)GlobalSettings.Instance).KeepWebviewCookies;
-        UsageEvent = ((GlobalSettingsRefactor)GlobalSettings.Instance).UxUsagesLoggingEnabled;
-        ErrorEvent = ((GlobalSettingsRefactor)GlobalSettings.Instance).UxErrorEventEnabled;
+        KeepWebViewCookie = GlobalSettings.Instance.KeepWebviewCookies;
+        UsageEvent = GlobalSettings.Instance.UxUsagesLoggingEnabled;
+        ErrorEvent = GlobalSettings.Instance.UxErrorEventEnabled;
         DebugHttpCallEvent = DeveloperSettings.Instance.HttpCallKibanaLogs;
         DebugWebViewEvent = DeveloperSettings.Instance.WebviewKibanaLogs;
         DebugNavigationEvent = DeveloperSettings.Instance.NavigationKibanaLogs;
