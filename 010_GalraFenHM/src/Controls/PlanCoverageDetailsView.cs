@@ -74,7 +74,7 @@ public partial class PlanCoverageDetailsView : ContentView
         elements.SetValue(VisualElement.BackgroundColorProperty, FindStaticResource("pagebackgrounddivider"));
         elements.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("DataElements", source: this));
 
-        var loader = new ob();
+        var loader = new CoverageElementTemplateLoader();
         loader._scope0 = nameScope; loader._scope1 = nameScope; loader._scope2 = nameScope; loader._scope3 = nameScope; loader._scope4 = nameScope; loader._scope5 = nameScope; loader._scope6 = nameScope; loader._scope7 = nameScope; loader._scope8 = nameScope; loader._scope9 = nameScope;
         loader._scope10 = nameScope; loader._scope11 = nameScope; loader._scope12 = nameScope; loader._scope13 = nameScope; loader._scope14 = nameScope; loader._scope15 = nameScope; loader._scope16 = nameScope; loader._scope17 = nameScope; loader._scope18 = nameScope; loader._scope19 = nameScope;
         loader._scope20 = nameScope; loader._scope21 = nameScope; loader._scope22 = nameScope; loader._scope23 = nameScope; loader._scope24 = nameScope; loader._scope25 = nameScope; loader._scope26 = nameScope; loader._scope27 = nameScope; loader._scope28 = nameScope; loader._scope29 = nameScope;
