@@ -18,7 +18,7 @@ public partial class SSMDSelectedProviderView
         InitializeComponent();
     }
 
-    private sealed class dj
+    private sealed class ProviderRowTemplateLoader
     {
         // The name scopes and parent elements the row template resolves names and resources in.
         internal INameScope _scope0, _scope1, _scope2, _scope3, _scope4, _scope5, _scope6, _scope7, _scope8, _scope9, _scope10, _scope11, _scope12, _scope13, _scope14, _scope15, _scope16, _scope17, _scope18, _scope19,

@@ -115,7 +115,7 @@ namespace GalraFen.HM.Views {
             DataTemplate_VerticalStackLayout.SetValue(global::Microsoft.Maui.Controls.Layout.PaddingProperty, new global::Microsoft.Maui.Thickness(20, 20, 20, 10));
             DataTemplate_VerticalStackLayout.SetValue(global::Microsoft.Maui.Controls.View.HorizontalOptionsProperty, global::Microsoft.Maui.Controls.LayoutOptions.FillAndExpand);
             global::Microsoft.Maui.Controls.DataTemplate temp = __DataTemplate1;
-            dj tmp = new dj();
+            ProviderRowTemplateLoader tmp = new ProviderRowTemplateLoader();
             tmp._scope0 = __namescope;
             tmp._scope1 = __namescope;
             tmp._scope2 = __namescope;
