@@ -8,7 +8,7 @@ namespace GalraFen.HM.Views;
 /// The members the page's code-behind calls that no file held, in their plainest form: its view
 /// model, the flag that skips one reload on appearing, the initial load (the quick-search icons
 /// show while the search field is empty), and the name scopes the quick-search row template
-/// (bw) finds quickSearchItems in.
+/// (QuickSearchItemTemplateLoader) finds quickSearchItems in.
 /// </summary>
 public partial class FindADoctorView
 {
@@ -21,7 +21,7 @@ public partial class FindADoctorView
         UpdateQuickSearchIcons(string.IsNullOrEmpty(this.searchView.Text));
     }
 
-    private sealed partial class bw
+    private sealed partial class QuickSearchItemTemplateLoader
     {
         internal NameScope _scope0, _scope27, _scope47, _scope55, _scope56, _scope57, _scope73, _scope152, _scope180, _scope186, _scope192, _scope200;
     }

@@ -8,7 +8,7 @@ namespace GalraFen.HM.Views
 {
 	public partial class FindADoctorView
 	{
-		private sealed partial class bw
+		private sealed partial class QuickSearchItemTemplateLoader
 		{
 			#region Methods
 

@@ -16,7 +16,7 @@ public partial class FindADoctorView : Core.Views.BaseModalView
     public FindADoctorView()
     {
         this.InitializeComponent();
-        BindableLayout.SetItemTemplate(this.quickSearchItems, new DataTemplate(new bw { _scope0 = (NameScope)NameScope.GetNameScope(this) }.LoadDataTemplate));
+        BindableLayout.SetItemTemplate(this.quickSearchItems, new DataTemplate(new QuickSearchItemTemplateLoader { _scope0 = (NameScope)NameScope.GetNameScope(this) }.LoadDataTemplate));
         this.searchSuggestions.ItemTemplate = this.CreateSearchItemTemplate();
         this.mauieventcommand = new EventToCommandBehavior();
          this.Loaded += FindADoctorView_Loaded;
