@@ -1,7 +1,0 @@
-using GalraFen.Core.Views;
-
-namespace GalraFen.HM.Views;
-
-public partial class SearchDetailsView : BaseModalView
-{
-}
