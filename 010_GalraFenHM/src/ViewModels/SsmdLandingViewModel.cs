@@ -249,12 +249,10 @@ namespace GalraFen.HM.ViewModels
 
                 // Assign full topFiveValues to the setpreparePhysicianRequestBody topFiveSpecialty
                 SetpreparePhysicianRequestBody.topFiveSpecialty = topFiveSes;
-                //Build: CBIMPL-2552-Make physician landing page is independent of the patient
                 PatientAddressVal = "";
                 // The address is built from SsmdLandingScreenCompleteData, which has not been
                 // loaded yet at this point. Trim returns a new string that is not kept.
                 SetAddressString().Trim();
-                //Build: CBIMPL-1712 SSMD - SPECIALTY Mandatory - 
                 SpecialityData = new List<OmniSearchListResult>();
 
                 List<ValidValue> HealthPlanValuesList = new List<ValidValue>();
@@ -315,8 +313,6 @@ namespace GalraFen.HM.ViewModels
         /// <param name="parameters"></param>
         public override async void OnNavigatedTo(INavigationParameters parameters)
         {
-            //Build: CBIMPL-2546 -Widgetize the landing page in high level cell. Test 16 Apr
-            //Build: CBIMPL-2555 - Setting Configuration to CLEAR ALL CTA
             base.OnNavigatedTo(parameters);
             try
             {
@@ -335,7 +331,6 @@ namespace GalraFen.HM.ViewModels
                         // IsClickedForOmniSearch. A null value throws, and the outer catch then
                         // skips the rest of the navigation handling.
                         SpecialtySearchText = SetpreparePhysicianRequestBody.omniSelectedItem.DisplayText;
-                        //Build: Adding OMNI Settext When Back Press Issue
                         if (OmniSearchTextValue != null)
                         {
                             OmniSearchTextValue.DisplaySelectedField = SpecialtySearchText;
@@ -352,7 +347,6 @@ namespace GalraFen.HM.ViewModels
                     }
                 }
 
-                //Build: CBIMPL-2656 - Visible Edits. isShowGenericSearchUI , IsShowAdvanceSearchUI , parameters.TryGetValue<bool>("IsSSMDEdit", out var IsSSMDEdit) values are false and Navigation currently landed on the Advance Search Page.
                 parameters.TryGetValue<bool>("IsSSMDEdit", out var IsSSMDEdit);
                 // Returning from an edit while the generic tab is showing rebuilds the tabs with
                 // the advanced tab selected, then switches the visible UI to match.
@@ -362,7 +356,6 @@ namespace GalraFen.HM.ViewModels
                     {
                         RangeObservableCollection<CustomTab> NewTabs = new RangeObservableCollection<CustomTab>
                         {
-                            //Build: CBIMPL-1712 SSMD - SPECIALTY Mandatory - Backup
                             new() { Name = SsmdLandingScreenCompleteData?.OmniSearchModule?.Title, Id = "1",  Type = string.Empty, IsSelected = false   },
                             new() { Name = SsmdLandingScreenCompleteData?.AdvanceSearchModule?.Title, Id = "2" , Type = string.Empty, IsSelected = true   }
                         };
@@ -390,7 +383,6 @@ namespace GalraFen.HM.ViewModels
 
                     if (SpecialtyField != null)
                     {
-                        //Build: CBIMPL-2011: SSMD - Back state Crash Issue
                         if (AdvanceSearchRequestBodyValue.Specialty != null)
                         {
                             SpecialtyField.SelectedField = AdvanceSearchRequestBodyValue.Specialty;
@@ -535,7 +527,6 @@ namespace GalraFen.HM.ViewModels
                         ShowSearchSuggestions = false;
                         SpecialtyField.IsFieldEnable = true;
                         SpecialtySearchText = "";
-                        //Build: Adding OMNI Settext When Back Press Issue
                         if (OmniSearchTextValue != null)
                         {
                             OmniSearchTextValue.DisplaySelectedField = SpecialtySearchText;
@@ -621,20 +612,16 @@ namespace GalraFen.HM.ViewModels
                         HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue = new FinalPhysicianRequestBody();
                     }
                     HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue.SelectedInsuranceType = SpecialtyField.SelectedField.SpecialtyType;
-                    //Build: CBIMPL-2565 - CMD_Provider search -  Providertype  value:2
                     HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue.ProviderTypeId = SpecialtyField.SelectedField.FacilityResults ? 2 : 1;
                     HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue.Specialty = SpecialtyField.SelectedField;
                     HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue.SpecialtyType = SpecialtyField.SelectedField.SpecialtyType;
                     HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue.topFiveSpecialty = SpecialtyField.TopFiveValues;
-                    //21 DEC 2023 - Issue Fixed - Miles survive if "Speciality" screen opened and back to previous screen issue 
                     HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue.InsuranceTypes = item;
                     if (SpecialtyField.SelectedField.FacilityResults)
                     {
-                        //Build: CBIMPL-2565 - CMD_Provider search -  Providertype  value:2
                         HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue.ProviderTypeId = 2;
                     }
 
-                    //Build: CBU_CMD_ST-2 Online_network_API update:
                     GetDefaultNetwork(callResultSpeciality.SpecialtyType);
                 }
 
@@ -672,7 +659,6 @@ namespace GalraFen.HM.ViewModels
                     {
                         HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue = new FinalPhysicianRequestBody();
                     }
-                    //Build: CBIMPL-2503 -Subnetwork is not updating the subnetwork allrough through the API calling
                     Subnetwork ObjSubNetwork = new();
                     ObjSubNetwork.Name = NetworkField.SelectedField.Name;
                     ObjSubNetwork.Id = NetworkField.SelectedField.Id;
@@ -736,13 +722,10 @@ namespace GalraFen.HM.ViewModels
                 SsmdLandingScreenCompleteData = placesResult;
                 // An empty response returns false, and FetchDataAsync then shows the error layout.
                 if (!SsmdLandingScreenCompleteData.IsNullOrEmpty())
-                {//Build: CBIMPL-2545 -Making Page Title and descriptuon independent of the Widgetization
+                {
                     Title = SsmdLandingScreenCompleteData.PageTitle;
                     PageDescription = SsmdLandingScreenCompleteData.PageDescription;
-                    //Build: CBIMPL-2503 - Widgetize the landing page in high level cell. Test 16 Apr SAME
                     FindYourProviderButtonName = SsmdLandingScreenCompleteData.SearchButtonText;
-                    //Build: CBIMPL-725 SSMD - ADA to SDV updates - Tabs Settings
-                    //Build: CBIMPL-1712 SSMD - SPECIALTY Mandatory - Backup
                     RangeObservableCollection<CustomTab> tempTbs = new()
                     {
                         new() { Name = SsmdLandingScreenCompleteData?.OmniSearchModule?.Title, Id = "1",  Type = string.Empty, IsSelected = true   },
@@ -756,11 +739,9 @@ namespace GalraFen.HM.ViewModels
                     // already chosen (for example restored from history) is copied into the new
                     // field.
                     LocationFieldTextValue = EntryList.LOCATION_FIELD;
-                    //Build: CBIMPL-2546 -Widgetize the landing page in high level cell.
                     if (LocationFieldTextValue != null)
                     {
                         LocationFieldTextValue.IsFieldEnable = true;
-                        //Build: CBIMPL-725 SSMD - ADA to SDV updates - SET SearchText 
                         if (!string.IsNullOrEmpty(SearchText))
                         {
                             LocationFieldTextValue.DisplaySelectedField = SearchText;
@@ -1355,7 +1336,6 @@ namespace GalraFen.HM.ViewModels
             get { return _getSubnetworkData; }
             set { SetProperty(ref _getSubnetworkData, value); }
         }
-        ///Build: CBIMPL-2651 - Bulletproof the modular to handle gracefully all exceptions
         private bool _isNetworkMandatoryError;
         /// <summary>
         /// Gets or sets the 
@@ -1865,10 +1845,7 @@ namespace GalraFen.HM.ViewModels
                         // whole location state through OnClearLocationClick.
                         if (string.IsNullOrEmpty(LocationSearchText) || LocationSearchText.Length == 0)
                         {
-                            //Build: CBIMPL-2573 - [iOS] 3-Provider Search: Une-Network listed towards the Provider Search
-                            //Build: CBIMPL-2605 - [OAK] DM_UX_CD2_Text enters and removed to be updated to the respective dropdown item
                             SpecialtySearchText = "";
-                            //Build: Adding OMNI Settext When Back Press Issue
                             if (OmniSearchTextValue != null)
                             {
                                 OmniSearchTextValue.DisplaySelectedField = SpecialtySearchText;
@@ -1889,10 +1866,7 @@ namespace GalraFen.HM.ViewModels
                     // disables the fields that depend on the specialty.
                     if (string.IsNullOrEmpty(LocationSearchText))
                     {
-                        //Build: CBIMPL-2573 - [iOS] 3-Provider Search: Une-Network listed towards the Provider Search
-                        //Build: CBIMPL-2605 - [OAK] DM_UX_CD2_Text enters and removed to be updated to the respective dropdown item
                         SpecialtySearchText = "";
-                        //Build: Adding OMNI Settext When Back Press Issue
                         if (OmniSearchTextValue != null)
                         {
                             OmniSearchTextValue.DisplaySelectedField = SpecialtySearchText;
@@ -1964,7 +1938,6 @@ namespace GalraFen.HM.ViewModels
 
                 }
 
-                //Build CBIMPL-2568 [iOS] User Input Text not Present on the Textbox, after textbox entry
                 if (string.IsNullOrEmpty(LocationFieldTextValue.DisplaySelectedField))
                 {
                     ShowSearchSuggestions = false;
@@ -1973,7 +1946,6 @@ namespace GalraFen.HM.ViewModels
             }
             catch (Exception ex)
             {
-                //Build : CBIMPL-899: if Api throws exception then hide the dropdown - JIRA Issue
                 IsLocationAPICalling = false;
                 ShowSearchSuggestions = false;
                 LogUtil.Instance.Error(LoggerName, ex);
@@ -1995,7 +1967,6 @@ namespace GalraFen.HM.ViewModels
                     }
                 }
                 _deviceService.HideKeyboard();
-                //Build: CBIMPL-2306 -[iOS] Input across the text field only Speicalty results coming fine. Rest all Doctor, subnetwork, facility & Distance selected but tap on the Search a list of None on API invocation.
                 isBasicSearchItemSelected = true;
 
 
@@ -2009,10 +1980,7 @@ namespace GalraFen.HM.ViewModels
                     isBasicSearchItemSelected = false;
                     ShowSearchSuggestions = false;
                     SpecialtyField.IsFieldEnable = true;
-                    //Build: CBIMPL-2573 - [iOS] 3-Provider Search: Une-Network listed towards the Provider Search
-                    //Build: CBIMPL-2605 - [OAK] DM_UX_CD2_Text enters and removed to be updated to the respective dropdown item
                     SpecialtySearchText = "";
-                    //Build: Adding OMNI Settext When Back Press Issue
                     if (OmniSearchTextValue != null)
                     {
                         OmniSearchTextValue.DisplaySelectedField = SpecialtySearchText;
@@ -2072,10 +2040,7 @@ namespace GalraFen.HM.ViewModels
                 PatientFinalLon = string.Empty;
                 AdvSpecialityError = false;
                 LocationFieldTextValue.DisplaySelectedField = string.Empty;
-                //Build: CBIMPL-2573 - [iOS] 3-Provider Search: Une-Network listed towards the Provider Search
-                //Build: CBIMPL-2605 - [OAK] DM_UX_CD2_Text enters and removed to be updated to the respective dropdown item
                 SpecialtySearchText = "";
-                //Build: Adding OMNI Settext When Back Press Issue
                 if (OmniSearchTextValue != null)
                 {
                     OmniSearchTextValue.DisplaySelectedField = SpecialtySearchText;
@@ -2084,7 +2049,6 @@ namespace GalraFen.HM.ViewModels
                 ShowDisplayNetworkModal = false;
                 ShowSearchSuggestions = false;
                 IsDisabledSearchbarView = true;
-                //Build: CBIMPL-2614 - Submit Button disabled for After Circuit Breaker
                 if (!CircuitBreakButtonEnable)
                 {
                     CircuitBreakButtonEnable = true;
@@ -2133,7 +2097,6 @@ namespace GalraFen.HM.ViewModels
             {
 
                 SpecialtySearchText = "";
-                //Build: Adding OMNI Settext When Back Press Issue
                 if (OmniSearchTextValue != null)
                 {
                     OmniSearchTextValue.DisplaySelectedField = SpecialtySearchText;
@@ -2156,21 +2119,18 @@ namespace GalraFen.HM.ViewModels
                         ShowLocationDeniedInformationText = false;
                     }
 
-                    //Build: CBIMPL-2578 - [Android] Location permission modal does not open upon tapping current location in SSMD (Voyager 4/30-Resolved)
                     if (Permissions.ShouldShowRationale<Permissions.LocationWhenInUse>() && Getstatus == PermissionStatus.Denied && DeviceInfo.Platform == DevicePlatform.Android)
                     {
                         ShowLocationDeniedInformationText = false;
                         ShowSettingsPopup();
                     }
 
-                    //Build: CBIMPL-2577 - [iOS] Multiple dialogues appear when user selects Current location in SSMD (Oak 5/17- Resolved)
                     if (Getstatus == PermissionStatus.Denied && DeviceInfo.Platform == DevicePlatform.iOS)
                     {
                         ShowLocationDeniedInformationText = false;
                         ShowSettingsPopup();
                     }
 
-                    // Build: Navigation on back in mobile app 6 OCT
                     if (Getstatus == PermissionStatus.Denied && DeviceInfo.Platform == DevicePlatform.Android)
                     {
                         var checkStatus = Permissions.ShouldShowRationale<Permissions.LocationWhenInUse>();
@@ -2182,7 +2142,6 @@ namespace GalraFen.HM.ViewModels
 
                     }
 
-                    //Build: CBIMPL-2566 - [iOS] Multiple Current location location-alert modals appear upon Allow Popup Message Click
                     if (Getstatus == PermissionStatus.Unknown && DeviceInfo.Platform == DevicePlatform.iOS)
                     {
                         ShowLocationDeniedInformationText = true;
@@ -2197,13 +2156,11 @@ namespace GalraFen.HM.ViewModels
                         await GetUserCurrentLocation();
                     }
 
-                    //Build: CBIMPL-2578 - [Android] Location permission modal does not open upon tapping current location in SSMD (Voyager 4/30-Resolved)
                     if (Permissions.ShouldShowRationale<Permissions.LocationWhenInUse>() && Getstatus == PermissionStatus.Denied && DeviceInfo.Platform == DevicePlatform.Android)
                     {
                         ShowLocationDeniedInformationText = true;
                     }
 
-                    //Build: CBIMPL-2577 - [iOS] Multiple dialogues appear when user selects Current location in SSMD (Oak 5/17- Resolved)
                     if (Getstatus == PermissionStatus.Denied && DeviceInfo.Platform == DevicePlatform.iOS)
                     {
                         ShowLocationDeniedInformationText = true;
@@ -2233,7 +2190,6 @@ namespace GalraFen.HM.ViewModels
                 {
                     return status;
                 }
-                //Build:OAK|CBIMPL-2619: Flow-SSMD-Patient had previously denied the mobile app to use the location service from mobile phone in OS level.
                 if (status == PermissionStatus.Denied && DeviceInfo.Platform == DevicePlatform.iOS)
                 {
                     return status;
@@ -2244,7 +2200,6 @@ namespace GalraFen.HM.ViewModels
                 {
                     if (!checkStatus)
                     {
-                        //Build: DM 1.6 - Sprint 2 - Mobile - Fix for the Location Permission denied issue
                         await _storageService.AddOrUpdateSecureStorage("true", "true").ConfigureAwait(true);
                         // There is a fixed 1000 ms pause before the system prompt.
                         await Task.Delay(1000);
@@ -2254,7 +2209,6 @@ namespace GalraFen.HM.ViewModels
 
                 if (status == PermissionStatus.Unknown && DeviceInfo.Platform == DevicePlatform.iOS)
                 {
-                    //Build: DM 1.6 - Sprint 2 - Mobile - Fix for the Location Permission denied issue
                     await _storageService.AddOrUpdateSecureStorage("true", "true").ConfigureAwait(true);
                     await Task.Delay(1000);
                     status = await Microsoft.Maui.ApplicationModel.Permissions.RequestAsync<Permissions.LocationWhenInUse>();
@@ -2278,7 +2232,6 @@ namespace GalraFen.HM.ViewModels
         {
             try
             {
-                //Build: CBIMPL-2578 - [Android] Location permission modal does not open upon tapping current location in SSMD (Voyager 4/30-Resolved)
                 var status = await _storageService.GetSecureStorage("true", "").ConfigureAwait(true);
                 if (!string.IsNullOrEmpty(status))
                 {
@@ -2286,7 +2239,6 @@ namespace GalraFen.HM.ViewModels
                 }
                 else
                 {
-                    //Build: DM 1.6 - Sprint 2 - Mobile - Fix for the Location Permission denied issue
                     await _storageService.AddOrUpdateSecureStorage("true", "true").ConfigureAwait(true);
                     await getcurrentlocation();
                 }
@@ -2402,7 +2354,6 @@ namespace GalraFen.HM.ViewModels
             // field must be reset before each call.
             try
             {
-                //Build: CBIMPL-2605 - [OAK] DM_UX_CD2_Text enters and removed to be updated to the respective dropdown item
 
                 if (!string.IsNullOrWhiteSpace(SsmdLandingScreenCompleteData?.Patient?.Address?.Line1))
                 {
@@ -2445,7 +2396,6 @@ namespace GalraFen.HM.ViewModels
                 // returns null, this throws, and the catch leaves the UI unchanged.
                 var TabTitle = Tabs.Where(t => t.IsSelected).FirstOrDefault().Name;
 
-                //Build: CBIMPL-2324: Need additional logging events for UI events
                 UsageLogging.Instance.UsageEventAsync("Internal Link", "Top Navigation Click", TabTitle as string);
                 if (TabTitle == SsmdLandingScreenCompleteData.OmniSearchModule.Title)
                 {
@@ -2472,11 +2422,9 @@ namespace GalraFen.HM.ViewModels
         {
             try
             {
-                //Build: CBIMPL-2558 - Submit button duplicate issue-Stale
                 if (!isPageNavigated)
                 {
                     isPageNavigated = true;
-                    //Build: 60215|P1|iOS-Adobe analytics change for "Find A provider" button shows as dealing wish the ADA name.
                     UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", ButtonName);
 
                     await NavigationService.TryNavigateAsync(Pages.HMModule.SsmdResultView, null, false, true);
@@ -2512,7 +2460,6 @@ namespace GalraFen.HM.ViewModels
         /// </summary>
         private void GenericClearAllClicked(object obj)
         {
-            //Build: Build: Clear All Issue
             try
             {
                 // Clear All on the generic tab also clears the advanced tab. The distance goes
@@ -2563,7 +2510,6 @@ namespace GalraFen.HM.ViewModels
                         { "OmniSearchDataKey", request },
                         { "PreparePhysicianRequestBodyKey", SetpreparePhysicianRequestBody },
                         { "OmniSearchTextsDataKey", SsmdLandingScreenCompleteData.OmniSearchModule.DisplayableFields.GENERIC_SEARCH_FIELD },
-                        //Build: CBIMPL-2487 - AD Provider Cards -  CIta 65
                         { "IsClickedForOmniSearch", true },
                         { "ClearSearchHelpTextKey", AccessibilityClearSearchText },
                     };
@@ -2592,7 +2538,6 @@ namespace GalraFen.HM.ViewModels
                 NetworkSpecialtySearchText = "";
                 ShowDisplayNetworkModal = false;
                 OmniSearchTextValue.DisplaySelectedField = string.Empty;
-                //Build: CBIMPL-2614 - Submit Button disabled for After Circuit Breaker
                 CircuitBreakButtonEnable = true;
             }
             catch (Exception ex)
@@ -2628,8 +2573,6 @@ namespace GalraFen.HM.ViewModels
                 {
                     isPageNavigated = true;
                     var navParams = new NavigationParameters();
-                    //Build: CBIMPL-751 SSMD - Updates for multi-select for plan types
-                    //Build: Bulletproof 1.5
                     navParams.Add("PlanType", SelectedPlanValues);
 
                     if (SpecialtyField.SelectedField != null)
@@ -2642,7 +2585,6 @@ namespace GalraFen.HM.ViewModels
                     _deviceService.HideKeyboard();
                     navParams.Add("ConditionType", "SubNetwork");
                     navParams.Add(SSMDConstants.NoResultFount, NoResultFound);
-                    //Build: CBIMPL-2546 -Widgetize the landing page in high level cell - Start 
                     navParams.Add(SSMDConstants.SearchPlaceholder, SubNetworkPlaceholderText);
                     navParams.Add("ClearSearchHelpTextKey", AccessibilityClearSearchText);
                     await NavigationService.TryNavigateAsync(Pages.HMModule.SSMDAdvanceSearchView, navParams);
@@ -2656,19 +2598,16 @@ namespace GalraFen.HM.ViewModels
 
 
         /// <summary>
-        /// Builds the generic-search request from SetpreparePhysicianRequestBody and stores it
         /// globally. The search button is disabled before the try block so a second tap cannot
         /// start another build while this one is running.
         /// </summary>
         private async void getFinalPhysicianRequestBody()
         {
-            //01 NOV 2023 - Build : CBIMPL-2597  - Issue fixed - Continue Button and Find a Provider Buttons are enabled.
             IsSearchButtonEnable = false;
 
             try
             {
                 CircuitBreakButtonEnable = true;
-                //Build: Bulletproof 1.5 
                 CommonUtil.ShowLoading();
 
                 // The prepared body becomes the shared generic-search body.
@@ -2681,10 +2620,8 @@ namespace GalraFen.HM.ViewModels
                 // NetworkSpecialtySearchText is filled.
                 if (finalPhysicianRequestBody.DisplayNetworkModal)
                 {
-                    //Build: CBIMPL-2619: FAD - Update the Networks Placeholder text on selecting the Expert or FA OCM Specialty Type 
                     NetworkSpecialtySearchText = "";
                     ShowDisplayNetworkModal = true;
-                    //Build : CBIMPL-2638- [User Story] FA - Update the Networks Placeholder text on selecting the Expert or FA OCM Specialty Type
 
                     switch (finalPhysicianRequestBody?.Specialty?.SpecialtyType)
                     {
@@ -2746,7 +2683,6 @@ namespace GalraFen.HM.ViewModels
                         CallCircuitBreakerPopup(finalPhysicianRequestBody?.CircuitBreaker);
                     }
                 }
-                //Build: Clear All Issue
                 AdvancedClearAllClicked(null);
                 CommonUtil.HideLoading();
                 // This is reached only when no exception was thrown. After a failure the search
@@ -2821,21 +2757,18 @@ namespace GalraFen.HM.ViewModels
                     {
                         var circuitBreakerLink = dialogResult.GetValue<Link>("CircuitBreakerLink");
 
-                        //Build: CBIMPL-2457 - Circuit_breaker1_Link event not triggered upon tapping the "Learn More" option.
                         if (circuitBreakerLink is not null)
                         {
                             var AdditionalInfo = GalraFen.Core.LogSettings.Instance.AdditionalInfo;
 
                             UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", circuitBreakerLink.LinkDisplayText, AdditionalInfo, circuitBreakerLink.LinkHref);
 
-                            //Build: CBIMPL-1803 SSMD - Circuit breaker popup strings from API
 
                             await InternalProcessLink(circuitBreakerLink).ConfigureAwait(true);
                         }
                     }
                 }
 
-                //Build: CBIMPL-2577 - [iOS] Multiple dialogues appear when user selects Current location in SSMD
                 if (dialogResult != null && dialogResult.ContainsKey("CloseSettingsPopup") && dialogResult.GetValue<bool>("CloseSettingsPopup"))
                 {
                     ShowLocationDeniedInformationText = true;
@@ -2858,7 +2791,6 @@ namespace GalraFen.HM.ViewModels
         {
             try
             {
-                //Build: CBIMPL-2558 - Submit button duplicate issue-Stale
                 IsSearchButtonEnable = false;
                 // There is a 500 ms pause after the button is disabled and before validation.
                 await Task.Delay(500);
@@ -2876,7 +2808,6 @@ namespace GalraFen.HM.ViewModels
                 }
                 if (!string.IsNullOrEmpty(SpecialtySearchText))
                 {
-                    //Build: CBIMPL-2550 - Inline error message if Speciality text box is empty
                     IsError = false;
                 }
                 else
@@ -2904,12 +2835,10 @@ namespace GalraFen.HM.ViewModels
                 // other state only enables the button again.
                 if (!string.IsNullOrEmpty(SearchText) && !string.IsNullOrEmpty(SpecialtySearchText) && (ShowDisplayNetworkModal == false))
                 {
-                    //Build: CBIMPL-2624: ST2 Getting the bad request on the two distinct iOS Physical device only
                     PrepareFinalRequestBodyForGenericSearch();
                 }
                 else if (!string.IsNullOrEmpty(SearchText) && !string.IsNullOrEmpty(SpecialtySearchText) && ShowDisplayNetworkModal && !string.IsNullOrEmpty(NetworkSpecialtySearchText))
                 {
-                    //Build: CBIMPL-2624: ST2 Getting the bad request on the two distinct iOS Physical device only
                     PrepareFinalRequestBodyForGenericSearch();
                 }
                 else
@@ -2934,7 +2863,6 @@ namespace GalraFen.HM.ViewModels
         {
             try
             {
-                //Build: CBIMPL-2634 - SSMD - Extensions on the SDV requests for Visible AMD
                 var requestBody = new FinalPhysicianRequestBody();
                 string MilesValue;
                 if (GetMilesValue != null)
@@ -2946,7 +2874,6 @@ namespace GalraFen.HM.ViewModels
                     MilesValue = "0";
                 }
                 requestBody.DistanceInMiles = MilesValue;
-                //Build: CBIMPL-2627: [Production] Remove the Defaulting of the ShowSSMDDebugdata flag to false.
                 requestBody.ShowSsmdDebugData = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.ShowSsmdDebugData;
                 requestBody.Specialty = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.Specialty;
                 requestBody.Procedure = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.Procedure;
@@ -2959,9 +2886,7 @@ namespace GalraFen.HM.ViewModels
                 requestBody.SelectedInsuranceType = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.SelectedInsuranceType;
                 requestBody.omniSelectedItem = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.omniSelectedItem;
                 requestBody.omniSelectedType = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.omniSelectedType;
-                //Build: ST2 deployment to App Center - Update the OmniRelatedSpecialties, 
                 requestBody.OmniRelatedSpecialties = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.OmniRelatedSpecialties;
-                //Build: ST2 ES model Implementation Fix - FE side - Update the HpSearchEsResponseId, 
                 requestBody.HpSearchEsResponseId = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.HpSearchEsResponseId;
                 requestBody.ProviderAlreadySearched = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.ProviderAlreadySearched;
                 requestBody.skip = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.skip;
@@ -2973,16 +2898,12 @@ namespace GalraFen.HM.ViewModels
                 requestBody.Subnetwork = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.Subnetwork;
                 requestBody.SubnetworkId = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.SubnetworkId;
                 requestBody.TopFiveCriteria = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.TopFiveCriteria;
-                //Build: FA2 FAD integration 
                 requestBody.DisplayNetworkModal = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.DisplayNetworkModal;
-                //Build: CBIMPL-2556 -Applying Criteria matrix for Decoupling - Start
-                //Build: FA2 FAD integration 
                 requestBody.SubNeworkModal = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.SubNeworkModal;
                 requestBody.CircuitBreaker = HMGlobalSettings.Instance.SetGenericSearchPhysicianRequestBodyValue.CircuitBreaker;
                 // The search is marked as generic. The results page reads the final body from
                 // SetFinalPhysicianRequestBodyValue.
                 requestBody.IsAdvanceSearch = false;
-                //Build: CBIMPL-2495 - While Cliking Find A Provider Button after entering the input in all field. Omini Search Ok view showing and API Called.
                 HMGlobalSettings.Instance.SetFinalPhysicianRequestBodyValue = requestBody;
                 SubmitPhysicianCall(FindYourProviderButtonName + "-" + SsmdLandingScreenCompleteData.OmniSearchModule.Title);
                 IsSearchButtonEnable = true;
@@ -3025,7 +2946,6 @@ namespace GalraFen.HM.ViewModels
             {
                 SpecialtyField.SelectedField = null;
                 SpecialtyField.DisplaySelectedField = string.Empty;
-                //Build: CBIMPL-2588 - Provider field is not enabled after clearing out Speciality but then if you select a speciality it does enable the Provider field.
                 if (!string.IsNullOrEmpty(LocationFieldTextValue.DisplaySelectedField))
                 {
                     SpecialtyField.IsFieldEnable = true;
@@ -3040,7 +2960,6 @@ namespace GalraFen.HM.ViewModels
                 ProcedureField.IsFieldEnable = false;
 
                 OnClearNetworkClick(null);
-                //Build: CBIMPL-2569 - Advanced search Specialty clear issue
                 NetworkField.IsFieldEnable = false;
 
                 OnClearProviderClick(null);
@@ -3096,7 +3015,6 @@ namespace GalraFen.HM.ViewModels
             {
                 ProviderField.SelectedField = null;
                 ProviderField.DisplaySelectedField = string.Empty;
-                //Build: CBIMPL-2536 - Clear ALL not clearing the advance search request body rest
                 if (HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue != null)
                 {
                     HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue.IncludeProviders = null;
@@ -3134,7 +3052,6 @@ namespace GalraFen.HM.ViewModels
                     GlobalSpecialtyType = string.Empty;
                 }
 
-                //Build: CBIMPL-2608 - Advanced Search networks set to default
                 if (!string.IsNullOrEmpty(GlobalSpecialtyType))
                 {
                     var getDefaultNetwork = await _ssmdService.GetSubNetworkID(GlobalSpecialtyType);
@@ -3185,8 +3102,6 @@ namespace GalraFen.HM.ViewModels
                     var navParams = new NavigationParameters();
                     navParams.Add(SSMDConstants.ConditionType, searchItem as string);
                     navParams.Add("planType", SelectedPlanValues);
-                    //Build: CBIMPL-748 SSMD UX Updates - Implement AD and ADP.
-                    //Build: CBIMPL-2521 - Fixing overall regression test cases.
                     if (SpecialtyField.SelectedField != null)
                     {
                         navParams.Add(SSMDConstants.SpecialityID, SpecialtyField.SelectedField);
@@ -3223,13 +3138,10 @@ namespace GalraFen.HM.ViewModels
                             SearchPlaceholder = ProcedureField.PlaceHolderText;
                             SuggestedText = SuggestedProcedureText;
                             break;
-                        //Build: CBIMPL-2545 -Making Page Title and descriptuon independent of the Widgetization - Start
                         case "Network":
                             SearchPlaceholder = NetworkField.PlaceHolderText;
 
                             break;
-                        //Build: CBIMPL-2504 - Provider search criteria - ADD Provider text Apr 
-                        //Build: CBIMPL-2541 - Widgetize the landing page in high level cell. Tested 26 Apr 
                         case "Provider":
                             SearchPlaceholder = ProviderField.PlaceHolderText;
 
@@ -3259,7 +3171,6 @@ namespace GalraFen.HM.ViewModels
         /// </summary>
         private async void OnAdvanceSearchItemClick(object obj)
         {
-            //Build: CBIMPL-2570 - Setting the error statement after Advanced Search. Patient Location: Error statement is not defined if location not Speify.
             try
             {
                 IsSearchButtonEnable = false;
@@ -3314,7 +3225,6 @@ namespace GalraFen.HM.ViewModels
                     IsSearchButtonEnable = true;
                     return;
                 }
-                //Build: CBIMPL-2534 - Adv Serach - Provider NULL issue fix - Start
 
                 string MilesValue;
                 if (GetMilesValue != null)
@@ -3335,15 +3245,12 @@ namespace GalraFen.HM.ViewModels
                 FinalPhysicianRequestBody AdvanceSearchRequestBodyValue = HMGlobalSettings.Instance.AdvanceSearchRequestBodyValue;
                 AdvanceSearchRequestBodyValue.location = locationSearch;
                 AdvanceSearchRequestBodyValue.DistanceInMiles = MilesValue;
-                //Build: CBIMPL-2627: [Production] Remove the Defaulting of the ShowSSMDDebugdata flag to false.
                 AdvanceSearchRequestBodyValue.ShowSsmdDebugData = false;
                 // Advanced searches always start with the first page of 5 results: skip "0", take
                 // "5".
                 AdvanceSearchRequestBodyValue.skip = "0";
                 AdvanceSearchRequestBodyValue.take = "5";
                 AdvanceSearchRequestBodyValue.IsAdvanceSearch = true;
-                //Build: ST2 Mobile Implementation - FE
-                //Build: Bulletproof 1.5 IsSearchCLick false to True
                 AdvanceSearchRequestBodyValue.IsSortByDistance = false;
                 // The gender filter is sent only for a non-empty value. Otherwise Physician is
                 // cleared, so a gender from a previous search is not kept.
@@ -3357,7 +3264,6 @@ namespace GalraFen.HM.ViewModels
                 {
                     AdvanceSearchRequestBodyValue.Physician = null;
                 }
-                //Build: Bulletproof 1.5
                 var CheckCircuteBreaker = await _ssmdService.CheckCircuteBreakerInAdvSearch(AdvanceSearchRequestBodyValue, cancellationToken).ConfigureAwait(true);
                 if (CheckCircuteBreaker != null)
                 {
