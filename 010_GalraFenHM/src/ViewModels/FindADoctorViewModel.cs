@@ -790,7 +790,7 @@ namespace GalraFen.HM.ViewModels
 				if (!string.IsNullOrEmpty(selectedPlanText))
 				{
 					var rPlanType = selectedPlanText.ToLower();
-					filterCount = (int)await _healthStorageService.GetFilterCountsAsync(FindADoctorDetails.Radius, rPlanType).ConfigureAwait(true);
+					filterCount = await _healthStorageService.GetFilterCountsAsync(FindADoctorDetails.Radius, rPlanType).ConfigureAwait(true);
 				}
 				else
 				{

@@ -330,8 +330,8 @@ namespace GalraFen.HM.ViewModels
                     // The user location is pinned and centred here, and the map is moved right
                     // away. MapsMovetoLocation has to be assigned by the view before this fetch
                     // runs, because the delegate is invoked without a null check.
-                    addPinnedLocation((double)userLocation.Position.Latitude, (double)userLocation.Position.Longitude, (string)userLocation.Description);
-                    MapsMovetoLocation(new Microsoft.Maui.Maps.MapSpan(new Microsoft.Maui.Devices.Sensors.Location((double)userLocation.Position.Latitude, (double)userLocation.Position.Longitude), (double)userLocation.Position.Latitude, (double)userLocation.Position.Longitude).WithZoom(1));
+                    addPinnedLocation(userLocation.Position.Latitude, userLocation.Position.Longitude, userLocation.Description);
+                    MapsMovetoLocation(new Microsoft.Maui.Maps.MapSpan(new Microsoft.Maui.Devices.Sensors.Location(userLocation.Position.Latitude, userLocation.Position.Longitude), userLocation.Position.Latitude, userLocation.Position.Longitude).WithZoom(1));
                 }
                 else { CurrentUserLocation = userLocation; }
 
@@ -407,7 +407,7 @@ namespace GalraFen.HM.ViewModels
                     if (ProviderLocations?.Any() == true)
                     {
                         ProviderLocation displayedProvider = ProviderLocations.FirstOrDefault();
-                        MapsMovetoLocation(new Microsoft.Maui.Maps.MapSpan(new Microsoft.Maui.Devices.Sensors.Location((double)displayedProvider.Position.Latitude, (double)displayedProvider.Position.Longitude), (double)displayedProvider.Position.Latitude, (double)displayedProvider.Position.Longitude).WithZoom(1));
+                        MapsMovetoLocation(new Microsoft.Maui.Maps.MapSpan(new Microsoft.Maui.Devices.Sensors.Location(displayedProvider.Position.Latitude, displayedProvider.Position.Longitude), displayedProvider.Position.Latitude, displayedProvider.Position.Longitude).WithZoom(1));
                     }
                 }
                 else{ Locations = new ObservableCollection<ProviderLocation>(ProviderLocations); }

@@ -400,7 +400,7 @@ namespace GalraFen.HM.ViewModels
             // only the settled text reaches the service.
             debounceDelay = new DebounceDelay(1800);
             CallCommandForEntireLabel = new Microsoft.Maui.Controls.Command(CallingEntireLabelTapped);
-            DestinationSpeechText = ((GlobalSettingsRefactor)GlobalSettings.Instance).SpeechText_OpensAppPage;
+            DestinationSpeechText = GlobalSettings.Instance.SpeechText_OpensAppPage;
             _positions = new System.Collections.ObjectModel.ObservableCollection<MapsPosition>();
             // This flag picks one of two map paths for the whole page. When true, pins go into
             // _positions and the map moves through MapsMovetoLocation. When false, results go into
@@ -446,7 +446,7 @@ namespace GalraFen.HM.ViewModels
                 SearchForText = FindProviderTexts?.SearchForDescription;
                 // Combines the not-seeing message, the try-new-search text and the speech hint
                 // into one accessibility string. Any null part becomes empty in the concatenation.
-                NotSeeingTextHelpText = FindProviderTexts?.NotSeeingMessage + FindProviderTexts?.TryNewSearchDescription + Environment.NewLine + ((GlobalSettingsRefactor)GlobalSettings.Instance).SpeechText_OpensAppPage;
+                NotSeeingTextHelpText = FindProviderTexts?.NotSeeingMessage + FindProviderTexts?.TryNewSearchDescription + Environment.NewLine + GlobalSettings.Instance.SpeechText_OpensAppPage;
 
                 Title = GetValuesFromNavigationParameters(parameters, "SearchResultsTitle");
                 var searchText = GetValuesFromNavigationParameters(parameters, "SearchText");

@@ -2396,7 +2396,7 @@ namespace GalraFen.HM.ViewModels
                 // returns null, this throws, and the catch leaves the UI unchanged.
                 var TabTitle = Tabs.Where(t => t.IsSelected).FirstOrDefault().Name;
 
-                UsageLogging.Instance.UsageEventAsync("Internal Link", "Top Navigation Click", TabTitle as string);
+                UsageLogging.Instance.UsageEventAsync("Internal Link", "Top Navigation Click", TabTitle);
                 if (TabTitle == SsmdLandingScreenCompleteData.OmniSearchModule.Title)
                 {
                     IsShowGenericSearchUI = true;

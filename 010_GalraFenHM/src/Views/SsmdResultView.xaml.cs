@@ -35,7 +35,7 @@ public partial class SsmdResultView : GalraFen.Core.Views.BaseModalView
         {
             // Only the span's center is kept. Its own radius is replaced by miles, which defaults
             // to 50.
-            map.MoveToRegion(MapSpan.FromCenterAndRadius(mapSpan.Center, Distance.FromMiles(((double)miles))));
+            map.MoveToRegion(MapSpan.FromCenterAndRadius(mapSpan.Center, Distance.FromMiles(miles)));
         }
         catch (Exception ex)
         {

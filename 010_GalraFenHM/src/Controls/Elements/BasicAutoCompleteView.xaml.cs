@@ -165,7 +165,7 @@ public partial class BasicAutoCompleteView : ContentView
     {
         if (e is not null)
         {
-            var eventArgs = e as FocusEventArgs;
+            var eventArgs = e;
 
             if (ItemFocusedCommand is not null && ItemFocusedCommand.CanExecute(eventArgs))
             {

@@ -14,7 +14,7 @@ public partial class SSMDBasicEntryView : ContentView
     /// font that maps it; a plain text font shows a blank box.
     /// </summary>
     public static readonly BindableProperty IconProperty = BindableProperty.Create(nameof(Icon),
-            typeof(string), typeof(SSMDBasicEntryView), "\uF002", BindingMode.TwoWay, (BindableProperty.ValidateValueDelegate)null, null);
+            typeof(string), typeof(SSMDBasicEntryView), "\uF002", BindingMode.TwoWay, null, null);
 
     #endregion
     #region IsEntryEnable
@@ -22,7 +22,7 @@ public partial class SSMDBasicEntryView : ContentView
     /// Defaults to false, so the entry starts disabled until a binding or caller enables it.
     /// </summary>
     public static readonly BindableProperty IsEntryEnableProperty = BindableProperty.Create(nameof(IsEntryEnable),
-            typeof(bool), typeof(SSMDBasicEntryView), default(bool), BindingMode.TwoWay, (BindableProperty.ValidateValueDelegate)null, null);
+            typeof(bool), typeof(SSMDBasicEntryView), default(bool), BindingMode.TwoWay, null, null);
 
     #endregion
 
@@ -32,7 +32,7 @@ public partial class SSMDBasicEntryView : ContentView
     /// model.
     /// </summary>
     public static readonly BindableProperty IsErrorProperty = BindableProperty.Create(nameof(IsError),
-            typeof(bool), typeof(SSMDBasicEntryView), default(bool), BindingMode.TwoWay, (BindableProperty.ValidateValueDelegate)null, null);
+            typeof(bool), typeof(SSMDBasicEntryView), default(bool), BindingMode.TwoWay, null, null);
 
     #endregion
 
@@ -42,7 +42,7 @@ public partial class SSMDBasicEntryView : ContentView
     /// first keystroke.
     /// </summary>
     public static readonly BindableProperty TextProperty = BindableProperty.Create(nameof(Text),
-            typeof(string), typeof(SSMDBasicEntryView), null, BindingMode.TwoWay, (BindableProperty.ValidateValueDelegate)null, null);
+            typeof(string), typeof(SSMDBasicEntryView), null, BindingMode.TwoWay, null, null);
 
     #endregion
 
@@ -61,13 +61,13 @@ public partial class SSMDBasicEntryView : ContentView
     /// Null by default, so the clear action does nothing unless a command is bound.
     /// </summary>
     public static readonly BindableProperty ClearCommandProperty = BindableProperty.Create(nameof(ClearCommand),
-            typeof(ICommand), typeof(SSMDBasicEntryView), default(ICommand), BindingMode.TwoWay, (BindableProperty.ValidateValueDelegate)null, null);
+            typeof(ICommand), typeof(SSMDBasicEntryView), default(ICommand), BindingMode.TwoWay, null, null);
 
     #endregion
 
     #region FocusCommand
     public static readonly BindableProperty FocusCommandProperty = BindableProperty.Create(nameof(FocusCommand),
-            typeof(ICommand), typeof(SSMDBasicEntryView), default(ICommand), BindingMode.TwoWay, (BindableProperty.ValidateValueDelegate)null, null);
+            typeof(ICommand), typeof(SSMDBasicEntryView), default(ICommand), BindingMode.TwoWay, null, null);
 
     #endregion
 
@@ -77,7 +77,7 @@ public partial class SSMDBasicEntryView : ContentView
     /// another type.
     /// </summary>
     public static readonly BindableProperty CommandParameterProperty = BindableProperty.Create(nameof(CommandParameter),
-            typeof(string), typeof(SSMDBasicEntryView), default(string), BindingMode.TwoWay, (BindableProperty.ValidateValueDelegate)null, null);
+            typeof(string), typeof(SSMDBasicEntryView), default(string), BindingMode.TwoWay, null, null);
 
     #endregion
     #region AccessibilityClearSearchText
@@ -86,7 +86,7 @@ public partial class SSMDBasicEntryView : ContentView
     /// bound.
     /// </summary>
     public static readonly BindableProperty AccessibilityClearSearchTextProperty = BindableProperty.Create(nameof(AccessibilityClearSearchText),
-        typeof(string), typeof(SSMDBasicEntryView), null, BindingMode.TwoWay, (BindableProperty.ValidateValueDelegate)null, null);
+        typeof(string), typeof(SSMDBasicEntryView), null, BindingMode.TwoWay, null, null);
 
     #endregion AccessibilityClearSearchText
 }
