@@ -64,8 +64,7 @@ namespace GalraFen.HM.Services
 
                 // The sub-screen name becomes the last path segment of the URL.
                 var uri = CommonUtil.GetUri(healthLandingSubScreenDetailsWidgetUrl + "/" + subScreenName);
-                var result = await _httpClient.GetAsync<HealthLandingSubScreen>(uri).ConfigureAwait(false);
-                return result;
+                return await _httpClient.GetAsync<HealthLandingSubScreen>(uri).ConfigureAwait(false);
             }
             catch (Exception ex)
             {
