@@ -375,14 +375,14 @@ namespace GalraFen.HM.ViewModels
             {
                 // 200 is the website link and 201 is the phone number; any other value does
                 // nothing.
-                case 200:
+                case NavigationParamConstants.ContactTypeWebsite:
                     {
                         UsageLogging.Instance.UsageEventAsync(Constants.AnalyticsLogger.EcternalLink, Constants.AnalyticsLogger.LinkClickAction, ContactInfo?.Website?.LinkDisplayText,
                             ContactInfo?.Website?.LinkHref, null, "generic_event");
                         await InternalProcessLink(ContactInfo?.Website, null).ConfigureAwait(true);
                         break;
                     }
-                case 201:
+                case NavigationParamConstants.ContactTypePhone:
                     {
                         UsageLogging.Instance.UsageEventAsync(Constants.AnalyticsLogger.EcternalLink, Constants.AnalyticsLogger.DialerNavigationAction, ContactInfo?.PhoneNumber?.LinkDisplayText,
                             null, null, "generic_event");

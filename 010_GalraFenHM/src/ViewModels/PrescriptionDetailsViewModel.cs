@@ -294,13 +294,13 @@ namespace GalraFen.HM.ViewModels
             {
                 // 200 means the website link and 201 means the phone dialer. Any other code does
                 // nothing. The usage event is sent before the link is opened.
-                case 200:
+                case NavigationParamConstants.ContactTypeWebsite:
                     {
                         UsageLogging.Instance.UsageEventAsync("External Link", "Link Click", ContactInfo?.Website?.LinkDisplayText, ContactInfo?.Website?.LinkHref, null, "generic_event", null);
                         await InternalProcessLink(ContactInfo?.Website, null, null, false, true, false).ConfigureAwait(true);
                         break;
                     }
-                case 201:
+                case NavigationParamConstants.ContactTypePhone:
                     {
                         UsageLogging.Instance.UsageEventAsync("External Link", "Dialer", ContactInfo?.PhoneNumber?.LinkDisplayText, null, null, "generic_event", null);
                         // Unlike the website case, the fifth argument here is false, so the phone
