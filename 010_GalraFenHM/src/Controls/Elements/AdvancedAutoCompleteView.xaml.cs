@@ -62,19 +62,19 @@ public partial class AdvancedAutoCompleteView : ContentView
         // on screen.
         if (newValue != null)
         {
-            var k = bindable as AdvancedAutoCompleteView;
-            if (k != null)
+            var control = bindable as AdvancedAutoCompleteView;
+            if (control != null)
             {
                 Models.DisplayableFieldData dataS = newValue as Models.DisplayableFieldData;
                 if (dataS != null)
                 {
-                    k.helpertext.Text = dataS.HelperText;
+                    control.helpertext.Text = dataS.HelperText;
                     // Reads only the first message of the first validation entry; an empty
                     // ValidationErrorMessages or messages list leaves the error text empty.
                     var errorText = dataS.ValidationErrorMessages.FirstOrDefault()?.messages.FirstOrDefault()?.MessageText;
-                    k.ErrorLabel.ErrorText = errorText;
-                    SemanticProperties.SetDescription(k.helpertext, dataS.HelperText);
-                    SemanticProperties.SetDescription(k.ErrorLabel, errorText);
+                    control.ErrorLabel.ErrorText = errorText;
+                    SemanticProperties.SetDescription(control.helpertext, dataS.HelperText);
+                    SemanticProperties.SetDescription(control.ErrorLabel, errorText);
                     // Returning here skips the log below, which runs only when the bindable or the
                     // new value has the wrong type.
                     return;
