@@ -165,11 +165,9 @@ public partial class BasicAutoCompleteView : ContentView
     {
         if (e is not null)
         {
-            var eventArgs = e;
-
-            if (ItemFocusedCommand is not null && ItemFocusedCommand.CanExecute(eventArgs))
+            if (ItemFocusedCommand is not null && ItemFocusedCommand.CanExecute(e))
             {
-                ItemFocusedCommand.Execute(eventArgs);
+                ItemFocusedCommand.Execute(e);
             }
         }
     }
