@@ -300,7 +300,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                     {
                         if (!contributionModel.Error)
                         {
-                            // Hsa Contribution or Return to HSA success --- THRGH-35 UAT Feedback Round 1 No.17
+                            // Hsa Contribution or Return to HSA success
                             await CallNavigateAPI(contributionModel?.HsaSubmitPageContent);
                         }
                         else
@@ -372,7 +372,7 @@ namespace GalraFen.TORVEMEX.ViewModels
             }
             catch (Exception ex)
             {
-                MidevoUserDialog.HideUserDialog();//THRGH - 514  Round 2 and Round 1 No.14
+                MidevoUserDialog.HideUserDialog();
                 LogUtil.Instance.Error(LoggerName, ex);
             }
         }
@@ -454,7 +454,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 }
                 if (string.Equals(buttonClicked, "Continue", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    await CallValidateApi(0, default(CancellationToken), "false");//THRGH - 514,516  Round 2 - Co.3
+                    await CallValidateApi(0, default(CancellationToken), "false");
                 }
             }
             catch (Exception ex)
@@ -491,7 +491,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 parms.Add("successviewdetails", SuccessViewResponse);
                 parms.Add("planId", EligibilityContentData?.PlanDetails?.PlanId);
                 parms.Add("planType", EligibilityContentData?.PlanDetails?.PlanType);
-                parms.Add("ActualPlanId", ActualPlanId);//THRGH - 537
+                parms.Add("ActualPlanId", ActualPlanId);
                 parms.Add("ActualPlanType", ActualPlanType);
                 UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", "Return to HSA-Reimbursements: Plan Details Screen - Health Savings Account", null, null, "hsa_contribution_event", null);
                 // The success screen opens with the submit content under "successviewdetails". If
@@ -519,7 +519,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 parms = parameters;
                 if (parameters is not null)
                 {
-                    parameters.TryGetValue("ActualPlanId", out string actualPlanId);//THRGH - 537
+                    parameters.TryGetValue("ActualPlanId", out string actualPlanId);
                     ActualPlanId = actualPlanId;
                     parameters.TryGetValue("ActualPlanType", out string actualPlanType);
                     ActualPlanType = actualPlanType;
@@ -555,7 +555,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         /// </summary>
         private async void DoBackCommand()
         {
-            //Added for THRGH- 502 and THRGH-539 - Resetting start claim flow value
+            //Resetting start claim flow value
             ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = true;
             await NavigationService.NavigateMultiplePagesBack("PlanDetailsView", 0);
 
@@ -671,13 +671,11 @@ namespace GalraFen.TORVEMEX.ViewModels
             {
                 await CallValidateApi(0, default(CancellationToken), "false");
 
-                #region TERHGH - 514 No14 - Round2 and No17
                 if (IsHSAFlowRoutingStartWithPlanDetailsViewPage)
                 {
-                    //THRGH-514 Round 2-Co.14 -Issue fixed on latest code
                     await RemoveModalPagesFromFlow();
 
-                    //THRGH-514 No 14 not need any navigation in the 2nd screen option
+                    //not need any navigation in the 2nd screen option
                     IsHSAFlowRoutingStartWithPlanDetailsViewPage = false;
                 }
                 else
@@ -685,14 +683,13 @@ namespace GalraFen.TORVEMEX.ViewModels
                     await RemoveModalPagesFromFlow();
                         
                     NavigationParameters parms = new NavigationParameters();
-                    parms.Add("planId", ActualPlanId);//THRGH - 537
+                    parms.Add("planId", ActualPlanId);
                     parms.Add("planType", ActualPlanType);
                     parms.Add("HSAPlanDetails", EligibilityContentData.PlanDetails);
 
                     await NavigationService.TryNavigateBackAsync()
                     .ConfigureAwait(true);
                 }
-                #endregion
             }
             catch (Exception ex)
             {
@@ -766,11 +763,11 @@ namespace GalraFen.TORVEMEX.ViewModels
                 parms.Add("planDetails", EligibilityContentData?.PlanDetails);
                 parms.Add("planId", EligibilityContentData?.PlanDetails?.PlanId);
                 parms.Add("planType", EligibilityContentData?.PlanDetails?.PlanType);
-                parms.Add("ActualPlanId", EligibilityContentData?.PlanDetails?.PlanId);//THRGH - 537
+                parms.Add("ActualPlanId", EligibilityContentData?.PlanDetails?.PlanId);
                 parms.Add("ActualPlanType", EligibilityContentData?.PlanDetails?.PlanType);
                 parms.Add("businessProcessReferenceId", EligibilityContentData?.PlanDetails?.BusinessProcessReferenceId);
 
-                //THRGH - 514 Round 2 - Co.3 - Fix - Adjustable Api should returns to continue on eligibility only                
+                //Adjustable Api should returns to continue on eligibility only                
                 parms.Add("FromEligiblityScreen", true);
                 UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", $"{EligibilityContentData?.ValidSelection?.Link?.LinkDisplayText}- HSA Contribution Flow",
                     null, null, "hsa_contribution_event", null);
