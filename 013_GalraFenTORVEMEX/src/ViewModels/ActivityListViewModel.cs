@@ -1148,7 +1148,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 }
                 if (activity.Link != null && !string.IsNullOrWhiteSpace(activity.Link.DestinationSpeechText))
                 {
-                    AccessibilityHelpText += Environment.NewLine + activity.Link.DestinationSpeechText + ((GlobalSettingsRefactor)GlobalSettings.Instance).SpeechText_OpensAppPage;
+                    AccessibilityHelpText += Environment.NewLine + activity.Link.DestinationSpeechText + GlobalSettings.Instance.SpeechText_OpensAppPage;
                 }
 
                 // activity is dereferenced here without a null check, so a null entry in the list

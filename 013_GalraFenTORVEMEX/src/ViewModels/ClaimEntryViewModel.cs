@@ -683,7 +683,7 @@ namespace GalraFen.TORVEMEX.ViewModels
             }
 
             WelriTix.TORVEMEX.ClaimSubmissionEvent = "claim_submission_event";
-            ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = true;
+            GlobalSettings.Instance.IsClaimSubmissionFlowStarted = true;
         }
 
         private async void InitializeClaimSubmission(INavigationParameters parameters)
@@ -839,14 +839,14 @@ namespace GalraFen.TORVEMEX.ViewModels
                     }
                     else
                     {
-                        ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = false;
+                        GlobalSettings.Instance.IsClaimSubmissionFlowStarted = false;
                         await NavigationService.NavigateBack();
                     }
                 }
 
                 else
                 {
-                    ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = false;
+                    GlobalSettings.Instance.IsClaimSubmissionFlowStarted = false;
                     await NavigationService.NavigateBack();
                 }
             }

@@ -543,7 +543,7 @@ public class ClaimSubmissionViewModel : ReimbursementViewModelBase
                 { "RefreshScreen", true }
             };
             await NavigationService.NavigateBack(Param);
-            ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = false;
+            GlobalSettings.Instance.IsClaimSubmissionFlowStarted = false;
             Console.WriteLine(result);
         }
         catch (Exception ex)

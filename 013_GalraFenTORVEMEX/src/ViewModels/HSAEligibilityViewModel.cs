@@ -556,12 +556,12 @@ namespace GalraFen.TORVEMEX.ViewModels
         private async void DoBackCommand()
         {
             //Resetting start claim flow value
-            ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = true;
+            GlobalSettings.Instance.IsClaimSubmissionFlowStarted = true;
             await NavigationService.NavigateMultiplePagesBack("PlanDetailsView", 0);
 
             await NavigationService.TryNavigateBackAsync()
                 .ConfigureAwait(true);
-            ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = false;
+            GlobalSettings.Instance.IsClaimSubmissionFlowStarted = false;
         }
 
         private void DoTryAgain()

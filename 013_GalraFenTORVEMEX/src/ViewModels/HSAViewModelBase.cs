@@ -47,7 +47,7 @@ public class HSAViewModelBase : CommonViewModelBase
     /// </summary>
     public async Task RemoveModalPagesFromFlow()
     {
-        ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = true;
+        GlobalSettings.Instance.IsClaimSubmissionFlowStarted = true;
         Shell.Current.Navigation.NavigationStack.ToArray();
         try
         {

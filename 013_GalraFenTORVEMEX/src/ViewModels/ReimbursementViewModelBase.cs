@@ -125,7 +125,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                         await Task.Delay(1000);
                         await Extensions.StorageServiceEx.ClearClaimSubmissionCache(_storageService);
                         await NavigationService.NavigateMultiplePagesBack(Constants.WelriTix.TORVEMEX.CancellationNavigationLink, 0);
-                        ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = false;
+                        GlobalSettings.Instance.IsClaimSubmissionFlowStarted = false;
                         var navigationParameters = new NavigationParameters();
                         navigationParameters.Add("RefreshScreen", true);
                         await NavigationService.NavigateBack(navigationParameters);
@@ -137,7 +137,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                     await Task.Delay(1000);
                     await Extensions.StorageServiceEx.ClearClaimSubmissionCache(_storageService);
                     await NavigationService.NavigateMultiplePagesBack(Constants.WelriTix.TORVEMEX.CancellationNavigationLink, 0);
-                    ((GlobalSettingsRefactor)GlobalSettings.Instance).IsClaimSubmissionFlowStarted = false;
+                    GlobalSettings.Instance.IsClaimSubmissionFlowStarted = false;
                     var navigationParameters = new NavigationParameters();
                     navigationParameters.Add("RefreshScreen", true);
                     await NavigationService.NavigateBack(navigationParameters);

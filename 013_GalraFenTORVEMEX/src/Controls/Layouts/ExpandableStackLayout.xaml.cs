@@ -224,7 +224,7 @@ public partial class ExpandableStackLayout
                 // The clickable hookup only runs on Android when a hardware keyboard is reported
                 // connected. On that path it waits one second, then goes back to the main thread,
                 // because this async void method may resume elsewhere.
-                if (_a11yService != null && Device.RuntimePlatform == Device.Android && ((GlobalSettingsRefactor)GlobalSettings.Instance).IsBluetoothHardwareKeyboardConnected)
+                if (_a11yService != null && Device.RuntimePlatform == Device.Android && GlobalSettings.Instance.IsBluetoothHardwareKeyboardConnected)
                 {
                     await Task.Delay(1000); // Delay to allow the layout to settle
                     Device.BeginInvokeOnMainThread(() =>
