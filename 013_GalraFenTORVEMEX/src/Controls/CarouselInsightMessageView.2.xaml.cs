@@ -145,7 +145,7 @@ public partial class CarouselInsightMessageView : MelreVel
             };
             optionsImage.SetValue(AutomationProperties.IsInAccessibleTreeProperty, false);
             optionsImage.SetBinding(CachedImage.SourceProperty, "Icon.Url");
-            ((INameScope)nameScope).RegisterName("optionsImage", optionsImage);
+            nameScope.RegisterName("optionsImage", optionsImage);
 
             iconLayout.Children.Add(optionsImage);
             contentGrid.Children.Add(iconLayout);
@@ -160,7 +160,7 @@ public partial class CarouselInsightMessageView : MelreVel
             messagesLayout.SetValue(AutomationProperties.IsInAccessibleTreeProperty, false);
             messagesLayout.SetBinding(BindableLayout.ItemsSourceProperty, "Messages");
             BindableLayout.SetItemTemplate(messagesLayout, CreateMessageTemplate());
-            ((INameScope)nameScope).RegisterName("messagesLayout", messagesLayout);
+            nameScope.RegisterName("messagesLayout", messagesLayout);
 
             contentGrid.Children.Add(messagesLayout);
             cardContent.Children.Add(contentGrid);

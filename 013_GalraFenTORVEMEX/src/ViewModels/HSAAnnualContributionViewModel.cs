@@ -1006,7 +1006,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                 {
                     { "editData", editData }
                 };
-            var result = await (Task<object>)NavigationService.DisplayPopups(Pages.TORVEMEXModule.HSABottomPopUp, parameters);
+            var result = await NavigationService.DisplayPopups(Pages.TORVEMEXModule.HSABottomPopUp, parameters);
             // Waits a second after the popup returns before acting on the chosen button.
             await Task.Delay(1000);
             CloseDialogCallback(result as INavigationParameters);

@@ -57,7 +57,7 @@ public partial class PickerEntryView : EntryViewBase
             errorLabel.IsVisible = true;
             textEntryFrame.BorderColor = ErrorBorderColor;
 
-            setSemanticFocusonError(borderLessPickerContainer as IView, isfocused, errorText);
+            setSemanticFocusonError(borderLessPickerContainer, isfocused, errorText);
         }
     }
 
