@@ -76,8 +76,7 @@ public static class StorageServiceEx
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimOptionsView, string.Empty);
         // A value stored as "null", which happens when the screen in the response was null,
         // deserializes back to null. Callers get null for a missing screen as well.
-        var response = JsonConvert.DeserializeObject<ClaimOptionsWidget>(json);
-        return response;
+        return JsonConvert.DeserializeObject<ClaimOptionsWidget>(json);
     }
 
     /// <summary>
@@ -95,60 +94,51 @@ public static class StorageServiceEx
     public static async Task<ReviewClaimWidget> GetReviewClaimWidetAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ReviewClaimView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<ReviewClaimWidget>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<ReviewClaimWidget>(json);
     }
 
     public static async Task<ClaimConditionWidget> GetClaimConditionsWidgetAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimConditionsView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<ClaimConditionWidget>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<ClaimConditionWidget>(json);
     }
 
     public static async Task<ClaimSubmitLoadingScreen> GetClaimSubmitLoadingScreenAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimSubmissionView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<ClaimSubmitLoadingScreen>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<ClaimSubmitLoadingScreen>(json);
     }
 
     public static async Task<DocumentUploadModel> GetClaimDocUploadScreenAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimDocUploadView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<DocumentUploadModel>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<DocumentUploadModel>(json);
     }
     public static async Task<SignatureValidateScreen> GetSignatureValidateScreenAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimValidateESingatureView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<SignatureValidateScreen>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<SignatureValidateScreen>(json);
     }
     public static async Task<SignaturePadScreen> GetSignaturePadScreenAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimSignatureView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<SignaturePadScreen>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<SignaturePadScreen>(json);
     }
     public static async Task<SignatureSuccessScreen> GetSignatureSuccessScreenAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimSignatureSuccessView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<SignatureSuccessScreen>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<SignatureSuccessScreen>(json);
     }
     public static async Task<ReimbursementMethodScreen> GetReimbursementMethodScreenAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimReimbursementMethodView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<ReimbursementMethodScreen>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<ReimbursementMethodScreen>(json);
     }
 
     public static async Task<SavedProviderListWidget> GetSavedProviderListAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimSavedProvidersListView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<SavedProviderListWidget>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<SavedProviderListWidget>(json);
     }
 
     public static async Task SaveAddNoteAsyn(this IStorageService storageService, string note)
@@ -175,15 +165,13 @@ public static class StorageServiceEx
     public static async Task<AddNoteScreen> GetAddNoteScreenDetailsAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimAddNoteView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<AddNoteScreen>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<AddNoteScreen>(json);
     }
 
     public static async Task<AccountNoConfirmWidget> GetAccountNoConfirmScreenAsync(this IStorageService storageService)
     {
         var json = await storageService.GetSecureStorage(Core.Constants.Pages.TORVEMEXModule.ClaimAccountNoConfirmView, string.Empty);
-        var widget = JsonConvert.DeserializeObject<AccountNoConfirmWidget>(json);
-        return widget;
+        return JsonConvert.DeserializeObject<AccountNoConfirmWidget>(json);
     }
 
     public static async Task IncrementFileUploadCounterAsync(this IStorageService storageService, bool doInit = false)
@@ -215,8 +203,7 @@ public static class StorageServiceEx
     {
         var json = await storageService.GetSecureStorage("eSignatureImage", string.Empty);
         // Throws FormatException if the stored value is not valid base64.
-        var base64 = System.Convert.FromBase64String(json);
-        return base64;
+        return System.Convert.FromBase64String(json);
     }
 
     public static async Task SaveAttachedDocListAsync(this IStorageService storageService, ObservableCollection<AttachedDocument> docList)
@@ -232,8 +219,7 @@ public static class StorageServiceEx
         var jsonString = await storageService.GetSecureStorage("attachedDocList", string.Empty);
         // The converter is applied to each element through CanConvert. The collection itself is
         // built by the default serializer.
-        var docList = JsonConvert.DeserializeObject<ObservableCollection<AttachedDocument>>(jsonString, new AttachedDocumentConverter());
-        return docList;
+        return JsonConvert.DeserializeObject<ObservableCollection<AttachedDocument>>(jsonString, new AttachedDocumentConverter());
     }
 
     /// <summary>
@@ -273,8 +259,7 @@ public static class StorageServiceEx
                 SourceString = jsonObject["SourceString"].ToObject<byte[]>();
             }
 
-            var Doc = new AttachedDocument(FullPath, UploadedDocInfo, SourceString);
-            return Doc;
+            return new AttachedDocument(FullPath, UploadedDocInfo, SourceString);
         }
 
         public override string ToString()
@@ -302,8 +287,7 @@ public static class StorageServiceEx
         // An absent entry returns null rather than an empty list, so callers must check for null.
         if (!string.IsNullOrEmpty(jsonString))
         {
-            List<FileInfo> listFileInfo = JsonConvert.DeserializeObject<List<FileInfo>>(jsonString);
-            return listFileInfo;
+            return JsonConvert.DeserializeObject<List<FileInfo>>(jsonString);
         }
         return null;
     }
@@ -354,8 +338,7 @@ public static class StorageServiceEx
 
     public static async Task<string> GetProviderName(this IStorageService storageService)
     {
-        var providerNameStr = await storageService.GetSecureStorage("providerName", string.Empty);
-        return providerNameStr;
+        return await storageService.GetSecureStorage("providerName", string.Empty);
     }
     /// <summary>
     /// Removes the cached claim flow values one key at a time. Each removal is independent, and the

@@ -165,10 +165,9 @@ public class ReimbursementsService : IReimbursementsService
             // "url?planId=1&" becomes "url?planId=1", and "url?" becomes "url".
             reimbursementUri = reimbursementUri.Remove(reimbursementUri.Length - 1);
             var uri_Test = CommonUtil.GetUri(reimbursementUri);
-            var accountActivityDetailsWidget = await _httpClient.GetAsync<ActivityListWidget>(
+            return await _httpClient.GetAsync<ActivityListWidget>(
                 uri_Test, token, overideCache
                 );
-            return accountActivityDetailsWidget;
         }
         catch (Exception ex)
         {
@@ -224,11 +223,9 @@ public class ReimbursementsService : IReimbursementsService
                    $"&planType={planType}" +
                    $"&planAdministrator={planAdministrator}" +
                    $"&isSubmitNewClaim={isSubmitNewClaim}");
-            var claimEntryWidget = await _httpClient.GetAsync<ClaimEntryWidget>(
+            return await _httpClient.GetAsync<ClaimEntryWidget>(
                 reimbursementUri, token, overideCache
                );
-
-            return claimEntryWidget;
         }
         catch (Exception ex)
         {
@@ -312,11 +309,9 @@ public class ReimbursementsService : IReimbursementsService
              $"&planType={planType}" +
              $"&planAdministrator={planAdministrator}" +
              $"&serviceProvider={serviceProvider}");
-            var claimEntryWidget = await _httpClient.GetAsync<ClaimEntryWidget>(
+            return await _httpClient.GetAsync<ClaimEntryWidget>(
                 reimbursementUri, token, overideCache
                );
-
-            return claimEntryWidget;
         }
         catch (Exception ex)
         {
@@ -339,10 +334,9 @@ public class ReimbursementsService : IReimbursementsService
                 validateProviderEntriesWidgetUrl = endPointUrls.ReimbursementUrls.SubmitProviderDetailWidgetUrl;
             }
             var reimbursementUri = CommonUtil.GetUri(validateProviderEntriesWidgetUrl);
-            var validateProviderWidget = await _httpClient.PostAsync<ValidateProviderWidget>(
+            return await _httpClient.PostAsync<ValidateProviderWidget>(
                 reimbursementUri, body, token
                 );
-            return validateProviderWidget;
         }
         catch (Exception ex)
         {
@@ -363,8 +357,7 @@ public class ReimbursementsService : IReimbursementsService
             }
 
             var reimbursementUri = CommonUtil.GetUri(SCClaimsWidgetUrl);
-            var savedProviderList = await _httpClient.GetAsync<SavedProviderListWidget>(reimbursementUri, token, overideCache);
-            return savedProviderList;
+            return await _httpClient.GetAsync<SavedProviderListWidget>(reimbursementUri, token, overideCache);
         }
         catch (Exception ex)
         {
@@ -413,8 +406,7 @@ public class ReimbursementsService : IReimbursementsService
             }
             var reimbursementUri = CommonUtil.GetUri(removeDocumentUrl);
             // The document to remove is identified in the body sent with the DELETE request.
-            var removeDocWidget = await _httpClient.DeleteAsync<RemoveDocumentWidget>(reimbursementUri, body, token);
-            return removeDocWidget;
+            return await _httpClient.DeleteAsync<RemoveDocumentWidget>(reimbursementUri, body, token);
         }
         catch (Exception ex)
         {
@@ -437,8 +429,7 @@ public class ReimbursementsService : IReimbursementsService
                 removeAllDocumentUrl = endPointUrls.ReimbursementUrls.ReimbursementClaimRemoveAllDocumentWidgetUrl;
             }
             var reimbursementUri = CommonUtil.GetUri(removeAllDocumentUrl);
-            var removeAllDocWidget = await _httpClient.DeleteAsync<RemoveDocumentWidget>(reimbursementUri, body, token);
-            return removeAllDocWidget;
+            return await _httpClient.DeleteAsync<RemoveDocumentWidget>(reimbursementUri, body, token);
         }
         catch (Exception ex)
         {
@@ -485,11 +476,9 @@ public class ReimbursementsService : IReimbursementsService
             }
            var  hsaContributionAmount = JsonConvert.SerializeObject(HSAContributionAmount);
 
-            var hsaWidget = await _httpClient.PostAsync<HsaAnnualContributionData>(
+            return await _httpClient.PostAsync<HsaAnnualContributionData>(
                 reimbursementUri, hsaContributionAmount, token
                 );
-
-            return hsaWidget;
         }
         catch (Exception ex)
         {
@@ -518,9 +507,8 @@ public class ReimbursementsService : IReimbursementsService
             // gets sent.
             var requestParams = JsonConvert.SerializeObject(businessprocessID);
             var reimbursementUri = CommonUtil.GetUri(reviewDetailsWidgetUrl);
-            var reviewWidget = await _httpClient.PutAsync<ReviewDetails>(
+            return await _httpClient.PutAsync<ReviewDetails>(
                 reimbursementUri, requestParams, token);
-            return reviewWidget;
         }
         catch (Exception ex)
         {
@@ -629,8 +617,7 @@ public class ReimbursementsService : IReimbursementsService
             var reimbursementUri = CommonUtil.GetUri($"{annualContributionsubmissionWidgetUrl}?planDetails={boostYourHsa}");
             // True forces a fresh request instead of a cached response, whatever overideCache
             // says.
-            var submitWidget = await _httpClient.GetAsync<object>(reimbursementUri, token, true);
-            return submitWidget;
+            return await _httpClient.GetAsync<object>(reimbursementUri, token, true);
         }
         catch (Exception ex)
         {
@@ -679,11 +666,9 @@ public class ReimbursementsService : IReimbursementsService
 
             var requestParams = JsonConvert.SerializeObject(hSA_AmountRequest);
 
-            var hsaTermsnConditions = await _httpClient.PostAsync<HSATermsnConditionsModel>(
+            return await _httpClient.PostAsync<HSATermsnConditionsModel>(
                 reimbursementUri, requestParams, token
                 );
-
-            return hsaTermsnConditions;
         }
         catch (Exception ex)
         {
@@ -708,10 +693,9 @@ public class ReimbursementsService : IReimbursementsService
         var reimbursementUri = CommonUtil.GetUri(validateTNCWidgetUrl);
         // The body object is sent through its ToString() value, so callers are expected to pass an
         // already serialized string.
-        var validateProviderWidget2 = await _httpClient.PostAsync<TncAcceptRequestParams>(
+        return await _httpClient.PostAsync<TncAcceptRequestParams>(
             reimbursementUri, body.ToString(), token
         );
-        return validateProviderWidget2;
     }
 
     public async Task<HSAEligibilityModel> GetHSAEligibilityContentAsync(CancellationToken token, bool overideCache = false)
@@ -731,11 +715,9 @@ public class ReimbursementsService : IReimbursementsService
 
             // Eligibility content is always fetched with the cache override set, ignoring the
             // overideCache argument.
-            var hsaEligilibilityWidget = await _httpClient.GetAsync<HSAEligibilityModel>(
+            return await _httpClient.GetAsync<HSAEligibilityModel>(
                 reimbursementUri, token, true
                 );
-
-            return hsaEligilibilityWidget;
         }
         catch (Exception ex)
         {
