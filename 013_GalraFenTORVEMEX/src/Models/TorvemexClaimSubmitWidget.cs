@@ -130,7 +130,7 @@ namespace GalraFen.TORVEMEX.Models
         public string Action {get;set;}
     }
 
-    public static class classClaimSubmissionErrorEx
+    public static class ClaimSubmissionErrorEx
     {
         /// <summary>
         /// True for null or when all three texts are blank.

@@ -505,7 +505,7 @@ public class ClaimDocUploadViewModel : ReimbursementViewModelBase
                 // message is not JSON, deserialising throws, and the inner catch shows the generic
                 // upload failure alert.
                 var submissionError = JsonConvert.DeserializeObject<ClaimSubmissionError>(ex.Message);
-                if (classClaimSubmissionErrorEx.IsNullOrEmpty(submissionError))
+                if (ClaimSubmissionErrorEx.IsNullOrEmpty(submissionError))
                 {
                     LogUtil.Instance.Error(LoggerName, ex);
                     UsageLogging.Instance.UsageEventAsync("Submission", "Failed", ex?.Message ?? "Upload Document Or Image Functionality",
