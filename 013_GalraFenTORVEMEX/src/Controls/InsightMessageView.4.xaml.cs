@@ -12,7 +12,7 @@ namespace GalraFen.TORVEMEX.Controls;
 
 public partial class InsightMessageView : MelreVel
 {
-    private sealed partial class mf
+    private sealed partial class ItemTemplates
     {
         internal sealed partial class mg
         {

@@ -2,13 +2,13 @@ namespace GalraFen.TORVEMEX.Controls;
 
 /// <summary>
 /// The template helpers the code-built card (InsightMessageView.2) names: each message of a card is
-/// built by mf.mg.LoadDataTemplate (InsightMessageView.4) with this view among its parent values.
+/// built by ItemTemplates.mg.LoadDataTemplate (InsightMessageView.4) with this view among its parent values.
 /// </summary>
 public partial class InsightMessageView
 {
-    private object LoadMessageTemplate() => new mf.mg(new object[] { this }).LoadDataTemplate();
+    private object LoadMessageTemplate() => new ItemTemplates.mg(new object[] { this }).LoadDataTemplate();
 
-    private sealed partial class mf
+    private sealed partial class ItemTemplates
     {
         internal sealed partial class mg
         {
