@@ -14,7 +14,7 @@ public partial class InsightMessageView : MelreVel
 {
     private sealed partial class ItemTemplates
     {
-        internal sealed partial class mg
+        internal sealed partial class MessageTemplate
         {
             /// <summary>
             /// Builds one card from the bound message item. Bindings without a source resolve

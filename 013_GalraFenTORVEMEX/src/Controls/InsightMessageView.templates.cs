@@ -2,19 +2,19 @@ namespace GalraFen.TORVEMEX.Controls;
 
 /// <summary>
 /// The template helpers the code-built card (InsightMessageView.2) names: each message of a card is
-/// built by ItemTemplates.mg.LoadDataTemplate (InsightMessageView.4) with this view among its parent values.
+/// built by ItemTemplates.MessageTemplate.LoadDataTemplate (InsightMessageView.4) with this view among its parent values.
 /// </summary>
 public partial class InsightMessageView
 {
-    private object LoadMessageTemplate() => new ItemTemplates.mg(new object[] { this }).LoadDataTemplate();
+    private object LoadMessageTemplate() => new ItemTemplates.MessageTemplate(new object[] { this }).LoadDataTemplate();
 
     private sealed partial class ItemTemplates
     {
-        internal sealed partial class mg
+        internal sealed partial class MessageTemplate
         {
             private readonly object[] parentValues;
 
-            internal mg(object[] parentValues)
+            internal MessageTemplate(object[] parentValues)
             {
                 this.parentValues = parentValues;
             }
