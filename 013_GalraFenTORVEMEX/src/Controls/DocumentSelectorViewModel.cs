@@ -33,7 +33,7 @@ namespace GalraFen.TORVEMEX.Controls
 
     /// <summary>
     /// The binding context of a DocumentSelectorView that picks and checks files itself
-    /// (DocumentSelectorView.2's OpenFile): the files added and the size limit they are held to.
+    /// (DocumentSelectorView.Layout.cs's OpenFile): the files added and the size limit they are held to.
     /// </summary>
     public class DocumentSelectorViewModel : IDocumentSelectorViewModel
     {
