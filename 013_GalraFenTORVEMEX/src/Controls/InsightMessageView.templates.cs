@@ -1,8 +1,8 @@
 namespace GalraFen.TORVEMEX.Controls;
 
 /// <summary>
-/// The template helpers the code-built card (InsightMessageView.2) names: each message of a card is
-/// built by ItemTemplates.MessageTemplate.LoadDataTemplate (InsightMessageView.4) with this view among its parent values.
+/// The template helpers the code-built card (InsightMessageView.InsightTemplate.cs) names: each message of a card is
+/// built by ItemTemplates.MessageTemplate.LoadDataTemplate (InsightMessageView.MessageTemplate.cs) with this view among its parent values.
 /// </summary>
 public partial class InsightMessageView
 {
