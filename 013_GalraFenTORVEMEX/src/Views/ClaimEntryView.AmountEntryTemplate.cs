@@ -7,7 +7,7 @@ public partial class ClaimEntryView : ContentPage
 {
     #region --> Claim Entry View <--
 
-    internal static DataTemplate LoadDataTemplate()
+    internal static DataTemplate CreateAmountEntryTemplate()
     {
         // The factory runs once per templated item, so each gets its own view.
         return new DataTemplate(() =>

@@ -25,5 +25,5 @@ public partial class ClaimEntryView
 
 	private object LoadPickerEntryTemplate() => ClaimPaymentProvider.LoadDataTemplate();
 
-	private object LoadAmountEntryTemplate() => LoadDataTemplate().CreateContent();
+	private object LoadAmountEntryTemplate() => CreateAmountEntryTemplate().CreateContent();
 }

@@ -17,5 +17,5 @@ public partial class ClaimPaymentProvider
 
     private object LoadPickerEntryTemplate() => LoadDataTemplate();
 
-    private object LoadAmountEntryTemplate() => ClaimEntryView.LoadDataTemplate().CreateContent();
+    private object LoadAmountEntryTemplate() => ClaimEntryView.CreateAmountEntryTemplate().CreateContent();
 }
