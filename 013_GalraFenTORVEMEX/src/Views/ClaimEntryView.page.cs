@@ -23,7 +23,7 @@ public partial class ClaimEntryView
 
 	private object LoadAutoCompleteEntryTemplate() => new AutoCompleteEntryTemplate().LoadDataTemplate();
 
-	private object LoadPickerEntryTemplate() => ClaimPaymentProvider.LoadDataTemplate();
+	private object LoadPickerEntryTemplate() => ClaimPaymentProvider.CreatePickerEntry();
 
 	private object LoadAmountEntryTemplate() => CreateAmountEntryTemplate().CreateContent();
 }

@@ -11,10 +11,10 @@ namespace GalraFen.TORVEMEX.Views
     public partial class ClaimPaymentProvider : ContentPage
     {
         /// <summary>
-        /// Loads the data template.
+        /// Creates the picker entry.
         /// </summary>
         /// <returns>The picker entry view bound to the field.</returns>
-        internal static object LoadDataTemplate()
+        internal static object CreatePickerEntry()
         {
             // A fresh view is built per call, so each field gets its own bindings.
             var stack = new PickerEntryView()

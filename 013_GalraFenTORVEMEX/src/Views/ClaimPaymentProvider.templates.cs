@@ -15,7 +15,7 @@ public partial class ClaimPaymentProvider
 
     private object LoadAutoCompleteEntryTemplate() => new ClaimEntryView.AutoCompleteEntryTemplate().LoadDataTemplate();
 
-    private object LoadPickerEntryTemplate() => LoadDataTemplate();
+    private object LoadPickerEntryTemplate() => CreatePickerEntry();
 
     private object LoadAmountEntryTemplate() => ClaimEntryView.CreateAmountEntryTemplate().CreateContent();
 }
