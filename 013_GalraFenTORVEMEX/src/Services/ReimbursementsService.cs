@@ -164,9 +164,9 @@ public class ReimbursementsService : IReimbursementsService
             // separator. With no parameters it removes the '?' instead. For example,
             // "url?planId=1&" becomes "url?planId=1", and "url?" becomes "url".
             reimbursementUri = reimbursementUri.Remove(reimbursementUri.Length - 1);
-            var uri_Test = CommonUtil.GetUri(reimbursementUri);
+            var requestUri = CommonUtil.GetUri(reimbursementUri);
             return await _httpClient.GetAsync<ActivityListWidget>(
-                uri_Test, token, overideCache
+                requestUri, token, overideCache
                 );
         }
         catch (Exception ex)
