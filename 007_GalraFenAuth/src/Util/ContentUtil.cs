@@ -64,7 +64,7 @@ namespace GalraFen.Auth.Util
                         biomatricIcon = string.Empty;
                         break;
                     case "FaceID":
-                        biomatricIcon = TorveTro.TorveTroDictionary["faceid"] as string;
+                        biomatricIcon = CustomIcons.CustomIconsDictionary["faceid"] as string;
                         faFontFamily = "midevo-icons";
                         break;
                     case "TouchID":

@@ -15,7 +15,7 @@ namespace GalraFen.Core.Converters
                 {
                     // Names found in the custom icon dictionary use the app's own icon font; any
                     // other name uses fa-light.
-                    if (TorveTro.TorveTroDictionary.TryGetValue(value.ToString(), out object code))
+                    if (CustomIcons.CustomIconsDictionary.TryGetValue(value.ToString(), out object code))
                     {
                       return "midevo-icons";
                     }

@@ -5,7 +5,7 @@ using GalraFen.Core.WelriTix;
 namespace GalraFen.Core.Converters;
 
     /// <summary>
-    /// Maps an icon name to a glyph string, checking the TorveTro dictionary before the Font
+    /// Maps an icon name to a glyph string, checking the CustomIcons dictionary before the Font
     /// Awesome one.
     /// </summary>
     public class HybridFontIconNameToCodeConverter: Microsoft.Maui.Controls.IValueConverter
@@ -16,9 +16,9 @@ namespace GalraFen.Core.Converters;
             {
                 try
                 {
-                    // TorveTro is tried first, so a name present in both dictionaries takes its
-                    // TorveTro glyph.
-                    if (TorveTro.TorveTroDictionary.TryGetValue(value.ToString(),
+                    // CustomIcons is tried first, so a name present in both dictionaries takes its
+                    // CustomIcons glyph.
+                    if (CustomIcons.CustomIconsDictionary.TryGetValue(value.ToString(),
                             out object customIconValue))
                     {
                         return (string)customIconValue;

@@ -499,7 +499,7 @@ namespace GalraFen.Core.Util
         {
             if (value != null && value.ToString() != string.Empty)
             {
-                if (TorveTro.TorveTroDictionary.TryGetValue(value.ToString(), out var iconCode))
+                if (CustomIcons.CustomIconsDictionary.TryGetValue(value.ToString(), out var iconCode))
                 {
                     return iconCode.ToString();
                 }
@@ -519,7 +519,7 @@ namespace GalraFen.Core.Util
             {
                 try
                 {
-                    if (TorveTro.TorveTroDictionary.TryGetValue(value.ToString(), out _))
+                    if (CustomIcons.CustomIconsDictionary.TryGetValue(value.ToString(), out _))
                     {
                         fontFamily = "midevo-icons";
                         return fontFamily;

@@ -181,7 +181,7 @@ namespace GalraFen.WM.ViewModels
             // Grey marks the proceed button as inactive until the checkbox is ticked;
             // CheckBoxTappedCall switches it to blue and back.
             this.ProceedBtnColor = "#959595";
-            this.CheckBoxIcon = TorveTro.MidevoCheckboxDictionary["checkbox"] as string;
+            this.CheckBoxIcon = CustomIcons.MidevoCheckboxDictionary["checkbox"] as string;
             this.CheckBoxTapped = new Command<string>(this.CheckBoxTappedCall);
             // The string "NotChecked" is the gate OpenIraBtnTap tests, so this initial value keeps
             // the PUT call from running before the user ticks the box.
@@ -225,7 +225,7 @@ namespace GalraFen.WM.ViewModels
             // than "NotChecked", including null, is treated as checked and resets the box.
             if (param == "NotChecked")
             {
-                this.CheckBoxIcon = TorveTro.MidevoCheckboxDictionary["checkboxChecked"] as string;
+                this.CheckBoxIcon = CustomIcons.MidevoCheckboxDictionary["checkboxChecked"] as string;
                 // Blue signals the proceed button is now active; these three properties must
                 // change together to stay consistent.
                 this.ProceedBtnColor = "#276DE2";
@@ -233,7 +233,7 @@ namespace GalraFen.WM.ViewModels
             }
             else
             {
-                this.CheckBoxIcon = TorveTro.MidevoCheckboxDictionary["checkbox"] as string;
+                this.CheckBoxIcon = CustomIcons.MidevoCheckboxDictionary["checkbox"] as string;
                 this.CheckboxValue = "NotChecked";
                 this.ProceedBtnColor = "#959595";
             }

@@ -6,7 +6,7 @@ namespace GalraFen.Core.WelriTix
     /// Icon-font glyphs as private-use Unicode code points; they render correctly only with the
     /// font that defines them.
     /// </summary>
-    public static class TorveTro
+    public static class CustomIcons
     {
 
         public const string faceid = "\uEA02";
@@ -17,7 +17,7 @@ namespace GalraFen.Core.WelriTix
         /// Created once in the static constructor and shared; entries added at runtime are seen by
         /// every consumer.
         /// </summary>
-        public static ResourceDictionary TorveTroDictionary
+        public static ResourceDictionary CustomIconsDictionary
         {
             get;
         }
@@ -27,13 +27,13 @@ namespace GalraFen.Core.WelriTix
             get;
         }
 
-        static TorveTro()
+        static CustomIcons()
         {
             // Keys are the lookup names for these glyphs; Add throws on a duplicate key, so each
             // key may appear once.
-            TorveTroDictionary = new ResourceDictionary();
-            TorveTroDictionary.Add("avatar-bird", "\uEA01");
-            TorveTroDictionary.Add("faceid", faceid);
+            CustomIconsDictionary = new ResourceDictionary();
+            CustomIconsDictionary.Add("avatar-bird", "\uEA01");
+            CustomIconsDictionary.Add("faceid", faceid);
             MidevoCheckboxDictionary = new ResourceDictionary();
             // These values repeat the checkbox constants; keep both in step when a glyph changes.
             MidevoCheckboxDictionary.Add("checkbox", "\uF096");
