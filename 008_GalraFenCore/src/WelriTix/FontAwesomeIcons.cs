@@ -60,7 +60,7 @@ namespace GalraFen.Core.WelriTix
         public const string link = "\uf0c1";
 
         /// <summary>
-        /// Built once. The static constructor in FontAwesomeIcons.2.cs then replaces it with the
+        /// Built once. The static constructor in FontAwesomeIcons.Dictionary.cs then replaces it with the
         /// full icon table, so these nameof keys only hold until the class is initialized. A
         /// repeated key would make the collection initializer's Add throw.
         /// </summary>
