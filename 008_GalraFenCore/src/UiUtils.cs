@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 
 namespace GalraFen.Core
 {

@@ -1,5 +1,5 @@
 using GalraFen.Core;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Controls.FlyoutMenu;
 using GalraFen.Core.Controls.Navigation;
@@ -17,7 +17,7 @@ using GalraFen.Core.Models.UserProfile;
 using GalraFen.Core.Utilities;
 using GalraFen.Core.Configurations;
 using Resources;
-using ColorValue = GalraFen.Core.WelriTix.ColorValue;
+using ColorValue = GalraFen.Core.Resources.ColorValue;
 using GalraFen.Auth;
 using Microsoft.Extensions.DependencyInjection;
 using GalraFen.HM;

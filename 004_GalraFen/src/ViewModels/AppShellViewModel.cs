@@ -13,7 +13,7 @@ using Microsoft.Maui.Devices;
 using Newtonsoft.Json;
 using GalraFen.Auth.Util;
 using Microsoft.Maui.Storage;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using Constants = GalraFen.Core.Constants;
 
 namespace GalraFen.ViewModels

@@ -16,7 +16,7 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using WelriTix = GalraFen.Core.WelriTix;
+using Resources = GalraFen.Core.Resources;
 
 namespace GalraFen.ViewModels
 {
@@ -149,7 +149,7 @@ namespace GalraFen.ViewModels
         /// Looked up from the icon dictionary once, when the instance is built; a missing key
         /// throws at construction.
         /// </summary>
-        public string CheckMark { get; } = WelriTix.FontAwesomeIcons.FontAwasomeDictionary["checkmark_circle"] as string;
+        public string CheckMark { get; } = Resources.FontAwesomeIcons.FontAwasomeDictionary["checkmark_circle"] as string;
         #endregion
 
         #region Constructor

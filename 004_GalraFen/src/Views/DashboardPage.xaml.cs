@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Classes;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Common;

@@ -1,5 +1,5 @@
 using GalraFen.Core;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Interfaces;
 using Microsoft.Maui.Devices;
 using Newtonsoft.Json.Linq;

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using GalraFen.Auth.Interfaces;
 using GalraFen.Core;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Constants;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces;

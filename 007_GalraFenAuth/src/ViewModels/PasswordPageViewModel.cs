@@ -17,7 +17,7 @@ using GalraFen.Auth.Util;
 using GalraFen.Auth.Interfaces;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Events;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Constants;
 using Newtonsoft.Json;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,6 +1,6 @@
 using Microsoft.Maui.Controls;
 using System;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Util;
 

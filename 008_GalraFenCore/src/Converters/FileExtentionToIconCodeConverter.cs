@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using Microsoft.Maui.Controls;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 
 namespace GalraFen.Core.Converters
 {

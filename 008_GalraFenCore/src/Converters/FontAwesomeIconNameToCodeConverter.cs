@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using System.Runtime.InteropServices.ComTypes;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 

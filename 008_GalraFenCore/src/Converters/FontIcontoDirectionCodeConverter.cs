@@ -1,5 +1,5 @@
 using GalraFen.Assets.Resources.DirectionIcons;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using System;
 using System.Globalization;
 using Microsoft.Maui.Controls;

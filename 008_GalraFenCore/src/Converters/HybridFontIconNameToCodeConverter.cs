@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 
 namespace GalraFen.Core.Converters;
 

@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Effects;
 using Microsoft.Maui.Controls.Xaml;
 

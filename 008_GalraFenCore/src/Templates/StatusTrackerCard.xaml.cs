@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Controls.Elements;
 
 namespace GalraFen.Core.Templates;

@@ -61,7 +61,7 @@ namespace GalraFen.HM.ViewModels
         /// <summary>
         /// Gets the Cancel page icon used to close the screen.
         /// </summary>
-        public string CancelPageIcon { get; } = Core.WelriTix.FontAwesomeIcons.FontAwasomeDictionary["times"] as string;
+        public string CancelPageIcon { get; } = Core.Resources.FontAwesomeIcons.FontAwasomeDictionary["times"] as string;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="HealthViewModelBase" /> class.

@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Layouts;
 using System.CodeDom.Compiler;

@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.HM.ViewModels;
 using Microsoft.Maui.Controls.Internals;
 

@@ -1,6 +1,6 @@
 using GalraFen.Core.ViewModels;
 using Microsoft.Maui;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Extensions;
 using CommunityToolkit.Maui.Behaviors;
 using CommunityToolkit.Maui.Core.Extensions;

@@ -263,7 +263,7 @@ namespace GalraFen.HM.Views {
             namespaceResolver.Add("layout", "clr-namespace:GalraFen.Core.Controls.Layout;assembly=GalraFen.Core");
             namespaceResolver.Add("common", "clr-namespace:GalraFen.Core.Controls.Common;assembly=GalraFen.Core");
             namespaceResolver.Add("element", "clr-namespace:GalraFen.Core.Controls.Elements;assembly=GalraFen.Core");
-            namespaceResolver.Add("icons", "clr-namespace:GalraFen.Core.WelriTix;assembly=GalraFen.Core");
+            namespaceResolver.Add("icons", "clr-namespace:GalraFen.Core.Resources;assembly=GalraFen.Core");
             // "expantion" and "layout" map to the same namespace, so either prefix resolves the
             // same types; ffsvg and ffimageloadingsvg likewise.
             namespaceResolver.Add("expantion", "clr-namespace:GalraFen.Core.Controls.Layout;assembly=GalraFen.Core");

@@ -1,7 +1,7 @@
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Models;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Helpers;

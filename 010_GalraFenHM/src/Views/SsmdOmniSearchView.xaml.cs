@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Converters;
 using CommunityToolkit.Maui.Behaviors;
 using GalraFen.HM.ViewModels;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using GalraFen.Core;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Enumeration;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;

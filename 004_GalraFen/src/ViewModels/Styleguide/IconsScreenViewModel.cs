@@ -8,7 +8,7 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Services;
 using GalraFen.Core.ViewModels;
 using GalraFen.Model;
-using WelriTix = GalraFen.Core.WelriTix;
+using Resources = GalraFen.Core.Resources;
 
 namespace GalraFen.ViewModels.Styleguide
 {
@@ -44,9 +44,9 @@ namespace GalraFen.ViewModels.Styleguide
             base.OnNavigatedTo(parameters);
             List<IconsInfo> list = new List<IconsInfo>();
             int k = 0;
-            foreach (string t in WelriTix.FontAwesomeIcons.FontAwasomeDictionary.Keys)
+            foreach (string t in Resources.FontAwesomeIcons.FontAwasomeDictionary.Keys)
             {
-                WelriTix.FontAwesomeIcons.FontAwasomeDictionary.TryGetValue(t, out var val);
+                Resources.FontAwesomeIcons.FontAwasomeDictionary.TryGetValue(t, out var val);
                 try
                 {
                     list.Add(new IconsInfo { IconName = t, IconValue = val?.ToString() ?? "" });

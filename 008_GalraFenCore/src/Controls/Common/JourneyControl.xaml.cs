@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using Microsoft.Maui.Controls.Xaml;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Models.DataCardList;
 using Color = Microsoft.Maui.Graphics.Color;
 

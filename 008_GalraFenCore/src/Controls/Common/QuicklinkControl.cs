@@ -8,7 +8,7 @@ using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Storage;
 using System.Runtime.CompilerServices;
 using GalraFen.Core.Enumeration;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 
 namespace GalraFen.Core.Controls.Common;
 

@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Util;
 using Microsoft.Maui.Accessibility;

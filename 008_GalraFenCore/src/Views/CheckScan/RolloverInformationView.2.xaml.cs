@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Models;
 using GalraFen.Core.Controls.Elements;
 using GalraFen.Core.Controls.Layout;

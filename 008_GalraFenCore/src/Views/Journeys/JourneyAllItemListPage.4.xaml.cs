@@ -2,7 +2,7 @@ using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Common;
 using GalraFen.Core.Controls.Elements;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Skeletons;
 using GalraFen.Core.Views;
 using GalraFen.Core.Converters;

@@ -1,5 +1,5 @@
 using GalraFen.Core.Views;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using Microsoft.Maui.Controls.Shapes;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Controls.Layout;

@@ -1,4 +1,4 @@
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Controls;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Services;

@@ -1,5 +1,5 @@
 using GalraFen.Core;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using System.Linq;
 using System.Windows.Input;
 

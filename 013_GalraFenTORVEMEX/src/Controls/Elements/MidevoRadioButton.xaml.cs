@@ -1,5 +1,5 @@
 using System.Linq.Expressions;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Enumeration;
 
 namespace GalraFen.TORVEMEX.Controls.Elements;

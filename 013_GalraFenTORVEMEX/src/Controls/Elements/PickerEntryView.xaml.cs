@@ -1,7 +1,7 @@
 using System.Collections;
 using GalraFen.Core;
 using GalraFen.Core.Models;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Controls.Elements;

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using GalraFen.Core;
-using GalraFen.Core.WelriTix;
+using GalraFen.Core.Resources;
 using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Extensions;
 using GalraFen.Core.Interfaces; // For IA11yService

@@ -1,6 +1,6 @@
 using Microsoft.Maui.Controls;
 
-namespace GalraFen.Core.WelriTix
+namespace GalraFen.Core.Resources
 {
     public static partial class FontAwesomeIcons
     {

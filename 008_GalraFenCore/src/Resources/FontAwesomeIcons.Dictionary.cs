@@ -1,7 +1,7 @@
 using Microsoft.Maui.Controls;
 using System.Linq;
 
-namespace GalraFen.Core.WelriTix
+namespace GalraFen.Core.Resources
 {
     public static partial class FontAwesomeIcons
     {

@@ -1,4 +1,4 @@
-namespace GalraFen.Core.WelriTix
+namespace GalraFen.Core.Resources
 {
     public static partial class FontAwesomeIcons
     {

@@ -1,4 +1,4 @@
-namespace GalraFen.Core.WelriTix
+namespace GalraFen.Core.Resources
 {
     /// <summary>
     /// Glyphs the module layouts name through x:Static; the same code points FontAwesomeIcons maps

@@ -1,7 +1,7 @@
 using GalraFen.Core.Constants;
 using System.Collections.Generic;
 
-namespace GalraFen.Core.WelriTix
+namespace GalraFen.Core.Resources
 {
     /// <summary>
     /// Holds the analytics names as nested structs of constants, plus one static lookup table.

@@ -1,6 +1,6 @@
 using Microsoft.Maui.Controls;
 
-namespace GalraFen.Core.WelriTix
+namespace GalraFen.Core.Resources
 {
     /// <summary>
     /// Icon-font glyphs as private-use Unicode code points; they render correctly only with the
