@@ -85,8 +85,8 @@ public partial class App : Application
                                     // handles an unanswered prompt without logging out.
                                     cancelSrc.CancelAfter(TimeSpan.FromMinutes(MinutesToAdd));
 
-                                    VeltaRia _telroBex = serviceProvider.GetService<VeltaRia>();
-                                    bool result = await _telroBex.ConfirmAsync(confirmConfig, cancelSrc.Token).ConfigureAwait(true);
+                                    IMidevoUserDialog _midevoUserDialog = serviceProvider.GetService<IMidevoUserDialog>();
+                                    bool result = await _midevoUserDialog.ConfirmAsync(confirmConfig, cancelSrc.Token).ConfigureAwait(true);
                                     //Verify Logout Action Here
                                     if (!result)
                                     {
@@ -173,7 +173,7 @@ public partial class App : Application
 
             using (CancellationTokenSource cancelSrc = new CancellationTokenSource())
             {
-                VeltaRia _telroBex = serviceProvider.GetService<VeltaRia>();
+                IMidevoUserDialog _midevoUserDialog = serviceProvider.GetService<IMidevoUserDialog>();
                 // When the timer runs out the confirm is cancelled and throws. The catch logs it
                 // and the unsubscribes below are skipped.
                 cancelSrc.CancelAfter(TimeSpan.FromMinutes(MinutesToAdd));
@@ -184,7 +184,7 @@ public partial class App : Application
                     CancelText = GlobalSettings.Instance.ExpireActiveSession.DismissButton,
                     OkText = GlobalSettings.Instance.ExpireActiveSession.LogoutButton
                 };
-                bool result = await _telroBex.ConfirmAsync(confirmConfig, cancelSrc.Token).ConfigureAwait(true);
+                bool result = await _midevoUserDialog.ConfirmAsync(confirmConfig, cancelSrc.Token).ConfigureAwait(true);
 
                 // Unsubscribes from the active-session event after any answer, so this prompt is
                 // not raised again.
@@ -248,7 +248,7 @@ public partial class App : Application
                    _editTextContent = await CoreUtility.Instance.getEditTexts();
 
 
-                   VeltaRia _midevoUserDialog = serviceProvider.GetService<VeltaRia>();
+                   IMidevoUserDialog _midevoUserDialog = serviceProvider.GetService<IMidevoUserDialog>();
 
 
 

@@ -69,7 +69,7 @@ namespace GalraFen
                                         // page time to be ready to present it.
                                         await Task.Delay(1000);
                                     }
-                                    var userDialogs = serviceProvider.GetService<VeltaRia>();
+                                    var userDialogs = serviceProvider.GetService<IMidevoUserDialog>();
                                     var dialogResponse = await userDialogs.ConfirmAsync(changeEmployerMsg, "",changeEmployerText, cancelDescriptionText).ConfigureAwait(true);
                                     if (dialogResponse)
                                     {
@@ -276,7 +276,7 @@ namespace GalraFen
                 {
                     CoreUtility.Instance.getStaticOverlayText(GlobalSettings.Instance.LanguageCode);
                 }
-                var userDialogs = serviceProvider.GetService<VeltaRia>();
+                var userDialogs = serviceProvider.GetService<IMidevoUserDialog>();
                 var title = GlobalSettings.Instance.OverlayModelData?.OverlayDetectedText?? string.Empty;
                 var message = GlobalSettings.Instance.OverlayModelData?.OverlayDescriptionText ?? string.Empty;
                 var dismissDescriptionText = GlobalSettings.Instance.OverlayModelData?.OverlayDismissText;

@@ -222,7 +222,7 @@ namespace GalraFen
                     {
                         IAuthenticationServices _authenticationServices = serviceProvider.GetService<IAuthenticationServices>();
                         ICoreServices _coreServices = serviceProvider.GetService<ICoreServices>();
-                        VeltaRia _midevoUserDialog = serviceProvider.GetService<VeltaRia>();
+                        IMidevoUserDialog _midevoUserDialog = serviceProvider.GetService<IMidevoUserDialog>();
                         // Logout and ending session tracking run in the background. The alert
                         // texts are fetched afterwards on the UI thread, in a dispatched lambda
                         // that is not awaited.
@@ -507,7 +507,7 @@ namespace GalraFen
         {
             JObject resultJsonDataObject = JObject.Parse(payloadData);
             var payload = resultJsonDataObject.ToObject<GalraFen.Core.Models.PushNotification>();
-            VeltaRia _midevoUserDialog = serviceProvider.GetService<VeltaRia>();
+            IMidevoUserDialog _midevoUserDialog = serviceProvider.GetService<IMidevoUserDialog>();
             if (Microsoft.Maui.Devices.DeviceInfo.Platform == Microsoft.Maui.Devices.DevicePlatform.iOS)
             {
                 // This clears the iOS replay payload before any prompt is shown, so a dismissed
@@ -630,7 +630,7 @@ namespace GalraFen
         /// </summary>
         private void TimeOutCountDownActivityAsync(string updatedMessage)
         {
-            VeltaRia _midevoUserDialog = serviceProvider.GetService<VeltaRia>();
+            IMidevoUserDialog _midevoUserDialog = serviceProvider.GetService<IMidevoUserDialog>();
             _midevoUserDialog.UpdateMessage(updatedMessage);
         }
     }

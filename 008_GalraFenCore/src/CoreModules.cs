@@ -112,7 +112,7 @@ namespace GalraFen.Core
         public void RegisterTypes(IServiceCollection containerRegistry)
         {
             containerRegistry.AddSingleton<IMidevoPendoService, MidevoPendoService>();
-            containerRegistry.AddSingleton<VeltaRia, TelroBex>();
+            containerRegistry.AddSingleton<IMidevoUserDialog, MidevoUserDialog>();
             containerRegistry.AddSingleton<IConfiguration, CustomImageLoadingService>();
             containerRegistry.AddSingleton<IAlertToastConfirmService,AlertToastConfirmService>();
             containerRegistry.AddSingleton<IHttpClientService, HttpClientService>();

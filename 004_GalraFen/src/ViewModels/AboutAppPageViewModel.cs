@@ -94,7 +94,7 @@ namespace GalraFen.ViewModels
         public RelayCommand<MenuCard> NavigateCommand { get; }
 
         public AboutAppPageViewModel(INavigationService navigationService,
-                                     VeltaRia userDialogs,
+                                     IMidevoUserDialog userDialogs,
                                      ICommonServices commonServices,
                                      ICoreServices coreServices,
                                      IGenericPageServices genericPageServices,

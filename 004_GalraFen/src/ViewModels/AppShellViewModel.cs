@@ -131,8 +131,8 @@ namespace GalraFen.ViewModels
         }
 
         public AppShellViewModel(INavigationService navigationService,
-                             VeltaRia _telroBex,
-                             IStoreInfo storeInfo, ICustomHttpClient httpClient) : base(navigationService, _telroBex)
+                             IMidevoUserDialog _midevoUserDialog,
+                             IStoreInfo storeInfo, ICustomHttpClient httpClient) : base(navigationService, _midevoUserDialog)
         {
             NavigateCommand = new AsyncRelayCommand<MenuCard>(OnNavigateCommand);
             UpdateApp = new RelayCommand(UpdateAppVersion);

@@ -56,7 +56,7 @@ namespace GalraFen.ViewModels
 
         public RelayCommand CloseCommand { get; set; }
 
-        public AppointmentSchedulerPageViewModel(INavigationService navigationService, VeltaRia userDialogs, IGenericPageServices appointmentschedulerService)
+        public AppointmentSchedulerPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IGenericPageServices appointmentschedulerService)
             : base(navigationService, userDialogs)
         {
             _appointmentschedulerService = appointmentschedulerService;

@@ -158,7 +158,7 @@ namespace GalraFen.ViewModels
         }
 #endregion
 
-        public ArticlePageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonService, ICoreServices coreServices)
+        public ArticlePageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonService, ICoreServices coreServices)
             : base(navigationService, userDialogs, commonService, coreServices)
         {
             _commonService = commonService;

@@ -34,7 +34,7 @@ namespace GalraFen.ViewModels
     {
         private readonly ICustomHttpClient _httpClient;
         public readonly INavigationService _navigationService;
-        public readonly VeltaRia _userDialogs;
+        public readonly IMidevoUserDialog _userDialogs;
         private readonly IDeviceService _deviceService;
 
         private const bool isAvaLink = true;
@@ -243,7 +243,7 @@ namespace GalraFen.ViewModels
 
         public AuthOptionsPageViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             IStorageService storageService,
             ICoreServices coreServices,
             IAuthenticationServices authenticationServices,

@@ -132,7 +132,7 @@ public class CustomAppSettingsPageViewModel : AuthViewModelBase
     public Command<Picker> WebViewSelectedCommand { get; set; }
 
     public CustomAppSettingsPageViewModel(INavigationService navigationService,
-        VeltaRia userDialogs,
+        IMidevoUserDialog userDialogs,
         IStorageService storageService,
         ICoreServices coreServices,
         IAuthenticationServices authenticationServices,

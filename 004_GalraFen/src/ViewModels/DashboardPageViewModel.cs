@@ -280,7 +280,7 @@ namespace GalraFen.ViewModels
         #endregion
 
         public DashboardPageViewModel(INavigationService navigationService
-                                    , VeltaRia userDialogs
+                                    , IMidevoUserDialog userDialogs
                                     , ICommonServices commonService
                                     , ICoreServices coreServices
                                     , IAppRateServices appRateServices)

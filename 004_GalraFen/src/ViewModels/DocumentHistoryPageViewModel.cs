@@ -74,7 +74,7 @@ namespace GalraFen.ViewModels
         #region  Constructor
         public DocumentHistoryPageViewModel(
             INavigationService navigationService, 
-            VeltaRia userDialogs, 
+            IMidevoUserDialog userDialogs, 
             ICommonServices commonServices,
             ICoreServices coreServices) : base(navigationService, userDialogs, commonServices, coreServices)
         {

@@ -58,7 +58,7 @@ namespace GalraFen.ViewModels
 
         public ForceUpdatePageViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs)                                     : base(navigationService, userDialogs)
+            IMidevoUserDialog userDialogs)                                     : base(navigationService, userDialogs)
         {
             ForceUpdateBtnCommand = new RelayCommand(ForceUpdateBtnCommandTapped);
         }

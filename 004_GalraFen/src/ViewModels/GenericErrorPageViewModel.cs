@@ -27,7 +27,7 @@ namespace GalraFen.ViewModels
         }
         public GenericErrorPageViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             IStorageService storageService,
             ICoreServices coreServices,
             IAuthenticationServices authenticationServices) 

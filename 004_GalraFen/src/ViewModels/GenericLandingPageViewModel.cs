@@ -217,7 +217,7 @@ namespace GalraFen.ViewModels
 
 
         #region Constructor
-        public GenericLandingPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonService, ICoreServices coreServices) : base(navigationService, userDialogs, commonService, coreServices)
+        public GenericLandingPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonService, ICoreServices coreServices) : base(navigationService, userDialogs, commonService, coreServices)
         {
             HeaderImage = null;
 

@@ -84,7 +84,7 @@ namespace GalraFen.ViewModels
 		#endregion
 		#region Constructor
 		public HelpCenterPageViewModel(INavigationService navigationService
-									, VeltaRia userDialogs
+									, IMidevoUserDialog userDialogs
 									, ICommonServices commonServices
 									, ICoreServices coreServices
 									, IGenericPageServices helpcenterService)

@@ -30,7 +30,7 @@ namespace GalraFen.ViewModels
         }
 
         public  LegalInformationPageViewModel(INavigationService navigationService
-											, VeltaRia userDialogs
+											, IMidevoUserDialog userDialogs
 											, IGenericPageServices commonServices)
 											: base(navigationService, userDialogs, null)
         {

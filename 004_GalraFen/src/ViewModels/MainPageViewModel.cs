@@ -36,7 +36,7 @@ namespace GalraFen.ViewModels
 
         #endregion
 
-        public MainPageViewModel(VeltaRia telroBex, INavigationService navigationService, IAlertToastConfirmService alertToastConfirmService) : base(navigationService, telroBex,null)
+        public MainPageViewModel(IMidevoUserDialog midevoUserDialog, INavigationService navigationService, IAlertToastConfirmService alertToastConfirmService) : base(navigationService, midevoUserDialog,null)
         {
             Title = "Main Page";
             _screenReader = SemanticScreenReader.Default;

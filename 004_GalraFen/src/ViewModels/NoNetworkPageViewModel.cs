@@ -17,7 +17,7 @@ namespace GalraFen.ViewModels
 
         public NoNetworkPageViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             IStorageService storageService,
             ICoreServices coreServices,
             GalraFen.Auth.Interfaces.IAuthenticationServices authenticationServices) : base(navigationService, userDialogs, storageService, coreServices, authenticationServices)

@@ -21,7 +21,7 @@ public class PerformanceViewModel : CommonViewModelBase
         set => SetProperty(ref _performanceLogsHtml, value);
     }
     public PerformanceViewModel(INavigationService navigationService,
-        VeltaRia userDialogs,
+        IMidevoUserDialog userDialogs,
         ICommonServices commonServices, ICoreServices coreServices, Interfaces.IGenericPageServices genericPageServices)
         : base(
            navigationService,

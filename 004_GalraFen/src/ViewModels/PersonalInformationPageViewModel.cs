@@ -153,7 +153,7 @@ namespace GalraFen.ViewModels
         #endregion
 
         #region Constructor
-        public PersonalInformationPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IGenericPageServices personlnfosService)
+        public PersonalInformationPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IGenericPageServices personlnfosService)
             : base(navigationService, userDialogs, commonServices, coreServices)
         {
             HeaderImage = null;

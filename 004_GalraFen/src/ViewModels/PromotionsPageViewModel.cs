@@ -38,7 +38,7 @@ namespace GalraFen.ViewModels
 
         private ICommonServices _commonService { get; set; }
 
-        public PromotionsPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonService, Core.Interfaces.ICoreServices coreServices) : base(navigationService, userDialogs, commonService, coreServices)
+        public PromotionsPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonService, Core.Interfaces.ICoreServices coreServices) : base(navigationService, userDialogs, commonService, coreServices)
         {
             _commonService = commonService;
             BannerPromotionList = new RangeObservableCollection<Core.Models.Promotion>();

@@ -81,7 +81,7 @@ namespace GalraFen.ViewModels
         #endregion
 
         #region Constructor
-        public ResourcesPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IGenericPageServices resourcesPageServices) : base(navigationService, userDialogs, commonServices, coreServices)
+        public ResourcesPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IGenericPageServices resourcesPageServices) : base(navigationService, userDialogs, commonServices, coreServices)
         {
             _resourcesPageServices = resourcesPageServices;
             OnResourcesCardTap = new RelayCommand<ResourceCard>(OnResourcesCardSelect);   

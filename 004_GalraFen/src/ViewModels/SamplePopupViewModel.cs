@@ -8,7 +8,7 @@ namespace GalraFen.ViewModels
     public class SamplePopupViewModel : AlteTec
     {
         public RelayCommand CloseDailog { get; }
-        public SamplePopupViewModel(INavigationService navigationService, VeltaRia _telroBex) : base(navigationService, _telroBex)
+        public SamplePopupViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog) : base(navigationService, _midevoUserDialog)
         {
             // The close command always returns Ok, so callers cannot tell closing from confirming.
             CloseDailog = new RelayCommand(ClosePopupCommand);

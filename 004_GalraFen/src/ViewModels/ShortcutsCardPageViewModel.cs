@@ -31,7 +31,7 @@ namespace GalraFen.ViewModels
         private bool _hasCustomSLCFlow = false;
         private Core.Models.ApiEndPointUrls apiEndPoints = null;
 
-        public ShortcutsCardPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonService, ICoreServices coreServices) : base(navigationService, userDialogs, commonService, coreServices)
+        public ShortcutsCardPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonService, ICoreServices coreServices) : base(navigationService, userDialogs, commonService, coreServices)
         {
             _commonService = commonService;
         }

@@ -77,7 +77,7 @@ namespace GalraFen.ViewModels
 
         public RelayCommand CloseCommand { get; set; }
 
-        public StatusTrackerPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IGenericPageServices statustrackerService)
+        public StatusTrackerPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IGenericPageServices statustrackerService)
            : base(navigationService, userDialogs, commonServices, coreServices)
         {
             // Cleared here because the header image depends on whether the page is opened as a

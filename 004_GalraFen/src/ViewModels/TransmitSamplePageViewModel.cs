@@ -221,7 +221,7 @@ namespace GalraFen.ViewModels
             }
         }
 
-        public TransmitSamplePageViewModel(INavigationService navigationService, VeltaRia userDialogs, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices)
+        public TransmitSamplePageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices)
             : base(navigationService, userDialogs, storageService, coreServices, authenticationServices)
         {
 

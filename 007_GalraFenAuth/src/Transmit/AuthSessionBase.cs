@@ -11,7 +11,7 @@ namespace GalraFen.Auth.Transmit
     /// </summary>
     public class AuthSessionBase
     {
-        protected VeltaRia MidevoUserDialog { get; private set; }
+        protected IMidevoUserDialog MidevoUserDialog { get; private set; }
         protected object _clientContext;
         protected INavigationService NavigationService;
         protected IStorageService StorageService;
@@ -29,7 +29,7 @@ namespace GalraFen.Auth.Transmit
             clientContext.TryGetValue("authenticationService", out var authenticationService);
             AuthenticationServices = (IAuthenticationServices)authenticationService;
             // The dialog service comes from the resolver, not from the client context.
-            MidevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
+            MidevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
         }
     }
 }

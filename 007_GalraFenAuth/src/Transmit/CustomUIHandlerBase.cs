@@ -27,7 +27,7 @@ namespace GalraFen.Auth.Transmit
 
         protected string biometricMode;
 
-        protected VeltaRia MidevoUserDialog { get; private set; }
+        protected IMidevoUserDialog MidevoUserDialog { get; private set; }
         public CustomUIHandlerBase(IDictionary<object, object> clientContext)
         {
             ClientContext = clientContext;
@@ -35,7 +35,7 @@ namespace GalraFen.Auth.Transmit
             // throwing; later calls on these fields then fail.
             ClientContext.TryGetValue(key: "navigationService", out var navigationService);
             NavigationService = (INavigationService)navigationService;
-            MidevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
+            MidevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
             ClientContext.TryGetValue(key: "storageService", out var storageService);
             StorageService = (IStorageService)storageService;
             ClientContext.TryGetValue(key: "uiMode", out var mode);

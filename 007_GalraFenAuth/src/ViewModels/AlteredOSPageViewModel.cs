@@ -9,8 +9,8 @@ namespace GalraFen.Auth.ViewModels
     /// </summary>
     public class AlteredOSPageViewModel : AuthViewModelBase
     {
-        public AlteredOSPageViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService,
-            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+        public AlteredOSPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService,
+            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
         }
     }

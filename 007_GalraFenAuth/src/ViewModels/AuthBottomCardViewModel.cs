@@ -18,7 +18,7 @@ namespace GalraFen.Auth.ViewModels
             set => SetProperty(ref _tips, value);
         }
 
-        public AuthBottomCardViewModel(INavigationService navigationService, VeltaRia telroBex) : base(navigationService, telroBex)
+        public AuthBottomCardViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog) : base(navigationService, midevoUserDialog)
         {
         }
 

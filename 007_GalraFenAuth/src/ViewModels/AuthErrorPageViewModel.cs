@@ -12,8 +12,8 @@ namespace GalraFen.Auth.ViewModels
     /// </summary>
     public class AuthErrorPageViewModel : AuthViewModelBase
     {
-        public AuthErrorPageViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService,
-            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+        public AuthErrorPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService,
+            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
         }
 

@@ -408,7 +408,7 @@ namespace GalraFen.Auth.ViewModels
         public Command BackClick { get; set; }
 
 
-        public AuthForkPageViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+        public AuthForkPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             MultiLinkList = new RangeObservableCollection<MultipleLoginLink>();
             _authenticationServices = authenticationServices;

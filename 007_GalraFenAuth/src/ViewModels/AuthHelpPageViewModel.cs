@@ -92,13 +92,13 @@ namespace GalraFen.Auth.ViewModels
         /// </summary>
 
         public AuthHelpPageViewModel(INavigationService navigationService,
-                                            VeltaRia telroBex,
+                                            IMidevoUserDialog midevoUserDialog,
                                             IAuthenticationServices authenticationServices,
                                             IDeviceService deviceService,
                                             IFirebaseAnalytics firebaseAnalytics,
                                             IStorageService storageService,
                                             ICoreServices coreServices)
-                                            : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+                                            : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             _authenticationServices = authenticationServices;
             // The page starts in the loading state and only leaves it once a help response

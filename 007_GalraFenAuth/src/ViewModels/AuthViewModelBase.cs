@@ -93,10 +93,10 @@ namespace GalraFen.Auth.ViewModels
         #region Constructor
 
         public AuthViewModelBase(
-            INavigationService navigationService, VeltaRia telroBex,
+            INavigationService navigationService, IMidevoUserDialog midevoUserDialog,
             IStorageService storageService, ICoreServices coreServices,
             IAuthenticationServices authenticationServices)
-            : base(navigationService, telroBex)
+            : base(navigationService, midevoUserDialog)
         {
             _transmitSdk = ServiceResolver.Resolve<ITransmitServices>();
             _storageService = storageService;

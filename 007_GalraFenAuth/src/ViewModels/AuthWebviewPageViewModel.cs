@@ -87,8 +87,8 @@ public class AuthWebviewPageViewModel : ViewModelBase
         }
         public AsyncRelayCommand CloseClickedCommand { get; private set; }
 
-    public AuthWebviewPageViewModel(INavigationService navigationService, VeltaRia telroBex, ICoreServices coreServices, IAuthenticationServices authenticationServices, IDeviceService deviceService) :
-            base(navigationService, telroBex, null)
+    public AuthWebviewPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, ICoreServices coreServices, IAuthenticationServices authenticationServices, IDeviceService deviceService) :
+            base(navigationService, midevoUserDialog, null)
         {
             _authenticationServices = authenticationServices;
             _coreServices = coreServices;

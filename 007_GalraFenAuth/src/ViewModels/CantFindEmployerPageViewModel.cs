@@ -57,8 +57,8 @@ namespace GalraFen.Auth.ViewModels
         public Command ContactHRCommand { get; }
         public Command ContactUsLinkCommand { get; }
 
-        public CantFindEmployerPageViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService,
-            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+        public CantFindEmployerPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService,
+            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             CloseTappedCommand = new Command(GoBack);
             PageBackButtonCommand = new Command(GoBack);

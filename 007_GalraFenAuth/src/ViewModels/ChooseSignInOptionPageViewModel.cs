@@ -174,11 +174,11 @@ namespace GalraFen.Auth.ViewModels
        
 		public Microsoft.Maui.Controls.Command BiometricTappedCommand { get; private set; } = default!;
         public ChooseSignInOptionPageViewModel(INavigationService navigationService,
-                VeltaRia telroBex,
+                IMidevoUserDialog midevoUserDialog,
                  ICoreServices coreServices, IAuthenticationServices authenticationServices,
                  IStorageService storageService,
                  IDeviceService deviceService)
-                    : base(navigationService, telroBex, null)
+                    : base(navigationService, midevoUserDialog, null)
         {
             _authenticationServices = authenticationServices;
             _coreServices = coreServices;

@@ -245,11 +245,11 @@ namespace GalraFen.Auth.ViewModels
         #endregion
 
         public ClientSelectionPageViewModel(INavigationService navigationService,
-                                            VeltaRia telroBex,
+                                            IMidevoUserDialog midevoUserDialog,
                                             IStorageService storageService,
                                             ICoreServices coreServices,
                                             IAuthenticationServices authenticationServices)
-                                            : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+                                            : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             this._authenticationServices = authenticationServices;
             TextChangedCommand = new Command<object>(SearchViewTextChanged);

@@ -84,8 +84,8 @@ namespace GalraFen.Auth.ViewModels
         #endregion
 
         #region Constructors
-        public CookieNoticePageViewModel(INavigationService navigationService, VeltaRia telroBex, ICoreServices coreServices)
-                                        : base(navigationService, telroBex)
+        public CookieNoticePageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, ICoreServices coreServices)
+                                        : base(navigationService, midevoUserDialog)
         {            
             _coreServices = coreServices;
             AcceptCommand = new Command(AcceptTapped);

@@ -72,10 +72,10 @@ namespace GalraFen.Auth.ViewModels
         #region Constructors
         public EmployerNotFoundPageViewModel(
             INavigationService navigationService,
-            VeltaRia telroBex,
+            IMidevoUserDialog midevoUserDialog,
             ICoreServices coreServices,
             IAuthenticationServices authenticationService)
-            : base(navigationService, telroBex)
+            : base(navigationService, midevoUserDialog)
         {
             _authenticationServices = authenticationService;
             _coreServices = coreServices;

@@ -60,8 +60,8 @@ namespace GalraFen.Auth.ViewModels
 
         public Command ResendCommand { get; private set; }
 
-        public EnterOtpPageViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService,
-            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+        public EnterOtpPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService,
+            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             SubmitCommand = new Command(Submit);
             ResendCommand = new Command(RequestAgain);

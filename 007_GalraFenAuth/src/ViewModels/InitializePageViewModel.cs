@@ -31,7 +31,7 @@ namespace GalraFen.Auth.ViewModels
 
         #region Constructor
 
-        public InitializePageViewModel(INavigationService navigationService, VeltaRia userDialogs, IStorageService storageService,
+        public InitializePageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IStorageService storageService,
             ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, userDialogs, storageService, coreServices, authenticationServices)
         {
          

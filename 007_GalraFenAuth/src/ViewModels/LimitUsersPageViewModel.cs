@@ -57,8 +57,8 @@ namespace GalraFen.Auth.ViewModels
 
         #region Constructors
 
-        public LimitUsersPageViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService, ICoreServices coreServices,
-            IAuthenticationServices authenticationServices) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+        public LimitUsersPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService, ICoreServices coreServices,
+            IAuthenticationServices authenticationServices) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             _navigationService = navigationService;
             _coreServices = coreServices;

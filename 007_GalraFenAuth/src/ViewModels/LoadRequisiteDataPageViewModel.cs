@@ -70,13 +70,13 @@ namespace GalraFen.Auth.ViewModels
         /// public costructor for LoadRequisiteDataPageViewModel
         /// </summary>
         /// <param name="navigationService"></param>
-        /// <param name="telroBex"></param>
+        /// <param name="midevoUserDialog"></param>
         /// <param name="storageService"></param>
         /// <param name="coreServices"></param>
         /// <param name="authenticationServices"></param>
         public LoadRequisiteDataPageViewModel(INavigationService navigationService,
-            VeltaRia telroBex, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService,
-            telroBex, storageService, coreServices, authenticationServices)
+            IMidevoUserDialog midevoUserDialog, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService,
+            midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             _appRateServices = ServiceResolver.Resolve<IAppRateServices>();
             _authenticationServices = authenticationServices;

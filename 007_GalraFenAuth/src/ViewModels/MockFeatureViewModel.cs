@@ -52,7 +52,7 @@ public class MockFeatureViewModel : AuthViewModelBase
         get => _IsOption1Checked;
         set => SetProperty(ref _IsOption1Checked, value);
     }
-    public MockFeatureViewModel(INavigationService navigationService, VeltaRia userDialogs, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, userDialogs, storageService, coreServices, authenticationServices)
+    public MockFeatureViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, userDialogs, storageService, coreServices, authenticationServices)
     {
         AddItemCommand = new Command(AddItem);
         RemoveItemCommand = new Command<object>(RemoveItem);

@@ -53,10 +53,10 @@ public class MultiCorpCredentialPageViewModel : AuthViewModelBase
     /// </summary>
     public MultiCorpCredentialPageViewModel(
        INavigationService navigationService,
-       VeltaRia telroBex,
+       IMidevoUserDialog midevoUserDialog,
        IStorageService storageService,
        ICoreServices coreServices,
-       IAuthenticationServices authenticationServices) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+       IAuthenticationServices authenticationServices) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
     {
         _coreServices = coreServices;
         MultiLinkList = new RangeObservableCollection<MultipleLoginLink>();

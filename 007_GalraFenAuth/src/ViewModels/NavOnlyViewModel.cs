@@ -72,9 +72,9 @@ namespace GalraFen.Auth.ViewModels
         public AsyncRelayCommand CloseTappedCommand { get; private set; }
 
         public Command<String> LinkTappedCommand { get; private set; }
-        public NavOnlyViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService,
+        public NavOnlyViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService,
             ICoreServices coreServices, IAuthenticationServices authenticationServices)
-          : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+          : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             _coreServices = coreServices;
             _navigationService = navigationService;

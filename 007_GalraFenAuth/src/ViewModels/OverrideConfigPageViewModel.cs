@@ -38,8 +38,8 @@ namespace GalraFen.Auth.ViewModels
         public Command ReturnCommand { get; }
         public Command LoginUsingPersonIdCommand { get; }
 
-        public OverrideConfigPageViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService,
-            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+        public OverrideConfigPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService,
+            ICoreServices coreServices, IAuthenticationServices authenticationServices) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             _authenticationServices = authenticationServices;
             UpdateConfigCommand = new Command(async () => await UpdateConfig().ConfigureAwait(true));

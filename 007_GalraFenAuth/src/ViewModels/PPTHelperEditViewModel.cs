@@ -66,7 +66,7 @@ namespace GalraFen.Auth.ViewModels
         private IAuthenticationServices _authenticationServices;
         private PreAuthWidgetModel _preAuthWidget;
         public PPTHelperEditViewModel(INavigationService navigationService,
-            VeltaRia userDialogs, IStorageService storageService,
+            IMidevoUserDialog userDialogs, IStorageService storageService,
             ICoreServices coreServices, IAuthenticationServices authenticationServices) :
             base(navigationService, userDialogs, storageService,
                 coreServices, authenticationServices)

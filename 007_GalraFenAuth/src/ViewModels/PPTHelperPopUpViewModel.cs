@@ -39,7 +39,7 @@ namespace GalraFen.Auth.ViewModels
             return true;
         }
 
-        public PPTHelperPopUpViewModel(INavigationService navigationService, VeltaRia userDialogs) :
+        public PPTHelperPopUpViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) :
             base(navigationService, userDialogs)
         {
             CancelCommand = new Command(() => { CloseTapped(); });

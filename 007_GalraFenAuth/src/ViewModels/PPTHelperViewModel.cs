@@ -62,7 +62,7 @@ namespace GalraFen.Auth.ViewModels
         {
             get => _pptDetails; set => SetProperty(ref _pptDetails, value);
         }
-        public PPTHelperViewModel(INavigationService navigationService, VeltaRia userDialogs, IStorageService storageService, ICoreServices coreServices,
+        public PPTHelperViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IStorageService storageService, ICoreServices coreServices,
            IAuthenticationServices authenticationServices, ICustomHttpClient customHttpClient) :
             base(navigationService, userDialogs, storageService, coreServices, authenticationServices)
         {

@@ -878,10 +878,10 @@ namespace GalraFen.Auth.ViewModels
             set { SetProperty(ref _biometricText, value); }
         }
         #region Constructor
-        public PasswordPageViewModel(INavigationService navigationService, VeltaRia telroBex,
+        public PasswordPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog,
                 IAuthenticationServices authenticationServices,
                 ICoreServices coreServices, IStorageService storageService)
-                : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+                : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             _authenticationServices = authenticationServices;
             SignInCommand = new Command<Object>(SignIn);

@@ -41,8 +41,8 @@ namespace GalraFen.Auth.ViewModels
 
         private readonly string logger = "TermsAndConditionsViewModel";
 
-        public TermsAndConditionPageViewModel(INavigationService navigationService, VeltaRia telroBex, ICoreServices coreServices, IAuthenticationServices authenticationServices) :
-            base(navigationService, telroBex, null)
+        public TermsAndConditionPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, ICoreServices coreServices, IAuthenticationServices authenticationServices) :
+            base(navigationService, midevoUserDialog, null)
         {
              _authenticationServices = authenticationServices;
             _coreServices = coreServices;

@@ -60,7 +60,7 @@ namespace GalraFen.Auth.ViewModels
         /// </summary>
         private readonly string logger = "TextMeCodePageViewModel";
 
-        public TextMeCodePageViewModel(INavigationService navigationService, VeltaRia telroBex, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices, IDeviceService deviceService) : base(navigationService, telroBex)
+        public TextMeCodePageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IStorageService storageService, ICoreServices coreServices, IAuthenticationServices authenticationServices, IDeviceService deviceService) : base(navigationService, midevoUserDialog)
         {
             // The module injected ViewModels must call the base
             _authenticationServices = authenticationServices;

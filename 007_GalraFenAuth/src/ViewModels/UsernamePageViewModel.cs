@@ -379,11 +379,11 @@ namespace GalraFen.Auth.ViewModels
 
         public UsernamePageViewModel(
             INavigationService navigationService,
-            VeltaRia telroBex,
+            IMidevoUserDialog midevoUserDialog,
             IAuthenticationServices authenticationServices,
             IStorageService storageService,
             ICoreServices coreServices)
-                    : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+                    : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             // The person ID field and the developer override button stay hidden until Initialize
             // checks the developer settings.

@@ -49,10 +49,10 @@ namespace GalraFen.Auth.ViewModels
         }
 
         public WebBiometricLandingPageViewModel(INavigationService navigationService,
-           VeltaRia telroBex,
+           IMidevoUserDialog midevoUserDialog,
             IAuthenticationServices authenticationServices,
             ICoreServices coreServices,
-            IStorageService storageService) : base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+            IStorageService storageService) : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             Title = string.Empty;
             _authenticationServices = authenticationServices;

@@ -66,10 +66,10 @@ namespace GalraFen.Auth.ViewModels
             }
         }
 
-        public WelcomePageViewModel(INavigationService navigationService, VeltaRia telroBex,
+        public WelcomePageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog,
             IAuthenticationServices authenticationServices, IDeviceService deviceService, IFirebaseAnalytics
             firebaseAnalytics, IStorageService storageService, ICoreServices coreServices) :
-            base(navigationService, telroBex, storageService, coreServices, authenticationServices)
+            base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             // Both sections start in Loading; GetApiData moves the nav bar to Success on every
             // path and the content to Success or Error.

@@ -357,13 +357,13 @@ namespace GalraFen.Auth.Views
         public AsyncRelayCommand BackPressCommand { get; set; }
         #endregion
         public SettingsPageViewModel(INavigationService navigationService,
-                                    VeltaRia telroBex,
+                                    IMidevoUserDialog midevoUserDialog,
                                     IAuthenticationServices authenticationServices,
                                     ICoreServices coreServices,
                                      IStorageService storageService,
                                     ICommonServices commonServices,
                                     IDeviceService deviceService)
-                                    : base(navigationService, telroBex)
+                                    : base(navigationService, midevoUserDialog)
         {
             _authenticationServices = authenticationServices;
             _coreServices = coreServices;

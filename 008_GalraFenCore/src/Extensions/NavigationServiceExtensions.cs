@@ -339,7 +339,7 @@ namespace GalraFen.Core.Extensions
                 CommonTextContents texts = await CoreUtility.Instance.getCommonTexts();
                 if (texts != null)
                 {
-                    var isNavAction = await IOC.Services.TelroBex.ConfirmAsync("", texts.BackButtonLogoutText, texts.NoDescriptionText, texts.YesDescriptionText).ConfigureAwait(true);
+                    var isNavAction = await IOC.Services.MidevoUserDialog.ConfirmAsync("", texts.BackButtonLogoutText, texts.NoDescriptionText, texts.YesDescriptionText).ConfigureAwait(true);
                     // Logout runs when ConfirmAsync returns false, which is the button given the
                     // Yes text in the third argument slot.
                     if (!isNavAction)

@@ -21,7 +21,7 @@ public interface IAppServices
     public IImageCompressionService ImageCompressionService { get; set; }
     public ICustomHttpClient CustomHttpClient { get; set; }
     public ITransmitServices TransmitServices { get; set; }
-    public VeltaRia TelroBex { get; set; }
+    public IMidevoUserDialog MidevoUserDialog { get; set; }
     public INavigationService NavigationService { get; set; }
     
 }

@@ -23,7 +23,7 @@ namespace GalraFen.Core.Services
 	public class AppRateServices : IAppRateServices
 	{
 		private readonly string _loggerName = nameof(AppRateServices);
-		readonly VeltaRia _userDialogs;
+		readonly IMidevoUserDialog _userDialogs;
 		readonly ICoreServices _coreServices;
 		readonly IStorageService _storageService;
 
@@ -33,7 +33,7 @@ namespace GalraFen.Core.Services
 		/// </summary>
 		AppRatingsContents appRatingsContents;
 
-		public AppRateServices(VeltaRia userDialogs, ICoreServices coreServices, IStorageService storageService)
+		public AppRateServices(IMidevoUserDialog userDialogs, ICoreServices coreServices, IStorageService storageService)
 		{
 			_userDialogs = userDialogs;
 			_coreServices = coreServices;

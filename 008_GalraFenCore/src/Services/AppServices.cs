@@ -45,7 +45,7 @@ namespace GalraFen.Core.Services
 
 		protected ITransmitServices _TransmitServices;
 
-        protected VeltaRia _TelroBex;
+        protected IMidevoUserDialog _MidevoUserDialog;
 
         protected INavigationService _NavigationService;
 
@@ -98,9 +98,9 @@ namespace GalraFen.Core.Services
         {
             get => _TransmitServices ?? (_TransmitServices = ServiceResolver.Resolve<ITransmitServices>()); set => _TransmitServices = value;
         }
-        public VeltaRia TelroBex
+        public IMidevoUserDialog MidevoUserDialog
         {
-            get => _TelroBex ?? (_TelroBex = ServiceResolver.Resolve<VeltaRia>()); set => _TelroBex = value;
+            get => _MidevoUserDialog ?? (_MidevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>()); set => _MidevoUserDialog = value;
         }
         public INavigationService NavigationService
         {

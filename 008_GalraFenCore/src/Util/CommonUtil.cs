@@ -227,7 +227,7 @@ namespace GalraFen.Core.Util
 
         public static void ShowLoading(string message = null)
         {
-            VeltaRia userDialogs = ServiceResolver.Resolve<VeltaRia>();
+            IMidevoUserDialog userDialogs = ServiceResolver.Resolve<IMidevoUserDialog>();
             if (string.IsNullOrEmpty(message))
             {
                 if (!string.IsNullOrEmpty(GlobalSettings.Instance.LoadingText))
@@ -247,7 +247,7 @@ namespace GalraFen.Core.Util
 
         public static void HideLoading()
         {
-            VeltaRia userDialogs = ServiceResolver.Resolve<VeltaRia>();
+            IMidevoUserDialog userDialogs = ServiceResolver.Resolve<IMidevoUserDialog>();
             userDialogs.HideUserDialog();
         }
 
@@ -400,7 +400,7 @@ namespace GalraFen.Core.Util
         public static void ShowErrorPopup(string message)
         {
             if(!string.IsNullOrEmpty(message) && DeveloperSettings.Instance.DebugPopupEnabled){
-            VeltaRia userDialog = ServiceResolver.Resolve<VeltaRia>();
+            IMidevoUserDialog userDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
             _ = userDialog.AlertAsync(message, "Error Alert", "Ok");
             }
             return;

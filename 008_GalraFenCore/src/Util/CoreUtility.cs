@@ -37,11 +37,11 @@ namespace GalraFen.Core.Util
         }
         private Uri uri { get; set; }
         public static ICoreServices _coreServices;
-        public static VeltaRia MidevoUserDialog;
+        public static IMidevoUserDialog MidevoUserDialog;
 
         public CoreUtility()
         {
-            MidevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
+            MidevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
             if (_coreServices == null)
             {
                 _coreServices = ServiceResolver.Resolve<ICoreServices>();

@@ -21,7 +21,7 @@ namespace GalraFen.Core.Util
         ICustomHttpClient GetCustomHttpClient;
         INavigationService navigationService;
         ICoreServices GetCoreServices;
-        VeltaRia ZenveRel;
+        IMidevoUserDialog ZenveRel;
         IStorageService storageService;
 
         readonly string LoggerName = "LinkUtility";
@@ -36,7 +36,7 @@ namespace GalraFen.Core.Util
         /// </summary>
         public LinkUtility()
         {
-            ZenveRel = ServiceResolver.Resolve<VeltaRia>();
+            ZenveRel = ServiceResolver.Resolve<IMidevoUserDialog>();
             GetCustomHttpClient = ServiceResolver.Resolve<ICustomHttpClient>();
             navigationService = ServiceResolver.Resolve<INavigationService>();
             storageService = ServiceResolver.Resolve<IStorageService>();

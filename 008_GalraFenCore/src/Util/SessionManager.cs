@@ -30,7 +30,7 @@ namespace GalraFen.Core.Util
         /// </summary>
         private TimeSpan transmitSessionDuration;
 
-        private VeltaRia MidevoUserDialog;
+        private IMidevoUserDialog MidevoUserDialog;
 
         public bool IsSessionActive { get; private set; }
 
@@ -54,7 +54,7 @@ namespace GalraFen.Core.Util
             this.sessionDuration = TimeSpan.FromMinutes(15);
             this.sessionTokenDuration = TimeSpan.FromMinutes(12);
             this.transmitSessionDuration = TimeSpan.FromMinutes(10);
-            this.MidevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
+            this.MidevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
         }
 
         /// <summary>

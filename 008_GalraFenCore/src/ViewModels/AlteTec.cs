@@ -14,7 +14,7 @@ namespace GalraFen.Core.ViewModels
         /// assigns it.
         /// </summary>
         public Action<object> RequestClose;
-        public AlteTec(INavigationService navigationService, VeltaRia _telroBex) : base(navigationService, _telroBex)
+        public AlteTec(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog) : base(navigationService, _midevoUserDialog)
         {
 
         }

@@ -35,7 +35,7 @@ namespace GalraFen.Core.ViewModels
         /// </summary>
         public Command EnableCommand => new Command(EnableClicked);
         public CameraAccessDeniedViewViewModel(INavigationService navigationService,
-            VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices) : base(navigationService, userDialogs, commonServices, coreServices)
+            IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices) : base(navigationService, userDialogs, commonServices, coreServices)
         {
             Title = string.Empty;
             _commonServices = commonServices;

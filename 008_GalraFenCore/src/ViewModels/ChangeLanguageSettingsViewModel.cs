@@ -89,7 +89,7 @@ namespace GalraFen.Core.ViewModels
         /// </summary>
         private bool IsLangaugeChanged;
 
-        public ChangeLanguageSettingsViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IStorageService storageservices) : base(navigationService, userDialogs)
+        public ChangeLanguageSettingsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IStorageService storageservices) : base(navigationService, userDialogs)
         {
             Title = string.Empty;
             _coreservices = coreServices;

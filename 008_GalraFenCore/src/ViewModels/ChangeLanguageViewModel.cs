@@ -87,7 +87,7 @@ namespace GalraFen.Core.ViewModels
             set { SetProperty(ref _langlist, value); }
         }
 
-        public ChangeLanguageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IStorageService storageservices) : base(navigationService, userDialogs)
+        public ChangeLanguageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IStorageService storageservices) : base(navigationService, userDialogs)
         {
             Title = string.Empty;
             _coreservices = coreServices;

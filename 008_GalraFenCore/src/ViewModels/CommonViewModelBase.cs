@@ -58,8 +58,8 @@ namespace GalraFen.Core.ViewModels
 
         private ICoreServices GetCoreServices { get; set; }
 
-        public CommonViewModelBase(INavigationService navigationService, VeltaRia telroBex, ICommonServices commonServices, ICoreServices coreServices)
-               : base(navigationService, telroBex)
+        public CommonViewModelBase(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, ICommonServices commonServices, ICoreServices coreServices)
+               : base(navigationService, midevoUserDialog)
         {
             _commonService = commonServices;
             GetCoreServices = coreServices;

@@ -106,7 +106,7 @@ namespace GalraFen.Core.ViewModels
         /// </summary>
         public ScrollView scrollView { get; set; }
 
-        public GetStartedCheckScanViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonService,ICoreServices coreServices
+        public GetStartedCheckScanViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonService,ICoreServices coreServices
             , IDeviceService deviceService) : base(navigationService, userDialogs, commonService, coreServices)
         {
             LogUtil.Instance.Debug(this.LoggerName, "Start: GetStarted CheckScanViewModel...");

@@ -61,8 +61,8 @@ namespace GalraFen.Core.ViewModels
         /// Constructor with dependency Injection
         /// </summary>
         /// <param name="navigationService"></param>
-        /// <param name="_telroBex"></param>
-        public InterstitialBottomPopupViewModel(INavigationService navigationService, VeltaRia _telroBex) : base(navigationService, _telroBex)
+        /// <param name="_midevoUserDialog"></param>
+        public InterstitialBottomPopupViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog) : base(navigationService, _midevoUserDialog)
         {
             OnCloseTap = new RelayCommand(OnCloseTapped);
             OnInterstitialButtonClick = new RelayCommand<InterstitialCard>(OnInterstitialButtonClicked);

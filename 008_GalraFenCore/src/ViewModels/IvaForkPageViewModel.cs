@@ -98,10 +98,10 @@ namespace GalraFen.Core.ViewModels
 
         #endregion
         /// <param name="navigationService"></param>
-        /// <param name="telroBex"></param>
+        /// <param name="midevoUserDialog"></param>
         /// <param name="commonServices"></param>
         /// <param name="coreServices"></param>
-        public IvaForkPageViewModel(INavigationService navigationService, VeltaRia telroBex, ICommonServices commonServices, ICoreServices coreServices) : base(navigationService, telroBex, commonServices, coreServices)
+        public IvaForkPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, ICommonServices commonServices, ICoreServices coreServices) : base(navigationService, midevoUserDialog, commonServices, coreServices)
         {
             _navigationService = navigationService;
             _commonServices = commonServices;

@@ -314,7 +314,7 @@ namespace GalraFen.Core.ViewModels
         /// <param name="journeyItemDetailsService">Instance of Interface journeyItemDetailsService.</param>
         public JourneyListItemDetailsPageViewModel(
                                                    INavigationService navigationService,
-                                                   VeltaRia userDialogs,
+                                                   IMidevoUserDialog userDialogs,
                                                    ICommonServices commonServices,
                                                    ICoreServices coreServices,
                                                    IJourneyServices journeyItemDetailsService)

@@ -231,7 +231,7 @@ namespace GalraFen.Core.ViewModels
         #endregion
 
         #region Constructor
-        public ProgramsLandingViewViewModel(INavigationService navigationService, VeltaRia userDialogs, IWellBeingProgramService wellBeingProgramService, ICommonServices commonService, ICoreServices coreService) : base(navigationService, userDialogs, commonService, coreService)
+        public ProgramsLandingViewViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IWellBeingProgramService wellBeingProgramService, ICommonServices commonService, ICoreServices coreService) : base(navigationService, userDialogs, commonService, coreService)
         {
             HasMailButton = true;
             FetchPageDataLayoutState = LayoutState.Loading;

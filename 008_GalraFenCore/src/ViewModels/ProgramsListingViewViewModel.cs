@@ -294,7 +294,7 @@ namespace GalraFen.Core.ViewModels
 
         #region CTOR
         public ProgramsListingViewViewModel(INavigationService navigationService,
-                                            VeltaRia userDialogs,
+                                            IMidevoUserDialog userDialogs,
                                             IWellBeingProgramService wellBeingProgramService,
                                             ICommonServices commonService,
                                             ICoreServices coreService)

@@ -181,7 +181,7 @@ namespace GalraFen.Core.ViewModels
             set { SetProperty(ref _userIsSpouse, value); }
         }
 
-        public QuareNoViewModel(INavigationService navigationService, VeltaRia telroBex, Uri sourceUrl) : base(navigationService, telroBex)
+        public QuareNoViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, Uri sourceUrl) : base(navigationService, midevoUserDialog)
         {
             navService = navigationService;
             // A null sourceUrl leaves Url null rather than throwing, so the page starts with no

@@ -506,7 +506,7 @@ namespace GalraFen.Core.ViewModels
         /// <param name="coreServices">The core services.</param>
         /// <param name="checkScanServices">The check scan services.</param>
         /// <param name="deviceService">The device service.</param>
-        public ReviewCheckDetailsViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonService, ICoreServices coreServices, IScanServices checkScanServices, IDeviceService deviceService)
+        public ReviewCheckDetailsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonService, ICoreServices coreServices, IScanServices checkScanServices, IDeviceService deviceService)
             : base(navigationService, userDialogs, commonService, coreServices)
         {
             _commonServices = commonService;

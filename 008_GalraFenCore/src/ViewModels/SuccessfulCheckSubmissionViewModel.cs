@@ -16,7 +16,7 @@ namespace GalraFen.Core.ViewModels
     {
         #region local variables
 
-        protected VeltaRia _userDialogs;
+        protected IMidevoUserDialog _userDialogs;
         protected ICommonServices _commonServices;
         protected IDeviceService _deviceServices;
         private bool _showErrorUI;
@@ -96,7 +96,7 @@ namespace GalraFen.Core.ViewModels
         #region constructor
 
         public SuccessfulCheckSubmissionViewModel(INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             ICommonServices commonServices,
             ICoreServices coreServices,
             IDeviceService deviceServices) :

@@ -28,7 +28,7 @@ namespace GalraFen.Core.ViewModels
 
         public readonly ICoreServices _coreServices;
         public readonly INavigationService _navigationService;
-        public readonly VeltaRia _userDialogs;
+        public readonly IMidevoUserDialog _userDialogs;
         public readonly IDeviceService _deviceService;
         bool _isTabbedWebview = true;
         #endregion
@@ -175,7 +175,7 @@ namespace GalraFen.Core.ViewModels
         /// <param name="navigationService"></param>
         /// <param name="userDialogs"></param>
         /// <param name="coreServices"></param>
-        public TabbedWebviewPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICoreServices coreServices, IDeviceService deviceService) : base(navigationService, userDialogs,null)
+        public TabbedWebviewPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICoreServices coreServices, IDeviceService deviceService) : base(navigationService, userDialogs,null)
         {
             Title = "";
             CloseTappedCommand = new AsyncRelayCommand(backArrowClick);

@@ -16,7 +16,7 @@ namespace GalraFen.Core.ViewModels
     /// </summary>
     public class UploadCheckViewModel:CommonViewModelBase
     {
-        protected VeltaRia _userDialogs;
+        protected IMidevoUserDialog _userDialogs;
         protected ICommonServices _commonServices;
         private readonly IScanServices _checkScanServices;
         private readonly IDeviceOrientationService _orientationService;
@@ -149,7 +149,7 @@ namespace GalraFen.Core.ViewModels
         public ICommand ViewExamplesCommand { get; private set; }
         public ScrollView scrView { get; set; }
         #endregion
-        public UploadCheckViewModel(INavigationService navigationService, VeltaRia userDialogs,
+        public UploadCheckViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs,
             ICommonServices commonServices, ICoreServices coreServices, IScanServices checkScanService, IDeviceService deviceService,
             IDeviceOrientationService orientationService) :
             base(navigationService, userDialogs, commonServices, coreServices)

@@ -77,7 +77,7 @@ namespace GalraFen.Core.ViewModels
             get;
             private set;
         }
-        protected VeltaRia MidevoUserDialog
+        protected IMidevoUserDialog MidevoUserDialog
         {
             get;
             private set;
@@ -338,10 +338,10 @@ namespace GalraFen.Core.ViewModels
             get => _isUxPageLoggingSend;
             set => SetProperty(ref _isUxPageLoggingSend, value);
         }
-        public ViewModelBase(INavigationService navigationService, VeltaRia _telroBex, IAppServices? services = null)
+        public ViewModelBase(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog, IAppServices? services = null)
         {
             NavigationService = navigationService;
-            MidevoUserDialog = _telroBex;
+            MidevoUserDialog = _midevoUserDialog;
             // These reads run before _Services is assigned below, so they go through IOC.Services.
             // After that, the services argument replaces the cached instance; if it is null, the
             // next access resolves from IOC again.

@@ -130,7 +130,7 @@ namespace GalraFen.Core.ViewModels
             }
         }
 
-        public WellbeingPillarsListViewViewModel(INavigationService navigationService, VeltaRia userDialogs, IWellBeingPillarService wellBeingPillarService, ICommonServices commonService, ICoreServices coreService, IDeviceService deviceService) : base(navigationService, userDialogs, commonService, coreService)
+        public WellbeingPillarsListViewViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IWellBeingPillarService wellBeingPillarService, ICommonServices commonService, ICoreServices coreService, IDeviceService deviceService) : base(navigationService, userDialogs, commonService, coreService)
         {
             HasMailButton = true;
             _deviceService = deviceService;

@@ -47,7 +47,7 @@ public class AddCardViewModel : HealthViewModelBase
     private bool _isContentEnabled = true;
 
     public AddCardViewModel(INavigationService navigationService,
-        VeltaRia userDialogs,
+        IMidevoUserDialog userDialogs,
         IHealthService healthService,
         IHealthStorageService healthStorageService,
         IScanServices lorvovoService,

@@ -93,7 +93,7 @@ namespace GalraFen.HM.ViewModels
         }
 
         public ChooseMyLocationViewModel
-        (INavigationService navigationService, VeltaRia userDialogs,
+        (INavigationService navigationService, IMidevoUserDialog userDialogs,
         IMapsService mapsService, IHealthStorageService healthStorageService, IDeviceService deviceService)
             : base(navigationService, userDialogs)
         {

@@ -118,7 +118,7 @@ namespace GalraFen.HM.ViewModels
 
 
         public ChooseMyLocationViewModel_AppleMaps
-        (INavigationService navigationService, VeltaRia userDialogs,
+        (INavigationService navigationService, IMidevoUserDialog userDialogs,
         IMapsService mapsService, IHealthStorageService healthStorageService, IDeviceService deviceService)
             : base(navigationService, userDialogs)
         {

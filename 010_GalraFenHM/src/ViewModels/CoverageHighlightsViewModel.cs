@@ -103,7 +103,7 @@ public class CoverageHighlightsViewModel : ViewModelBase
 
 	#region Constructor
 
-	public CoverageHighlightsViewModel(INavigationService navigationService, VeltaRia userDialogs, IHealthService healthService)
+	public CoverageHighlightsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IHealthService healthService)
 		: base(navigationService, userDialogs)
 	{
 		_healthService = healthService;

@@ -115,7 +115,7 @@ public class DirectionsViewModel : ViewModelBase
 
 	#region Constructor
 
-	public DirectionsViewModel(INavigationService navigationService, VeltaRia userDialogs, IMapsService mapsService,
+	public DirectionsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IMapsService mapsService,
 		IHealthStorageService healthStorageService) : base(navigationService, userDialogs)
 	{
 		_mapService = mapsService;

@@ -65,7 +65,7 @@ namespace GalraFen.HM.ViewModels
         /// Starts with an empty filter set and an empty specialities builder. The real values
         /// arrive in Initialize.
         /// </summary>
-        public FindADoctorFilterViewModel(INavigationService navigationService, VeltaRia userDialogs,
+        public FindADoctorFilterViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs,
             IHealthStorageService healthStorageService, IDeviceService deviceService) : base(navigationService, userDialogs)
         {
             _healthStorageService = healthStorageService;

@@ -145,7 +145,7 @@ namespace GalraFen.HM.ViewModels
 			set => SetProperty(ref isfilterScreenNavigated, value);
 		}
 
-		public FindADoctorViewModel(INavigationService navigationService, VeltaRia userDialogs, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices) : base(navigationService, userDialogs)
+		public FindADoctorViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices) : base(navigationService, userDialogs)
 		{
 			_findADoctorService = findADoctorService;
 			_healthStorageService = healthStorageService;

@@ -39,7 +39,7 @@ namespace GalraFen.HM.ViewModels
         }
 
         public HealthCardCarouselViewModel(INavigationService navigationService,
-            VeltaRia userDialogs)
+            IMidevoUserDialog userDialogs)
             : base(navigationService, userDialogs, null)
         {
         }

@@ -246,7 +246,7 @@ public class HealthIDCardViewModel : HealthViewModelBase
     /// </summary>
     public HealthIDCardViewModel(
         INavigationService navigationService,
-        VeltaRia userDialogs,
+        IMidevoUserDialog userDialogs,
         IHealthService healthService,
         IHealthStorageService healthStorageService,
         IScanServices lorvovoService,

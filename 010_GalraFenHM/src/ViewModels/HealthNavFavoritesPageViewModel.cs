@@ -149,7 +149,7 @@ namespace GalraFen.HM.ViewModels
 
 
         public HealthNavFavoritesPageViewModel(INavigationService navigationService,
-                                     VeltaRia userDialogs,
+                                     IMidevoUserDialog userDialogs,
                                      ISsmdService ssmdservices,
                                      IFindADoctorService findADoctorService,
                                      IHealthStorageService healthStorageService,

@@ -70,7 +70,7 @@ namespace GalraFen.HM.ViewModels
         /// <param name="dialogService">The dialog service.</param>
         /// <param name="healthService">The health service.</param>
         
-        public HealthViewModelBase(INavigationService navigationService, VeltaRia dialogService, IHealthService healthService, ICommonServices commonServices)
+        public HealthViewModelBase(INavigationService navigationService, IMidevoUserDialog dialogService, IHealthService healthService, ICommonServices commonServices)
             : base(navigationService, dialogService)
         {
             _healthService = healthService;

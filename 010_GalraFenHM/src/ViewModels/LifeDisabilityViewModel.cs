@@ -85,7 +85,7 @@ namespace GalraFen.HM.ViewModels
 
         #region Constructor
 
-        public LifeDisabilityViewModel(INavigationService navigationService, VeltaRia userDialogs, IHealthService healthService,
+        public LifeDisabilityViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IHealthService healthService,
             ICommonServices commonService, ICoreServices coreServices) :
             base(navigationService, userDialogs, commonService, coreServices)
         {

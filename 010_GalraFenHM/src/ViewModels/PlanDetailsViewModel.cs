@@ -138,7 +138,7 @@ namespace GalraFen.HM.ViewModels
 
         #region Constructor
 
-        public PlanDetailsViewModel(INavigationService navigationService, VeltaRia userDialogs,
+        public PlanDetailsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs,
             IHealthService healthService, ICommonServices commonService,
             ICoreServices coreService, IDeviceService deviceService) :
             base(navigationService, userDialogs, commonService, coreService)

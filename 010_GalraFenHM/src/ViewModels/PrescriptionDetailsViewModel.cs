@@ -65,7 +65,7 @@ namespace GalraFen.HM.ViewModels
         public Command NavigateToCoverageHighlightsCommand => _navigateToCoverageHighlightsCommand ??= new Command(DoNavigateToCoverageHighlights);
         public ICommand EntireLinkTappedCommand { get; set; }
 
-        public PrescriptionDetailsViewModel(INavigationService navigationService, VeltaRia userDialogs, IHealthService healthService,
+        public PrescriptionDetailsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IHealthService healthService,
             ICommonServices commonService, ICoreServices coreService, IDeviceService deviceService)
             : base(navigationService, userDialogs, commonService, coreService)
         {

@@ -200,8 +200,8 @@ namespace GalraFen.HM.ViewModels
 		public Command ClearCommand { get; }
 		public Command<object> SpecialitySearchFocusedCommand => _SpecialitySearchFocusedCommand ?? (_SpecialitySearchFocusedCommand = new Command<object>(OnSpecialityFocusedClick));
 
-		public SSMDAdvanceSearchViewModel(INavigationService navigationService, VeltaRia _telroBex, ICustomHttpClient customHttpClient,
-			ICoreServices coreServices, ISsmdService ssmdservices) : base(navigationService, _telroBex)
+		public SSMDAdvanceSearchViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog, ICustomHttpClient customHttpClient,
+			ICoreServices coreServices, ISsmdService ssmdservices) : base(navigationService, _midevoUserDialog)
 		{
 			_customHttpClient = customHttpClient;
 			ItemSelected = new CommunityToolkit.Mvvm.Input.RelayCommand<object>(OnItemSelected);

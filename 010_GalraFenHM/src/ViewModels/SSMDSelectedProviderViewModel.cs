@@ -34,7 +34,7 @@ namespace GalraFen.HM.ViewModels
         #endregion
 
         #region Constructor
-        public SSMDSelectedProviderViewModel(INavigationService navigationService, VeltaRia userDialogs, ISsmdService ssmdservices, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices)
+        public SSMDSelectedProviderViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ISsmdService ssmdservices, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices)
           : base(navigationService, userDialogs, null)
         {
             try

@@ -35,7 +35,7 @@ namespace GalraFen.HM.ViewModels
         /// <param name="navigationService">Navigation service</param>
         /// <param name="userDialogs">User dialog</param>
         /// <param name="findADoctorService">Find a doctor service</param>
-        public SearchDetailsViewModel(INavigationService navigationService, VeltaRia userDialogs, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IDeviceService devicesrervice, ICoreServices coreservices)
+        public SearchDetailsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IDeviceService devicesrervice, ICoreServices coreservices)
             : base(navigationService, userDialogs)
         {
             _healthStorageService = healthStorageService;

@@ -379,7 +379,7 @@ namespace GalraFen.HM.ViewModels
         /// </summary>
         /// <param name="navigationService">The navigation service.</param>
         /// <param name="coreServices">The core services.</param>
-        public SearchResultViewModel(INavigationService navigationService, VeltaRia userDialogs, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IDeviceService deviceService, ICoreServices coreservice)
+        public SearchResultViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IDeviceService deviceService, ICoreServices coreservice)
             : base(navigationService, userDialogs)
         {
             _healthStorageService = healthStorageService;

@@ -32,7 +32,7 @@ namespace GalraFen.HM.ViewModels
 
         protected override string LoggerName => "SpecialityOrLanguageViewModel";
 
-        public SpecialityOrLanguageViewModel(INavigationService navigationService,VeltaRia userDialogs, ICoreServices coreServices) : base(navigationService, userDialogs) 
+        public SpecialityOrLanguageViewModel(INavigationService navigationService,IMidevoUserDialog userDialogs, ICoreServices coreServices) : base(navigationService, userDialogs) 
         {
             SpecialitiesOrLanguages = new List<IdDescription>();
             _coreServices = coreServices;

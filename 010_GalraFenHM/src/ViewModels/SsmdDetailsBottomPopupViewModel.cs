@@ -85,7 +85,7 @@ namespace GalraFen.HM.ViewModels
         /// <summary>
         /// constructor..
         /// </summary>
-        public SsmdDetailsBottomPopupViewModel(INavigationService navigationService, VeltaRia _telroBex) : base(navigationService, _telroBex)
+        public SsmdDetailsBottomPopupViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog) : base(navigationService, _midevoUserDialog)
         {
             OkCommand = new RelayCommand(() =>
             {

@@ -66,7 +66,7 @@ namespace GalraFen.HM.ViewModels
         /// <param name="deviceService">deviceService</param>
         /// <param name="coreServices">coreServices</param>
         /// <param name="commonServices">commonServices</param>
-        public SsmdLandingViewModel(INavigationService navigationService, VeltaRia userDialogs, ISsmdService ssmdservices, IFindADoctorService findADoctorService,
+        public SsmdLandingViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ISsmdService ssmdservices, IFindADoctorService findADoctorService,
             IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices,
             ICommonServices commonServices)
             : base(navigationService, userDialogs, commonServices, coreServices)

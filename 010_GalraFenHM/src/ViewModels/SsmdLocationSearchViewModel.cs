@@ -103,7 +103,7 @@ namespace GalraFen.HM.ViewModels
 
 
         #region --Constructor--
-        public SsmdLocationSearchViewModel(INavigationService navigationService, VeltaRia _telroBex, ISsmdService ssmdservices) : base(navigationService, _telroBex)
+        public SsmdLocationSearchViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog, ISsmdService ssmdservices) : base(navigationService, _midevoUserDialog)
         {
             _ssmdService = ssmdservices;
             // A one-second debounce, so typing fires the autocomplete call only after a pause

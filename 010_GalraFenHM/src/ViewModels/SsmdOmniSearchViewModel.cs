@@ -132,7 +132,7 @@ namespace GalraFen.HM.ViewModels
         #endregion
         #region --Constructors--
         public SsmdOmniSearchViewModel(INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             ISsmdService ssmdservices,
             IFindADoctorService findADoctorService,
             IHealthStorageService healthStorageService,

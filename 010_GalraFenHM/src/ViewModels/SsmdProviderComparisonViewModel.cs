@@ -94,7 +94,7 @@ namespace GalraFen.HM.ViewModels
         private SortedDictionary<int, ComparisonValue> apiResponse = new SortedDictionary<int, ComparisonValue>();
         private SortedDictionary<int, ComparisonValue> apiResponseSecondList = new SortedDictionary<int, ComparisonValue>();
 
-        public SsmdProviderComparisonViewModel(INavigationService navigationService, VeltaRia userDialogs, ISsmdService ssmdservices, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices) : base(navigationService, userDialogs)
+        public SsmdProviderComparisonViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ISsmdService ssmdservices, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices) : base(navigationService, userDialogs)
         {
             try
             {

@@ -80,7 +80,7 @@ public class SsmdProviderDetailsViewModel : ViewModelBase
     /// </summary>
     public SsmdProviderDetailsViewModel(
         INavigationService navigationService,
-        VeltaRia userDialogs,
+        IMidevoUserDialog userDialogs,
         ISsmdService ssmdservices,
         IFindADoctorService findADoctorService,
         IHealthStorageService healthStorageService,

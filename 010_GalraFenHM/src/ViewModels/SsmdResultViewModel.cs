@@ -36,7 +36,7 @@ namespace GalraFen.HM.ViewModels
         private readonly IMapsService _mapsService;
         private readonly IDeviceService _deviceService;
         private readonly ISsmdService _ssmdService;
-        private readonly VeltaRia _userDialogs;
+        private readonly IMidevoUserDialog _userDialogs;
         private readonly IContactService _contactService;
         /// <summary>
         /// Positions is not filled in this class; the map pins are published through PinLocation.
@@ -621,7 +621,7 @@ namespace GalraFen.HM.ViewModels
         private Command<object> _iconWithLabelNameQuickLinkClicked;
         public Command<object> IconWithLabelNameQuickLinkClicked => _iconWithLabelNameQuickLinkClicked ??= new Command<object>(OnIconWithLabelNameQuickLinkClicked);
         public SsmdResultViewModel(INavigationService navigationService
-            , VeltaRia userDialogs,
+            , IMidevoUserDialog userDialogs,
             ISsmdService ssmdservices,
             IFindADoctorService findADoctorService,
             IHealthStorageService healthStorageService,

@@ -34,7 +34,7 @@ namespace GalraFen.HM.ViewModels
 
         #region Constructor(s)
 
-        public SsmdSearchHistoryViewModel(INavigationService navigationService, VeltaRia userDialogs, ISsmdService ssmdservices, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices)
+        public SsmdSearchHistoryViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ISsmdService ssmdservices, IFindADoctorService findADoctorService, IHealthStorageService healthStorageService, IFindADoctorSearchService searchService, IMapsService mapsService, IDeviceService deviceService, ICoreServices coreServices)
           : base(navigationService, userDialogs, null)
         {
             _ssmdService = ssmdservices;

@@ -37,7 +37,7 @@ namespace GalraFen.HM.ViewModels
 
         #region constructor
         public SupplementalHealthPlanDetailsViewModel(INavigationService navigationService
-            , VeltaRia userDialogs
+            , IMidevoUserDialog userDialogs
             , ICommonServices commonService
             , ICoreServices coreServices
             , IHealthService healthService) :

@@ -100,7 +100,7 @@ public class TALREVEXCoreService : IMHCSDKCoreService
                         //Log error when navigation to MELLETIAPage fails
                         UsageLogging.Instance.UsageEventAsync("Technical Error", "Message", "Mobile Health Page Routing Fail");
                         //Show alert when user is not authenticated
-                        var midevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
+                        var midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
                         if (midevoUserDialog is not null)
                         {
                             await midevoUserDialog.ConfirmAsync(GlobalSettings.Instance.WellbeingErrorPopupMessageText, GlobalSettings.Instance.WellbeingErrorPopupTitleText, GlobalSettings.Instance.WellbeingErrorPopupOkText);
@@ -273,7 +273,7 @@ public class TALREVEXCoreService : IMHCSDKCoreService
                             {
                                 // Any open dialog is hidden on the UI thread before the SDK takes
                                 // over the foreground page.
-                                var midevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
+                                var midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
                                 if (midevoUserDialog is not null)
                                 {
                                     Microsoft.Maui.Controls.Application.Current.Dispatcher.Dispatch(() =>
@@ -310,7 +310,7 @@ public class TALREVEXCoreService : IMHCSDKCoreService
                             // links.
                             await Task.Delay(1000);
                             /// Dismiss user dialog before to navigate off MELLETIA page
-                            var midevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
+                            var midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
                             if (midevoUserDialog is not null)
                             {
                                 Microsoft.Maui.Controls.Application.Current.Dispatcher.Dispatch(() =>

@@ -184,7 +184,7 @@ namespace GalraFen.MH.Services
         {
             try
             {
-                var userDialogs = ServiceResolver.Resolve<VeltaRia>();
+                var userDialogs = ServiceResolver.Resolve<IMidevoUserDialog>();
 
                 if (userDialogs != null)
                 {

@@ -21,7 +21,7 @@ namespace GalraFen.MH.ViewModels
         #region Constructors
 
         public MELLETIAPageViewModel(INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             ICommonServices commonService,
             ICoreServices coreService)
             : base(navigationService, userDialogs, commonService, coreService)

@@ -28,7 +28,7 @@ namespace GalraFen.WM.ViewModels
             set { SetProperty(ref _assumptions, value); }
         }
 
-        public AssumptionViewModel(INavigationService navigationService, VeltaRia userDialogs)
+        public AssumptionViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs)
             : base(navigationService, userDialogs)
         {
         }

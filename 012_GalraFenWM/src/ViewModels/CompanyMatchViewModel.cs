@@ -131,11 +131,11 @@ namespace GalraFen.WM.ViewModels
         }
 
         public CompanyMatchViewModel(INavigationService navigationService,
-          VeltaRia telroBex,
+          IMidevoUserDialog midevoUserDialog,
           IWealthService wealthService,
           ICommonServices commonService,
           ICoreServices coreServices)
-          : base(navigationService, telroBex, commonService, coreServices)
+          : base(navigationService, midevoUserDialog, commonService, coreServices)
         {
             LogUtil.Instance.Debug(LoggerName, "Start: CompanyMatchViewModel...", false, "App_Debug");
 

@@ -34,10 +34,10 @@ namespace GalraFen.WM.ViewModels
         }
 
         public ContributionDetailViewModel(INavigationService navigationService,
-             VeltaRia telroBex,
+             IMidevoUserDialog midevoUserDialog,
              ICommonServices commonServices,
              ICoreServices coreServices)
-             : base(navigationService, telroBex, commonServices, coreServices)
+             : base(navigationService, midevoUserDialog, commonServices, coreServices)
         {
             LogUtil.Instance.Debug(LoggerName, "Start: ContributionDetailViewModel...", false, "App_Debug");
 

@@ -83,9 +83,9 @@ namespace GalraFen.WM.ViewModels
         public Command<string> NavigateCommand { get; private set; }
         public Command TryAgainCommand { get; private set; }
         private Dictionary<string, string> shortCutQuery;
-        public ContributionViewModel(INavigationService navigationService, VeltaRia telroBex, IWealthService wealthService
+        public ContributionViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IWealthService wealthService
             , ICommonServices commonService, ICoreServices coreServices
-            ) : base(navigationService, telroBex, commonService, coreServices)
+            ) : base(navigationService, midevoUserDialog, commonService, coreServices)
         {
             LogUtil.Instance.Debug(LoggerName, "Start: InvestmentViewModel...", false, "App_Debug");
 

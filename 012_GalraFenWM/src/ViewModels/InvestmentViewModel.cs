@@ -127,7 +127,7 @@ namespace GalraFen.WM.ViewModels
 
         public RelayCommand TryAgainCommand { get; private set; }
 
-        public InvestmentViewModel(INavigationService navigationService, VeltaRia userDialogs, IWealthService wealthService, ICommonServices commonService, ICoreServices coreServices, IDeviceService deviceService) : base(navigationService, userDialogs, commonService, coreServices)
+        public InvestmentViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IWealthService wealthService, ICommonServices commonService, ICoreServices coreServices, IDeviceService deviceService) : base(navigationService, userDialogs, commonService, coreServices)
         {
             LogUtil.Instance.Debug(LoggerName, "Start: InvestmentViewModel...", false, "App_Debug");
 

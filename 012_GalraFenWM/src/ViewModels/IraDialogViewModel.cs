@@ -170,7 +170,7 @@ namespace GalraFen.WM.ViewModels
         /// <param name="customHttpClient">The custom http client.</param>
         /// <param name="coreServices">The core services.</param>
         /// <param name="storeInfo"> The storeinfo.</param>
-        public IraDialogViewModel(INavigationService navigationService, VeltaRia userDialogs, ICustomHttpClient customHttpClient, ICoreServices coreServices, IStoreInfo storeInfo)
+        public IraDialogViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICustomHttpClient customHttpClient, ICoreServices coreServices, IStoreInfo storeInfo)
             : base(navigationService, userDialogs)
         {
             _customHttpClient = customHttpClient;

@@ -84,7 +84,7 @@ namespace GalraFen.WM.ViewModels
         /// <param name="wealthService">The wealth service.</param>
         /// <param name="commonService"></param>
         /// <param name="coreServices"></param>
-        public MonthlyEstimateViewModel(INavigationService navigationService, VeltaRia userDialogs, IWealthService wealthService, ICommonServices commonService, ICoreServices coreServices)
+        public MonthlyEstimateViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IWealthService wealthService, ICommonServices commonService, ICoreServices coreServices)
             : base(navigationService, userDialogs, commonService, coreServices)
         {
             _wealthService = wealthService;

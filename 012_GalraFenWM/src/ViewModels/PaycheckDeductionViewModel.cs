@@ -26,8 +26,8 @@ namespace GalraFen.WM.ViewModels
             set { this.SetProperty(ref this._ePayCheck, value); }
         }
 
-        public PaycheckDeductionViewModel(INavigationService navigationService, VeltaRia telroBex, IWealthService wealthService, ICommonServices commonService, ICoreServices coreServices)
-          : base(navigationService, telroBex, commonService, coreServices)
+        public PaycheckDeductionViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, IWealthService wealthService, ICommonServices commonService, ICoreServices coreServices)
+          : base(navigationService, midevoUserDialog, commonService, coreServices)
         {
             LogUtil.Instance.Debug(this.LoggerName, "Start: InvestmentViewModel...");
         }

@@ -100,7 +100,7 @@ namespace GalraFen.WM.ViewModels
         /// <param name="commonService">The common service.</param>
         /// <param name="coreService">The core service.</param>
         /// <param name="wealthService">The wealth service.</param>
-        public PensionBenefitsViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonService, ICoreServices coreService, IWealthService wealthService)
+        public PensionBenefitsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonService, ICoreServices coreService, IWealthService wealthService)
             : base(navigationService, userDialogs, commonService, coreService)
         {
             _wealthService = wealthService;

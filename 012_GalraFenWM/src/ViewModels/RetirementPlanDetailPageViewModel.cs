@@ -197,7 +197,7 @@ namespace GalraFen.WM.ViewModels
 
         #region Constructor
         public RetirementPlanDetailPageViewModel(INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             ICommonServices commonService,
             ICoreServices coreService,IWealthService wealthService) : base(navigationService,
                 userDialogs,

@@ -248,7 +248,7 @@ namespace GalraFen.WM.ViewModels
         /// <param name="navigationService">The navigation service.</param>
         /// <param name="userDialogs">The user dialogs.</param>
         /// <param name="wealthService">The wealth service.</param>
-        public RetirementTrackerViewModel(INavigationService navigationService, VeltaRia userDialogs, IWealthService wealthService, IDeviceService deviceService)
+        public RetirementTrackerViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IWealthService wealthService, IDeviceService deviceService)
             : base(navigationService, userDialogs)
         {
             _wealthService = wealthService;

@@ -42,7 +42,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         #region Constructor
 
         public ActivityDetailsViewModel(INavigationService navigationService,
-                               VeltaRia userDialogs,
+                               IMidevoUserDialog userDialogs,
                                ICommonServices commonServices,
                                ICoreServices coreService,
                                IReimbursementsService reimbursementsService)

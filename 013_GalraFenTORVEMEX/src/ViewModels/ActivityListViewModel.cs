@@ -461,7 +461,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         /// <param name="commonServices">Common Services reference.</param>
         /// <param name="coreServices">Core Services reference.</param>
         /// <param name="reimbursementsService">Reimbursements service reference.</param>
-        public ActivityListViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices,
+        public ActivityListViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices,
                                     IReimbursementsService reimbursementsService) : base(navigationService, userDialogs, commonServices, coreServices)
         {
             _reimbursementsService = reimbursementsService;

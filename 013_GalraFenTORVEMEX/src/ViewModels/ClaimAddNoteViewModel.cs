@@ -41,7 +41,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         /// Commands are created before the first fetch so the bindings find them; the fetch starts
         /// here and runs again in Initialize, so screen texts and the saved note may load twice.
         /// </summary>
-        public ClaimAddNoteViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(
+        public ClaimAddNoteViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(
             navigationService, userDialogs)
         {
             CloseCommand = new Command(CloseClicked);

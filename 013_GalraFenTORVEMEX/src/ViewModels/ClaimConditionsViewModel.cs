@@ -31,7 +31,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         /// The fetch starts in the constructor and runs again in Initialize, so the close text and
         /// conditions may load twice.
         /// </summary>
-        public ClaimConditionsViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(
+        public ClaimConditionsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(
             navigationService, userDialogs)
         {
             DoneCommand = new Command(DoDoneClicked);

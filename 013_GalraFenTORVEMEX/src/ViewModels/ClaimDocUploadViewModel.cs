@@ -125,7 +125,7 @@ public class ClaimDocUploadViewModel : ReimbursementViewModelBase
 
     public ClaimDocUploadViewModel(
         INavigationService navigationService,
-        VeltaRia userDialogs,
+        IMidevoUserDialog userDialogs,
         ICommonServices commonServices,
         ICoreServices coreServices, 
         IReimbursementsService reimbursementsService)

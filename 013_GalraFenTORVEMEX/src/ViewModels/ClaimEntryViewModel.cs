@@ -373,7 +373,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
         private CancellationToken token;
 
-        public ClaimEntryViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IReimbursementsService reimbursementsService) : base(navigationService, userDialogs, commonServices, coreServices, reimbursementsService)
+        public ClaimEntryViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IReimbursementsService reimbursementsService) : base(navigationService, userDialogs, commonServices, coreServices, reimbursementsService)
         {
             IsImageSource = false;
             _reimbursementsService = reimbursementsService;

@@ -88,7 +88,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
         private readonly AdditionalInfo _additionalInfo;
 
-        public ClaimOptionsViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IReimbursementsService reimbursementsService) :
+        public ClaimOptionsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IReimbursementsService reimbursementsService) :
             base(navigationService, userDialogs, commonServices, coreServices, reimbursementsService)
         {
             _reimbursementsService = reimbursementsService;

@@ -118,7 +118,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
         public ClaimPaymentProviderViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             ICommonServices commonServices,
             ICoreServices coreServices,
             IReimbursementsService reimbursementsService)

@@ -49,7 +49,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         public override string ConfigPageName => Pages.TORVEMEXModule.ClaimReimbursementMethodView;
 
         public ClaimReimbursementMethodViewModel(INavigationService navigationService, 
-                                                 VeltaRia userDialogs,
+                                                 IMidevoUserDialog userDialogs,
                                                  ICommonServices commonServices,
                                                  ICoreServices coreServices,
                                                  IReimbursementsService reimbursementsService) 

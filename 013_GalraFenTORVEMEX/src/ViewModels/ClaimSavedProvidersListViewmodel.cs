@@ -150,7 +150,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         /// </summary>
         public ICommand ShowPlanDetailCommand { get; }
 
-        public ClaimSavedProvidersListViewmodel(INavigationService navigationService, VeltaRia userDialogs,
+        public ClaimSavedProvidersListViewmodel(INavigationService navigationService, IMidevoUserDialog userDialogs,
             ICommonServices commonServices, ICoreServices coreServices,
             IReimbursementsService reimbursementsService)
             : base(navigationService, userDialogs, commonServices, coreServices, reimbursementsService)

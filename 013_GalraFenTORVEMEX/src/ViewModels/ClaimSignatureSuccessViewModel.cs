@@ -114,7 +114,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         public Command NextCommand { get; set; }
         #endregion
         #region Constructor
-        public ClaimSignatureSuccessViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices,
+        public ClaimSignatureSuccessViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices,
             IReimbursementsService reimbursementsService) : base(navigationService, userDialogs, commonServices, coreServices, reimbursementsService)
         {
             NextCommand = new Command(DoNextClicked);

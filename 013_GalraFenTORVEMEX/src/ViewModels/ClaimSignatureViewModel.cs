@@ -217,7 +217,7 @@ public class ClaimSignatureViewModel : ReimbursementViewModelBase
     #endregion
     #region Constructors
     public ClaimSignatureViewModel(INavigationService navigationService,
-                                VeltaRia userDialogs,
+                                IMidevoUserDialog userDialogs,
                                 ICommonServices commonServices,
                                 ICoreServices coreServices, IReimbursementsService reimbursementsService,
                                 IDeviceOrientationService orientationService)

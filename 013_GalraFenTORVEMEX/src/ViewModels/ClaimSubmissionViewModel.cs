@@ -129,7 +129,7 @@ public class ClaimSubmissionViewModel : ReimbursementViewModelBase
         }
     }
 
-    public ClaimSubmissionViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IReimbursementsService reimbursementsService) : base(navigationService, userDialogs, commonServices, coreServices, reimbursementsService)
+    public ClaimSubmissionViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IReimbursementsService reimbursementsService) : base(navigationService, userDialogs, commonServices, coreServices, reimbursementsService)
     {
         _reimbursementsService = reimbursementsService;
         DoneCommand = new Command(DoDoneClicked);

@@ -89,7 +89,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
         public ClaimValidateESingatureViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             ICommonServices commonServices,
             ICoreServices coreServices,
             IReimbursementsService reimbursementsService

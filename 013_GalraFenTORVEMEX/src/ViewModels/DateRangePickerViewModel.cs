@@ -248,7 +248,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
         public DateRangePickerViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             IReimbursementsService reimbursementsService
         ) : base(navigationService, userDialogs, null)
         {

@@ -72,7 +72,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         public ICommand SelectDateRangeCommand { get; }
         public ICommand ApplyFiltersCommand { get; }
         public ICommand ClearFiltersCommand { get; }
-        public FilterActivityViewModel(INavigationService navigationService, VeltaRia userDialogs, IReimbursementsService reimbursementsService) : base(navigationService, userDialogs)
+        public FilterActivityViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, IReimbursementsService reimbursementsService) : base(navigationService, userDialogs)
         {
             _reimbursementsService = reimbursementsService;
             SelectSortByCommand = new Microsoft.Maui.Controls.Command<OptionItem>(DoSelectSortBy);

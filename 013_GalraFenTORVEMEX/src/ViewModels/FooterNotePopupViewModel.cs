@@ -18,7 +18,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
         public RelayCommand OnCloseTap { get; }
         
-        public FooterNotePopupViewModel(INavigationService navigationService, VeltaRia _telroBex) : base(navigationService, _telroBex)
+        public FooterNotePopupViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog) : base(navigationService, _midevoUserDialog)
         {
             OnCloseTap = new RelayCommand(OnCloseTapped);
         }

@@ -200,7 +200,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         INavigationParameters parms;
         bool FromEligiblityScreen = false;
         #endregion
-        public HSAAnnualContributionViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreService, IReimbursementsService reimbursementsService, IDeviceService deviceService)
+        public HSAAnnualContributionViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreService, IReimbursementsService reimbursementsService, IDeviceService deviceService)
             : base(navigationService, userDialogs, commonServices, coreService)
         {
 

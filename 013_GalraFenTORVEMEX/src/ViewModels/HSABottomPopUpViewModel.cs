@@ -68,8 +68,8 @@ namespace GalraFen.TORVEMEX.ViewModels
         public RelayCommand RetryCommand { get; }
 
         public ICommonServices _commonService { get; set; }
-        public HSABottomPopUpViewModel(INavigationService navigationService, VeltaRia _telroBex)
-            : base(navigationService, _telroBex)
+        public HSABottomPopUpViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog)
+            : base(navigationService, _midevoUserDialog)
         {
             CancelCommand = new RelayCommand(() => CloseTapped());
             OkCommand = new RelayCommand(() => ContinueTapped());

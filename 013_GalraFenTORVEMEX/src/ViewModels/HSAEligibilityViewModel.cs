@@ -37,7 +37,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         private string _systemSource;
         private ProgressBarCharModel _barData;
         private INavigationParameters parms;
-        private VeltaRia _Dialogs;
+        private IMidevoUserDialog _Dialogs;
         public HSAChangeContributionCommitModel annualContributionAmount;
 
         protected override string LoggerName
@@ -213,7 +213,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         public string ActualPlanType { get; private set; }
 
         #region Constructor
-        public HSAEligibilityViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices,
+        public HSAEligibilityViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices,
             ICoreServices coreService, IReimbursementsService reimbursementsService, IDeviceService deviceService) : base(navigationService, userDialogs, commonServices, coreService)
         {
             _Dialogs = userDialogs;

@@ -167,7 +167,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 /// <param name="coreService">The coreService.</param>
 /// <param name="reimbursementsService">The reimbursementsService.</param>
     /// <param name="deviceService">The deviceService.</param>
-    public HSATermsnConditionsViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreService, IReimbursementsService reimbursementsService, IDeviceService deviceService)
+    public HSATermsnConditionsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreService, IReimbursementsService reimbursementsService, IDeviceService deviceService)
          : base(navigationService, userDialogs, commonServices, coreService)
          {
              _reimbursementsService = reimbursementsService;

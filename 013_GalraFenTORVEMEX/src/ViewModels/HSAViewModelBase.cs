@@ -29,7 +29,7 @@ public class HSAViewModelBase : CommonViewModelBase
     protected bool IsHSAFlowRoutingStartWithPlanDetailsViewPage = true;
 
     public HSAViewModelBase(INavigationService navigationService,
-                          VeltaRia userDialogs,
+                          IMidevoUserDialog userDialogs,
                           ICommonServices commonServices,
                           ICoreServices coreServices)
                           : base(navigationService,userDialogs,commonServices,coreServices)

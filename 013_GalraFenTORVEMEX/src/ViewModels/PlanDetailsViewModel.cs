@@ -46,7 +46,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
         #region Constructor
         public PlanDetailsViewModel(INavigationService navigationService,
-                               VeltaRia userDialogs,
+                               IMidevoUserDialog userDialogs,
                                ICommonServices commonServices,
                                ICoreServices coreService,
                                IReimbursementsService reimbursementsService,

@@ -45,7 +45,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         /// This is static, so the value is shared by every instance of the claim screens.
         /// </summary>
         public static bool CanBeNavigated;
-        public ReimbursementViewModelBase(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IReimbursementsService reimbursementsService)
+        public ReimbursementViewModelBase(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IReimbursementsService reimbursementsService)
                                : base(navigationService, userDialogs, commonServices, coreServices)
         {
             CancelButtonCommand = new Command(DoCancelButtonClicked);

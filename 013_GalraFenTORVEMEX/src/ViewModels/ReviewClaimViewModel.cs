@@ -145,7 +145,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         public AsyncRelayCommand GoBackCommand { get; }
 
 
-        public ReviewClaimViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices,
+        public ReviewClaimViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices,
          IReimbursementsService reimbursementsService) : base(navigationService, userDialogs, commonServices, coreServices, reimbursementsService)
         {
             _reimbursementsService = reimbursementsService;

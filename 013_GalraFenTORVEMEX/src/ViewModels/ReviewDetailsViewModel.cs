@@ -25,7 +25,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         private readonly Core.Interfaces.IDeviceService _deviceService;
         private readonly IReimbursementsService _reimbursementsService;
         private Core.Models.Link Navigationlink;
-        VeltaRia _Dialogs;
+        IMidevoUserDialog _Dialogs;
         string _planId;
         string _actualAmount;
         string _planType;
@@ -192,7 +192,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         /// </summary>
         /// <param name="navigationService">navigationService</param>
         /// <param name="userDialogs">Dialog Service</param>
-        public ReviewDetailsViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreService, IReimbursementsService reimbursementsService, Core.Interfaces.IDeviceService deviceService, VeltaRia dialogService) : base(navigationService, userDialogs, commonServices, coreService)
+        public ReviewDetailsViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreService, IReimbursementsService reimbursementsService, Core.Interfaces.IDeviceService deviceService, IMidevoUserDialog dialogService) : base(navigationService, userDialogs, commonServices, coreService)
         {           
             _Dialogs = dialogService;
             _deviceService = deviceService;

@@ -165,7 +165,7 @@ namespace GalraFen.TORVEMEX.ViewModels
         /// Done takes an object argument so the view can pass a command parameter, which is
         /// ignored.
         /// </summary>
-        public SuccessViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreService, IDeviceService deviceService) : base(navigationService, userDialogs, commonServices, coreService)
+        public SuccessViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreService, IDeviceService deviceService) : base(navigationService, userDialogs, commonServices, coreService)
         {
             _deviceService = deviceService;
             DoneButtonTappedCommand = new Command<object>(DoDoneButtonTapped);

@@ -104,7 +104,7 @@ namespace GalraFen.TORVEMEX.ViewModels
 
         #endregion
 
-        public TnCRowTemplateBaseViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public TnCRowTemplateBaseViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
         }
 

@@ -32,8 +32,8 @@ namespace GalraFen.ViewModels.Styleguide
             set => SetProperty(ref _colorslist, value);
         }
         protected string LoggerName => "ColorsScreenViewModel";
-        public ColorsScreenViewModel(INavigationService navigationService, VeltaRia telroBex)
-            : base(navigationService, telroBex, null)
+        public ColorsScreenViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog)
+            : base(navigationService, midevoUserDialog, null)
         {
 
         }

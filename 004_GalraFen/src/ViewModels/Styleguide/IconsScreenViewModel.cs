@@ -33,8 +33,8 @@ namespace GalraFen.ViewModels.Styleguide
             get => _iconslist;
             set => SetProperty(ref _iconslist, value);
         }
-        public IconsScreenViewModel(INavigationService navigationService, VeltaRia telroBex)
-            : base(navigationService, telroBex, null)
+        public IconsScreenViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog)
+            : base(navigationService, midevoUserDialog, null)
         {
 
         }

@@ -18,8 +18,8 @@ namespace GalraFen.ViewModels.Styleguide
         {
             get => false;
         }
-        public SVGImageViewModelPage(INavigationService navigationService, VeltaRia telroBex)
-            : base(navigationService, telroBex, null)
+        public SVGImageViewModelPage(INavigationService navigationService, IMidevoUserDialog midevoUserDialog)
+            : base(navigationService, midevoUserDialog, null)
         {
 
         }

@@ -17,10 +17,10 @@ public partial class ButtonsScreen : ContentPage
         /// Resolved in the constructor before the confirm dialog is requested, because
         /// DisplayConfirmMsg reads this field immediately.
         /// </summary>
-        public VeltaRia _alertToastConfirmService;
+        public IMidevoUserDialog _alertToastConfirmService;
         public ButtonsScreen()
 	{
-            _alertToastConfirmService = GalraFen.Core.ServiceResolver.Resolve<VeltaRia>();
+            _alertToastConfirmService = GalraFen.Core.ServiceResolver.Resolve<IMidevoUserDialog>();
             // Called without awaiting, before InitializeComponent; the constructor returns while
             // the dialog is pending, so the page builds regardless of the answer.
             DisplayConfirmMsg();

@@ -17,7 +17,7 @@ public partial class ComplexDataCardControl : DataCardBaseContentView
     // The card's own view model (as the older copy, Controls/ComplexDataCardControl.cs, made it), loading its data.
     public override async Task DataCardInitializeAsync(GalraFen.Core.Models.DataCardList.DataCard cardInfo)
     {
-        var viewModel = new GalraFen.Core.ViewModels.Cards.ComplexDataCardControlViewModel(ServiceResolver.Resolve<GalraFen.Core.Interfaces.INavigationService>(), ServiceResolver.Resolve<GalraFen.Core.Interfaces.VeltaRia>());
+        var viewModel = new GalraFen.Core.ViewModels.Cards.ComplexDataCardControlViewModel(ServiceResolver.Resolve<GalraFen.Core.Interfaces.INavigationService>(), ServiceResolver.Resolve<GalraFen.Core.Interfaces.IMidevoUserDialog>());
         BindingContext = viewModel;
         await viewModel.GetCardDataAsync(cardInfo).ConfigureAwait(true);
     }

@@ -31,7 +31,7 @@ public partial class DonutChartDataCardControl : DataCardBase
     public override async Task DataCardInitializeAsync(DataCardList.DataCard cardInfo)
     {
         var navigataionService = ServiceResolver.Resolve<INavigationService>();
-        var alignmentDialogs = ServiceResolver.Resolve<VeltaRia>();
+        var alignmentDialogs = ServiceResolver.Resolve<IMidevoUserDialog>();
         var donutChartViewModel = new DonutChartControlViewModel(navigataionService, alignmentDialogs);
         this.BindingContext = donutChartViewModel;
         await donutChartViewModel.GetCardDataAsync(cardInfo).ConfigureAwait(true);

@@ -24,7 +24,7 @@ public partial class GaugeChartDataCardControl : DataCardBase
         try
         {
             var navigationService = ServiceResolver.Resolve<INavigationService>();
-            var userDialogs = ServiceResolver.Resolve<VeltaRia>();
+            var userDialogs = ServiceResolver.Resolve<IMidevoUserDialog>();
             GaugeChartDataCardViewModel viewModel = new(navigationService, userDialogs);
             // BindingContext is set before the data load is awaited, so OnHandlerChanged can find
             // the view model even while loading is still in progress.

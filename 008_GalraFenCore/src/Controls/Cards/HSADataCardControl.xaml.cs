@@ -33,7 +33,7 @@ public partial class HSADataCardControl : DataCardBase
     // The card's own view model (as the older copy, Controls/HSADataCardControl.xaml.cs, made it), loading its data.
     public override async Task DataCardInitializeAsync(GalraFen.Core.Models.DataCardList.DataCard cardInfo)
     {
-        var viewModel = new GalraFen.Core.ViewModels.Cards.HSADataCardControlViewModel(ServiceResolver.Resolve<GalraFen.Core.Interfaces.INavigationService>(), ServiceResolver.Resolve<GalraFen.Core.Interfaces.VeltaRia>());
+        var viewModel = new GalraFen.Core.ViewModels.Cards.HSADataCardControlViewModel(ServiceResolver.Resolve<GalraFen.Core.Interfaces.INavigationService>(), ServiceResolver.Resolve<GalraFen.Core.Interfaces.IMidevoUserDialog>());
         BindingContext = viewModel;
         await viewModel.GetCardDataAsync(cardInfo).ConfigureAwait(true);
     }

@@ -31,9 +31,9 @@ public partial class MultipleBalanceCardControl : DataCardBaseContentView
 	public override async Task DataCardInitializeAsync(DataCard cardInfo)
 	{
 		var navigationService = ServiceResolver.Resolve<INavigationService>();
-		var telroBex = ServiceResolver.Resolve<VeltaRia>();
+		var midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
 		// A new view model is built on every call, replacing any earlier binding context.
-		var viewmodel = new MultipleBalanceCardViewModel(navigationService, telroBex);
+		var viewmodel = new MultipleBalanceCardViewModel(navigationService, midevoUserDialog);
 		BindingContext = viewmodel;
 		// Awaited with ConfigureAwait(true) so the rest runs on the UI thread. The view model is
 		// already the binding context, so the XAML bindings react to its loading state and data

@@ -51,7 +51,7 @@ public partial class ProgressBarDataCardControl : DataCardBase
         try
         {
             var navigationService = ServiceResolver.Resolve<INavigationService>();
-            var useDialogService = ServiceResolver.Resolve<VeltaRia>();
+            var useDialogService = ServiceResolver.Resolve<IMidevoUserDialog>();
             var spotlightDataCardViewModel =
                 new ProgressBarDataCardViewModel(navigationService, useDialogService);
             // The binding context is set before the fetch so the XAML bindings, including the

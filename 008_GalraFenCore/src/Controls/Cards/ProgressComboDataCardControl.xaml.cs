@@ -27,7 +27,7 @@ public partial class ProgressComboDataCardControl : DataCardBase
     public override async Task DataCardInitializeAsync(DataCard cardInfo)
     {
         var navigationService = ServiceResolver.Resolve<INavigationService>();
-        var dialogService = ServiceResolver.Resolve<VeltaRia>();
+        var dialogService = ServiceResolver.Resolve<IMidevoUserDialog>();
         var viewModel = new ProgressComboDataCardViewModel(navigationService, dialogService);
         // The binding context is set before loading, so the skeleton state shows while data is
         // fetched.

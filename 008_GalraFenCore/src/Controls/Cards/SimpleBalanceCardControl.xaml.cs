@@ -25,8 +25,8 @@ public partial class SimpleBalanceCardControl : DataCardBase
         try
         {
             var navigationService= ServiceResolver.Resolve<INavigationService>();
-            var telroBex= ServiceResolver.Resolve<VeltaRia>();
-           var viewModel = new SimpleBalanceCardViewModel(navigationService,telroBex);
+            var midevoUserDialog= ServiceResolver.Resolve<IMidevoUserDialog>();
+           var viewModel = new SimpleBalanceCardViewModel(navigationService,midevoUserDialog);
             BindingContext = viewModel;
            // ConfigureAwait(true) resumes on the UI thread, since the bindings update controls.
            await viewModel.GetCardDataAsync(cardInfo).ConfigureAwait(true);

@@ -31,7 +31,7 @@ public partial class SimpleDataCardControl: DataCardBase
 	public override async Task DataCardInitializeAsync(DataCard cardInfo)
 	{
         var navigationService = ServiceResolver.Resolve<INavigationService>();
-        var userDialogService = ServiceResolver.Resolve<VeltaRia>();
+        var userDialogService = ServiceResolver.Resolve<IMidevoUserDialog>();
         var vm = new SimpleDataCardControlViewModel(navigationService, userDialogService);
 		BindingContext = vm;
 		// ConfigureAwait(true) resumes on the UI thread, since the view model's bound properties

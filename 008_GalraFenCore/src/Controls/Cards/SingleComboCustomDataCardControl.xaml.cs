@@ -16,7 +16,7 @@ public partial class SingleComboCustomDataCardControl : DataCardBase
     public override async Task DataCardInitializeAsync(DataCard cardInfo)
     {
         var navigationService = ServiceResolver.Resolve<INavigationService>();
-        var dialogs = ServiceResolver.Resolve<VeltaRia>();
+        var dialogs = ServiceResolver.Resolve<IMidevoUserDialog>();
         BindingContext = new CustomSingleComboDataCardViewModel(navigationService, dialogs);
         // The view model is created and assigned before its data is fetched, so the bindings point
         // at it while the loading state shows.

@@ -15,7 +15,7 @@ public partial class SingleValueCustomDataCardControl : DataCardBase
     public async override Task DataCardInitializeAsync(DataCard cardInfo)
     {
         var navigationService = ServiceResolver.Resolve<INavigationService>();
-        var userDialogs = ServiceResolver.Resolve<VeltaRia>();
+        var userDialogs = ServiceResolver.Resolve<IMidevoUserDialog>();
 
         // The view model is assigned before its data is fetched, so the card's bindings attach to
         // it before loading begins.

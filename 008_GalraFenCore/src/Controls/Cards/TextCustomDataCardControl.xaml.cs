@@ -19,9 +19,9 @@ public partial class TextCustomDataCardControl : DataCardBase
     public override async Task DataCardInitializeAsync(DataCard cardInfo)
     {
         INavigationService navigationService = ServiceResolver.Resolve<INavigationService>();
-        VeltaRia telroBex = ServiceResolver.Resolve<VeltaRia>();
+        IMidevoUserDialog midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
         CustomTextDataCardViewModel customTextDataCardViewModel =
-            new CustomTextDataCardViewModel(navigationService, telroBex);
+            new CustomTextDataCardViewModel(navigationService, midevoUserDialog);
         // Set before loading so the loading state shows while data is fetched.
         this.BindingContext = customTextDataCardViewModel;
 

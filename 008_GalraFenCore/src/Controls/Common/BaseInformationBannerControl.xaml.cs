@@ -40,7 +40,7 @@ namespace GalraFen.Core.Controls.Common
     {
 
         var navigationService = ServiceResolver.Resolve<INavigationService>();
-        var userDialogService = ServiceResolver.Resolve<VeltaRia>();
+        var userDialogService = ServiceResolver.Resolve<IMidevoUserDialog>();
         // A new view model is built on every tap from resolved services, so no state carries over
         // between taps.
         vm = new BaseInformationBannerControlViewModel(navigationService, userDialogService);

@@ -39,8 +39,8 @@ public partial class BaseTitleImageCardRowTemplate : RowTemplateBase
         try
         {
             var navigationService = ServiceResolver.Resolve<INavigationService>();
-            var telroBex = ServiceResolver.Resolve<VeltaRia>();
-            var viewModel = new BaseTitleImageCardRowTemplateViewModel(navigationService, telroBex);
+            var midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
+            var viewModel = new BaseTitleImageCardRowTemplateViewModel(navigationService, midevoUserDialog);
             // BindingContext is set before loading so the bindings attach first and can show the
             // loading state while data is fetched.
             BindingContext = viewModel;

@@ -23,9 +23,9 @@ public partial class DoubleValueRowTemplateControl : RowTemplateBase
         try
         {
             var navigationService = ServiceResolver.Resolve<INavigationService>();
-            var telroBex = ServiceResolver.Resolve<VeltaRia>();
+            var midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
 
-            var viewModel = new DoubleValueRowTemplateViewModel(navigationService, telroBex);
+            var viewModel = new DoubleValueRowTemplateViewModel(navigationService, midevoUserDialog);
             BindingContext = viewModel;
             // ConfigureAwait(true) resumes on the UI thread, which bound properties need.
             await viewModel.GetRowModuleDataAsync(rowModuleData).ConfigureAwait(true);

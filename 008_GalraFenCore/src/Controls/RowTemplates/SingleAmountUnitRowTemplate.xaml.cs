@@ -25,8 +25,8 @@ public partial class SingleAmountUnitRowTemplate : RowTemplateBase
         try
         {
             var _navigationService = ServiceResolver.Resolve<INavigationService>();
-            var _telroBex = ServiceResolver.Resolve<VeltaRia>();
-            var SingleAmountUnitRowTemplateViewModel = new SingleAmountUnitRowTemplateViewModel(_navigationService, _telroBex);
+            var _midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
+            var SingleAmountUnitRowTemplateViewModel = new SingleAmountUnitRowTemplateViewModel(_navigationService, _midevoUserDialog);
             BindingContext = SingleAmountUnitRowTemplateViewModel;
             // ConfigureAwait(true) resumes on the UI thread, since the view model load can drive
             // bound UI state. BindingContext is set first so the XAML bindings already track the

@@ -22,10 +22,10 @@ public partial class SingleValueRowTemplateControl : RowTemplateBase
         try
         {
             var navigationService = ServiceResolver.Resolve<INavigationService>();
-            var telroBexService = ServiceResolver.Resolve<VeltaRia>();
+            var midevoUserDialogService = ServiceResolver.Resolve<IMidevoUserDialog>();
             // The view model is built per call and set as BindingContext before data loads, so the
             // XAML bindings, including the loading state, attach to it first.
-            var singleValueRowTemplateViewModel = new SingleValueRowTemplateViewModel(navigationService, telroBexService);
+            var singleValueRowTemplateViewModel = new SingleValueRowTemplateViewModel(navigationService, midevoUserDialogService);
             BindingContext = singleValueRowTemplateViewModel;
             // ConfigureAwait(true) resumes on the UI thread. Any failure is only logged.
             await singleValueRowTemplateViewModel.GetRowModuleDataAsync(rowModuleData).ConfigureAwait(true);

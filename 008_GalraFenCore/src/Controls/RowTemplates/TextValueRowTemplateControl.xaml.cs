@@ -22,7 +22,7 @@ public partial class TextValueRowTemplateControl : RowTemplateBase
             // Services are resolved on every call, so each initialization builds a fresh view
             // model and rebinds the row rather than reusing a previous one.
             var _navigationService = ServiceResolver.Resolve<INavigationService>();
-            var userdialogs = ServiceResolver.Resolve<VeltaRia>();
+            var userdialogs = ServiceResolver.Resolve<IMidevoUserDialog>();
             var texvalue_vm = new TextValueRowTemplateViewModel(_navigationService, userdialogs);
             BindingContext = texvalue_vm;
             // ConfigureAwait(true) keeps the continuation on the UI thread, since bindings update

@@ -28,7 +28,7 @@ namespace GalraFen.Core.ViewModels.AppUpgrade
         IStoreInfo _storeInfo;
         public AppUpgradeDialogViewModel(
              INavigationService navigationService,
-             VeltaRia userDialogs,
+             IMidevoUserDialog userDialogs,
              ICoreServices coreServices,
              IStoreInfo storeInfo) : base(navigationService, userDialogs)
         {

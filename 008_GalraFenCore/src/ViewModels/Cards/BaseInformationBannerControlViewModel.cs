@@ -12,7 +12,7 @@ namespace GalraFen.Core.ViewModels.Cards
     public class BaseInformationBannerControlViewModel : DataCardViewModelBase
     {
         public ICommand JobAndPayTappedCommand { get; private set; }
-        public BaseInformationBannerControlViewModel(INavigationService navigationService, VeltaRia userDialogs)
+        public BaseInformationBannerControlViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs)
             : base(navigationService, userDialogs)
         {
             try

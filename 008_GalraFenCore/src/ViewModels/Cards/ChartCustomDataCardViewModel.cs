@@ -48,7 +48,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         public RelayCommand<Models.Cards.ChartCustomDataCard> OnCardTap { get; }
 
-        public ChartCustomDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs)
+        public ChartCustomDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs)
             : base(navigationService, userDialogs)
         {
             // Four rows is the default card height.

@@ -33,7 +33,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         public RelayCommand<ComplexCardDetails> OnCardTap { get; }
 
-        public ComplexDataCardControlViewModel(INavigationService navigationService, VeltaRia userDialogs) 
+        public ComplexDataCardControlViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) 
             : base(navigationService, userDialogs)
         {
             OnCardTap = new RelayCommand<ComplexCardDetails>(OnCardSelect);

@@ -55,7 +55,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         public RelayCommand<SingleComboCustomDataCard> OnCardTap { get; }
 
-        public CustomSingleComboDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs) 
+        public CustomSingleComboDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) 
             : base(navigationService, userDialogs)
         {
             // Four rows is the default; it is recalculated after the data loads.

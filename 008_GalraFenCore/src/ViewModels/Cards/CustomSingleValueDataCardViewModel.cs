@@ -42,7 +42,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         #endregion
         #region Constructor
-        public CustomSingleValueDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public CustomSingleValueDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             // Row count the card layout reserves for this card type; the text card uses the same 4
             // and the donut card uses 2.

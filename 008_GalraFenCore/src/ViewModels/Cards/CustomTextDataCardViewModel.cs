@@ -45,7 +45,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         #endregion
         #region Constructor
-        public CustomTextDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public CustomTextDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             NumberOfRows = 4;
             OnCardTap = new RelayCommand<TextCustomDataCard>(OnCardSelect);

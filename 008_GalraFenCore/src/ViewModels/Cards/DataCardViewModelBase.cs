@@ -37,7 +37,7 @@ namespace GalraFen.Core.ViewModels.Cards
         /// <summary>
         /// Passes null as the third argument to ViewModelBase for every card.
         /// </summary>
-        public DataCardViewModelBase(INavigationService navigationService, VeltaRia userDialogs) :
+        public DataCardViewModelBase(INavigationService navigationService, IMidevoUserDialog userDialogs) :
             base(navigationService, userDialogs, null)
         {
 

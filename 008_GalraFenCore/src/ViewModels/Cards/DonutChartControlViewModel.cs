@@ -40,7 +40,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         #endregion
         #region Constructor
-        public DonutChartControlViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public DonutChartControlViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             try
             {

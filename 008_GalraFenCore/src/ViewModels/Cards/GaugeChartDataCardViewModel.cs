@@ -39,7 +39,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         public RelayCommand<GaugeChartDataCard> OnCardTap { get; }
 
-        public GaugeChartDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs)
+        public GaugeChartDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs)
            : base(navigationService, userDialogs)
         {
             try

@@ -48,7 +48,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         public RelayCommand<HSADataCardDetails> OnCardTap { get; }
 
-        public HSADataCardControlViewModel(INavigationService navigationService, VeltaRia userDialogs)
+        public HSADataCardControlViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs)
            : base(navigationService, userDialogs)
         {
             try

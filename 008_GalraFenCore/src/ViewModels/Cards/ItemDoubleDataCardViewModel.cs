@@ -47,7 +47,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         public RelayCommand<DoubleDataCard> OnCardTap { get; }
 
-        public ItemDoubleDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs)
+        public ItemDoubleDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs)
                   : base(navigationService, userDialogs)
         {
             // Four rows reserved for the card layout.

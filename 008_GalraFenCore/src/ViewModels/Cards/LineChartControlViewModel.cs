@@ -67,7 +67,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         #region Constructor
 
-        public LineChartControlViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public LineChartControlViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             OnCardTap = new CommunityToolkit.Mvvm.Input.RelayCommand<SavingsPlanDetails>(OnCardSelect);
         }

@@ -51,7 +51,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         #region Constructor
 
-        public MultiComboBCustomDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public MultiComboBCustomDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             // Row count is fixed at four for this layout and set before any data loads.
             NumberOfRows = 4;

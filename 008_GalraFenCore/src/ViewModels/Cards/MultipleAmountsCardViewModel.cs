@@ -33,7 +33,7 @@ namespace GalraFen.Core.ViewModels.Cards
         #endregion
 
         #region Constructor
-        public MultipleAmountsCardViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public MultipleAmountsCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             OnCardTap = new RelayCommand<MultipleAmountsCard>(OnCardSelect);
         }

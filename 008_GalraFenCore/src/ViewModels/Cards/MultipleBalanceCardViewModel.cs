@@ -30,7 +30,7 @@ namespace GalraFen.Core.ViewModels.Cards
         #endregion
 
         #region Constructor
-        public MultipleBalanceCardViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public MultipleBalanceCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             OnCardTap = new RelayCommand<SimpleBalanceDetails>(OnCardSelect);
         }

@@ -31,7 +31,7 @@ namespace GalraFen.Core.ViewModels.Cards
             set => SetProperty(ref _dataCardList, value);
         }
 
-        public PlanDataCardControlViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public PlanDataCardControlViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             try
             {

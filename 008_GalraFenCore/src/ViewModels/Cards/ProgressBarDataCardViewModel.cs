@@ -68,7 +68,7 @@ namespace GalraFen.Core.ViewModels.Cards
         }
 
         public RelayCommand<ProgressBarDetails> OnCardTap { get; }
-        public ProgressBarDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public ProgressBarDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             try
             {

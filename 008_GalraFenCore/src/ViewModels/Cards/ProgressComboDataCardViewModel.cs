@@ -58,7 +58,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         public RelayCommand<ProgressComboDataCard> OnCardTap { get; }
 
-        public ProgressComboDataCardViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public ProgressComboDataCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             // Fixed row count; unlike the progress bar card, nothing in this class changes it.
             NumberOfRows = 4;

@@ -92,7 +92,7 @@ namespace GalraFen.Core.ViewModels.Cards
 
         public RelayCommand<SimpleBalanceCard> OnCardTap { get; }
 
-        public SimpleBalanceCardViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public SimpleBalanceCardViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             NumberOfRows = 3;
             // Stays true unless the response has neither a payment date nor a label.

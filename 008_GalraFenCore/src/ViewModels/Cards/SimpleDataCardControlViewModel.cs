@@ -41,7 +41,7 @@ namespace GalraFen.Core.ViewModels.Cards
         #region Constructor
         public RelayCommand<SimpleCardDetails> OnCardTap { get; }
 
-        public SimpleDataCardControlViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public SimpleDataCardControlViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             NumberOfRows = 3;
             OnCardTap = new RelayCommand<SimpleCardDetails>(OnCardSelect);

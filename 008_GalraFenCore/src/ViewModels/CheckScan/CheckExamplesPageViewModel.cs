@@ -26,11 +26,11 @@ namespace GalraFen.Core.ViewModels.CheckScan
         #endregion
 
         #region protected property
-        protected VeltaRia _userDialogs;
+        protected IMidevoUserDialog _userDialogs;
         protected ICommonServices _commonServices;
         protected IDeviceService _deviceServices;
         #endregion
-        public CheckExamplesPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IDeviceService deviceServices) : base(navigationService, userDialogs, commonServices, coreServices)
+        public CheckExamplesPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IDeviceService deviceServices) : base(navigationService, userDialogs, commonServices, coreServices)
         {
             // Starts busy so the page shows a loading state until the first fetch finishes.
             IsBusy = true;

@@ -41,7 +41,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
 
 		#region Constructor
 		public PreviewImageViewModel(INavigationService navigationService,
-			VeltaRia userDialogs,
+			IMidevoUserDialog userDialogs,
 			ICommonServices commonServices,
 			ICoreServices coreServices,
 			IScanServices checkScanService,

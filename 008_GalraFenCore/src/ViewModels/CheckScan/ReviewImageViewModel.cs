@@ -17,7 +17,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
     public class ReviewImageViewModel : CommonViewModelBase
     {
 		#region Protected Property
-		protected VeltaRia _userDialogs;
+		protected IMidevoUserDialog _userDialogs;
 		protected ICommonServices _commonServices;
 		#endregion
 
@@ -94,7 +94,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
 
 		#region Constructor
 		public ReviewImageViewModel(INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             ICommonServices commonService,
             ICoreServices coreServices,
             IScanServices checkScanServices):base(navigationService, userDialogs, commonService, coreServices)

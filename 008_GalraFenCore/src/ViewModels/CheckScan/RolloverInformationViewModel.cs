@@ -20,7 +20,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
     public class RolloverInformationViewModel : CommonViewModelBase
     {
 
-        protected VeltaRia _userDialogs;
+        protected IMidevoUserDialog _userDialogs;
         protected ICommonServices _commonServices;
         private string _headerText;
 
@@ -197,7 +197,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
 
         public ScrollView scrollView { get; set; }
         public RolloverInformationViewModel(INavigationService navigationService,
-                                VeltaRia userDialogs,
+                                IMidevoUserDialog userDialogs,
                                 ICommonServices commonServices,
                                 ICoreServices coreServices)
             : base(navigationService, userDialogs, commonServices, coreServices)

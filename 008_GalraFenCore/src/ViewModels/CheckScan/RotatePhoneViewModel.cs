@@ -17,7 +17,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
     public class RotatePhoneViewModel : CommonViewModelBase
     {
         protected IDeviceOrientationService _orientationService;
-        protected VeltaRia _userDialogs;
+        protected IMidevoUserDialog _userDialogs;
         protected ICommonServices _commonServices;
         protected IDeviceService _deviceServices;
 
@@ -39,7 +39,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
         public System.Windows.Input.ICommand OkCommand { get; private set; }
 
         public RotatePhoneViewModel(INavigationService navigationService,
-                                    VeltaRia userDialogs,
+                                    IMidevoUserDialog userDialogs,
                                     ICommonServices commonServices,
                                     ICoreServices coreServices,
                                     IDeviceService deviceServices,

@@ -38,7 +38,7 @@ namespace GalraFen.Core.ViewModels.Enrollment
         public AsyncRelayCommand OnAddCalendarTap { get; }
         public AsyncRelayCommand<object> CheckBoxItemSelected { get; set; }
 
-        public AddCalendarPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, ICalendarService calendarService) : base(navigationService, userDialogs, commonServices, coreServices, calendarService)
+        public AddCalendarPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, ICalendarService calendarService) : base(navigationService, userDialogs, commonServices, coreServices, calendarService)
         {
             OnAddCalendarTap = new AsyncRelayCommand(AddCalendarSelected);
             CheckBoxItemSelected = new AsyncRelayCommand<object>(OnCheckBoxItemSelectionChanged);

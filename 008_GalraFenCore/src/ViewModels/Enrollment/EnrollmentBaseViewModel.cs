@@ -92,7 +92,7 @@ namespace GalraFen.Core.ViewModels.Enrollment
 
         public ScrollView scrollView { get; set; }
 
-        public EnrollmentBaseViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, ICalendarService calendarService) : base(navigationService, userDialogs, commonServices, coreServices)
+        public EnrollmentBaseViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, ICalendarService calendarService) : base(navigationService, userDialogs, commonServices, coreServices)
         {
             _calendarservice = calendarService;
             _commonServices = commonServices;

@@ -57,7 +57,7 @@ namespace GalraFen.Core.ViewModels.Enrollment
         public AsyncRelayCommand CloseCommand { get; set; }
         public AsyncRelayCommand OnSaveReminderTap { get; }
         public AsyncRelayCommand SetWidgetCardTap { get; }
-        public EnrollmentCalendarPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, ICalendarService calendarService) : base(navigationService, userDialogs, commonServices, coreServices, calendarService)
+        public EnrollmentCalendarPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, ICalendarService calendarService) : base(navigationService, userDialogs, commonServices, coreServices, calendarService)
         {
             OnCalenderAccountCardTap = new AsyncRelayCommand<CalendarCategory>(CalenderAccountCardSelected);
             OnSaveReminderTap = new AsyncRelayCommand(SaveReminder);

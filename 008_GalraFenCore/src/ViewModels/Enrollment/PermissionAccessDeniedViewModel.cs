@@ -42,7 +42,7 @@ namespace GalraFen.Core.ViewModels.Enrollment
 
         AdditionalInfo pageAdditionalInfo;
         protected readonly ICommonServices _commonServices;
-        public PermissionAccessDeniedViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices)
+        public PermissionAccessDeniedViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices)
              : base(navigationService, userDialogs, commonServices, coreServices)
         {
             Title = string.Empty;

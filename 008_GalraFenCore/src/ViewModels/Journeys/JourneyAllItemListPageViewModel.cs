@@ -216,7 +216,7 @@ namespace GalraFen.Core.ViewModels.Journeys
         #endregion public methods
 
         #region constructor
-        public JourneyAllItemListPageViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreServices, IJourneyServices journeyServices) : base(navigationService, userDialogs, commonServices, coreServices)
+        public JourneyAllItemListPageViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreServices, IJourneyServices journeyServices) : base(navigationService, userDialogs, commonServices, coreServices)
         {
             _journeyService = journeyServices;
             HasMailButton = true;

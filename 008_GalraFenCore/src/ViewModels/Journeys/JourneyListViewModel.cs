@@ -455,7 +455,7 @@ namespace GalraFen.Core.ViewModels.Journeys
         }
 
         public JourneyListViewModel(INavigationService navigationService,
-            VeltaRia userDialogs,
+            IMidevoUserDialog userDialogs,
             ICommonServices commonServices,
             ICoreServices coreServices,
             IJourneyServices journeyServices)

@@ -94,7 +94,7 @@ namespace GalraFen.Core.ViewModels.Popups
 
         public AlertOrConfirmPopupViewModel(
             INavigationService navigationService
-            , VeltaRia _telroBex) : base(navigationService, _telroBex)
+            , IMidevoUserDialog _midevoUserDialog) : base(navigationService, _midevoUserDialog)
         {
             OkCommand = new Command(OkTapped);
             CancelCommand = new Command(CancelTapped);

@@ -31,7 +31,7 @@ namespace GalraFen.Core.ViewModels.RowTemplates
             set => SetProperty(ref _isDataAvailable, value);
         }
 
-        public BasePlanRowLinkOnlyTemplateViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public BasePlanRowLinkOnlyTemplateViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             this.OnRowTap = new Command<RowModule>(this.OnRowSelect);
         }

@@ -56,7 +56,7 @@ namespace GalraFen.Core.ViewModels.RowTemplates
 
         protected override string LoggerName => nameof(BaseRowTemplateViewModel);
 
-        public BaseRowTemplateViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public BaseRowTemplateViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             OnRowTap = new Command<RowModule>(this.OnRowSelect);
             ContactInfoTappedCommand = new Command<Models.Link>(ContactInfoTapped);

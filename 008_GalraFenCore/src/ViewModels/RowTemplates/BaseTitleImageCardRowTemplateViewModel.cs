@@ -32,7 +32,7 @@ namespace GalraFen.Core.ViewModels.RowTemplates
             set => SetProperty(ref _isDataAvailable, value);
         }
 
-        public BaseTitleImageCardRowTemplateViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public BaseTitleImageCardRowTemplateViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             this.OnRowTap = new Command<RowModule>(this.OnRowSelect);
         }

@@ -50,7 +50,7 @@ namespace GalraFen.Core.ViewModels.RowTemplates
             get { return _elementObj; }
             set { SetProperty(ref _elementObj, value); }
         }
-        public DoubleValueRowTemplateViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public DoubleValueRowTemplateViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             this.OnRowTap = new Command<CustomRowModel>(this.OnRowSelect);
         }

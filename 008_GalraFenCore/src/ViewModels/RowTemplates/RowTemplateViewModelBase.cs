@@ -58,7 +58,7 @@ namespace GalraFen.Core.ViewModels.RowTemplates
 
         public RowTemplateViewModelBase(
             INavigationService navigationService,
-            VeltaRia userDialogs) : base(navigationService, userDialogs)
+            IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
 
         }

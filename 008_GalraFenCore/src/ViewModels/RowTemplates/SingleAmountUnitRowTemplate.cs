@@ -25,7 +25,7 @@ namespace GalraFen.Core.ViewModels.RowTemplates
      
         public SingleAmountUnitRowTemplate(
              INavigationService navigationService,
-             VeltaRia userDialogs) : base(navigationService, userDialogs)
+             IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
 
         }

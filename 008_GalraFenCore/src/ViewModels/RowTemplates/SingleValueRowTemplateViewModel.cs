@@ -45,7 +45,7 @@ namespace GalraFen.Core.ViewModels.RowTemplates
 
         public SingleValueRowTemplateViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs) : base(navigationService, userDialogs)
+            IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             OnRowTap = new Command<CustomRowModel>(OnRowSelect);
 

@@ -45,7 +45,7 @@ namespace GalraFen.Core.ViewModels.RowTemplates
 
         public TextValueRowTemplateViewModel(
             INavigationService navigationService,
-            VeltaRia userDialogs) : base(navigationService, userDialogs)
+            IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             OnRowTap = new Command<CustomRowModel>(OnRowSelect);
 

@@ -102,7 +102,7 @@ namespace GalraFen.Core.ViewModels.SharedAccess
 
         public Command SetupSharedAccessCommand { get; }
 
-        public SharedAccessEducationPageViewModel(INavigationService navigationService, VeltaRia telroBex, ICommonServices commonServices, ICoreServices coreServices) : base(navigationService, telroBex, commonServices, coreServices)
+        public SharedAccessEducationPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, ICommonServices commonServices, ICoreServices coreServices) : base(navigationService, midevoUserDialog, commonServices, coreServices)
         {
             _coreServices = coreServices;
             this._navigationService = navigationService;

@@ -90,7 +90,7 @@ namespace GalraFen.Core.ViewModels.Wellbeing
         #endregion
 
         #region Constructor
-        public EmptyFavoritesViewModel(INavigationService navigationService, VeltaRia userDialogs, ICommonServices commonServices, ICoreServices coreService, IWellBeingProgramService wellBeingProgramService, IDeviceService deviceService) : base(navigationService, userDialogs, commonServices, coreService)
+        public EmptyFavoritesViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs, ICommonServices commonServices, ICoreServices coreService, IWellBeingProgramService wellBeingProgramService, IDeviceService deviceService) : base(navigationService, userDialogs, commonServices, coreService)
         {
             _deviceService = deviceService;
             _wellBeingProgramService = wellBeingProgramService;

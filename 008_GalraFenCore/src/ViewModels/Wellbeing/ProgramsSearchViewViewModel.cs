@@ -34,7 +34,7 @@ namespace GalraFen.Core.ViewModels.Wellbeing
         private readonly IWellBeingProgramService _wellBeingProgramService;
         private CancellationToken cancellationTokenforPage;
         public readonly INavigationService _navigationService;
-        public readonly VeltaRia _userDialogs;
+        public readonly IMidevoUserDialog _userDialogs;
         private readonly IDeviceService _deviceService;
         protected IStorageService _storageService { get; private set; }
         #endregion Common
@@ -344,7 +344,7 @@ namespace GalraFen.Core.ViewModels.Wellbeing
         #endregion Property Variables
         #region Constructor
 
-        public ProgramsSearchViewViewModel(INavigationService navigationService, IWellBeingProgramService wellBeingProgramService, VeltaRia userDialogs, IStorageService storageService, IDeviceService deviceService)
+        public ProgramsSearchViewViewModel(INavigationService navigationService, IWellBeingProgramService wellBeingProgramService, IMidevoUserDialog userDialogs, IStorageService storageService, IDeviceService deviceService)
              : base(navigationService, userDialogs)
         { 
             TextChangedCommand = new Command<object>(SearchViewTextChanged);

@@ -40,7 +40,7 @@ public class YourNetworkPageViewModel : ViewModelBase
         get => _pageHeaderLayoutState;
         set => SetProperty(ref _pageHeaderLayoutState, value);
     }
-    public YourNetworkPageViewModel(INavigationService navigationService, VeltaRia _telroBex, ICommonServices commonServices, IAppServices services = null) : base(navigationService, _telroBex, services)
+    public YourNetworkPageViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog, ICommonServices commonServices, IAppServices services = null) : base(navigationService, _midevoUserDialog, services)
     {
         _commonServices = commonServices;
         FinancialAdvisorCardTapped = new AsyncRelayCommand<FinancialAdvisor>(FinancialAdvisorCardSelected);

@@ -153,7 +153,7 @@ namespace GalraFen.Core.ViewModels.YourNetwork
         public ScrollView scrollView { get; set; }
         #endregion
 
-        public YourNetworkProviderPageViewModel(INavigationService navigationService, VeltaRia _telroBex, ICommonServices commonServices, IAppServices services = null) : base(navigationService, _telroBex, services)
+        public YourNetworkProviderPageViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog, ICommonServices commonServices, IAppServices services = null) : base(navigationService, _midevoUserDialog, services)
         {
             this._commonServices = commonServices;
 

@@ -117,7 +117,7 @@ public class MELLETIAEventCallback : Java.Lang.Object, Com.Welnetra.Talrevex.TAL
     {
         try
         {
-            VeltaRia midevoUserDialog = ServiceResolver.Resolve<VeltaRia>();
+            IMidevoUserDialog midevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
             if (midevoUserDialog is not null)
             {
                 await midevoUserDialog.AlertAsync(title, message, okText);

@@ -120,7 +120,7 @@ namespace GalraFen.WM.ViewModels.Ira
         public ScrollView scrollView { get; set; }
         public bool OpenIraWebView { get; set; }
 
-        public IraLandingPageViewModel(INavigationService navigationService, VeltaRia telroBex, ICommonServices commonServices, ICoreServices coreServices, IWealthService wealthServices) : base(navigationService, telroBex, commonServices, coreServices)
+        public IraLandingPageViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, ICommonServices commonServices, ICoreServices coreServices, IWealthService wealthServices) : base(navigationService, midevoUserDialog, commonServices, coreServices)
         {
             LogUtil.Instance.Debug(LoggerName, "Start: GetStarted Ira Landing Page ViewModel...", false, "App_Debug");
 

@@ -21,7 +21,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
             set => SetProperty(ref _rowMsg, value);
         }
 
-        public BodySubULRowTemplateViewModel(Core.Interfaces.INavigationService navigationService, Core.Interfaces.VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public BodySubULRowTemplateViewModel(Core.Interfaces.INavigationService navigationService, Core.Interfaces.IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
         }
 

@@ -21,7 +21,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
             set => SetProperty(ref _rowMsg, value);
         }
 
-        public BodyULRowTemplateViewModel(Core.Interfaces.INavigationService navigationService, Core.Interfaces.VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public BodyULRowTemplateViewModel(Core.Interfaces.INavigationService navigationService, Core.Interfaces.IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
         }
 

@@ -47,7 +47,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
         public Command TermAndConditonCommand { get; }
         public Command TapGestureCommand { get; }
 
-        public CheckboxRowTemplateViewModel(Core.Interfaces.INavigationService navigationService, Core.Interfaces.VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public CheckboxRowTemplateViewModel(Core.Interfaces.INavigationService navigationService, Core.Interfaces.IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             TermAndConditonCommand = new Command<object>(TermAndConditonLinkTapped);
 

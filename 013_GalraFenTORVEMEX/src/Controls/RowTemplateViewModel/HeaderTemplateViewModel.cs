@@ -30,7 +30,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
             set => SetProperty(ref _rowMsg, value);
         }
 
-        public HeaderTemplateViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public HeaderTemplateViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
 
         }

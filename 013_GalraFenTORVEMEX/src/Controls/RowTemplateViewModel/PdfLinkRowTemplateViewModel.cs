@@ -25,7 +25,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
 
         public Command TapGestureCommand { get; }
 
-        public PdfLinkRowTemplateViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public PdfLinkRowTemplateViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
             // The bound command parameter must be a Message; the lambda calls PdfLinkTapped with
             // it.

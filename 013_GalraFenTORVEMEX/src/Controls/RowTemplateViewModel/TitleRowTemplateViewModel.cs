@@ -20,7 +20,7 @@ namespace GalraFen.TORVEMEX.Controls.RowTemplateViewModel
             set => SetProperty(ref _rowMsg, value);
         }
 
-        public TitleRowTemplateViewModel(INavigationService navigationService, VeltaRia userDialogs) : base(navigationService, userDialogs)
+        public TitleRowTemplateViewModel(INavigationService navigationService, IMidevoUserDialog userDialogs) : base(navigationService, userDialogs)
         {
 
         }

@@ -26,7 +26,7 @@ public partial class BodyRowTemplate : TnCRowTemplateBase
             // Services come from the current page's MAUI handler, so this only works after the
             // main page has a handler; any null in that chain throws and is logged below.
             var navigationService = Application.Current!.MainPage!.Handler!.MauiContext!.Services.GetService<INavigationService>();
-            var dialogService = Application.Current!.MainPage!.Handler!.MauiContext!.Services.GetService<VeltaRia>();
+            var dialogService = Application.Current!.MainPage!.Handler!.MauiContext!.Services.GetService<IMidevoUserDialog>();
             var vm = new BodyRowTemplateViewModel(navigationService, dialogService);
             // BindingContext is set before loading so the IsDataAvailable and
             // RowModuleInfo.Messages bindings track the view model as data arrives.

@@ -27,7 +27,7 @@ public partial class BodySubULRowTemplate : TnCRowTemplateBase
             // the main page has a handler; before that the chain throws and the catch below logs
             // it.
             var navigationService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<INavigationService>();
-            var midevoDialogs = Application.Current.MainPage.Handler.MauiContext.Services.GetService<VeltaRia>();
+            var midevoDialogs = Application.Current.MainPage.Handler.MauiContext.Services.GetService<IMidevoUserDialog>();
             var vm = new BodySubULRowTemplateViewModel(navigationService, midevoDialogs);
             // The binding context is set before loading so IsDataAvailable and the message list
             // bind to this view model as its data arrives.

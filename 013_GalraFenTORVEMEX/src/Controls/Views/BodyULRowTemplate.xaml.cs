@@ -30,7 +30,7 @@ public partial class BodyULRowTemplate : TnCRowTemplateBase
             // Services come from the current main page's handler, so this requires that page to
             // have a handler attached.
             INavigationService navigationService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<INavigationService>();
-            VeltaRia midevoUserDialog = Application.Current.MainPage.Handler.MauiContext.Services.GetService<VeltaRia>();
+            IMidevoUserDialog midevoUserDialog = Application.Current.MainPage.Handler.MauiContext.Services.GetService<IMidevoUserDialog>();
             var vm = new BodyULRowTemplateViewModel(navigationService, midevoUserDialog);
             BindingContext = vm;
             await vm.GetRowModuleDataAsync(rowModuleData).ConfigureAwait(true);

@@ -28,7 +28,7 @@ namespace GalraFen.TORVEMEX.Controls.Views
                 // the main page has a handler; earlier, the chain is null and the catch below logs
                 // it.
                 var navigationService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<INavigationService>();
-                var userDialogs = Application.Current.MainPage.Handler.MauiContext.Services.GetService<VeltaRia>();
+                var userDialogs = Application.Current.MainPage.Handler.MauiContext.Services.GetService<IMidevoUserDialog>();
                 var checkboxRowVM = new CheckboxRowTemplateViewModel(navigationService, userDialogs);
                 // BindingContext is set before loading data so the XAML bindings, including
                 // IsDataAvailable, observe the view model as it fills.

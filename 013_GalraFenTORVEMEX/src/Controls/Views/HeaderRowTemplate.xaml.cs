@@ -22,7 +22,7 @@ public partial class HeaderRowTemplate : TnCRowTemplateBase
         try
         {
             var navigationservice = Application.Current.MainPage.Handler.MauiContext.Services.GetService<INavigationService>();
-            var usedialogService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<VeltaRia>();
+            var usedialogService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<IMidevoUserDialog>();
             var _viewmodel = new HeaderTemplateViewModel(navigationservice, usedialogService);
             this.BindingContext = _viewmodel;
             // The view model is bound before its data loads, so the row's IsVisible binding

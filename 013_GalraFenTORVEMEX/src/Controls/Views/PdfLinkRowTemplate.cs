@@ -22,7 +22,7 @@ namespace GalraFen.TORVEMEX.Controls.Views
 				// only after the main page has a handler; an exception here is caught and logged
 				// below, and the row stays hidden.
 				var navService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<GalraFen.Core.Interfaces.INavigationService>();
-				var midevoDialogs = Application.Current.MainPage.Handler.MauiContext.Services.GetService<GalraFen.Core.Interfaces.VeltaRia>();
+				var midevoDialogs = Application.Current.MainPage.Handler.MauiContext.Services.GetService<GalraFen.Core.Interfaces.IMidevoUserDialog>();
 				var viewModel = new RowTemplateViewModel.PdfLinkRowTemplateViewModel(navService, midevoDialogs);
 				BindingContext = viewModel;
 				// ConfigureAwait(true) resumes on the UI thread, where the bound view model is

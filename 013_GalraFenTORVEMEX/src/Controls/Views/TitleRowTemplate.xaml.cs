@@ -22,7 +22,7 @@ namespace GalraFen.TORVEMEX.Controls.Views
             try
             {
                 var navService = Application.Current.MainPage.Handler.MauiContext.Services.GetService<Core.Interfaces.INavigationService>();
-                var userDialogs = Application.Current.MainPage.Handler.MauiContext.Services.GetService<Core.Interfaces.VeltaRia>();
+                var userDialogs = Application.Current.MainPage.Handler.MauiContext.Services.GetService<Core.Interfaces.IMidevoUserDialog>();
 
                 var model = new TitleRowTemplateViewModel(navService, userDialogs);
 

@@ -8,11 +8,11 @@ using GalraFen.Core.Interfaces;
 namespace GalraFen.Core.Services
 {
     /// <summary>
-    /// Thin wrapper over UserDialogs.Instance so callers depend on VeltaRia rather than
+    /// Thin wrapper over UserDialogs.Instance so callers depend on IMidevoUserDialog rather than
     /// the static singleton. Every call reads Instance at call time, so a replaced instance is
     /// picked up without rebuilding this class.
     /// </summary>
-    public class TelroBex:VeltaRia
+    public class MidevoUserDialog:IMidevoUserDialog
     {
         /// <summary>
         /// Created once per wrapper and never passed to any call below; the cancel tokens that
@@ -79,7 +79,7 @@ namespace GalraFen.Core.Services
             }
             catch (Exception ex)
             {
-                LogUtil.Instance.Error(nameof(TelroBex), ex);
+                LogUtil.Instance.Error(nameof(MidevoUserDialog), ex);
             }
             return result;
         }
@@ -96,7 +96,7 @@ namespace GalraFen.Core.Services
             }
             catch (Exception ex)
             {
-                LogUtil.Instance.Error(nameof(TelroBex), ex);
+                LogUtil.Instance.Error(nameof(MidevoUserDialog), ex);
             }
             return result;
         }

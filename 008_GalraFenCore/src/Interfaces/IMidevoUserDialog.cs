@@ -8,7 +8,7 @@ namespace GalraFen.Core.Interfaces
     /// <summary>
     /// Dialog, HUD, toast and snackbar contract built on Controls.UserDialogs.Maui types.
     /// </summary>
-    public interface VeltaRia
+    public interface IMidevoUserDialog
     {
         IHudDialog CurrentHudDialog { get; }
         /// <summary>
