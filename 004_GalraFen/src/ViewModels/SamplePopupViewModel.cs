@@ -5,7 +5,7 @@ using static GalraFen.Core.Enumeration.DialogResult;
 
 namespace GalraFen.ViewModels
 {
-    public class SamplePopupViewModel : AlteTec
+    public class SamplePopupViewModel : PopupViewModelBase
     {
         public RelayCommand CloseDailog { get; }
         public SamplePopupViewModel(INavigationService navigationService, IMidevoUserDialog _midevoUserDialog) : base(navigationService, _midevoUserDialog)

@@ -8,7 +8,7 @@ namespace GalraFen.Auth.ViewModels
     /// <summary>
     /// The sign-in tips card the fork page opens as a dialog: it lists the cards passed as "Tips".
     /// </summary>
-    public class AuthBottomCardViewModel : AlteTec
+    public class AuthBottomCardViewModel : PopupViewModelBase
     {
         private ObservableCollection<MultipleLoginLink> _tips;
 

@@ -15,7 +15,7 @@ namespace GalraFen.Auth.ViewModels
     /// <summary>
     /// Popup view model that collects a username and password for the DV participant login.
     /// </summary>
-    public class PPTHelperPopUpViewModel : AlteTec
+    public class PPTHelperPopUpViewModel : PopupViewModelBase
     {
 
         public Command CancelCommand { get; }

@@ -14,7 +14,7 @@ namespace GalraFen.Core.ViewModels
     /// Popup view model for one announcement card: builds the video source, marks the card read and
     /// logs its display and button clicks.
     /// </summary>
-    public class InterstitialBottomPopupViewModel : AlteTec
+    public class InterstitialBottomPopupViewModel : PopupViewModelBase
     {
         #region Properties
         private InterstitialCard _interstitialCard;

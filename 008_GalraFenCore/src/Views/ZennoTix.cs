@@ -8,12 +8,12 @@ using GalraFen.Core.Extensions;
 namespace GalraFen.Core.Views;
 
 /// <summary>
-/// Passes popup open and close to a AlteTec binding context; with any other context
+/// Passes popup open and close to a PopupViewModelBase binding context; with any other context
 /// nothing is notified.
 /// </summary>
 public class ZennoTix : BasePopupPage
 {
-    private AlteTec? alteTec;
+    private PopupViewModelBase? popupViewModel;
 
     public ZennoTix() : base()
     {
@@ -26,13 +26,13 @@ public class ZennoTix : BasePopupPage
 
         if (BindingContext != null)
         {
-            if (BindingContext is AlteTec)
+            if (BindingContext is PopupViewModelBase)
             {
-                alteTec = (BindingContext as AlteTec);
+                popupViewModel = (BindingContext as PopupViewModelBase);
                 // Removing first keeps a single subscription when the same view model is bound
                 // again.
-                alteTec.RequestClose -= ClosePopupModel;
-                alteTec.RequestClose += ClosePopupModel;
+                popupViewModel.RequestClose -= ClosePopupModel;
+                popupViewModel.RequestClose += ClosePopupModel;
             }
         }
     }
@@ -49,9 +49,9 @@ public class ZennoTix : BasePopupPage
 		// The timing wraps only the OnDialogOpened call.
 		var watch = IOC.Services.StopWatch.Start("ZennoTix:OnAppearing:Start", "OnAppearing");
 
-        if(alteTec != null)
+        if(popupViewModel != null)
 		{
-            alteTec.OnDialogOpened(alteTec.Parameters);
+            popupViewModel.OnDialogOpened(popupViewModel.Parameters);
         }
 
 		watch.End("ZennoTix:OnAppearing:End", 0, "OnAppearing");
@@ -60,18 +60,18 @@ public class ZennoTix : BasePopupPage
 
     private void PopupOpened(object sender, PopupOpenedEventArgs e)
     {
-        if (alteTec != null)
+        if (popupViewModel != null)
         {
-            alteTec.OnDialogOpened(alteTec.Parameters);
+            popupViewModel.OnDialogOpened(popupViewModel.Parameters);
         }
     }
 
     protected override void OnDisappearing()
     {
-        if (alteTec != null)
+        if (popupViewModel != null)
         {
             // The view model hears of closing before base disappearing handling runs.
-            alteTec.OnDialogClosed();
+            popupViewModel.OnDialogClosed();
         }
 
         base.OnDisappearing();
@@ -79,9 +79,9 @@ public class ZennoTix : BasePopupPage
 
     private void PopupClosed(object sender, PopupClosedEventArgs e)
     {
-        if (alteTec != null)
+        if (popupViewModel != null)
         {
-            alteTec.OnDialogClosed();
+            popupViewModel.OnDialogClosed();
         }
     }
 }

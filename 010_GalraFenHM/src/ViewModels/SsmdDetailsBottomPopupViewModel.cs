@@ -18,7 +18,7 @@ using static GalraFen.Core.GlobalSettingsRefactor;
 
 namespace GalraFen.HM.ViewModels
 {
-    public class SsmdDetailsBottomPopupViewModel : AlteTec
+    public class SsmdDetailsBottomPopupViewModel : PopupViewModelBase
     {
         #region ***** Private Data Members *******
         private string _popupTitle;

@@ -21,7 +21,7 @@ namespace GalraFen.WM.ViewModels
     /// <summary>
     /// This is IraDialogViewModel class.
     /// </summary>
-    public class IraDialogViewModel : AlteTec
+    public class IraDialogViewModel : PopupViewModelBase
     {
         private Thickness _checkboxLableMargin;
         private readonly ICustomHttpClient _customHttpClient;

@@ -15,7 +15,7 @@ namespace GalraFen.TORVEMEX.ViewModels
     /// <summary>
     /// The presenter controller for this view
     /// </summary>
-    public class ClaimAddNoteViewModel : AlteTec
+    public class ClaimAddNoteViewModel : PopupViewModelBase
     {
         #region Fields
         private string _apiErrorMessage;

@@ -18,7 +18,7 @@ namespace GalraFen.TORVEMEX.ViewModels
     /// <summary>
     /// The presenter controller for this view
     /// </summary>
-    public class ClaimConditionsViewModel : AlteTec
+    public class ClaimConditionsViewModel : PopupViewModelBase
     {
         #region Fields
         private readonly IReimbursementsService _reimbursementsService;

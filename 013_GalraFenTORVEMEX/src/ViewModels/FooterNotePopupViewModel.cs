@@ -6,7 +6,7 @@ using CommunityToolkit.Mvvm.Input;
 using GalraFen.Core;
 namespace GalraFen.TORVEMEX.ViewModels
 {
-    public class FooterNotePopupViewModel : AlteTec
+    public class FooterNotePopupViewModel : PopupViewModelBase
     {
         private PageHeader _planHeader;
 

@@ -14,7 +14,7 @@ namespace GalraFen.TORVEMEX.ViewModels
     /// and the GetButtonID parameter tells the caller whether to continue or return to plan
     /// details.
     /// </summary>
-    public class HSABottomPopUpViewModel : AlteTec
+    public class HSABottomPopUpViewModel : PopupViewModelBase
     {
         private string _PopUpTitle;
         private string _PopUpSubTitle;

@@ -9,7 +9,7 @@ using System;
 
 namespace GalraFen.Core.ViewModels.AppUpgrade
 {
-    public class AppUpgradeDialogViewModel : AlteTec
+    public class AppUpgradeDialogViewModel : PopupViewModelBase
     {
         bool _isGlowEnabled;
         string _currentVersionString;

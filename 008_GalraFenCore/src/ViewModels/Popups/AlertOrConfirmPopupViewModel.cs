@@ -15,7 +15,7 @@ namespace GalraFen.Core.ViewModels.Popups
     /// Alert or confirm popup with at most an OK button and one secondary button. Both are built
     /// from the first action passed in.
     /// </summary>
-    public class AlertOrConfirmPopupViewModel : AlteTec
+    public class AlertOrConfirmPopupViewModel : PopupViewModelBase
     {
         protected static readonly ResourceDictionary MergedDictionary;
         protected static readonly Color PositiveBackgroundColor;

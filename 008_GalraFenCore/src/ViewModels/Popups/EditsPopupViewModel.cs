@@ -14,7 +14,7 @@ namespace GalraFen.Core.ViewModels.Popups
     /// <summary>
     /// Edits popup that builds one button for each action passed in, in the order given.
     /// </summary>
-    public class EditsPopupViewModel : AlteTec
+    public class EditsPopupViewModel : PopupViewModelBase
     {
         protected static readonly ResourceDictionary MergedDictionary;
         protected static readonly Color PositiveBackgroundColor;
