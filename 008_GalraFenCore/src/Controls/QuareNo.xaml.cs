@@ -183,7 +183,7 @@ public partial class QuareNo : ContentView
                 {
                     titleResponse = await CustomWebContent.EvaluateJavaScriptAsync(TitleInjection).ConfigureAwait(true);
                 }
-                CalriRenDelegate handlerDelegate = new CalriRenDelegate();
+                CompletionHandlerDelegate handlerDelegate = new CompletionHandlerDelegate();
                 handlerDelegate.UniqueId = vm.UniqueId;
                 handlerDelegate.Uri = e.Url;
                 if (vm.IsAskLisaWebViewRequested)
@@ -278,7 +278,7 @@ public partial class QuareNo : ContentView
                 }
                 if (sendUpdates)
                 {
-                    PubSubManager.Instance.Publisher<CalriRenDelegate, AWV_EVENT_UPDATE_TAB>(handlerDelegate);
+                    PubSubManager.Instance.Publisher<CompletionHandlerDelegate, AWV_EVENT_UPDATE_TAB>(handlerDelegate);
                 }
                 if (vm.IsTabbedPage)
                 {

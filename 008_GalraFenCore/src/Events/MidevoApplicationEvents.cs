@@ -162,9 +162,9 @@ namespace GalraFen.Core.Events
     /// <summary>
     /// Carries tab details such as Uri, UniqueId and Title used to update a web view tab.
     /// </summary>
-    public class AWV_EVENT_UPDATE_TAB : CommunityToolkit.Mvvm.Messaging.Messages.ValueChangedMessage<Delegates.CalriRenDelegate>
+    public class AWV_EVENT_UPDATE_TAB : CommunityToolkit.Mvvm.Messaging.Messages.ValueChangedMessage<Delegates.CompletionHandlerDelegate>
     {
-        public AWV_EVENT_UPDATE_TAB(Delegates.CalriRenDelegate value) : base(value)
+        public AWV_EVENT_UPDATE_TAB(Delegates.CompletionHandlerDelegate value) : base(value)
         {
         }
     }

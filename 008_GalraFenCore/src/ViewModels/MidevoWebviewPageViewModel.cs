@@ -169,7 +169,7 @@ namespace GalraFen.Core.ViewModels
         public override void OnAppearing() {
             base.OnAppearing();
             MessagingCenter.Subscribe<PrismApplication,string>(Xamarin.Forms.Application.Current as PrismApplication, "AddNewTab", AddNewWebviewTab);
-            MessagingCenter.Subscribe<PrismApplication, CalriRenDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab", UpdateTabDetails);
+            MessagingCenter.Subscribe<PrismApplication, CompletionHandlerDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab", UpdateTabDetails);
             MessagingCenter.Subscribe<PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "CloseTab", CloseWebviewTab);
             MessagingCenter.Subscribe<PrismApplication>(Xamarin.Forms.Application.Current as PrismApplication, "CloseAuthFTUFlow", CloseWebviewWindow);
         }
@@ -177,7 +177,7 @@ namespace GalraFen.Core.ViewModels
         public override void OnDisappearing() {
             base.OnDisappearing();
             MessagingCenter.Unsubscribe<PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "AddNewTab");
-            MessagingCenter.Unsubscribe<PrismApplication, CalriRenDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab");
+            MessagingCenter.Unsubscribe<PrismApplication, CompletionHandlerDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab");
             MessagingCenter.Unsubscribe<PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "CloseTab");
             MessagingCenter.Unsubscribe<PrismApplication>(Xamarin.Forms.Application.Current as PrismApplication, "CloseAuthFTUFlow");
         }
@@ -426,7 +426,7 @@ namespace GalraFen.Core.ViewModels
                         _displayPopUpOnClose = false;
                         MessagingCenter.Send<string>("UniqueId1", "cleanWebView");
                         MessagingCenter.Unsubscribe<PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "AddNewTab");
-                        MessagingCenter.Unsubscribe <PrismApplication, CalriRenDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab");
+                        MessagingCenter.Unsubscribe <PrismApplication, CompletionHandlerDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab");
                         // UpdateMyPositionTab is also unsubscribed here, even though OnAppearing
                         // never subscribes to it.
                         MessagingCenter.Unsubscribe<PrismApplication, QuareNoViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab");
@@ -443,7 +443,7 @@ namespace GalraFen.Core.ViewModels
             } else {
                 MessagingCenter.Send<string>("UniqueId2", "cleanWebView");
                 MessagingCenter.Unsubscribe<PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "AddNewTab");
-                MessagingCenter.Unsubscribe <PrismApplication, CalriRenDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab");
+                MessagingCenter.Unsubscribe <PrismApplication, CompletionHandlerDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab");
                 MessagingCenter.Unsubscribe<PrismApplication, QuareNoViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab");
                 MessagingCenter.Unsubscribe <PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "CloseTab");
                 MessagingCenter.Unsubscribe<PrismApplication>(Xamarin.Forms.Application.Current as PrismApplication, "CloseAuthFTUFlow");
@@ -604,7 +604,7 @@ namespace GalraFen.Core.ViewModels
         /// Apply a title reported by a web control to its matching tab. The loop stops at the first
         /// match.
         /// </summary>
-        private void UpdateTabDetails(PrismApplication app, CalriRenDelegate completionHandlerDelegate) {
+        private void UpdateTabDetails(PrismApplication app, CompletionHandlerDelegate completionHandlerDelegate) {
 
             foreach (var item in WebviewTabsList.ToList()) {
                 var currentTab = WebviewTabsList.FirstOrDefault(x => x.Id.Equals(item.Id));

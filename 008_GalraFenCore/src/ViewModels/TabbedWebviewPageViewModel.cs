@@ -196,7 +196,7 @@ namespace GalraFen.Core.ViewModels
             // Subscriptions last only while the page is visible and are dropped again in
             // OnDisAppearing.
             PubSubManager.Instance.EventSubscriber<string, EVENT_ADD_TAB>(this, AddNewWebviewTab);
-            PubSubManager.Instance.EventSubscriber<CalriRenDelegate, AWV_EVENT_UPDATE_TAB>(this, UpdateTabDetails);
+            PubSubManager.Instance.EventSubscriber<CompletionHandlerDelegate, AWV_EVENT_UPDATE_TAB>(this, UpdateTabDetails);
             PubSubManager.Instance.EventSubscriber<string, EVENT_CLOSE_TAB>(this, CloseWebviewTab);
             PubSubManager.Instance.EventSubscriber<EVENT_CLOSE_AUTH_FTU>(this, CloseWebviewWindow);
             PubSubManager.Instance.EventSubscriber<bool, EVENT_RESIGN_ACTIVATION>(this, BlurOutRequested);
@@ -209,7 +209,7 @@ namespace GalraFen.Core.ViewModels
             base.OnDisAppearing();
             _deviceService.HideKeyboard();
             PubSubManager.Instance.EventUnSubscriber<string, EVENT_ADD_TAB>(this);
-            PubSubManager.Instance.EventUnSubscriber<CalriRenDelegate, AWV_EVENT_UPDATE_TAB>(this);
+            PubSubManager.Instance.EventUnSubscriber<CompletionHandlerDelegate, AWV_EVENT_UPDATE_TAB>(this);
             PubSubManager.Instance.EventUnSubscriber<string, EVENT_CLOSE_TAB>(this);
             PubSubManager.Instance.EventUnSubscriber<EVENT_CLOSE_AUTH_FTU>(this);
             PubSubManager.Instance.EventUnSubscriber<bool, EVENT_RESIGN_ACTIVATION>(this);
@@ -557,7 +557,7 @@ namespace GalraFen.Core.ViewModels
                             }
                         }
                         PubSubManager.Instance.EventUnSubscriber<string, EVENT_ADD_TAB>(this);
-                        PubSubManager.Instance.EventUnSubscriber<CalriRenDelegate, AWV_EVENT_UPDATE_TAB>(this);
+                        PubSubManager.Instance.EventUnSubscriber<CompletionHandlerDelegate, AWV_EVENT_UPDATE_TAB>(this);
                         PubSubManager.Instance.EventUnSubscriber<string, EVENT_CLOSE_TAB>(this);
                         PubSubManager.Instance.EventUnSubscriber<EVENT_CLOSE_AUTH_FTU>(this);
                         if (redirectToUsername)
@@ -601,7 +601,7 @@ namespace GalraFen.Core.ViewModels
                     }
                 }
                 PubSubManager.Instance.EventUnSubscriber<string, EVENT_ADD_TAB>(this);
-                PubSubManager.Instance.EventUnSubscriber<CalriRenDelegate, AWV_EVENT_UPDATE_TAB>(this);
+                PubSubManager.Instance.EventUnSubscriber<CompletionHandlerDelegate, AWV_EVENT_UPDATE_TAB>(this);
                 PubSubManager.Instance.EventUnSubscriber<string, EVENT_CLOSE_TAB>(this);
                 PubSubManager.Instance.EventUnSubscriber<EVENT_CLOSE_AUTH_FTU>(this);
                 // Return parameters tell the previous page to refresh or to go back to the landing
@@ -810,7 +810,7 @@ namespace GalraFen.Core.ViewModels
         /// Tab updates carry the page title; only the main page's update may switch on the close
         /// confirmation and the refresh flag used when leaving.
         /// </summary>
-        private void UpdateTabDetails(CalriRenDelegate completionHandlerDelegate)
+        private void UpdateTabDetails(CompletionHandlerDelegate completionHandlerDelegate)
         {
             foreach (var tab in WebviewTabsList.ToList())
             {

@@ -5,7 +5,7 @@ namespace GalraFen.Core.Delegates
     /// <summary>
     /// Data passed with AWV_EVENT_UPDATE_TAB that describes one web view tab.
     /// </summary>
-    public class CalriRenDelegate
+    public class CompletionHandlerDelegate
     {
         public string  Uri { get; set; }
         public string UniqueId { get; set; }
