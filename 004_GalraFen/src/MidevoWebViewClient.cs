@@ -28,7 +28,7 @@ internal class MidevoWebViewClient : MauiWebViewClient
     private bool _pageNavigationFinished;
     private bool _isAuthWebview;
     private System.Timers.Timer timer = new System.Timers.Timer(200000);
-    QuareNoViewModel midevoVM;
+    CustomWebviewControlViewModel midevoVM;
     public MidevoWebViewClient(WebViewHandler handler) : base(handler)
     {
         this.handler = handler;

@@ -120,7 +120,7 @@ public class CoreTests : IAsyncLifetime
         await app.Run("GmcCommand");
 
         await app.Reach<MultiTabWebviewPage>();
-        Assert.True(await TheApp.Eventually(() => app.Items("WebviewControl").Any(w => ((GalraFen.Core.ViewModels.QuareNoViewModel)w).WebContentUrl == "https://benefits.acme-mfg.example/messages")));
+        Assert.True(await TheApp.Eventually(() => app.Items("WebviewControl").Any(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl == "https://benefits.acme-mfg.example/messages")));
     }
 
     // A public link shown in the app's web view opens the web view page the settings name.
@@ -137,7 +137,7 @@ public class CoreTests : IAsyncLifetime
         await app.Tap("Step challenge");
 
         await app.Reach<MultiTabWebviewPage>();
-        Assert.Contains("https://movewell.example/steps", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.QuareNoViewModel)w).WebContentUrl));
+        Assert.Contains("https://movewell.example/steps", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl));
     }
 
     [Fact]
@@ -289,7 +289,7 @@ public class CoreTests : IAsyncLifetime
         ((Microsoft.Maui.Controls.IWebViewController)app.Elements().OfType<Microsoft.Maui.Controls.WebView>().First()).SendNavigating(
             new Microsoft.Maui.Controls.WebNavigatingEventArgs(Microsoft.Maui.WebNavigationEvent.NewPage, null, link));
 
-        Assert.True(await TheApp.Eventually(() => app.Current != messages && app.Items("WebviewControl").Any(w => ((GalraFen.Core.ViewModels.QuareNoViewModel)w).WebContentUrl == link)),
-            string.Join(", ", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.QuareNoViewModel)w).WebContentUrl)));
+        Assert.True(await TheApp.Eventually(() => app.Current != messages && app.Items("WebviewControl").Any(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl == link)),
+            string.Join(", ", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl)));
     }
 }

@@ -46,7 +46,7 @@ namespace GalraFen.ViewModels
         private string _aboutAppText;
         private string _aboutAppHelpText;
         private string _feedbackHelpText;
-        private RangeObservableCollection<QuareNoViewModel> _webviewControl;
+        private RangeObservableCollection<CustomWebviewControlViewModel> _webviewControl;
         private BrowserTargetDomain _browserTargetInfo;
         private string _username;
         protected bool transmitInitializeStatus = false;
@@ -110,7 +110,7 @@ namespace GalraFen.ViewModels
             set => SetProperty(ref _feedbackHelpText, (value?.TrimEnd()));
         }
 
-        public RangeObservableCollection<QuareNoViewModel> WebviewControl
+        public RangeObservableCollection<CustomWebviewControlViewModel> WebviewControl
         {
             get => _webviewControl;
             set => SetProperty(ref _webviewControl, value);
@@ -363,7 +363,7 @@ namespace GalraFen.ViewModels
             Title = string.Empty;
             // A fresh collection is created on every Initialize, so web views from an earlier
             // visit are dropped before any new one is added.
-            WebviewControl = new RangeObservableCollection<QuareNoViewModel>();
+            WebviewControl = new RangeObservableCollection<CustomWebviewControlViewModel>();
 
             try
             {
@@ -380,7 +380,7 @@ namespace GalraFen.ViewModels
                     }
 
                     var id = CommonUtil.CreateGuid();
-                    var viewModel = new QuareNoViewModel(_navigationService, MidevoUserDialog, new Uri(WebURL))
+                    var viewModel = new CustomWebviewControlViewModel(_navigationService, MidevoUserDialog, new Uri(WebURL))
                     {
                         WebContentUrl = WebURL,
                         UniqueId = id,
@@ -757,7 +757,7 @@ namespace GalraFen.ViewModels
                 var id = CommonUtil.CreateGuid();
                 // Unlike the web view added in Initialize, this one is created with AuthWebview
                 // set to false.
-                var viewModel = new QuareNoViewModel(_navigationService, _userDialogs, new Uri(WebURL))
+                var viewModel = new CustomWebviewControlViewModel(_navigationService, _userDialogs, new Uri(WebURL))
                 {
                     WebContentUrl = WebURL,
                     UniqueId = id,

@@ -43,7 +43,7 @@ namespace GalraFen.Droid.Renderers
         /// </summary>
         private Timer timer = new Timer(200000);
         private bool _isAuthWebview = false;
-        QuareNoViewModel midevoVM;
+        CustomWebviewControlViewModel midevoVM;
         public MidevoFormsWebViewClient(Xamarin.Forms.Platform.Android.WebViewRenderer renderer, QuareNo midevoWebView) : base(renderer)
         {
             _midevoWebview = midevoWebView;
@@ -240,7 +240,7 @@ namespace GalraFen.Droid.Renderers
             var context = _midevoWebview.BindingContext;
             if (context != null)
             {
-                midevoVM = context as QuareNoViewModel;
+                midevoVM = context as CustomWebviewControlViewModel;
                 midevoVM.FetchPageDataLayoutState = LayoutState.Loading;
             }
             // Stall detection runs only for auth webviews.
@@ -259,7 +259,7 @@ namespace GalraFen.Droid.Renderers
             var context = _midevoWebview.BindingContext;
             if (context != null)
             {
-                var ssoVM = context as QuareNoViewModel;
+                var ssoVM = context as CustomWebviewControlViewModel;
                 ssoVM.FetchPageDataLayoutState = LayoutState.None;
             }
             base.OnPageFinished(view, url);

@@ -31,7 +31,7 @@ public class AuthWebviewPageViewModel : ViewModelBase
     PreAuthWidgetModel _preAuthWidgetDetails;
     string _topHeaderText;
     string _webURL;
-    RangeObservableCollection<QuareNoViewModel> _webviewControl;
+    RangeObservableCollection<CustomWebviewControlViewModel> _webviewControl;
     BrowserTargetDomain _browserTargetInfo;
     ICommand _layoutLoadingStateChanged;
 
@@ -67,7 +67,7 @@ public class AuthWebviewPageViewModel : ViewModelBase
             get { return _webURL; }
             set { SetProperty(ref _webURL, value); }
         }
-        public RangeObservableCollection<QuareNoViewModel> WebviewControl
+        public RangeObservableCollection<CustomWebviewControlViewModel> WebviewControl
         {
             get { return _webviewControl; }
             set { SetProperty(ref _webviewControl, value); }
@@ -116,7 +116,7 @@ public class AuthWebviewPageViewModel : ViewModelBase
             // completes.
             FetchDataCommand.Execute(null);
 
-            WebviewControl = new RangeObservableCollection<QuareNoViewModel>();
+            WebviewControl = new RangeObservableCollection<CustomWebviewControlViewModel>();
 
             if (parameters != null)
             {
@@ -145,7 +145,7 @@ public class AuthWebviewPageViewModel : ViewModelBase
                 // event comes in; each of those sets it back to false.
                 GlobalSettings.Instance.IsAuthWebViewEnabled = true;
 
-                QuareNoViewModel webView = new QuareNoViewModel(_navigationService, MidevoUserDialog, new Uri(webURI))
+                CustomWebviewControlViewModel webView = new CustomWebviewControlViewModel(_navigationService, MidevoUserDialog, new Uri(webURI))
                 {
                     WebContentUrl = webURI,
                     UniqueId = newCookieMonsterId,

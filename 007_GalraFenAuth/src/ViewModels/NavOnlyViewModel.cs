@@ -25,7 +25,7 @@ namespace GalraFen.Auth.ViewModels
         private string _feedbackText;
         private string _aboutAppText;
 
-        private RangeObservableCollection<QuareNoViewModel> _webviewControl;
+        private RangeObservableCollection<CustomWebviewControlViewModel> _webviewControl;
         private BrowserTargetDomain _browserTargetInfo;
         private string _aboutAppHelpText;
         private string _feedbackHelpText;
@@ -46,7 +46,7 @@ namespace GalraFen.Auth.ViewModels
             set { SetProperty(ref _aboutAppText, value); }
         }
 
-        public RangeObservableCollection<QuareNoViewModel> WebviewControl
+        public RangeObservableCollection<CustomWebviewControlViewModel> WebviewControl
         {
             get { return _webviewControl; }
             set { SetProperty(ref _webviewControl, value); }
@@ -90,7 +90,7 @@ namespace GalraFen.Auth.ViewModels
             base.Initialize(parameters);
             Title = "";
             // A fresh collection on every Initialize drops any page added by an earlier call.
-            WebviewControl = new RangeObservableCollection<QuareNoViewModel>();
+            WebviewControl = new RangeObservableCollection<CustomWebviewControlViewModel>();
             try
             {
                 string webURI;
@@ -107,7 +107,7 @@ namespace GalraFen.Auth.ViewModels
                     // Each page instance gets a new id, so a reopened page is never matched to an
                     // earlier one.
                     string pageId = CommonUtil.CreateGuid();
-                    QuareNoViewModel newWebviewControl = new QuareNoViewModel(_navigationService, MidevoUserDialog, new Uri(WebURL))
+                    CustomWebviewControlViewModel newWebviewControl = new CustomWebviewControlViewModel(_navigationService, MidevoUserDialog, new Uri(WebURL))
                     {
                         WebContentUrl = WebURL,
                         UniqueId = pageId,

@@ -27,7 +27,7 @@ public partial class QuareNo : ContentView
 {
     private bool isAskLisaCompletelyLoaded;
     private bool _touchEventOccured;
-    private QuareNoViewModel vm;
+    private CustomWebviewControlViewModel vm;
 
     protected INavigationService NavigationService { get; private set; }
 
@@ -155,7 +155,7 @@ public partial class QuareNo : ContentView
     protected override void OnBindingContextChanged()
     {
         base.OnBindingContextChanged();
-        vm = BindingContext as QuareNoViewModel;
+        vm = BindingContext as CustomWebviewControlViewModel;
     }
 
     private async void CustomWebViewNavigated(object sender, WebNavigatedEventArgs e)
@@ -170,7 +170,7 @@ public partial class QuareNo : ContentView
             {
                 return;
             }
-            QuareNoViewModel vm = BindingContext as QuareNoViewModel;
+            CustomWebviewControlViewModel vm = BindingContext as CustomWebviewControlViewModel;
             if (vm != null)
             {
                 double height = DeviceDisplay.MainDisplayInfo.Height;
@@ -309,7 +309,7 @@ public partial class QuareNo : ContentView
         string category = "WebView SingleTab";
         if (vm == null)
         {
-            vm = BindingContext as QuareNoViewModel;
+            vm = BindingContext as CustomWebviewControlViewModel;
         }
         if (vm != null)
         {

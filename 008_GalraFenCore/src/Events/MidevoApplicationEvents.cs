@@ -171,9 +171,9 @@ namespace GalraFen.Core.Events
     /// <summary>
     /// Carries the view model of the tab whose position changed.
     /// </summary>
-    public class AWV_EVENT_UPDATE_TAB_POSITION : CommunityToolkit.Mvvm.Messaging.Messages.ValueChangedMessage<ViewModels.QuareNoViewModel>
+    public class AWV_EVENT_UPDATE_TAB_POSITION : CommunityToolkit.Mvvm.Messaging.Messages.ValueChangedMessage<ViewModels.CustomWebviewControlViewModel>
     {
-        public AWV_EVENT_UPDATE_TAB_POSITION(ViewModels.QuareNoViewModel value) : base(value)
+        public AWV_EVENT_UPDATE_TAB_POSITION(ViewModels.CustomWebviewControlViewModel value) : base(value)
         {
         }
     }

@@ -125,8 +125,8 @@ namespace GalraFen.Core.ViewModels
             }
         }
 
-        private ObservableCollection<QuareNoViewModel> _webviewControl;
-        public ObservableCollection<QuareNoViewModel> WebviewControl {
+        private ObservableCollection<CustomWebviewControlViewModel> _webviewControl;
+        public ObservableCollection<CustomWebviewControlViewModel> WebviewControl {
             get {
                 return _webviewControl;
             }
@@ -189,7 +189,7 @@ namespace GalraFen.Core.ViewModels
         public override async Task InitializeAsync(INavigationParameters parameters) {
             base.Initialize(parameters);
             WebviewTabsList = new ObservableCollection<HybridWebviewTab>();
-            WebviewControl = new ObservableCollection<QuareNoViewModel>();
+            WebviewControl = new ObservableCollection<CustomWebviewControlViewModel>();
 
             // Pre Auth Widget API call and generate content
 
@@ -298,7 +298,7 @@ namespace GalraFen.Core.ViewModels
                         TabColor = "neutral2"
                     };
                     WebviewTabsList.Insert(WebviewTabsList.Count, hybridWebviewTab);
-                    var customWebviewCtrlViewModel = new QuareNoViewModel(_navigationService,
+                    var customWebviewCtrlViewModel = new CustomWebviewControlViewModel(_navigationService,
                     _userDialogs, new Uri(pageEndpoint)) {
                         WebContentUrl = pageEndpoint,
                         UniqueId = modifiedId,
@@ -382,7 +382,7 @@ namespace GalraFen.Core.ViewModels
             // WebviewTabsList and WebviewControl are appended together and matched by the shared
             // GUID (Id and UniqueId). Lookups in both lists depend on that pairing.
             WebviewTabsList.Insert(WebviewTabsList.Count, hybridWebviewTab);
-            var customWebviewCtrlViewModel = new QuareNoViewModel(_navigationService,
+            var customWebviewCtrlViewModel = new CustomWebviewControlViewModel(_navigationService,
             _userDialogs, new Uri(Uri)) {
                 WebContentUrl = Uri,
                 UniqueId = modifiedId,
@@ -397,7 +397,7 @@ namespace GalraFen.Core.ViewModels
             // Send one UpdateMyPositionTab message per open control, 500 ms apart. For example,
             // with 3 controls the new tab gets 3 messages over about 1.5 s.
             for(int i = 0; i<WebviewControl.Count; i++) {
-                MessagingCenter.Send<PrismApplication, QuareNoViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab", customWebviewCtrlViewModel);
+                MessagingCenter.Send<PrismApplication, CustomWebviewControlViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab", customWebviewCtrlViewModel);
                 await Task.Delay(500);
             }
         }
@@ -429,7 +429,7 @@ namespace GalraFen.Core.ViewModels
                         MessagingCenter.Unsubscribe <PrismApplication, CompletionHandlerDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab");
                         // UpdateMyPositionTab is also unsubscribed here, even though OnAppearing
                         // never subscribes to it.
-                        MessagingCenter.Unsubscribe<PrismApplication, QuareNoViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab");
+                        MessagingCenter.Unsubscribe<PrismApplication, CustomWebviewControlViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab");
                         MessagingCenter.Unsubscribe <PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "CloseTab");
                         MessagingCenter.Unsubscribe<PrismApplication>(Xamarin.Forms.Application.Current as PrismApplication, "CloseAuthFTUFlow");
                         if (RedirectToUsername) {
@@ -444,7 +444,7 @@ namespace GalraFen.Core.ViewModels
                 MessagingCenter.Send<string>("UniqueId2", "cleanWebView");
                 MessagingCenter.Unsubscribe<PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "AddNewTab");
                 MessagingCenter.Unsubscribe <PrismApplication, CompletionHandlerDelegate>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateTab");
-                MessagingCenter.Unsubscribe<PrismApplication, QuareNoViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab");
+                MessagingCenter.Unsubscribe<PrismApplication, CustomWebviewControlViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab");
                 MessagingCenter.Unsubscribe <PrismApplication, string>(Xamarin.Forms.Application.Current as PrismApplication, "CloseTab");
                 MessagingCenter.Unsubscribe<PrismApplication>(Xamarin.Forms.Application.Current as PrismApplication, "CloseAuthFTUFlow");
                 // RefreshComponent is passed back only on the direct close path. The popup path
@@ -497,7 +497,7 @@ namespace GalraFen.Core.ViewModels
             // many steps as the current index. At index 0 no message is sent.
             if(customCurrentPosition > 0) {
                 for(int i=0; i<customCurrentPosition; i++) {
-                    MessagingCenter.Send<PrismApplication, QuareNoViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab", customMainTab);
+                    MessagingCenter.Send<PrismApplication, CustomWebviewControlViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab", customMainTab);
                     await Task.Delay(500);
                 }
             }
@@ -595,7 +595,7 @@ namespace GalraFen.Core.ViewModels
             }
 
             for (int i = 0; i < customScrollTimes; i++) {
-                MessagingCenter.Send<PrismApplication, QuareNoViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab", customSelectTab);
+                MessagingCenter.Send<PrismApplication, CustomWebviewControlViewModel>(Xamarin.Forms.Application.Current as PrismApplication, "UpdateMyPositionTab", customSelectTab);
                 await Task.Delay(500);
             }
 

@@ -48,7 +48,7 @@ namespace GalraFen.Core.ViewModels
         bool _tabVisisble;
         RangeObservableCollection<HybridWebviewTab> _webviewTabsList;
         IvaClientConfigurationModel _ivaClientConfigData;
-        RangeObservableCollection<QuareNoViewModel> _webviewControl;
+        RangeObservableCollection<CustomWebviewControlViewModel> _webviewControl;
         bool _liveChatSupportEnabled;
         bool IsOpenFromIraLanding = false;
 
@@ -141,7 +141,7 @@ namespace GalraFen.Core.ViewModels
         /// <summary>
         /// public property to store user's TabbedViewVC Hybrid WV control values
         /// </summary>
-        public RangeObservableCollection<QuareNoViewModel> WebviewControl
+        public RangeObservableCollection<CustomWebviewControlViewModel> WebviewControl
         {
             get => _webviewControl;
             set => SetProperty(ref _webviewControl, value);
@@ -226,7 +226,7 @@ namespace GalraFen.Core.ViewModels
         {
             base.Initialize(parameters);
             WebviewTabsList = new RangeObservableCollection<HybridWebviewTab>();
-            WebviewControl = new RangeObservableCollection<QuareNoViewModel>();
+            WebviewControl = new RangeObservableCollection<CustomWebviewControlViewModel>();
             try
             {
                 if (parameters != null)
@@ -381,7 +381,7 @@ namespace GalraFen.Core.ViewModels
                             };
 
                             WebviewTabsList.Insert(WebviewTabsList.Count, newHybridWebviewTab);
-                            var quareNoViewModel = new QuareNoViewModel(_navigationService, _userDialogs, new Uri(pageEndpoint))
+                            var customWebviewControlViewModel = new CustomWebviewControlViewModel(_navigationService, _userDialogs, new Uri(pageEndpoint))
                             {
                                 WebContentUrl = pageEndpoint,
                                 UniqueId = guid,
@@ -402,8 +402,8 @@ namespace GalraFen.Core.ViewModels
                                 EnableSecureAwsConfig = IvaClientConfigData?.enableSecureAwsConfig,
                                 UserIsSpouse = IvaClientConfigData?.userIsSpouse
                             };
-                            WebviewControl.Insert(WebviewControl.Count, quareNoViewModel);
-                            SelectedTabId = quareNoViewModel.UniqueId;
+                            WebviewControl.Insert(WebviewControl.Count, customWebviewControlViewModel);
+                            SelectedTabId = customWebviewControlViewModel.UniqueId;
                         }
                         catch (Exception ex)
                         {
@@ -486,7 +486,7 @@ namespace GalraFen.Core.ViewModels
                 catch (ArgumentOutOfRangeException)
                 {
                 }
-                var quareNoViewModel = new QuareNoViewModel(_navigationService, _userDialogs, new Uri(Uri))
+                var customWebviewControlViewModel = new CustomWebviewControlViewModel(_navigationService, _userDialogs, new Uri(Uri))
                 {
                     WebContentUrl = Uri,
                     UniqueId = guid,
@@ -499,8 +499,8 @@ namespace GalraFen.Core.ViewModels
                 // The control goes in after its header so both lists keep the same order: index N
                 // in WebviewControl corresponds to tab N, which the scroll-step counting in the
                 // tap handlers depends on.
-                WebviewControl.Insert(WebviewControl.Count, quareNoViewModel);
-                SelectedTabId = quareNoViewModel.UniqueId;
+                WebviewControl.Insert(WebviewControl.Count, customWebviewControlViewModel);
+                SelectedTabId = customWebviewControlViewModel.UniqueId;
             }
             catch (Exception ex)
             {
@@ -661,7 +661,7 @@ namespace GalraFen.Core.ViewModels
                     if (item.IsSelected)
                     {
                         
-                        QuareNoViewModel selectCustomWebContent = WebviewControl.FirstOrDefault(x => x.UniqueId.Equals(item.Id));
+                        CustomWebviewControlViewModel selectCustomWebContent = WebviewControl.FirstOrDefault(x => x.UniqueId.Equals(item.Id));
                         customCurrentPosition = WebviewControl.IndexOf(selectCustomWebContent);
                     }
                 }
@@ -672,7 +672,7 @@ namespace GalraFen.Core.ViewModels
                 {
                     for (int i = 0; i < customCurrentPosition; i++)
                     {
-                        PubSubManager.Instance.Publisher<QuareNoViewModel, AWV_EVENT_UPDATE_TAB_POSITION>(customMainTab);
+                        PubSubManager.Instance.Publisher<CustomWebviewControlViewModel, AWV_EVENT_UPDATE_TAB_POSITION>(customMainTab);
                         await Task.Delay(500);
                     }
                 }
@@ -800,7 +800,7 @@ namespace GalraFen.Core.ViewModels
             {
                 for (int i = 0; i < customScrollTimes; i++)
                 {
-                    PubSubManager.Instance.Publisher<QuareNoViewModel, AWV_EVENT_UPDATE_TAB_POSITION>(customSelectTab);
+                    PubSubManager.Instance.Publisher<CustomWebviewControlViewModel, AWV_EVENT_UPDATE_TAB_POSITION>(customSelectTab);
                     await Task.Delay(500);
                 }
             }

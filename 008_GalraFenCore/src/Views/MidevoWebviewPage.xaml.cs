@@ -20,14 +20,14 @@ namespace GalraFen.Core.Views
             base.OnAppearing();
             // Subscribes on appearing and unsubscribes on disappearing, so only a visible page
             // reacts to UpdateMyPositionTab. The sender must be the current PrismApplication and
-            // the payload a QuareNoViewModel, or the message is ignored.
-            MessagingCenter.Subscribe<PrismApplication, QuareNoViewModel>((PrismApplication)Application.Current, "UpdateMyPositionTab", UpdateCarosuelPosition);
+            // the payload a CustomWebviewControlViewModel, or the message is ignored.
+            MessagingCenter.Subscribe<PrismApplication, CustomWebviewControlViewModel>((PrismApplication)Application.Current, "UpdateMyPositionTab", UpdateCarosuelPosition);
         }
 
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
-            MessagingCenter.Unsubscribe<PrismApplication, QuareNoViewModel>((PrismApplication)Application.Current, "UpdateMyPositionTab");
+            MessagingCenter.Unsubscribe<PrismApplication, CustomWebviewControlViewModel>((PrismApplication)Application.Current, "UpdateMyPositionTab");
 
         }
 
@@ -40,7 +40,7 @@ namespace GalraFen.Core.Views
             return true;
         }
 
-        private void UpdateCarosuelPosition(PrismApplication app, QuareNoViewModel currentObject)
+        private void UpdateCarosuelPosition(PrismApplication app, CustomWebviewControlViewModel currentObject)
         {
             // Scrolls to the item equal to the sent view model.
             CarouselViewWebViewList.ScrollTo(currentObject, position: ScrollToPosition.MakeVisible);

@@ -22,14 +22,14 @@ namespace GalraFen.Core.Views
             base.OnAppearing();
             // Subscribing here rather than in the constructor means the page only gets
             // tab-position events while it is on screen.
-            PubSubManager.Instance.EventSubscriber<QuareNoViewModel, AWV_EVENT_UPDATE_TAB_POSITION>(this, UpdateCarosuelPosition);
+            PubSubManager.Instance.EventSubscriber<CustomWebviewControlViewModel, AWV_EVENT_UPDATE_TAB_POSITION>(this, UpdateCarosuelPosition);
         }
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
             // Unsubscribing on disappear pairs with the subscribe in OnAppearing, so each showing
             // registers the handler once.
-            PubSubManager.Instance.EventUnSubscriber<QuareNoViewModel, AWV_EVENT_UPDATE_TAB_POSITION>(this);
+            PubSubManager.Instance.EventUnSubscriber<CustomWebviewControlViewModel, AWV_EVENT_UPDATE_TAB_POSITION>(this);
         }
         protected override bool OnBackButtonPressed()
         {
@@ -40,7 +40,7 @@ namespace GalraFen.Core.Views
 
 
 
-        private void UpdateCarosuelPosition(QuareNoViewModel currentObject)
+        private void UpdateCarosuelPosition(CustomWebviewControlViewModel currentObject)
         {
         }
     }

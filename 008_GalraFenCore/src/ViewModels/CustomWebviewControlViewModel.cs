@@ -16,9 +16,9 @@ namespace GalraFen.Core.ViewModels
     /// Backs one embedded browser page, holding its source, tab flags and position, and the tab
     /// count pushed by tab-count events.
     /// </summary>
-    public class QuareNoViewModel : ViewModelBase
+    public class CustomWebviewControlViewModel : ViewModelBase
     {
-        protected override string LoggerName => "QuareNoViewModel";
+        protected override string LoggerName => "CustomWebviewControlViewModel";
 
         public INavigationService navService { get; set; }
 
@@ -181,7 +181,7 @@ namespace GalraFen.Core.ViewModels
             set { SetProperty(ref _userIsSpouse, value); }
         }
 
-        public QuareNoViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, Uri sourceUrl) : base(navigationService, midevoUserDialog)
+        public CustomWebviewControlViewModel(INavigationService navigationService, IMidevoUserDialog midevoUserDialog, Uri sourceUrl) : base(navigationService, midevoUserDialog)
         {
             navService = navigationService;
             // A null sourceUrl leaves Url null rather than throwing, so the page starts with no
@@ -208,14 +208,14 @@ namespace GalraFen.Core.ViewModels
         /// </summary>
         public override void OnAppearing()
         {
-            var watch = Services.StopWatch.Start("QuareNoViewModel:OnAppearing:Start");
+            var watch = Services.StopWatch.Start("CustomWebviewControlViewModel:OnAppearing:Start");
 
             // Subscribing here and unsubscribing in OnDisAppearing keep one live subscription per
             // visible main page; removing either side leaves a stale or missing handler.
             if (IsMainPage)
                 PubSubManager.Instance.EventSubscriber<int, EVENT_WV_TAB_COUNT>(this, UpdateWebviewCount);
 
-            watch.End("QuareNoViewModel:OnAppearing:End", 0);
+            watch.End("CustomWebviewControlViewModel:OnAppearing:End", 0);
         }
 
         /// <summary>
