@@ -21,7 +21,7 @@ namespace GalraFen.Core.Util
         ICustomHttpClient GetCustomHttpClient;
         INavigationService navigationService;
         ICoreServices GetCoreServices;
-        IMidevoUserDialog ZenveRel;
+        IMidevoUserDialog MidevoUserDialog;
         IStorageService storageService;
 
         readonly string LoggerName = "LinkUtility";
@@ -36,7 +36,7 @@ namespace GalraFen.Core.Util
         /// </summary>
         public LinkUtility()
         {
-            ZenveRel = ServiceResolver.Resolve<IMidevoUserDialog>();
+            MidevoUserDialog = ServiceResolver.Resolve<IMidevoUserDialog>();
             GetCustomHttpClient = ServiceResolver.Resolve<ICustomHttpClient>();
             navigationService = ServiceResolver.Resolve<INavigationService>();
             storageService = ServiceResolver.Resolve<IStorageService>();
@@ -371,7 +371,7 @@ namespace GalraFen.Core.Util
         /// </summary>
         public async Task ProcessBrowserTarget(LinkTarget linkTarget, string linkHref, bool isNavigationPage = false, bool isAskLisaHtmlImplementation = false, INavigationService nvService = null, bool inAppSSO = false)
         {
-            Application.Current.Dispatcher.Dispatch(() => ZenveRel.HideUserDialog()); //hide loading dialog window
+            Application.Current.Dispatcher.Dispatch(() => MidevoUserDialog.HideUserDialog()); //hide loading dialog window
 
             try
             {
@@ -400,7 +400,7 @@ namespace GalraFen.Core.Util
                             }
                             else
                             {
-                                ZenveRel.Alert("Unable to process your request", "Invalid destination link.", "OK");
+                                MidevoUserDialog.Alert("Unable to process your request", "Invalid destination link.", "OK");
                                 LogUtil.Instance.Error(LoggerName, "Link Href is invalid." + linkHref);
                             }
                             break;
@@ -443,7 +443,7 @@ namespace GalraFen.Core.Util
                             }
                             else
                             {
-                                ZenveRel.Alert("Unable to process your request", "Invalid destination link for login.", "OK");
+                                MidevoUserDialog.Alert("Unable to process your request", "Invalid destination link for login.", "OK");
                                 LogUtil.Instance.Error(LoggerName, "Link Href is invalid." + linkHref);
                             }
                             break;
@@ -458,7 +458,7 @@ namespace GalraFen.Core.Util
                             }
                             else
                             {
-                                ZenveRel.Alert("Unable to process your request", "Invalid destination link.", "OK");
+                                MidevoUserDialog.Alert("Unable to process your request", "Invalid destination link.", "OK");
                                 LogUtil.Instance.Error(LoggerName, "Link Href is invalid." + linkHref);
                             }
                             break;
