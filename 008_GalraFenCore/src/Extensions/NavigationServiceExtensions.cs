@@ -19,11 +19,11 @@ namespace GalraFen.Core.Extensions
             this INavigationService navigationService,
             string path,
             NavigationParameters parameters = null,
-            bool isAbsoluteNavigation = (bool) false,
-            bool IsNavigationPage = (bool) false,
-            bool animation = (bool) false,
-            bool overrideInstance = (bool) false,
-            bool useModel = (bool) false)
+            bool isAbsoluteNavigation = false,
+            bool IsNavigationPage = false,
+            bool animation = false,
+            bool overrideInstance = false,
+            bool useModel = false)
         {
             var w = IOC.Services.StopWatch.Start("NavigationServiceExtensions:TryNavigateAsync:Start");
 
@@ -58,10 +58,10 @@ namespace GalraFen.Core.Extensions
            string path,
             bool useModel,
            NavigationParameters parameters = null,
-           bool isAbsoluteNavigation = (bool)false,
-           bool IsNavigationPage = (bool)false,
-           bool animation = (bool)false,
-           bool overrideInstance = (bool)false)
+           bool isAbsoluteNavigation = false,
+           bool IsNavigationPage = false,
+           bool animation = false,
+           bool overrideInstance = false)
         {
             await navigationService.InternalNavAsync(path, useModel, parameters, isAbsoluteNavigation, IsNavigationPage, animation, overrideInstance)
                                  .ConfigureAwait(true);
@@ -158,7 +158,7 @@ namespace GalraFen.Core.Extensions
         public static async Task TryNavigateBackAsync(
             this INavigationService navigationService,
             INavigationParameters parameters = null,
-            bool animation = (bool) false)
+            bool animation = false)
         {
             // The view model is used only for an authenticated user outside the check scan and
             // claim submission flows.
@@ -178,7 +178,7 @@ namespace GalraFen.Core.Extensions
                     this INavigationService navigationService,
                     bool useModel,
                     INavigationParameters parameters = null,
-                    bool animation = (bool)false)
+                    bool animation = false)
         {
             await navigationService.InternalBackAsync(parameters, useModel, animation).ConfigureAwait(true);
         }

@@ -22,7 +22,7 @@ namespace GalraFen.Core.Services
             CustomRowModel customRowModel = null;
             try
             {
-                customRowModel = (CustomRowModel)await CustomHttpClient.GetAsync<CustomRowModel>(CommonUtil.GetUri(rowDataAPI), null, overrideCache, pageName).ConfigureAwait(false);
+                customRowModel = await CustomHttpClient.GetAsync<CustomRowModel>(CommonUtil.GetUri(rowDataAPI), null, overrideCache, pageName).ConfigureAwait(false);
 
                 //To Concat All Text In Row Template
                 var text = "";

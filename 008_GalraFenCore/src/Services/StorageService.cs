@@ -206,17 +206,17 @@ namespace GalraFen.Core.Services
             {
                 if (_memoryCache!.TryGetValue(key, out T? _result))
                 {
-                    return (T?)_result;
+                    return _result;
                 }
                 else
                 {
-                    return (T?)default;
+                    return default;
                 }
             }
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
-                return (T?)default;
+                return default;
             }
         }
 
@@ -277,17 +277,17 @@ namespace GalraFen.Core.Services
             {
                 if (_apiMemoryCache!.TryGetValue(key, out T? _result))
                 {
-                    return (T?)_result;
+                    return _result;
                 }
                 else
                 {
-                    return (T?)default;
+                    return default;
                 }
             }
             catch (Exception ex)
             {
                 LogUtil.Instance.Error(LoggerName, ex);
-                return (T?)default;
+                return default;
             }
         }
 
