@@ -623,7 +623,7 @@ namespace GalraFen.Core.ViewModels.Journeys
                                             // more" card keeps the carousel at exactly the limit;
                                             // with limit 3 and five journeys, two journeys plus
                                             // the card make three items.
-                                            var ipjList = journeysListWidget?.InProgressJourneys?.Take((int)((int)journeysCarouselLimit - 1)).ToRangeObservableCollection();
+                                            var ipjList = journeysListWidget?.InProgressJourneys?.Take((int)journeysCarouselLimit - 1).ToRangeObservableCollection();
                                             ipjList.Add(new InProgressJourney
                                             {
                                                 Title = Title,

@@ -126,7 +126,7 @@ namespace GalraFen.Core.ViewModels.Wellbeing
             bool value = false;
             if (navParams.ContainsKey(key))
             {
-                value = (bool)navParams.GetValue<bool>(key);
+                value = navParams.GetValue<bool>(key);
             }
             return value;
         }
@@ -188,7 +188,7 @@ namespace GalraFen.Core.ViewModels.Wellbeing
             string value = String.Empty;
             if (navParams.ContainsKey(key))
             {
-                value = (string)navParams.GetValue<string>(key);
+                value = navParams.GetValue<string>(key);
             }
             return value;
         }

@@ -183,7 +183,7 @@ public class YourNetworkPageViewModel : ViewModelBase
                 // The phone tap is logged with a fixed label and no href, so the number itself is
                 // never sent to usage logging.
                 UsageLogging.Instance.UsageEventAsync(
-                    "External Link", "Card Click", "Phone Provider Dest: Device calls Your Network Provider", (string)null, (string)null, "generic_event", "Common: Your Network Screen");
+                    "External Link", "Card Click", "Phone Provider Dest: Device calls Your Network Provider", null, null, "generic_event", "Common: Your Network Screen");
                 // Common texts are loaded before the call is placed, and their result is discarded
                 // here.
                 await CoreUtility.Instance.getCommonTexts().ConfigureAwait(true);
