@@ -26,8 +26,7 @@ namespace GalraFen.Core.Services
             var httpClientHandler = new HttpClientHandler();
             httpClientHandler.ServerCertificateCustomValidationCallback +=
                 VerifyServerCertificateCustomValidationCallback;
-            var client = new HttpClient(httpClientHandler);
-            return client;
+            return new HttpClient(httpClientHandler);
         }
 
         /// <summary>

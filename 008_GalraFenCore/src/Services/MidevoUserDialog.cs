@@ -33,8 +33,7 @@ namespace GalraFen.Core.Services
         /// </summary>
         public async Task<string> ActionSheetAsync(string message = null, string title = null, string cancel = null, string destructive = null, string icon = null, bool useBottomSheet = true, System.Threading.CancellationToken? cancelToken = null, params string[] buttons)
         {
-            var  result = await UserDialogs.Instance.ActionSheetAsync(message ?? string.Empty,title,cancel,destructive,icon,useBottomSheet,cancelToken,buttons);
-            return result;
+            return await UserDialogs.Instance.ActionSheetAsync(message ?? string.Empty,title,cancel,destructive,icon,useBottomSheet,cancelToken,buttons);
         }
 
         public void Alert(string message, string title = null, string okText = null, string icon = null, Action action = null)

@@ -19,8 +19,7 @@ namespace GalraFen.Core.Util
         static readonly Lazy<AccessibilityHelperUtil>
             AccessibilityHelperUtilInstance = new(() =>
            {
-               AccessibilityHelperUtil accessibilityHelperUtil = new AccessibilityHelperUtil();
-               return accessibilityHelperUtil;
+               return new AccessibilityHelperUtil();
            });
 
         public static AccessibilityHelperUtil Instance => AccessibilityHelperUtilInstance.Value;

@@ -22,8 +22,7 @@ namespace GalraFen.Core.Util
         static readonly Lazy<AppSsoLinkInterceptUtil>
             preAuthRoutingUtilityInstance = new(() =>
             {
-                AppSsoLinkInterceptUtil appLinkUtility = new AppSsoLinkInterceptUtil();
-                return appLinkUtility;
+                return new AppSsoLinkInterceptUtil();
             });
 
         public static AppSsoLinkInterceptUtil Instance => preAuthRoutingUtilityInstance.Value;

@@ -471,8 +471,7 @@ namespace GalraFen.Core.Util
         {
             string navTo = System.Web.HttpUtility.ParseQueryString(uri.Query).Get("navtoapp");
             string appIdentifier = System.Web.HttpUtility.ParseQueryString(uri.Query).Get("appidentifier");
-            var link = new Link { AppIdentifier = appIdentifier, LinkHref = navTo };
-            return link;
+            return new Link { AppIdentifier = appIdentifier, LinkHref = navTo };
         }
 
         public static ImageSource StringToFontIcon(string value,long order)

@@ -109,8 +109,7 @@ namespace GalraFen.Core.Util
                 LogUtil.Instance.Error(_loggerName, ex);
                 return null;
             }
-            var data = await _coreServices.GetPreAuthClientInformation(uri).ConfigureAwait(false);
-            return data;
+            return await _coreServices.GetPreAuthClientInformation(uri).ConfigureAwait(false);
         }
 
         public async Task<SpeechTextContents> getCommonSpeechTexts()
