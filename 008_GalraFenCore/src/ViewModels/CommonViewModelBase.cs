@@ -1207,8 +1207,7 @@ namespace GalraFen.Core.ViewModels
         private async Task<AppUpgradeModel> FetchBottomUpgradeAsync()
         {
             var upgradeEndPoint = CommonUtil.GetUri(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.AppUgradeEndPoint);
-            AppUpgradeModel appUpgradeModel = await _coreService.GetAppUpgradePopupDetails(upgradeEndPoint).ConfigureAwait(true);
-            return appUpgradeModel;
+            return await _coreService.GetAppUpgradePopupDetails(upgradeEndPoint).ConfigureAwait(true);
         }
         Command _wellbeingPillarsCommand;
         public Command WellbeingPillarsCommand => _wellbeingPillarsCommand ?? (_wellbeingPillarsCommand = new Command(async () =>

@@ -825,8 +825,7 @@ namespace GalraFen.Core.ViewModels
                 // Converts physical pixels to device-independent units. Subtracting 0.5 before
                 // truncation rounds down one unit on exact boundaries.
                 var screenWidth = (int)((mainDisplayInfo.Width - (0.5)) / densityValue);
-                var width = (double)(screenWidth * 0.9);
-                return width;
+                return screenWidth * 0.9;
             }
             catch (Exception ex)
             {

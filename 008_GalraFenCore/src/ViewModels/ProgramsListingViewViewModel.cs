@@ -1163,8 +1163,7 @@ namespace GalraFen.Core.ViewModels
                 // whole number. For example, 1080 px at density 2.625 gives 411, and 51% of that
                 // is 209.61.
                 double displayWidthInDIP = (int)((displayInfo.Width - 0.5) / currentDensity);
-                double newWidthInDIP = displayWidthInDIP * 0.51;
-                return newWidthInDIP;
+                return displayWidthInDIP * 0.51;
             }
             catch (Exception)
             {

@@ -618,7 +618,7 @@ namespace GalraFen.Core.ViewModels
         {
             // The first entry is the default for any language that is not listed, so en_US must
             // stay first.
-            List<ErrorMessage> msgList = new()
+            return new List<ErrorMessage>()
             {
                 new ErrorMessage()
                 {
@@ -661,13 +661,12 @@ namespace GalraFen.Core.ViewModels
                         DisplayImageText = "apierror.png"
                     }
             };
-            return msgList;
         }
         public List<ErrorMessage> SystemDownErrorMessageList()
         {
             // en_US is first and acts as the fallback for unlisted languages. This list has no
             // es_PR entry, so es_PR falls back to English.
-            List<ErrorMessage> msgList = new()
+            return new List<ErrorMessage>()
             {
                 new ErrorMessage()
                 {
@@ -700,14 +699,13 @@ namespace GalraFen.Core.ViewModels
                     DisplayImageText = "systemdown.png"
                 }
             };
-            return msgList;
         }
         /// <summary>
         /// Popup texts have no image or subtitle fields, unlike the full-page error lists.
         /// </summary>
         public List<ErrorMessage> SystemDownPopupMessageList()
         {
-            List<ErrorMessage> msgList = new()
+            return new List<ErrorMessage>()
             {
                 new ErrorMessage()
                 {
@@ -734,7 +732,6 @@ namespace GalraFen.Core.ViewModels
                     LocalType = "fr_CA"
                 }
             };
-            return msgList;
         }
         /// <summary>
         /// This will be for updating the languages validations when the user come from the push notifications
