@@ -659,7 +659,7 @@ namespace GalraFen.Core.ViewModels
                                 // Names of 28 characters or more are cut to 25 plus "...", so a
                                 // 30-character name becomes 28 characters. Regular categories show
                                 // no count in the name.
-                                if (p.PillarName.Length >= 28)
+                                if (p.PillarName.Length >= Constants.WelriTix.CoreConstants.PrgramLandingPageTitleLength)
                                 {
                                     p.PillarName = p.PillarName.Substring(0, 25).ToString() + "...";
                                 }
@@ -676,7 +676,7 @@ namespace GalraFen.Core.ViewModels
                         }
                         else if (p.PillarId == "ALL")
                         {
-                            if (p.PillarName.Length >= 28)
+                            if (p.PillarName.Length >= Constants.WelriTix.CoreConstants.PrgramLandingPageTitleLength)
                             {
                                 p.PillarName = p.PillarName.Substring(0, 25).ToString() + "...";
                             }

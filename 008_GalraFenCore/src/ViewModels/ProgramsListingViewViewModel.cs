@@ -1035,7 +1035,7 @@ namespace GalraFen.Core.ViewModels
                             SeperatorCount++;
                             if (wellBeingProgramDetail?.ProgramName != null)
                             {
-                                if (wellBeingProgramDetail?.ProgramName.Length >= 43)
+                                if (wellBeingProgramDetail?.ProgramName.Length >= Constants.WelriTix.CoreConstants.PrgramListingPageTitleLength)
                                 {
                                     // Names of 43 characters or more are cut to 40 plus "...". The
                                     // result is at most 43 characters, so it is never longer than
@@ -1045,7 +1045,7 @@ namespace GalraFen.Core.ViewModels
                             }
                             if (wellBeingProgramDetail?.ProgramShortDescription != null)
                             {
-                                if (wellBeingProgramDetail?.ProgramShortDescription.Length >= 103)
+                                if (wellBeingProgramDetail?.ProgramShortDescription.Length >= Constants.WelriTix.CoreConstants.PrgramListingPageDescriptionLength)
                                 {
                                     // Descriptions of 103 characters or more are cut to 100 plus
                                     // "...", which keeps the result at or under the original

@@ -380,7 +380,7 @@ namespace GalraFen.Core.ViewModels.Journeys
                                 }
                                 if (item.Title != null && item.Title != "")
                                 {
-                                    if (item.Title?.Length >= 35)
+                                    if (item.Title?.Length >= Constants.WelriTix.CoreConstants.JourneyTitleLength)
                                     {
                                         // Titles of 35 or more characters are cut to their first
                                         // 32 plus "..." (35 in total), so the shortened text is
@@ -392,7 +392,7 @@ namespace GalraFen.Core.ViewModels.Journeys
                                 }
                                 if (item.Desc != null && item.Desc != "")
                                 {
-                                    if (item.Desc?.Length >= 40)
+                                    if (item.Desc?.Length >= Constants.WelriTix.CoreConstants.JourneyDescriptionLength)
                                     {
                                         // Descriptions of 40 or more characters become their first
                                         // 37 plus "...", 40 in total. The cut runs after tags are
@@ -421,14 +421,14 @@ namespace GalraFen.Core.ViewModels.Journeys
                                 }
                                 if (item.Title != null && item.Title != "")
                                 {
-                                    if (item.Title?.Length >= 35)
+                                    if (item.Title?.Length >= Constants.WelriTix.CoreConstants.JourneyTitleLength)
                                     {
                                         item.Title = item.Title?.Substring(0, 32).ToString() + "...";
                                     }
                                 }
                                 if (item.Desc != null && item.Desc != "")
                                 {
-                                    if (item.Desc?.Length >= 40)
+                                    if (item.Desc?.Length >= Constants.WelriTix.CoreConstants.JourneyDescriptionLength)
                                     {
                                         item.Desc = item.Desc?.Substring(0, 37).ToString() + "...";
                                     }
@@ -454,14 +454,14 @@ namespace GalraFen.Core.ViewModels.Journeys
                                 }
                                 if (item.Title != null && item.Title != "")
                                 {
-                                    if (item.Title?.Length >= 35)
+                                    if (item.Title?.Length >= Constants.WelriTix.CoreConstants.JourneyTitleLength)
                                     {
                                         item.Title = item.Title?.Substring(0, 32).ToString() + "...";
                                     }
                                 }
                                 if (item.Desc != null && item.Desc != "")
                                 {
-                                    if (item.Desc?.Length >= 40)
+                                    if (item.Desc?.Length >= Constants.WelriTix.CoreConstants.JourneyDescriptionLength)
                                     {
                                         item.Desc = item.Desc?.Substring(0, 37).ToString() + "...";
                                     }

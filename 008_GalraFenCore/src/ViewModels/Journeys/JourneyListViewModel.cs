@@ -609,7 +609,7 @@ namespace GalraFen.Core.ViewModels.Journeys
                                         // false and the full list is shown.
                                         if (journeysCarouselLimit == 0)
                                         {
-                                            journeysCarouselLimit = 3;
+                                            journeysCarouselLimit = Constants.WelriTix.CoreConstants.JourneyCarouselLimit;
                                         }
                                         var journeyCount = journeysListWidget?.InProgressJourneys?.ToList().Count;
                                         // Equality also takes the "show more" path: with the limit
@@ -662,7 +662,7 @@ namespace GalraFen.Core.ViewModels.Journeys
                                                 // Titles of 35 or more characters are cut to 32
                                                 // characters plus "...", so the result is 35 long. A
                                                 // 34-character title is left as it is.
-                                                if (item.Title?.Length >= 35)
+                                                if (item.Title?.Length >= Constants.WelriTix.CoreConstants.JourneyTitleLength)
                                                     item.Title = item.Title?.Substring(0, 32).ToString() + "...";
                                             }
                                             if (item.Desc != null && item.Desc != "")
@@ -671,7 +671,7 @@ namespace GalraFen.Core.ViewModels.Journeys
                                                 // stripped, so the length limit applies to the
                                                 // visible text. Forty or more characters become 37
                                                 // plus "...".
-                                                if (item.Desc?.Length >= 40)
+                                                if (item.Desc?.Length >= Constants.WelriTix.CoreConstants.JourneyDescriptionLength)
                                                     item.Desc = item.Desc?.Substring(0, 37).ToString() + "...";
                                             }
                                             //HideDueDate
