@@ -420,11 +420,11 @@ namespace GalraFen.Core.Util
             double compressedSize = 0;
             double prevTempSize = 0;
             byte[] tempCompressedImageBytes = null;
-            while (currentSize > 4999996)
+            while (currentSize > Constants.WelriTix.CoreConstants.CheckScanImageSizeLimit)
             {
                 tempCompressedImageBytes = ServiceResolver.Resolve<IImageCompressionService>().CompressImage(compressedBytes, compressionquality);
                 compressedSize = tempCompressedImageBytes.Length;
-                if (compressedSize > 4999996)
+                if (compressedSize > Constants.WelriTix.CoreConstants.CheckScanImageSizeLimit)
                 {
                     if (prevTempSize == compressedSize)
                     {

@@ -150,7 +150,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
 					var imageFileName = Path.GetFileName(CheckScanData.ScannedImagePath);
 
 					// Image compression process
-					if (imageSize > 4999996)
+					if (imageSize > Constants.WelriTix.CoreConstants.CheckScanImageSizeLimit)
 					{
 						byte[] compressedBytes = CompressImage(CheckScanData.PreviewImageBytes);                        
 						ImgSource = ImageSource.FromStream(() => { return new MemoryStream(compressedBytes); });
@@ -205,7 +205,7 @@ namespace GalraFen.Core.ViewModels.CheckScan
                         var imageFileName = Path.GetFileName(captureResult);
 
                         //preview the image
-                        if (imageSize > 4999996)
+                        if (imageSize > Constants.WelriTix.CoreConstants.CheckScanImageSizeLimit)
                         {
                             byte[] compressedBytes = CompressImage(previewBytes);
                             ImgSource = ImageSource.FromStream(() => { return new MemoryStream(compressedBytes); });
