@@ -203,13 +203,13 @@ namespace GalraFen.HM.ViewModels
                 // Both branches advance by 5, so skip runs 0, 5, 10 and so on while take stays 5.
                 if (RequestBodySkip == 0)
                 {
-                    RequestBodySkip += 5;
+                    RequestBodySkip += WelriTix.HM.SkipItemForLoadMore;
                 }
                 else
                 {
-                    RequestBodySkip += 5;
+                    RequestBodySkip += WelriTix.HM.SkipItemForLoadMore;
                 }
-                RequestBodyTake = 5;
+                RequestBodyTake = WelriTix.HM.TakeItemForLoadMore;
 
                 await GetHistoryRecords();
             }
