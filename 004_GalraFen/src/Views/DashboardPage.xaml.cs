@@ -489,7 +489,7 @@ public partial class DashboardPage : ContentPage
         cardsLayout.Children.Add(quicklinkLayout);
 
         var yourNetworkCard = new YourNetworkCard { HorizontalOptions = LayoutOptions.FillAndExpand };
-        yourNetworkCard.SetBinding(MelreVel.CurrentStateProperty, "YourNetworkLayoutState");
+        yourNetworkCard.SetBinding(StateView.CurrentStateProperty, "YourNetworkLayoutState");
         cardsLayout.Children.Add(yourNetworkCard);
 
         cardsLayout.Children.Add(CreateDataCardLayout("HealthProDataCard", true, new Thickness(20, 0)));
@@ -510,11 +510,11 @@ public partial class DashboardPage : ContentPage
         dashboardCardsLayout.Children.Add(toDoList);
         dashboardCardsLayout.Children.Add(CreateDataCardLayout("ProgramDataCard", false, new Thickness(0, 0)));
 
-        var cardTemplateState = new MelreVel();
-        cardTemplateState.SetBinding(MelreVel.CurrentStateProperty, "CardTemplateLayoutState");
+        var cardTemplateState = new StateView();
+        cardTemplateState.SetBinding(StateView.CurrentStateProperty, "CardTemplateLayoutState");
         var cardTemplateSkeleton = new SkeletonPlanList { Margin = new Thickness(0, 8, 0, 0) };
         cardTemplateSkeleton.SetValue(SkeletonPlanList.RepeatCountProperty, 3);
-        cardTemplateState.SetValue(MelreVel.LoadingViewProperty, cardTemplateSkeleton);
+        cardTemplateState.SetValue(StateView.LoadingViewProperty, cardTemplateSkeleton);
 
         var cardTemplateSuccess = new StackLayout { Margin = new Thickness(0, 10, 0, 0), Spacing = 10 };
         cardTemplateSuccess.SetDynamicResource(BackgroundColorProperty, "white");
@@ -528,7 +528,7 @@ public partial class DashboardPage : ContentPage
         cardTemplateList.SetValue(BindableLayout.ItemTemplateSelectorProperty, FindStaticResource("DataCardControlSelector"));
         cardTemplateList.SetBinding(BindableLayout.ItemsSourceProperty, "CardTemplateList");
         cardTemplateSuccess.Children.Add(cardTemplateList);
-        cardTemplateState.SetValue(MelreVel.SuccessViewProperty, cardTemplateSuccess);
+        cardTemplateState.SetValue(StateView.SuccessViewProperty, cardTemplateSuccess);
 
         dashboardCardsLayout.Children.Add(cardTemplateState);
         dashboardCardsLayout.Children.Add(new ArticleCardControl());
@@ -582,11 +582,11 @@ public partial class DashboardPage : ContentPage
 
         var forYouLayout = new StackLayout();
         forYouLayout.SetBinding(IsVisibleProperty, "IsVisibleCardList");
-        var forYouState = new MelreVel();
-        forYouState.SetBinding(MelreVel.CurrentStateProperty, "CardTemplateLayoutState");
+        var forYouState = new StateView();
+        forYouState.SetBinding(StateView.CurrentStateProperty, "CardTemplateLayoutState");
         var forYouSkeleton = new SkeletonPlanList { Margin = new Thickness(0, 8, 0, 0) };
         forYouSkeleton.SetValue(SkeletonPlanList.RepeatCountProperty, 3);
-        forYouState.SetValue(MelreVel.LoadingViewProperty, forYouSkeleton);
+        forYouState.SetValue(StateView.LoadingViewProperty, forYouSkeleton);
 
         stkForYou = new StackLayout { Margin = new Thickness(0, 10, 0, 0), Spacing = 10 };
         stkForYou.SetDynamicResource(BackgroundColorProperty, "white");
@@ -595,7 +595,7 @@ public partial class DashboardPage : ContentPage
         forYouCardList.SetBinding(BindableLayout.ItemsSourceProperty, "CardTemplateList");
         stkForYou.Children.Add(forYouCardList);
         stkForYou.Children.Add(new ArticleCardControl());
-        forYouState.SetValue(MelreVel.SuccessViewProperty, stkForYou);
+        forYouState.SetValue(StateView.SuccessViewProperty, stkForYou);
         forYouLayout.Children.Add(forYouState);
         cardListLayout.Children.Add(forYouLayout);
 

@@ -55,9 +55,9 @@ public partial class ClientSelectionPage : ContentPage
         HideSoftInputOnTapped = true;
         Shell.SetNavBarIsVisible(this, false);
 
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonGenericView());
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonGenericView());
 
         var errorView = new CommonMessageControl();
         errorView.SetBinding(CommonMessageControl.TitleProperty, "ErrorMessage.TitleText");
@@ -70,7 +70,7 @@ public partial class ClientSelectionPage : ContentPage
         errorView.SetBinding(CommonMessageControl.RetryCommandProperty, "RetryDataCommand");
         errorView.SetBinding(CommonMessageControl.SubTitleProperty, "ErrorMessage.SubTitleText");
         errorView.VerticalOptions = LayoutOptions.FillAndExpand;
-        stateView.SetValue(MelreVel.ErrorViewProperty, errorView);
+        stateView.SetValue(StateView.ErrorViewProperty, errorView);
 
         var mainLayout = new StackLayout
         {
@@ -275,7 +275,7 @@ public partial class ClientSelectionPage : ContentPage
         noResultScroll.Content = noResultLayout;
         mainLayout.Children.Add(noResultScroll);
 
-        stateView.SetValue(MelreVel.SuccessViewProperty, mainLayout);
+        stateView.SetValue(StateView.SuccessViewProperty, mainLayout);
         Content = stateView;
     }
 }

@@ -84,10 +84,10 @@ public partial class OverrideConfigPage
         navBar.SetValue(NavBarControl.HasCloseButtonProperty, true);
         Shell.SetTitleView(this, navBar);
 
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
         stateView.SetValue(BackgroundColorProperty, StaticResource("white"));
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonGenericView());
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonGenericView());
 
         scrollContainer = new ScrollView();
         scrollContainer.SetDynamicResource(VisualElement.BackgroundProperty, "white");
@@ -149,7 +149,7 @@ public partial class OverrideConfigPage
         content.Children.Add(closeButton);
 
         scrollContainer.Content = content;
-        stateView.SetValue(MelreVel.SuccessViewProperty, scrollContainer);
+        stateView.SetValue(StateView.SuccessViewProperty, scrollContainer);
         Content = stateView;
     }
 }

@@ -44,9 +44,9 @@ public partial class PPTHelperView : ContentPage
 
         Shell.SetBackButtonBehavior(this, new BackButtonBehavior { IsVisible = false });
 
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonGenericView());
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonGenericView());
 
         var scrollView = new ScrollView();
         scrollView.SetValue(VisualElement.BackgroundColorProperty, FindResource("white"));
@@ -85,7 +85,7 @@ public partial class PPTHelperView : ContentPage
         mainLayout.Children.Add(detailsLayout);
 
         scrollView.Content = mainLayout;
-        stateView.SetValue(MelreVel.SuccessViewProperty, scrollView);
+        stateView.SetValue(StateView.SuccessViewProperty, scrollView);
         Content = stateView;
     }
 

@@ -45,9 +45,9 @@ public partial class TextMeCodePage : ContentPage
 		navBar.SetBinding(SemanticProperties.DescriptionProperty, new Binding("TopHeaderText"));
 		SetValue(Shell.TitleViewProperty, navBar);
 
-		var stateView = new global::GalraFen.Core.Controls.MelreVel();
-		stateView.SetBinding(global::GalraFen.Core.Controls.MelreVel.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
-		stateView.SetValue(global::GalraFen.Core.Controls.MelreVel.LoadingViewProperty, new global::GalraFen.Core.Skeletons.SkeletonGenericView());
+		var stateView = new global::GalraFen.Core.Controls.StateView();
+		stateView.SetBinding(global::GalraFen.Core.Controls.StateView.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
+		stateView.SetValue(global::GalraFen.Core.Controls.StateView.LoadingViewProperty, new global::GalraFen.Core.Skeletons.SkeletonGenericView());
 
 		parentScroll.SetDynamicResource(VisualElement.BackgroundColorProperty, "white");
 		parentScroll.VerticalScrollBarVisibility = ScrollBarVisibility.Never;
@@ -231,7 +231,7 @@ public partial class TextMeCodePage : ContentPage
 
 		rootStack.Children.Add(footerStack);
 		parentScroll.Content = rootStack;
-		stateView.SetValue(global::GalraFen.Core.Controls.MelreVel.SuccessViewProperty, parentScroll);
+		stateView.SetValue(global::GalraFen.Core.Controls.StateView.SuccessViewProperty, parentScroll);
 		SetValue(ContentPage.ContentProperty, stateView);
 
 		static Span CreateSpan(string fontFamilyKey, string textPath, string textColorKey)

@@ -7,7 +7,7 @@ using Xamarin.Forms.Xaml;
 namespace GalraFen.Core.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class FooterTabControl : MelreVel
+    public partial class FooterTabControl : StateView
     {
         private static readonly string _loggerName = nameof(FooterTabControl);
         public static readonly BindableProperty FooterTabsProperty =

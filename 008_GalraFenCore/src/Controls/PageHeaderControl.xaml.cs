@@ -5,7 +5,7 @@ using Xamarin.Forms.Xaml;
 namespace GalraFen.Core.Controls
 {
 	[XamlCompilation(XamlCompilationOptions.Compile)]
-	public partial class PageHeaderControl : MelreVel
+	public partial class PageHeaderControl : StateView
 	{
 		/// <summary>
 		/// The callback only runs when a value differs from this default, so until a color is set

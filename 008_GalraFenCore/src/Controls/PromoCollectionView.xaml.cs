@@ -4,7 +4,7 @@ using Xamarin.Forms.Xaml;
 namespace GalraFen.Core.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class PromoCollectionView : MelreVel
+    public partial class PromoCollectionView : StateView
     {
         /// <summary>
         /// Layout, bindings and loading/success states are all declared in the XAML.

@@ -9,7 +9,7 @@ namespace GalraFen.Core.Controls
 {
     [ExcludeFromCodeCoverage]
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class ShortcutsWithTopBorderView : MelreVel
+    public partial class ShortcutsWithTopBorderView : StateView
     {
         /// <summary>
         /// Setting a non-empty collection never shows the divider; only an empty or null-like

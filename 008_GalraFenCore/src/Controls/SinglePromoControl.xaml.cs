@@ -7,7 +7,7 @@ namespace GalraFen.Core.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
 
-    public partial class SinglePromoControl : MelreVel
+    public partial class SinglePromoControl : StateView
     {
         /// <summary>
         /// Default is null. The XAML item list binds TopPromotionList from the inherited binding

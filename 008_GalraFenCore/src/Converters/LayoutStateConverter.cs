@@ -6,7 +6,7 @@ using Microsoft.Maui.Controls;
 namespace GalraFen.Core.Converters;
 
     /// <summary>
-    /// Hands a page or card LayoutState to MelreVel.CurrentState; a state name given as text is
+    /// Hands a page or card LayoutState to StateView.CurrentState; a state name given as text is
     /// parsed, anything else reads as None.
     /// </summary>
     public class LayoutStateConverter : IValueConverter

@@ -10,7 +10,7 @@ namespace GalraFen.HM.Controls;
 
 [ExcludeFromCodeCoverage]
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class PlanDetailsHeaderView : MelreVel
+public partial class PlanDetailsHeaderView : StateView
 {
     /// <summary>
     /// Each text property has a change callback that drives its own label's visibility, because

@@ -57,11 +57,11 @@ public partial class ContributionPage : BaseModalView
         header.SetBinding(PayCheckHeader.FirstDetailProperty, "ContributionScreen.ContributionsPageHeaderDateText");
         mainLayout.Children.Add(header);
 
-        var contributionStateView = new MelreVel();
-        contributionStateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
+        var contributionStateView = new StateView();
+        contributionStateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
         var contributionSkeleton = new SkeletonPlanList();
         contributionSkeleton.SetValue(SkeletonPlanList.RepeatCountProperty, 2);
-        contributionStateView.SetValue(MelreVel.LoadingViewProperty, contributionSkeleton);
+        contributionStateView.SetValue(StateView.LoadingViewProperty, contributionSkeleton);
 
         var successLayout = new StackLayout
         {
@@ -204,7 +204,7 @@ public partial class ContributionPage : BaseModalView
         contributionFrame.Content = frameLayout;
         contentLayout.Children.Add(contributionFrame);
         successLayout.Children.Add(contentLayout);
-        contributionStateView.SetValue(MelreVel.SuccessViewProperty, successLayout);
+        contributionStateView.SetValue(StateView.SuccessViewProperty, successLayout);
 
         var errorView = new APIFailErrorView
         {
@@ -215,7 +215,7 @@ public partial class ContributionPage : BaseModalView
         errorView.SetBinding(APIFailErrorView.ErrorTitleProperty, "CommonText.ErrorDescriptionText");
         errorView.SetBinding(APIFailErrorView.TryAgainProperty, "TryAgainText");
         errorView.SetBinding(APIFailErrorView.TryAgainCommandProperty, "TryAgainCommand");
-        contributionStateView.SetValue(MelreVel.ErrorViewProperty, errorView);
+        contributionStateView.SetValue(StateView.ErrorViewProperty, errorView);
         mainLayout.Children.Add(contributionStateView);
 
         var quickLinks = new QuicklinkControl
@@ -224,11 +224,11 @@ public partial class ContributionPage : BaseModalView
         };
         mainLayout.Children.Add(quickLinks);
 
-        var promotionStateView = new MelreVel();
-        promotionStateView.SetBinding(MelreVel.CurrentStateProperty, "SecondoryPromotionsLayoutState");
+        var promotionStateView = new StateView();
+        promotionStateView.SetBinding(StateView.CurrentStateProperty, "SecondoryPromotionsLayoutState");
         var promotionSkeleton = new SkeletonPlanList();
         promotionSkeleton.SetValue(SkeletonPlanList.RepeatCountProperty, 2);
-        promotionStateView.SetValue(MelreVel.LoadingViewProperty, promotionSkeleton);
+        promotionStateView.SetValue(StateView.LoadingViewProperty, promotionSkeleton);
 
         var promotionList = new StackLayout
         {
@@ -243,7 +243,7 @@ public partial class ContributionPage : BaseModalView
 
         var promotionItemTemplate = new PromotionItemTemplate { root = this };
         BindableLayout.SetItemTemplate(promotionList, new DataTemplate(promotionItemTemplate.LoadDataTemplate));
-        promotionStateView.SetValue(MelreVel.SuccessViewProperty, promotionList);
+        promotionStateView.SetValue(StateView.SuccessViewProperty, promotionList);
         mainLayout.Children.Add(promotionStateView);
         grid.Children.Add(mainLayout);
 

@@ -69,8 +69,8 @@ public partial class RetirementTrackerView : BaseModalView
         refreshView.SetBinding(RefreshView.IsRefreshingProperty, "IsRefreshing");
         refreshView.SetBinding(RefreshView.CommandProperty, "RefreshCommand");
 
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
 
         // Loading view
         var loadingLayout = new StackLayout
@@ -99,7 +99,7 @@ public partial class RetirementTrackerView : BaseModalView
         skeletonPlanList.SetValue(SkeletonPlanList.RepeatCountProperty, 4);
         loadingLayout.Children.Add(skeletonPlanList);
 
-        stateView.SetValue(MelreVel.LoadingViewProperty, loadingLayout);
+        stateView.SetValue(StateView.LoadingViewProperty, loadingLayout);
 
         // Success view
         var scrollView = new ScrollView();
@@ -274,7 +274,7 @@ public partial class RetirementTrackerView : BaseModalView
         contentLayout.Children.Add(balanceList);
 
         scrollView.Content = contentLayout;
-        stateView.SetValue(MelreVel.SuccessViewProperty, scrollView);
+        stateView.SetValue(StateView.SuccessViewProperty, scrollView);
 
         // Error view
         var errorMessage = new CommonMessageControl
@@ -289,7 +289,7 @@ public partial class RetirementTrackerView : BaseModalView
         errorMessage.SetValue(CommonMessageControl.DisplayMessageProperty, true);
         errorMessage.SetBinding(CommonMessageControl.RetryCommandProperty, "RetryDataCommand");
         errorMessage.SetBinding(CommonMessageControl.SubTitleProperty, "ErrorMessage.SubTitleText");
-        stateView.SetValue(MelreVel.ErrorViewProperty, errorMessage);
+        stateView.SetValue(StateView.ErrorViewProperty, errorMessage);
 
         refreshView.Content = stateView;
         Content = refreshView;

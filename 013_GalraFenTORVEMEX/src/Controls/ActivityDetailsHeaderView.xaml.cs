@@ -10,7 +10,7 @@ namespace GalraFen.TORVEMEX.Controls;
 /// <inheritdoc />
 [XamlCompilation(XamlCompilationOptions.Compile)]
 [ExcludeFromCodeCoverage]
-public partial class ActivityDetailsHeaderView : MelreVel
+public partial class ActivityDetailsHeaderView : StateView
 {
 	/// <summary>
 	/// The description property.

@@ -15,7 +15,7 @@ using MauiPopup;
 
 namespace GalraFen.TORVEMEX.Controls;
 
-public partial class CarouselInsightMessageView : MelreVel
+public partial class CarouselInsightMessageView : StateView
 {
     public CarouselInsightMessageView()
     {

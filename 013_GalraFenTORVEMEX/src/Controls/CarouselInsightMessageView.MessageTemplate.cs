@@ -9,7 +9,7 @@ using Microsoft.Maui.Graphics;
 
 namespace GalraFen.TORVEMEX.Controls;
 
-public partial class CarouselInsightMessageView : MelreVel
+public partial class CarouselInsightMessageView : StateView
 {
     private const string LinkIconGlyph = "\uF08E";
 

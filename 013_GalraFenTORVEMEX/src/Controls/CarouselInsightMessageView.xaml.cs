@@ -5,7 +5,7 @@ using Microsoft.Maui.Graphics;
 
 namespace GalraFen.TORVEMEX.Controls;
 
-public partial class CarouselInsightMessageView : global::GalraFen.Core.Controls.MelreVel
+public partial class CarouselInsightMessageView : global::GalraFen.Core.Controls.StateView
 {
     [global::System.Diagnostics.CodeAnalysis.MemberNotNull("insightMessageView")]
     [global::System.Diagnostics.CodeAnalysis.MemberNotNull("CarouselView")]
@@ -20,9 +20,9 @@ public partial class CarouselInsightMessageView : global::GalraFen.Core.Controls
         CarouselView = carouselView;
         indicatorview = indicatorView;
 
-        this.SetBinding(global::GalraFen.Core.Controls.MelreVel.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
+        this.SetBinding(global::GalraFen.Core.Controls.StateView.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
         this.SetValue(global::Microsoft.Maui.Controls.Compatibility.Layout.PaddingProperty, new Thickness(0, 0, 0, 0));
-        this.SetValue(global::GalraFen.Core.Controls.MelreVel.LoadingViewProperty, new global::GalraFen.Core.Skeletons.SkeletonHeroCarouselLayout());
+        this.SetValue(global::GalraFen.Core.Controls.StateView.LoadingViewProperty, new global::GalraFen.Core.Skeletons.SkeletonHeroCarouselLayout());
 
         contentLayout.Margin = new Thickness(0);
         contentLayout.Padding = new Thickness(0, 20, 0, 20);
@@ -75,7 +75,7 @@ public partial class CarouselInsightMessageView : global::GalraFen.Core.Controls
         indicatorView.Triggers.Add(singleItemTrigger);
         contentLayout.Children.Add(indicatorView);
 
-        this.SetValue(global::GalraFen.Core.Controls.MelreVel.SuccessViewProperty, contentLayout);
+        this.SetValue(global::GalraFen.Core.Controls.StateView.SuccessViewProperty, contentLayout);
     }
 
     /// <summary>

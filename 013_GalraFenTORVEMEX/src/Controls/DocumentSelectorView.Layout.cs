@@ -24,9 +24,9 @@ public partial class DocumentSelectorView : ContentView
             { "FileExtentionToIconColorConverter", new FileExtentionToIconColorConverter() }
         };
 
-        var currentStateView = new MelreVel();
-        currentStateView.SetBinding(MelreVel.CurrentStateProperty, BindToView("ComponentDataState"));
-        currentStateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonContactInfoView());
+        var currentStateView = new StateView();
+        currentStateView.SetBinding(StateView.CurrentStateProperty, BindToView("ComponentDataState"));
+        currentStateView.SetValue(StateView.LoadingViewProperty, new SkeletonContactInfoView());
 
         var successLayout = new StackLayout { Spacing = 20 };
 
@@ -155,7 +155,7 @@ public partial class DocumentSelectorView : ContentView
         cameraStack.Children.Add(cameraButton);
         successLayout.Children.Add(cameraStack);
 
-        currentStateView.SetValue(MelreVel.SuccessViewProperty, successLayout);
+        currentStateView.SetValue(StateView.SuccessViewProperty, successLayout);
         Content = currentStateView;
     }
 

@@ -1,5 +1,5 @@
 namespace GalraFen.TORVEMEX.Controls;
 
-public partial class InsightMessageView : GalraFen.Core.Controls.MelreVel
+public partial class InsightMessageView : GalraFen.Core.Controls.StateView
 {
 }

@@ -6,7 +6,7 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Controls.Xaml;
 
-public partial class InsightMessageView : MelreVel
+public partial class InsightMessageView : StateView
 {
     private object LoadInsightTemplate()
     {

@@ -10,7 +10,7 @@ using Microsoft.Maui.Graphics;
 
 namespace GalraFen.TORVEMEX.Controls;
 
-public partial class InsightMessageView : MelreVel
+public partial class InsightMessageView : StateView
 {
     private sealed partial class ItemTemplates
     {

@@ -11,7 +11,7 @@ namespace GalraFen.TORVEMEX.Controls;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
 [ExcludeFromCodeCoverage]
-public partial class InsightMessageView : MelreVel
+public partial class InsightMessageView : StateView
 {
     public InsightMessageView()
     {

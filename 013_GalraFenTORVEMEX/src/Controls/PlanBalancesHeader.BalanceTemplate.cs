@@ -7,7 +7,7 @@ using GalraFen.Core.Controls.Layout;
 using GalraFen.Core.Skeletons;
 using GalraFen.TORVEMEX.ViewModels;
 
-public partial class PlanBalancesHeader : MelreVel
+public partial class PlanBalancesHeader : StateView
 {
 	Rect amountBounds;
 

@@ -11,7 +11,7 @@ using Microsoft.Maui.Graphics;
 
 namespace GalraFen.TORVEMEX.Controls;
 
-public partial class PlanBalancesHeader : MelreVel
+public partial class PlanBalancesHeader : StateView
 {
 	/// <summary>
 	/// Holds this instance, so bindings built before construction ends can name it as their source.

@@ -13,7 +13,7 @@ namespace GalraFen.TORVEMEX.Controls
 {
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	[ExcludeFromCodeCoverage]
-	public partial class PlanBalancesHeader : MelreVel
+	public partial class PlanBalancesHeader : StateView
     {
 		static readonly ResourceDictionary MergedDictionary;
 

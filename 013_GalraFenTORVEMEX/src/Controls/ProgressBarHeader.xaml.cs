@@ -11,7 +11,7 @@ using Font = Microsoft.Maui.Font;
 namespace GalraFen.TORVEMEX.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class ProgressBarHeader : MelreVel
+    public partial class ProgressBarHeader : StateView
     {
         #region Property bound-able Properties
         /// <summary>

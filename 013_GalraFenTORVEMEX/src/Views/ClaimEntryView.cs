@@ -100,13 +100,13 @@ public partial class ClaimEntryView : ContentPage
 		progressBarHeader.SetBinding(ProgressBarHeader.TotalValueProperty, "LandingPageHeader.Progress.TotalValue");
 		formsStack.Children.Add(progressBarHeader);
 
-		var formListStateView = new MelreVel();
-		formListStateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
+		var formListStateView = new StateView();
+		formListStateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
 		formListStateView.SetValue(View.VerticalOptionsProperty, LayoutOptions.FillAndExpand);
 
 		var loadingSkeleton = new SkeletonPlanList();
 		loadingSkeleton.SetValue(SkeletonPlanList.RepeatCountProperty, 10);
-		formListStateView.SetValue(MelreVel.LoadingViewProperty, loadingSkeleton);
+		formListStateView.SetValue(StateView.LoadingViewProperty, loadingSkeleton);
 
 		var successViewStack = new StackLayout();
 		successViewStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
@@ -211,7 +211,7 @@ public partial class ClaimEntryView : ContentPage
 
 		entriesStack.Children.Add(actionsGrid);
 		successViewStack.Children.Add(entriesStack);
-		formListStateView.SetValue(MelreVel.SuccessViewProperty, successViewStack);
+		formListStateView.SetValue(StateView.SuccessViewProperty, successViewStack);
 
 		var messageControl = new CommonMessageControl();
 		messageControl.SetBinding(CommonMessageControl.TitleProperty, "ErrorMessage.TitleText");
@@ -223,7 +223,7 @@ public partial class ClaimEntryView : ContentPage
 		messageControl.SetBinding(CommonMessageControl.RetryCommandProperty, "RetryDataCommand");
 		messageControl.SetBinding(CommonMessageControl.SubTitleProperty, "ErrorMessage.SubTitleText");
 		messageControl.SetValue(View.VerticalOptionsProperty, LayoutOptions.FillAndExpand);
-		formListStateView.SetValue(MelreVel.ErrorViewProperty, messageControl);
+		formListStateView.SetValue(StateView.ErrorViewProperty, messageControl);
 
 		formsStack.Children.Add(formListStateView);
 		rootStack.Children.Add(formsStack);

@@ -98,14 +98,14 @@ public partial class ClaimOptionsView : ContentPage
         progressHeader.SetBinding(ProgressBarHeader.TotalValueProperty, "LandingPageHeader.Progress.TotalValue");
         mainStack.Children.Add(progressHeader);
 
-        var stateView = new MelreVel { VerticalOptions = LayoutOptions.FillAndExpand };
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
+        var stateView = new StateView { VerticalOptions = LayoutOptions.FillAndExpand };
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
 
         var loadingStack = new StackLayout();
         var planListSkeleton = new SkeletonPlanList();
         planListSkeleton.SetValue(SkeletonPlanList.RepeatCountProperty, 3);
         loadingStack.Children.Add(planListSkeleton);
-        stateView.SetValue(MelreVel.LoadingViewProperty, loadingStack);
+        stateView.SetValue(StateView.LoadingViewProperty, loadingStack);
 
         var successStack = new StackLayout();
 
@@ -201,7 +201,7 @@ public partial class ClaimOptionsView : ContentPage
         optionsStack.Children.Add(cancelStack);
 
         successStack.Children.Add(optionsStack);
-        stateView.SetValue(MelreVel.SuccessViewProperty, successStack);
+        stateView.SetValue(StateView.SuccessViewProperty, successStack);
 
         var errorMessage = new CommonMessageControl { VerticalOptions = LayoutOptions.FillAndExpand };
         errorMessage.SetBinding(CommonMessageControl.TitleProperty, "ErrorMessage.TitleText");
@@ -212,7 +212,7 @@ public partial class ClaimOptionsView : ContentPage
         errorMessage.SetValue(CommonMessageControl.DisplayMessageProperty, true);
         errorMessage.SetBinding(CommonMessageControl.RetryCommandProperty, "RetryDataCommand");
         errorMessage.SetBinding(CommonMessageControl.SubTitleProperty, "ErrorMessage.SubTitleText");
-        stateView.SetValue(MelreVel.ErrorViewProperty, errorMessage);
+        stateView.SetValue(StateView.ErrorViewProperty, errorMessage);
 
         mainStack.Children.Add(stateView);
         rootStack.Children.Add(mainStack);

@@ -83,12 +83,12 @@ public partial class ClaimPaymentProvider : ContentPage
         progressHeader.SetBinding(ProgressBarHeader.TotalValueProperty, "LandingPageHeader.Progress.TotalValue");
         contentLayout.Children.Add(progressHeader);
 
-        var stateView = new MelreVel { VerticalOptions = LayoutOptions.FillAndExpand };
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
+        var stateView = new StateView { VerticalOptions = LayoutOptions.FillAndExpand };
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
 
         var loadingView = new SkeletonPlanList();
         loadingView.SetValue(SkeletonPlanList.RepeatCountProperty, 10);
-        stateView.SetValue(MelreVel.LoadingViewProperty, loadingView);
+        stateView.SetValue(StateView.LoadingViewProperty, loadingView);
 
         var successLayout = new StackLayout
         {
@@ -173,7 +173,7 @@ public partial class ClaimPaymentProvider : ContentPage
 
         formLayout.Children.Add(buttonGrid);
         successLayout.Children.Add(formLayout);
-        stateView.SetValue(MelreVel.SuccessViewProperty, successLayout);
+        stateView.SetValue(StateView.SuccessViewProperty, successLayout);
 
         var errorControl = new CommonMessageControl { VerticalOptions = LayoutOptions.FillAndExpand };
         errorControl.SetBinding(CommonMessageControl.TitleProperty, "ErrorMessage.TitleText");
@@ -184,7 +184,7 @@ public partial class ClaimPaymentProvider : ContentPage
         errorControl.SetValue(CommonMessageControl.DisplayMessageProperty, true);
         errorControl.SetBinding(CommonMessageControl.RetryCommandProperty, "RetryDataCommand");
         errorControl.SetBinding(CommonMessageControl.SubTitleProperty, "ErrorMessage.SubTitleText");
-        stateView.SetValue(MelreVel.ErrorViewProperty, errorControl);
+        stateView.SetValue(StateView.ErrorViewProperty, errorControl);
 
         contentLayout.Children.Add(stateView);
         rootLayout.Children.Add(contentLayout);

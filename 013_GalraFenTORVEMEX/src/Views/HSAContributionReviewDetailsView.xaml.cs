@@ -62,10 +62,10 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
         navBar.SetBinding(NavBarControl.HelpImageSourceProperty, new Binding("HelpIconSource"));
         Shell.SetTitleView(this, navBar);
 
-        MelreVel stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
+        StateView stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
         stateView.SetDynamicResource(VisualElement.BackgroundColorProperty, "pagebackgroundwhite");
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonHSASuccessView());
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonHSASuccessView());
 
         // Success view
         Grid successGrid = new Grid
@@ -130,7 +130,7 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
             BackgroundColor = Colors.White
         };
         contributionView.SetBinding(ContributionView.PlanBalancesProperty, new Binding("BindingContext.PlanBalances", source: reviewDetailsView));
-        contributionView.SetBinding(MelreVel.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
+        contributionView.SetBinding(StateView.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
         contributionLayout.Children.Add(contributionView);
 
         BoxView bottomRule = new BoxView
@@ -270,7 +270,7 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
         pageLayout.Children.Add(contentLayout);
         scrollView.Content = pageLayout;
         successGrid.Children.Add(scrollView);
-        stateView.SetValue(MelreVel.SuccessViewProperty, successGrid);
+        stateView.SetValue(StateView.SuccessViewProperty, successGrid);
 
         // Error view
         APIFailErrorView errorView = new APIFailErrorView
@@ -283,7 +283,7 @@ public partial class HSAContributionReviewDetailsView : BaseModalView
         errorView.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsApiFailed"));
         errorView.SetBinding(APIFailErrorView.TryAgainProperty, new Binding("TryAgainText"));
         errorView.SetBinding(APIFailErrorView.TryAgainCommandProperty, new Binding("TryAgainCommand"));
-        stateView.SetValue(MelreVel.ErrorViewProperty, errorView);
+        stateView.SetValue(StateView.ErrorViewProperty, errorView);
 
         Content = stateView;
     }

@@ -68,15 +68,15 @@ public partial class ReviewClaimView : ContentPage
 		progressHeader.SetBinding(ProgressBarHeader.TotalValueProperty, new Binding("LandingPageHeader.Progress.TotalValue"));
 		mainLayout.Children.Add(progressHeader);
 
-		var stateView = new GalraFen.Core.Controls.MelreVel();
-		stateView.SetBinding(GalraFen.Core.Controls.MelreVel.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
+		var stateView = new GalraFen.Core.Controls.StateView();
+		stateView.SetBinding(GalraFen.Core.Controls.StateView.CurrentStateProperty, new Binding("FetchPageDataLayoutState"));
 		stateView.VerticalOptions = LayoutOptions.FillAndExpand;
 
 		var loadingLayout = new StackLayout();
 		var planListSkeleton = new SkeletonPlanList();
 		planListSkeleton.SetValue(SkeletonPlanList.RepeatCountProperty, 4);
 		loadingLayout.Children.Add(planListSkeleton);
-		stateView.SetValue(GalraFen.Core.Controls.MelreVel.LoadingViewProperty, loadingLayout);
+		stateView.SetValue(GalraFen.Core.Controls.StateView.LoadingViewProperty, loadingLayout);
 
 		var contentLayout = new StackLayout();
 		contentLayout.Padding = new Thickness(20, 10);
@@ -300,7 +300,7 @@ public partial class ReviewClaimView : ContentPage
 		buttonsGrid.Children.Add(submitButton);
 
 		contentLayout.Children.Add(buttonsGrid);
-		stateView.SetValue(GalraFen.Core.Controls.MelreVel.SuccessViewProperty, contentLayout);
+		stateView.SetValue(GalraFen.Core.Controls.StateView.SuccessViewProperty, contentLayout);
 
 		var errorControl = new CommonMessageControl();
 		errorControl.SetBinding(CommonMessageControl.TitleProperty, new Binding("ErrorMessage.TitleText"));
@@ -312,7 +312,7 @@ public partial class ReviewClaimView : ContentPage
 		errorControl.SetBinding(CommonMessageControl.RetryCommandProperty, new Binding("RetryDataCommand"));
 		errorControl.SetBinding(CommonMessageControl.SubTitleProperty, new Binding("ErrorMessage.SubTitleText"));
 		errorControl.VerticalOptions = LayoutOptions.FillAndExpand;
-		stateView.SetValue(GalraFen.Core.Controls.MelreVel.ErrorViewProperty, errorControl);
+		stateView.SetValue(GalraFen.Core.Controls.StateView.ErrorViewProperty, errorControl);
 
 		mainLayout.Children.Add(stateView);
 		rootLayout.Children.Add(mainLayout);

@@ -32,9 +32,9 @@ namespace GalraFen.Core.Controls.Cards
 			tapGesture.SetBinding(TapGestureRecognizer.CommandProperty, "OnCardTap");
 			GestureRecognizers.Add(tapGesture);
 
-			var stateView = new MelreVel();
-			stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchCardDataLayoutState");
-			stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonListItemLayout());
+			var stateView = new StateView();
+			stateView.SetBinding(StateView.CurrentStateProperty, "FetchCardDataLayoutState");
+			stateView.SetValue(StateView.LoadingViewProperty, new SkeletonListItemLayout());
 
 			ChartCustomDataCardGrid = new Grid
 			{
@@ -262,7 +262,7 @@ namespace GalraFen.Core.Controls.Cards
 			rightArrow.SetBinding(LinkIconView.IsExternalLinkProperty, "IIsExternalLink");
 			ChartCustomDataCardGrid.Children.Add(rightArrow);
 
-			stateView.SetValue(MelreVel.SuccessViewProperty, ChartCustomDataCardGrid);
+			stateView.SetValue(StateView.SuccessViewProperty, ChartCustomDataCardGrid);
 			Content = stateView;
 		}
 	}

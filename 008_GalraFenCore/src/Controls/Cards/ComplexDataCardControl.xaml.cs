@@ -25,9 +25,9 @@ namespace GalraFen.Core.Controls.Cards
             BackgroundColor = Colors.Transparent;
             this.SetBinding(IsVisibleProperty, "HideCard");
 
-            var stateView = new MelreVel();
-            stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchCardDataLayoutState");
-            stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonListItemLayout());
+            var stateView = new StateView();
+            stateView.SetBinding(StateView.CurrentStateProperty, "FetchCardDataLayoutState");
+            stateView.SetValue(StateView.LoadingViewProperty, new SkeletonListItemLayout());
 
             var contentStack = new StackLayout
             {
@@ -118,7 +118,7 @@ namespace GalraFen.Core.Controls.Cards
             BindableLayout.SetItemTemplate(detailsStack, new DataTemplate(itemTemplate.LoadDataTemplate));
             contentStack.Children.Add(detailsStack);
 
-            stateView.SetValue(MelreVel.SuccessViewProperty, contentStack);
+            stateView.SetValue(StateView.SuccessViewProperty, contentStack);
             Content = stateView;
         }
 

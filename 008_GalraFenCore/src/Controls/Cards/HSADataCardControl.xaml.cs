@@ -59,9 +59,9 @@ public partial class HSADataCardControl : DataCardBase
         GestureRecognizers.Add(cardTap);
 
         // State view
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchCardDataLayoutState");
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonListItemLayout());
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchCardDataLayoutState");
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonListItemLayout());
 
         // Error view
         var errorLayout = new StackLayout
@@ -100,7 +100,7 @@ public partial class HSADataCardControl : DataCardBase
         errorMessageLabel.SetValue(Label.TextColorProperty, Application.Current.Resources["helpertext"]);
         errorLayout.Children.Add(errorMessageLabel);
 
-        stateView.SetValue(MelreVel.ErrorViewProperty, errorLayout);
+        stateView.SetValue(StateView.ErrorViewProperty, errorLayout);
 
         // Success view
         var cardGrid = new Grid
@@ -225,7 +225,7 @@ public partial class HSADataCardControl : DataCardBase
         AutomationProperties.SetIsInAccessibleTree(arrow, false);
         cardGrid.Children.Add(arrow);
 
-        stateView.SetValue(MelreVel.SuccessViewProperty, cardGrid);
+        stateView.SetValue(StateView.SuccessViewProperty, cardGrid);
         SetValue(Border.ContentProperty, stateView);
     }
 }

@@ -18,7 +18,7 @@ public partial class LineChartDataCardControl : GalraFen.Core.Helpers.DataCardBa
 	private void InitializeComponent()
 	{
 		var loadingView = new SkeletonListItemLayout();
-		var stateView = new MelreVel();
+		var stateView = new StateView();
 		var mainStack = new StackLayout();
 		var errorFrame = new CustomFrameShadow();
 		var errorGrid = new Grid();
@@ -39,8 +39,8 @@ public partial class LineChartDataCardControl : GalraFen.Core.Helpers.DataCardBa
 		Padding = new Thickness(0d);
 		BackgroundColor = Colors.Transparent;
 
-		stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchCardDataLayoutState");
-		stateView.SetValue(MelreVel.LoadingViewProperty, loadingView);
+		stateView.SetBinding(StateView.CurrentStateProperty, "FetchCardDataLayoutState");
+		stateView.SetValue(StateView.LoadingViewProperty, loadingView);
 
 		mainStack.Padding = new Thickness(0d);
 		mainStack.Margin = new Thickness(0d);
@@ -107,7 +107,7 @@ public partial class LineChartDataCardControl : GalraFen.Core.Helpers.DataCardBa
 		BindableLayout.SetItemTemplate(dataCardStack, new DataTemplate(LoadDataTemplate));
 		mainStack.Children.Add(dataCardStack);
 
-		stateView.SetValue(MelreVel.SuccessViewProperty, mainStack);
+		stateView.SetValue(StateView.SuccessViewProperty, mainStack);
 		Content = stateView;
 	}
 

@@ -41,9 +41,9 @@ public partial class MultiComboACustomDataCardControl : DataCardBaseContentView
         Padding = new Thickness(0);
         this.SetBinding(IsVisibleProperty, "HideCard");
 
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchCardDataLayoutState");
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonListItemLayout());
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchCardDataLayoutState");
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonListItemLayout());
 
         var successLayout = new StackLayout
         {
@@ -111,7 +111,7 @@ public partial class MultiComboACustomDataCardControl : DataCardBaseContentView
         BindableLayout.SetItemTemplate(itemsLayout, new DataTemplate(LoadComboCardTemplate));
         successLayout.Children.Add(itemsLayout);
 
-        stateView.SetValue(MelreVel.SuccessViewProperty, successLayout);
+        stateView.SetValue(StateView.SuccessViewProperty, successLayout);
         Content = stateView;
     }
 

@@ -56,9 +56,9 @@ public partial class PlanDataCardControl : DataCardBaseContentView
         cardTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("OnCardTap"));
         GestureRecognizers.Add(cardTap);
 
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, new Binding("FetchCardDataLayoutState"));
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonListItemLayout());
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, new Binding("FetchCardDataLayoutState"));
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonListItemLayout());
 
         var errorFrame = new CustomFrameShadow();
         errorFrame.SetValue(CustomFrameShadow.HasShadowProperty, true);
@@ -101,7 +101,7 @@ public partial class PlanDataCardControl : DataCardBaseContentView
         errorContent.Children.Add(errorMessage);
 
         errorFrame.SetValue(Border.ContentProperty, errorContent);
-        stateView.SetValue(MelreVel.ErrorViewProperty, errorFrame);
+        stateView.SetValue(StateView.ErrorViewProperty, errorFrame);
 
         var dataCardList = new StackLayout
         {
@@ -112,7 +112,7 @@ public partial class PlanDataCardControl : DataCardBaseContentView
         };
         dataCardList.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("DataCardList"));
         BindableLayout.SetItemTemplate(dataCardList, new DataTemplate(LoadDataTemplate));
-        stateView.SetValue(MelreVel.SuccessViewProperty, dataCardList);
+        stateView.SetValue(StateView.SuccessViewProperty, dataCardList);
 
         Content = stateView;
     }

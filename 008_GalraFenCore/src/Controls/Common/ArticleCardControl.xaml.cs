@@ -2,7 +2,7 @@ using GalraFen.Core.ViewModels;
 
 namespace GalraFen.Core.Controls.Common
 {
-    public partial class ArticleCardControl : MelreVel
+    public partial class ArticleCardControl : StateView
     {
         /// <summary>
         /// Read by the gradient stops in the glow background, which bind to this control by name.

@@ -9,7 +9,7 @@ using GalraFen.Core.ViewModels;
 using Microsoft.Maui.Controls;
 namespace GalraFen.Core.Controls.Common
 {
-    public partial class BaseInformationBannerControl : MelreVel
+    public partial class BaseInformationBannerControl : StateView
     {
         /// <summary>
         /// Bindable so XAML can bind the banner row; the control's own bindings read it through

@@ -5,7 +5,7 @@ namespace GalraFen.Core.Controls.Common;
 /// <summary>
 /// Control for page headers.
 /// </summary>
-public partial class GenericPageHeaderControl : MelreVel
+public partial class GenericPageHeaderControl : StateView
 {
     /// <summary>
     /// Bindable property for the Title Text.

@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace GalraFen.Core.Controls.Common;
 
-public partial class HeroCarouselControl : MelreVel
+public partial class HeroCarouselControl : StateView
 {
     #region Bindable Properties
     public static readonly BindableProperty CarouselViewItemSourceProperty =

@@ -7,7 +7,7 @@ using Color = Microsoft.Maui.Graphics.Color;
 namespace GalraFen.Core.Controls.Common
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class JourneyControl : MelreVel
+    public partial class JourneyControl : StateView
     {
         public static BindableProperty PrimaryGradientColorProperty = BindableProperty.Create(
             "PrimaryGradientColor",

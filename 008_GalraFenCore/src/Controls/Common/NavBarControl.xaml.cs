@@ -8,7 +8,7 @@ using Environment = System.Environment;
 
 namespace GalraFen.Core.Controls.Common;
 
-public partial class NavBarControl : MelreVel
+public partial class NavBarControl : StateView
 {
     /// <summary>
     /// Every property is OneWay. Its changed callback updates the named XAML elements directly, so

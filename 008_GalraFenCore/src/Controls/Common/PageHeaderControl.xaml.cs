@@ -4,7 +4,7 @@ using GalraFen.Core.Skeletons;
 
 namespace GalraFen.Core.Controls.Common
 {
-    public partial class PageHeaderControl : MelreVel
+    public partial class PageHeaderControl : StateView
     {
         /// <summary>
         /// All layout, state switching and accessibility setup live in the XAML; CurrentState binds

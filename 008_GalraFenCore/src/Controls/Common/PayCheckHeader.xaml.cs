@@ -7,7 +7,7 @@ using Microsoft.Maui.Controls.Xaml;
 namespace GalraFen.Core.Controls.Common;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class PayCheckHeader : MelreVel
+public partial class PayCheckHeader : StateView
 {
     private static readonly string LoggerName = nameof(PayCheckHeader);
     /// <summary>

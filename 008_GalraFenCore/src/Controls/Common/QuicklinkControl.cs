@@ -12,7 +12,7 @@ using GalraFen.Core.Resources;
 
 namespace GalraFen.Core.Controls.Common;
 
-public partial class QuicklinkControl : MelreVel
+public partial class QuicklinkControl : StateView
 {
 	public QuicklinkControl()
     {

@@ -4,7 +4,7 @@ using GalraFen.Core.Models;
 namespace GalraFen.Core.Controls.Common;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class SinglePromoControl : MelreVel
+public partial class SinglePromoControl : StateView
 {
     /// <summary>
     /// Bound one way, so the control only reads the list. The XAML items bind to

@@ -6,7 +6,7 @@ using Microsoft.Maui.Graphics;
 namespace GalraFen.Core.Controls.Common;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class WellBeingPillarControl : MelreVel
+public partial class WellBeingPillarControl : StateView
 {
     public static BindableProperty PrimaryGradientColorProperty = BindableProperty.Create(nameof(PrimaryGradientColor), typeof(Color), typeof(WellBeingPillarControl), Colors.White, BindingMode.TwoWay);
     public static BindableProperty SecondryGradientColorProperty = BindableProperty.Create(nameof(SecondryGradientColor), typeof(Color), typeof(WellBeingPillarControl), Colors.White, BindingMode.TwoWay);

@@ -1,7 +1,7 @@
 using GalraFen.Core.Skeletons;
 
 namespace GalraFen.Core.Controls.Common;
-public partial class YourNetworkCard : MelreVel
+public partial class YourNetworkCard : StateView
 {
     /// <summary>
     /// Bindings resolve from the inherited BindingContext, not one set here.

@@ -34,9 +34,9 @@ public partial class BaseRowTemplateControl : RowTemplateBase
         this.SetValue(PaddingProperty, new Thickness(0));
 
         this.SetBinding(IsVisibleProperty, $"{nameof(IsDataAvailable)}");
-        MelreVel singleRowView = new MelreVel();
+        StateView singleRowView = new StateView();
 
-        singleRowView.SetBinding(MelreVel.CurrentStateProperty, $"{nameof(FetchCardDataLayoutState)}");
+        singleRowView.SetBinding(StateView.CurrentStateProperty, $"{nameof(FetchCardDataLayoutState)}");
         singleRowView.LoadingView = new SkeletonListItemLayout();
 
         CustomFrameTemplateShadow rowShadowFrame = new CustomFrameTemplateShadow();
@@ -267,7 +267,7 @@ public partial class BaseRowTemplateControl : RowTemplateBase
 
         rowAccordionExpantion.AccordionContentView = RowExpantionLayout;
 
-        singleRowView.SetValue(MelreVel.SuccessViewProperty, rowShadowFrame);
+        singleRowView.SetValue(StateView.SuccessViewProperty, rowShadowFrame);
 
         rowShadowFrame.SetValue(CustomFrameTemplateShadow.ContentProperty, singleRowViewContentLayout);
 

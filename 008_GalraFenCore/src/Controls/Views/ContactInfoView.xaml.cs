@@ -10,7 +10,7 @@ namespace GalraFen.Core.Controls.Views;
 [ExcludeFromCodeCoverage]
 [XamlCompilation(XamlCompilationOptions.Compile)]
 [SuppressMessage("Interoperability", "CA1416:This call site is reachable on all platforms. 'Control.AccessibilityObject' is unsupported on: 'ios', 'maccatalyst', 'tvos'", Justification = "<Pending>")]
-public partial class ContactInfoView : MelreVel
+public partial class ContactInfoView : StateView
 {
     /// <summary>
     /// Each text property starts as null and is mirrored into a label by its change handler, which

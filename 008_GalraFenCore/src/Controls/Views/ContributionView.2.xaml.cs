@@ -3,7 +3,7 @@ using Microsoft.Maui.Controls.Xaml;
 namespace GalraFen.Core.Controls.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class ContributionView : MelreVel
+    public partial class ContributionView : StateView
     {
     }
 }

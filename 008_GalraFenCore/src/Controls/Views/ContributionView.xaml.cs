@@ -14,7 +14,7 @@ namespace GalraFen.Core.Controls.Views;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
 [ExcludeFromCodeCoverage]
-public partial class ContributionView : MelreVel
+public partial class ContributionView : StateView
 {
     #region Properties
 

@@ -8,7 +8,7 @@ using Microsoft.Maui.Controls.Internals;
 
 namespace GalraFen.Core.Controls.Views
 {
-	public partial class ContributionView : MelreVel
+	public partial class ContributionView : StateView
 	{
 		/// <summary>
 		/// Builds the view tree in code; every MemberNotNull field must be assigned before return
@@ -217,8 +217,8 @@ namespace GalraFen.Core.Controls.Views
 			totalGrid.Children.Add(totalAmountLayout);
 			successLayout.Children.Add(totalGrid);
 
-			SetValue(MelreVel.LoadingViewProperty, new SkeletonContributionView());
-			SetValue(MelreVel.SuccessViewProperty, successLayout);
+			SetValue(StateView.LoadingViewProperty, new SkeletonContributionView());
+			SetValue(StateView.SuccessViewProperty, successLayout);
 		}
 	}
 }

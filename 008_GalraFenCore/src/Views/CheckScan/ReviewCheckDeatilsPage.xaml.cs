@@ -55,9 +55,9 @@ namespace GalraFen.Core.Views.CheckScan
             navBar.SetValue(NavBarControl.HasCloseButtonProperty, false);
             Shell.SetTitleView(this, navBar);
 
-            var stateView = new MelreVel();
-            stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
-            stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonGenericView());
+            var stateView = new StateView();
+            stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
+            stateView.SetValue(StateView.LoadingViewProperty, new SkeletonGenericView());
 
             var errorMessage = new CommonMessageControl();
             errorMessage.SetBinding(CommonMessageControl.TitleProperty, "ErrorMessage.TitleText");
@@ -76,7 +76,7 @@ namespace GalraFen.Core.Views.CheckScan
                 Padding = new Thickness(0),
                 Content = errorMessage
             };
-            stateView.SetValue(MelreVel.ErrorViewProperty, errorScrollView);
+            stateView.SetValue(StateView.ErrorViewProperty, errorScrollView);
 
             scrView = new ScrollView { VerticalScrollBarVisibility = ScrollBarVisibility.Never };
             scrView.SetDynamicResource(VisualElement.BackgroundColorProperty, "white");
@@ -326,7 +326,7 @@ namespace GalraFen.Core.Views.CheckScan
             mainStack.Children.Add(buttonGrid);
 
             scrView.Content = mainStack;
-            stateView.SetValue(MelreVel.SuccessViewProperty, scrView);
+            stateView.SetValue(StateView.SuccessViewProperty, scrView);
             Content = stateView;
         }
 

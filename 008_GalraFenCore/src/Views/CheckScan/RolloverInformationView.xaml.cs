@@ -34,9 +34,9 @@ public partial class RolloverInformationView : BaseModalView
         navBar.SetValue(NavBarControl.HasHelpButtonProperty, false);
         Shell.SetTitleView(this, navBar);
 
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonGenericView());
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonGenericView());
 
         var errorView = new CommonMessageControl();
         errorView.SetBinding(CommonMessageControl.TitleProperty, "ErrorMessage.TitleText");
@@ -48,7 +48,7 @@ public partial class RolloverInformationView : BaseModalView
         errorView.SetBinding(CommonMessageControl.RetryCommandProperty, "RetryDataCommand");
         errorView.SetBinding(CommonMessageControl.SubTitleProperty, "ErrorMessage.SubTitleText");
         errorView.VerticalOptions = LayoutOptions.FillAndExpand;
-        stateView.SetValue(MelreVel.ErrorViewProperty, errorView);
+        stateView.SetValue(StateView.ErrorViewProperty, errorView);
 
         scrView = new ScrollView();
         AutomationProperties.SetIsInAccessibleTree(scrView, false);
@@ -348,7 +348,7 @@ public partial class RolloverInformationView : BaseModalView
         mainStack.Children.Add(buttonStack);
 
         scrView.Content = mainStack;
-        stateView.SetValue(MelreVel.SuccessViewProperty, scrView);
+        stateView.SetValue(StateView.SuccessViewProperty, scrView);
         Content = stateView;
     }
 }

@@ -172,17 +172,17 @@ public partial class EnrollmentCalendarPage : BaseModalView
         contentStack.Children.Add(buttonStack);
         rootGrid.Children.Add(contentStack);
 
-        var stateView = new MelreVel
+        var stateView = new StateView
         {
             VerticalOptions = LayoutOptions.FillAndExpand,
             HorizontalOptions = LayoutOptions.FillAndExpand
         };
-        stateView.SetBinding(MelreVel.CurrentStateProperty, new Binding("FetchPageDataLayoutState", converter: layoutStateConverter));
+        stateView.SetBinding(StateView.CurrentStateProperty, new Binding("FetchPageDataLayoutState", converter: layoutStateConverter));
         stateView.SetDynamicResource(BackgroundColorProperty, "white");
 
         var skeleton = new SkeletonPlanList();
         skeleton.SetValue(SkeletonPlanList.RepeatCountProperty, 8);
-        stateView.SetValue(MelreVel.LoadingViewProperty, skeleton);
+        stateView.SetValue(StateView.LoadingViewProperty, skeleton);
         rootGrid.Children.Add(stateView);
 
         scrollView.Content = rootGrid;

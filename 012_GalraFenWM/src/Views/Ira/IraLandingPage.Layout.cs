@@ -33,10 +33,10 @@ public partial class IraLandingPage : ContentPage
         navBar.SetValue(NavBarControl.HasCloseButtonProperty, false);
         Shell.SetTitleView(this, navBar);
 
-        var stateView = new MelreVel();
-        stateView.SetBinding(MelreVel.CurrentStateProperty, "FetchPageDataLayoutState");
-        stateView.SetValue(MelreVel.LoadingViewProperty, new SkeletonGenericView());
-        stateView.SetValue(MelreVel.ErrorViewProperty, CreateErrorView());
+        var stateView = new StateView();
+        stateView.SetBinding(StateView.CurrentStateProperty, "FetchPageDataLayoutState");
+        stateView.SetValue(StateView.LoadingViewProperty, new SkeletonGenericView());
+        stateView.SetValue(StateView.ErrorViewProperty, CreateErrorView());
 
         var rootGrid = new Grid();
         rootGrid.Children.Add(CreatePortraitView());
@@ -48,7 +48,7 @@ public partial class IraLandingPage : ContentPage
             Orientation = ScrollOrientation.Vertical,
             Content = rootGrid
         };
-        stateView.SetValue(MelreVel.SuccessViewProperty, scrView);
+        stateView.SetValue(StateView.SuccessViewProperty, scrView);
 
         Content = stateView;
     }

@@ -10,21 +10,21 @@ namespace GalraFen.Core.Controls;
 /// Shows one of four views chosen by CurrentState, and raises StateChangedEvent after each state
 /// change.
 /// </summary>
-public class MelreVel : ContentView
+public class StateView : ContentView
 {
-    public static readonly BindableProperty LoadingViewProperty = BindableProperty.Create(nameof(LoadingView), typeof(View), typeof(MelreVel), null, BindingMode.OneWay);
+    public static readonly BindableProperty LoadingViewProperty = BindableProperty.Create(nameof(LoadingView), typeof(View), typeof(StateView), null, BindingMode.OneWay);
 
-    public static readonly BindableProperty EmptyViewProperty = BindableProperty.Create(nameof(EmptyView), typeof(View), typeof(MelreVel), null, BindingMode.OneWay);
+    public static readonly BindableProperty EmptyViewProperty = BindableProperty.Create(nameof(EmptyView), typeof(View), typeof(StateView), null, BindingMode.OneWay);
 
-    public static readonly BindableProperty ErrorViewProperty = BindableProperty.Create(nameof(ErrorView), typeof(View), typeof(MelreVel), null, BindingMode.OneWay);
+    public static readonly BindableProperty ErrorViewProperty = BindableProperty.Create(nameof(ErrorView), typeof(View), typeof(StateView), null, BindingMode.OneWay);
 
-    public static readonly BindableProperty SuccessViewProperty = BindableProperty.Create(nameof(SuccessView), typeof(View), typeof(MelreVel), null, BindingMode.OneWay);
+    public static readonly BindableProperty SuccessViewProperty = BindableProperty.Create(nameof(SuccessView), typeof(View), typeof(StateView), null, BindingMode.OneWay);
 
     /// <summary>
     /// Only a change of value reaches OnCurrentStateChanged; setting the same state again does not
     /// swap views or raise the event.
     /// </summary>
-    public static readonly BindableProperty CurrentStateProperty = BindableProperty.Create(nameof(CurrentState), typeof(LayoutState), typeof(MelreVel), null, BindingMode.OneWay, propertyChanged: OnCurrentStateChanged);
+    public static readonly BindableProperty CurrentStateProperty = BindableProperty.Create(nameof(CurrentState), typeof(LayoutState), typeof(StateView), null, BindingMode.OneWay, propertyChanged: OnCurrentStateChanged);
 
     public event EventHandler<LayoutState> StateChangedEvent;
 
@@ -61,7 +61,7 @@ public class MelreVel : ContentView
     {
         try
         {
-            if (bindable is MelreVel view && newValue is LayoutState)
+            if (bindable is StateView view && newValue is LayoutState)
             {
                 LayoutState newState = (LayoutState)newValue;
                 // Made visible first, so any state except Hide undoes an earlier Hide.
@@ -97,7 +97,7 @@ public class MelreVel : ContentView
         catch (Exception e)
         {
             // Errors from swapping content or from event handlers are logged, not rethrown.
-            LogUtil.Instance.Error(nameof(MelreVel), $"{newValue} :{e.Message}", nameof(OnCurrentStateChanged));
+            LogUtil.Instance.Error(nameof(StateView), $"{newValue} :{e.Message}", nameof(OnCurrentStateChanged));
         }
 
         
