@@ -7,7 +7,7 @@ using Microsoft.Maui.Devices;
 namespace GalraFen.Auth.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class AuthBottomCardView : ZennoTix
+    public partial class AuthBottomCardView : BasePopupView
     {
 
         public AuthBottomCardView()

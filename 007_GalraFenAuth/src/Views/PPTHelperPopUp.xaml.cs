@@ -5,7 +5,7 @@ namespace GalraFen.Auth.Views;
 /// <summary>
 /// Developer dialog: the user ID and password the participant helper's DV login sends.
 /// </summary>
-public partial class PPTHelperPopUp : ZennoTix
+public partial class PPTHelperPopUp : BasePopupView
 {
     public PPTHelperPopUp()
     {

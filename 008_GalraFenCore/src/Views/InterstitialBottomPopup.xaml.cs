@@ -7,7 +7,7 @@ using MopupsPopupPage = Mopups.Pages.PopupPage;
 
 namespace GalraFen.Core.Views;
 
-public partial class InterstitialBottomPopup : ZennoTix
+public partial class InterstitialBottomPopup : BasePopupView
 {
     /// <summary>
     /// Layout and the dimmed, non-dismissible bottom-sheet behaviour are defined in the XAML.

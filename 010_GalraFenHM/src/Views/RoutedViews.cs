@@ -293,10 +293,10 @@ public class SsmdProviderComparisonView : BaseModalView
 }
 
 /// <summary>
-/// Bottom popup with a provider detail's description and its additional expertise (ZennoTix hands
+/// Bottom popup with a provider detail's description and its additional expertise (BasePopupView hands
 /// its view model the parameters when it opens and closes it when the view model asks).
 /// </summary>
-public class SsmdDetailsBottomPopUpView : ZennoTix
+public class SsmdDetailsBottomPopUpView : BasePopupView
 {
     public SsmdDetailsBottomPopUpView()
     {

@@ -5,7 +5,7 @@ namespace GalraFen.WM.Views;
 /// <summary>
 /// The IRA privacy popup; IraDialogViewModel sends the consent and closes it.
 /// </summary>
-public partial class IraDialogPageView : ZennoTix
+public partial class IraDialogPageView : BasePopupView
 {
     public IraDialogPageView()
     {

@@ -1,6 +1,6 @@
 namespace GalraFen.TORVEMEX.Views;
 
-public partial class ClaimAddNoteView : GalraFen.Core.Views.ZennoTix
+public partial class ClaimAddNoteView : GalraFen.Core.Views.BasePopupView
 {
     public ClaimAddNoteView()
     {

@@ -1,6 +1,6 @@
 namespace GalraFen.TORVEMEX.Views;
 
-public partial class ClaimConditionsView : GalraFen.Core.Views.ZennoTix
+public partial class ClaimConditionsView : GalraFen.Core.Views.BasePopupView
 {
     public ClaimConditionsView()
     {

@@ -1,6 +1,6 @@
 namespace GalraFen.TORVEMEX.Views;
 
-public partial class FooterNotePopupView : GalraFen.Core.Views.ZennoTix
+public partial class FooterNotePopupView : GalraFen.Core.Views.BasePopupView
 {
     public FooterNotePopupView()
     {

@@ -1,6 +1,6 @@
 namespace GalraFen.TORVEMEX.Views;
 
-public partial class HSABottomPopUp : GalraFen.Core.Views.ZennoTix
+public partial class HSABottomPopUp : GalraFen.Core.Views.BasePopupView
 {
     public HSABottomPopUp()
     {

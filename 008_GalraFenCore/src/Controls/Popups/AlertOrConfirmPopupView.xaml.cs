@@ -3,7 +3,7 @@ using Microsoft.Maui.Graphics;
 
 namespace GalraFen.Core.Controls.Popups;
 
-public partial class AlertOrConfirmPopupView : ZennoTix
+public partial class AlertOrConfirmPopupView : BasePopupView
 {
     public AlertOrConfirmPopupView()
     {

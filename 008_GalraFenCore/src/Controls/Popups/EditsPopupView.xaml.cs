@@ -10,7 +10,7 @@ namespace GalraFen.Core.Controls.Popups;
 /// <summary>
 /// Popup showing a title, a description and a list of action buttons
 /// </summary>
-public partial class EditsPopupView : ZennoTix
+public partial class EditsPopupView : BasePopupView
 {
     /// <summary>
     /// Layout, bindings and close-on-background behaviour are all declared in the XAML; this

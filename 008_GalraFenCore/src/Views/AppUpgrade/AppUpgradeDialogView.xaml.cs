@@ -9,7 +9,7 @@ using RoundRectangle = Microsoft.Maui.Controls.Shapes.RoundRectangle;
 
 namespace GalraFen.Core.Views.AppUpgrade;
 
-public partial class AppUpgradeDialogView : ZennoTix
+public partial class AppUpgradeDialogView : BasePopupView
 {
     /// <summary>
     /// The constructor sets no BindingContext, so the UpgradeData and command bindings resolve only

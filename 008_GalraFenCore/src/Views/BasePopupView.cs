@@ -11,11 +11,11 @@ namespace GalraFen.Core.Views;
 /// Passes popup open and close to a PopupViewModelBase binding context; with any other context
 /// nothing is notified.
 /// </summary>
-public class ZennoTix : BasePopupPage
+public class BasePopupView : BasePopupPage
 {
     private PopupViewModelBase? popupViewModel;
 
-    public ZennoTix() : base()
+    public BasePopupView() : base()
     {
     }
 
@@ -47,14 +47,14 @@ public class ZennoTix : BasePopupPage
 		base.OnAppearing();
 
 		// The timing wraps only the OnDialogOpened call.
-		var watch = IOC.Services.StopWatch.Start("ZennoTix:OnAppearing:Start", "OnAppearing");
+		var watch = IOC.Services.StopWatch.Start("BasePopupView:OnAppearing:Start", "OnAppearing");
 
         if(popupViewModel != null)
 		{
             popupViewModel.OnDialogOpened(popupViewModel.Parameters);
         }
 
-		watch.End("ZennoTix:OnAppearing:End", 0, "OnAppearing");
+		watch.End("BasePopupView:OnAppearing:End", 0, "OnAppearing");
 
 	}
 
