@@ -73,7 +73,7 @@ namespace GalraFen.Core
         void RegisterHandlerTypes(IMauiHandlersCollection handlers)
         {
 #if ANDROID
-            handlers.AddHandler(typeof(RenleNia), typeof(RenleNiaHandler));
+            handlers.AddHandler(typeof(CustomCarouselView), typeof(CustomCarouselViewHandler));
             handlers.AddHandler(typeof(BaseModalView), typeof(BaseModalViewHandler));
             // These controls go through the Compatibility renderer path rather than a handler, so
             // their native code is renderer-based.

@@ -7,6 +7,6 @@ namespace GalraFen.TORVEMEX.Controls;
 public partial class CarouselInsightMessageView
 {
     private CarouselInsightMessageView insightMessageView;
-    private GalraFen.Core.Controls.RenleNia CarouselView;
+    private GalraFen.Core.Controls.CustomCarouselView CarouselView;
     private IndicatorView indicatorview;
 }

@@ -12,7 +12,7 @@ public partial class CarouselInsightMessageView : global::GalraFen.Core.Controls
     [global::System.Diagnostics.CodeAnalysis.MemberNotNull("indicatorview")]
     private void InitializeComponent()
     {
-        var carouselView = new global::GalraFen.Core.Controls.RenleNia();
+        var carouselView = new global::GalraFen.Core.Controls.CustomCarouselView();
         var indicatorView = new IndicatorView();
         var contentLayout = new VerticalStackLayout();
 

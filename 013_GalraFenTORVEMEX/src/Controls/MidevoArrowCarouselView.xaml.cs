@@ -248,9 +248,9 @@ public partial class MidevoArrowCarouselView : ContentView
         if (DataSource != null && (DataSource as IList).Count > 0)
         {
             var source = (DataSource as IList);
-            // The sender is cast to RenleNia, so this handler is meant for the inner
+            // The sender is cast to CustomCarouselView, so this handler is meant for the inner
             // carousel's CurrentItemChanged event only.
-            var carousel = sender as RenleNia;
+            var carousel = sender as CustomCarouselView;
             IsRightArrowEnabled = carousel.Position < (source.Count - 1);
             IsLeftArrowEnabled = carousel.Position > 0 && (DataSource as IList).Count > 1 ? true : false;
         }

@@ -10,7 +10,7 @@ namespace GalraFen.Core.Views.Journeys;
 public partial class JourneyListView : BaseModalView
 {
     private JourneyListView JourneyListPage;
-    private Controls.RenleNia TheCarousel;
+    private Controls.CustomCarouselView TheCarousel;
     private IndicatorView indicatorview1;
 
     private void InitializeComponent()
@@ -137,7 +137,7 @@ public partial class JourneyListView : BaseModalView
         inProgressTitleLabel.SetDynamicResource(Label.TextColorProperty, "selectedindicator");
         carouselLayout.Children.Add(inProgressTitleLabel);
 
-        TheCarousel = new Controls.RenleNia();
+        TheCarousel = new Controls.CustomCarouselView();
         indicatorview1 = new IndicatorView();
         if (TheCarousel.StyleId == null)
             TheCarousel.StyleId = "TheCarousel";

@@ -5,7 +5,7 @@ namespace GalraFen.Core.Controls;
 /// <summary>
 /// CarouselView subclass with no added behaviour.
 /// </summary>
-public  class RenleNia : CarouselView
+public  class CustomCarouselView : CarouselView
 {
-    public RenleNia() : base() { }
+    public CustomCarouselView() : base() { }
 }

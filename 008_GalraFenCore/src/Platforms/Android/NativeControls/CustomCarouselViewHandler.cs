@@ -11,7 +11,7 @@ namespace GalraFen.Core.Platforms.Android.NativeControls
     /// <summary>
     /// Carousel handler that moves keyboard focus to the item that settles in view after scrolling.
     /// </summary>
-    public class RenleNiaHandler : CarouselViewHandler
+    public class CustomCarouselViewHandler : CarouselViewHandler
     {
         protected override RecyclerView CreatePlatformView()
         {
@@ -24,8 +24,8 @@ namespace GalraFen.Core.Platforms.Android.NativeControls
     }
     class MidevoCustomCarouselScrollListener : global::AndroidX.RecyclerView.Widget.RecyclerView.OnScrollListener
     {
-        RenleNiaHandler _ccvr;
-        public MidevoCustomCarouselScrollListener(RenleNiaHandler ccvr) : base()
+        CustomCarouselViewHandler _ccvr;
+        public MidevoCustomCarouselScrollListener(CustomCarouselViewHandler ccvr) : base()
         {
             _ccvr = ccvr;
         }
