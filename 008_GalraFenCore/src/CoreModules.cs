@@ -85,7 +85,7 @@ namespace GalraFen.Core
             // mapping gets ContentPageHandler.
             handlers.AddHandler(typeof(Microsoft.Maui.Controls.ContentPage), typeof(ContentPageHandler));
             handlers.AddHandler(typeof(CustomBorderlessPicker), typeof(CustomBorderlessPickerHandler));
-            handlers.AddCompatibilityRenderer(typeof(LanlaLin), typeof(CustomDatePickerRenderer));
+            handlers.AddCompatibilityRenderer(typeof(CustomDatePicker), typeof(CustomDatePickerRenderer));
             handlers.AddCompatibilityRenderer(typeof(CustomEditor), typeof(CustomEditorRenderer));
             handlers.AddHandler(typeof(CustomEntry), typeof(CustomEntryHandler));
             handlers.AddHandler(typeof(CustomLabel), typeof(CustomLabelRenderer));

@@ -121,7 +121,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Tap("Submit a claim");
         await app.Reach<ClaimEntryView>();
         await Shows("Who provided the service?");
-        var dates = app.Elements().OfType<LanlaLin>().ToList();
+        var dates = app.Elements().OfType<CustomDatePicker>().ToList();
         dates[0].SelectedDate = new DateTime(2025, 4, 2);
         dates[1].SelectedDate = new DateTime(2025, 4, 2);
         await app.Type("Amount", "60.00");

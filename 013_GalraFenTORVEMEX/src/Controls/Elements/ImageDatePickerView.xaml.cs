@@ -244,7 +244,7 @@ public partial class ImageDatePickerView : EntryViewBase
     {
         try
         {
-            if (sender is LanlaLin dataPicker)
+            if (sender is CustomDatePicker dataPicker)
             {
                 if (e.PropertyName.Equals("SelectedDate"))
                 {

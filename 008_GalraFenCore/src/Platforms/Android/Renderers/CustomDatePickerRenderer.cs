@@ -20,12 +20,12 @@ using Color = Microsoft.Maui.Graphics.Color;
 namespace GalraFen.Core.Platforms.Android.Renderers
 {
     /// <summary>
-    /// Renderer for LanlaLin that shows a placeholder until a date is picked and lets the
+    /// Renderer for CustomDatePicker that shows a placeholder until a date is picked and lets the
     /// dialog's Cancel button clear the selection.
     /// </summary>
     public class CustomDatePickerRenderer : DatePickerRenderer
     {
-        LanlaLin _element;
+        CustomDatePicker _element;
         public CustomDatePickerRenderer(Context context) : base(context) { }
 
         protected override void OnElementChanged(Microsoft.Maui.Controls.Platform.ElementChangedEventArgs<Microsoft.Maui.Controls.DatePicker> e)
@@ -37,8 +37,8 @@ namespace GalraFen.Core.Platforms.Android.Renderers
                 return;
             }
             // The cast yields null for a plain DatePicker, so the lines below assume the element
-            // is always an LanlaLin.
-            _element = e.NewElement as LanlaLin;
+            // is always a CustomDatePicker.
+            _element = e.NewElement as CustomDatePicker;
             Control.SetBackgroundColor(global::Android.Graphics.Color.Transparent);
             Control.SetTextColor(_element.TextColor.ToAndroid());
             if(_element.HasBorder)

@@ -6,13 +6,13 @@ namespace GalraFen.Core.Controls.Elements
     /// Date picker with a nullable SelectedDate, a placeholder, a border flag and an option to cap
     /// the maximum date at today.
     /// </summary>
-    public class LanlaLin : DatePicker
+    public class CustomDatePicker : DatePicker
     {
         public static readonly BindableProperty PlaceholderProperty =
          BindableProperty.Create(
             nameof(Placeholder),
              typeof(string),
-             typeof(LanlaLin));
+             typeof(CustomDatePicker));
 
         public string Placeholder
         {
@@ -27,7 +27,7 @@ namespace GalraFen.Core.Controls.Elements
           BindableProperty.Create(
              nameof(SelectedDate),
               typeof(DateTime?),
-              typeof(LanlaLin),
+              typeof(CustomDatePicker),
               null,
               BindingMode.TwoWay);
 
@@ -41,7 +41,7 @@ namespace GalraFen.Core.Controls.Elements
         BindableProperty.Create(
             nameof(HasBorder),
             typeof(bool),
-            typeof(LanlaLin),
+            typeof(CustomDatePicker),
             true, BindingMode.OneWay);
 
         public bool HasBorder
@@ -51,14 +51,14 @@ namespace GalraFen.Core.Controls.Elements
         }
 
         /// <summary>
-        /// Registered under the name "DatePickerThickness" and owned by LanlaLin, so it acts as a
-        /// separate LanlaLin property key.
+        /// Registered under the name "DatePickerThickness" and owned by CustomDatePicker, so it acts as a
+        /// separate CustomDatePicker property key.
         /// </summary>
         public static readonly BindableProperty DatePickerThicknessProperty =
           BindableProperty.Create(
               nameof(DatePickerThickness),
               typeof(Thickness),
-              typeof(LanlaLin),
+              typeof(CustomDatePicker),
               defaultValue: new Thickness(20, 30, 20, 30));
 
         public Thickness DatePickerThickness
@@ -71,7 +71,7 @@ namespace GalraFen.Core.Controls.Elements
           BindableProperty.Create(
               nameof(AllowFutureDates),
               typeof(bool),
-              typeof(LanlaLin), true);
+              typeof(CustomDatePicker), true);
 
         public bool AllowFutureDates
         {
