@@ -23,7 +23,7 @@ using Newtonsoft.Json;
 namespace GalraFen.Core.Controls;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class QuareNo : ContentView
+public partial class CustomWebviewControl : ContentView
 {
     private bool isAskLisaCompletelyLoaded;
     private bool _touchEventOccured;
@@ -31,7 +31,7 @@ public partial class QuareNo : ContentView
 
     protected INavigationService NavigationService { get; private set; }
 
-    private readonly string _loggerName = "QuareNo";
+    private readonly string _loggerName = "CustomWebviewControl";
     private readonly string TitleInjection = "document.title";
     private readonly string SessionStorageClearingInjection = "sessionStorage.clear();";
     private readonly string LocalStorageClearingInjection = "localStorage.clear();";
@@ -40,7 +40,7 @@ public partial class QuareNo : ContentView
     private Stopwatch _stopwatch = new Stopwatch();
     private Stopwatch _gastopwatch = new Stopwatch();
 
-    public QuareNo()
+    public CustomWebviewControl()
     {
         InitializeComponent();
         PubSubManager.Instance.EventSubscriber<bool, EVENT_TOUCH_EVENT_STATUS>(this, new Action<bool>(TouchEventOccured));
