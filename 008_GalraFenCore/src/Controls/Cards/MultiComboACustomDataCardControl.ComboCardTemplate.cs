@@ -37,7 +37,7 @@ public partial class MultiComboACustomDataCardControl : DataCardBaseContentView
         tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
         stack.GestureRecognizers.Add(tap);
 
-        stack.SetValue(BindableLayout.ItemTemplateProperty, new DataTemplate(new amn.amo().LoadDataTemplate));
+        stack.SetValue(BindableLayout.ItemTemplateProperty, new DataTemplate(new ComboCardTemplate.RowTemplate().LoadDataTemplate));
         frame.SetValue(Border.ContentProperty, stack);
         return frame;
     }

@@ -7,9 +7,9 @@ using Microsoft.Maui.Controls.Internals;
 namespace GalraFen.Core.Controls.Cards
 {
 public partial class MultiComboACustomDataCardControl : global::GalraFen.Core.Helpers.DataCardBaseContentView {
-private sealed partial class amn
+private sealed partial class ComboCardTemplate
 {
-    internal sealed partial class amo
+    internal sealed partial class RowTemplate
     {
         internal object LoadDataTemplate()
         {
