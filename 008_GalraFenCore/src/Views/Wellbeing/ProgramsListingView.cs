@@ -10,7 +10,7 @@ namespace GalraFen.Core.Views.Wellbeing;
 
 public partial class ProgramsListingView : BaseModalView
 {
-    private sealed partial class cy
+    private sealed partial class ProgramRowTemplate
     {
         /// <summary>
         /// Builds one row of the programs list; called once per item, so every element and name

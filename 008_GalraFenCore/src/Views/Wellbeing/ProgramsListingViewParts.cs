@@ -11,7 +11,7 @@ public partial class ProgramsListingView
         InitializeComponent();
     }
 
-    private sealed partial class cy
+    private sealed partial class ProgramRowTemplate
     {
         // The name scopes (innermost first) and the parent elements the program row template
         // resolves x:Reference names and static resources in.
