@@ -90,7 +90,7 @@ public partial class ImageTextDescriptionTemplate : ContentView
     }
     public object TappedCommandParam
     {
-        get { return (object)GetValue(TappedCommandParamProperty); }
+        get { return GetValue(TappedCommandParamProperty); }
         set { SetValue(TappedCommandParamProperty, value); }
     }
 

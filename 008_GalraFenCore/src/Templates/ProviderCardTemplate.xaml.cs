@@ -104,7 +104,7 @@ public partial class ProviderCardTemplate : Frame
     {
         if (e != null)
         {
-            var args = (TappedEventArgs)e;
+            var args = e;
 
             if (PhoneTapCommand != null && PhoneTapCommand.CanExecute(args.Parameter))
             {
@@ -295,7 +295,7 @@ public partial class ProviderCardTemplate : Frame
     {
         if (e != null)
         {
-            var args = (TappedEventArgs)e;
+            var args = e;
 
             if (NativeMapsDirectionsCommand != null && NativeMapsDirectionsCommand.CanExecute(args.Parameter))
             {

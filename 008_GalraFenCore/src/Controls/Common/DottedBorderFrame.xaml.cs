@@ -14,7 +14,7 @@ public partial class DottedBorderFrame : ContentView
 		InitializeComponent();
         // This matches the FrameBorderColor default, so the stroke is already coloured before any
         // binding sets that property.
-        border.Stroke = (Color)Color.FromArgb("#276DE2");
+        border.Stroke = Color.FromArgb("#276DE2");
 
         // iOS gets a thinner, tighter dash and scalable fonts, while other platforms use a 2-unit
         // stroke and non-scalable fonts. The casts throw if the resource keys are missing, because
@@ -356,7 +356,7 @@ BindableProperty.Create(nameof(IconFrontFamily), typeof(string), typeof(DottedBo
 
     public object CommandParameter
     {
-        get => (object)GetValue(CommandParameterProperty);
+        get => GetValue(CommandParameterProperty);
         set => SetValue(CommandParameterProperty, value);
     }
 
