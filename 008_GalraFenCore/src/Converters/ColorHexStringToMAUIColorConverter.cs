@@ -20,8 +20,7 @@ namespace GalraFen.Core.Converters
             ColorTypeConverter colorTypeConverter = new ColorTypeConverter();
             // A null or unrecognised string makes the converter throw instead of returning a
             // default colour.
-            Color colour = (Color)colorTypeConverter.ConvertFromInvariantString(colorHexString);
-            return colour;
+            return (Color)colorTypeConverter.ConvertFromInvariantString(colorHexString);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -52,8 +52,7 @@ namespace GalraFen.Core.Converters
 
                     // A missing key leaves iconCode null, and null is returned.
                     CustomIcons.CustomIconsDictionary.TryGetValue(iconCodeKey, out var iconCode);
-                    var iconName = (string)iconCode;
-                    return iconName;
+                    return (string)iconCode;
                 }
                 catch
                 {
