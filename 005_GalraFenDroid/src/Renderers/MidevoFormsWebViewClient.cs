@@ -31,7 +31,7 @@ namespace GalraFen.Droid.Renderers
     public class MidevoFormsWebViewClient : Xamarin.Forms.Platform.Android.FormsWebViewClient
     {
         private readonly Stopwatch _pageLoadingTimer = new Stopwatch();
-        private readonly QuareNo _midevoWebview;
+        private readonly CustomWebviewControl _midevoWebview;
         /// <summary>
         /// Set on the first finished page and never cleared here, so after that no stall is
         /// reported for this client.
@@ -44,7 +44,7 @@ namespace GalraFen.Droid.Renderers
         private Timer timer = new Timer(200000);
         private bool _isAuthWebview = false;
         CustomWebviewControlViewModel midevoVM;
-        public MidevoFormsWebViewClient(Xamarin.Forms.Platform.Android.WebViewRenderer renderer, QuareNo midevoWebView) : base(renderer)
+        public MidevoFormsWebViewClient(Xamarin.Forms.Platform.Android.WebViewRenderer renderer, CustomWebviewControl midevoWebView) : base(renderer)
         {
             _midevoWebview = midevoWebView;
             // Read once at construction, so later changes to AuthWebview on the control have no

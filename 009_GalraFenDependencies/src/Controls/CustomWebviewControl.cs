@@ -9,18 +9,18 @@ namespace GalraFen.Dependencies.Controls
     /// Cookie clearing is delegated to the platform through OnClearCookiesRequested; with no
     /// handler attached, both clearing and disposing do nothing.
     /// </summary>
-    public class QuareNo : WebView, IQuareNo, IDisposable
+    public class CustomWebviewControl : WebView, ICustomWebviewControl, IDisposable
     {
         private bool disposedValue;
 
-        public QuareNo()
+        public CustomWebviewControl()
         {
             // Fills its parent in both directions by default.
             HorizontalOptions = VerticalOptions = LayoutOptions.FillAndExpand;
         }
 
-        /// <summary>Identifies the <see cref="P:GalraFen.Dependencies.Controls.QuareNo.AuthWebview" /> bindable property.</summary>
-        public static readonly BindableProperty AuthWebviewProperty = BindableProperty.Create(nameof(AuthWebview), typeof(bool), typeof(QuareNo), false, BindingMode.TwoWay);
+        /// <summary>Identifies the <see cref="P:GalraFen.Dependencies.Controls.CustomWebviewControl.AuthWebview" /> bindable property.</summary>
+        public static readonly BindableProperty AuthWebviewProperty = BindableProperty.Create(nameof(AuthWebview), typeof(bool), typeof(CustomWebviewControl), false, BindingMode.TwoWay);
 
         /// <summary>
         /// Gets or sets the is Auth Webview. This is a bindable property.
@@ -32,8 +32,8 @@ namespace GalraFen.Dependencies.Controls
             set { SetValue(AuthWebviewProperty, value); }
         }
 
-        /// <summary>Identifies the <see cref="P:GalraFen.Dependencies.Controls.QuareNo.IsMainPage" /> bindable property.</summary>
-        public static readonly BindableProperty IsMainPageProperty = BindableProperty.Create(nameof(IsMainPage), typeof(bool), typeof(QuareNo), false, BindingMode.TwoWay);
+        /// <summary>Identifies the <see cref="P:GalraFen.Dependencies.Controls.CustomWebviewControl.IsMainPage" /> bindable property.</summary>
+        public static readonly BindableProperty IsMainPageProperty = BindableProperty.Create(nameof(IsMainPage), typeof(bool), typeof(CustomWebviewControl), false, BindingMode.TwoWay);
 
         /// <summary>
         /// Gets or sets the is Main Page. This is a bindable property.

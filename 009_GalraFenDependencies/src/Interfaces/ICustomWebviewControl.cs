@@ -5,7 +5,7 @@ namespace GalraFen.Dependencies.Interfaces
     /// <summary>
     /// Lets shared code clear web view cookies without a reference to the concrete control.
     /// </summary>
-    public interface IQuareNo
+    public interface ICustomWebviewControl
     {
         Task ClearCookiesAsync();
 

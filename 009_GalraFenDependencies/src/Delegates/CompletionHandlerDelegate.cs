@@ -5,7 +5,7 @@ namespace GalraFen.Dependencies.Delegates
     /// <summary>
     /// Plain data holder describing a web view to open.
     /// </summary>
-    public class CalriRenDelegate
+    public class CompletionHandlerDelegate
     {
         public string Uri { get; set; }
         public string UniqueId { get; set; }
