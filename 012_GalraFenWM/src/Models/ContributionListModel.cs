@@ -48,7 +48,7 @@ namespace GalraFen.WM.Models
                 {
                     // The cast requires GlobalSettings.Instance to be a GlobalSettingsRefactor,
                     // otherwise this getter throws InvalidCastException.
-                    ContributionAppendedDescriptionText = ContributionAppendedDescriptionText + Environment.NewLine + ((GlobalSettingsRefactor)GlobalSettings.Instance).SpeechText_OpensAppPage;
+                    ContributionAppendedDescriptionText = ContributionAppendedDescriptionText + Environment.NewLine + GlobalSettings.Instance.SpeechText_OpensAppPage;
                 }
                 return ContributionAppendedDescriptionText;
             }

@@ -180,7 +180,7 @@ namespace GalraFen.WM.ViewModels.Ira
                 {
                     var navigationParams = new NavigationParameters();
                     navigationParams.Add("OpenFromIraLanding", true);
-                    ((GlobalSettingsRefactor)GlobalSettings.Instance).IraRefreshDashboard = true;
+                    GlobalSettings.Instance.IraRefreshDashboard = true;
                     await InternalProcessLink(IraLandingPageData.OpenMidevoIRALink, navigationParams).ConfigureAwait(true);
                     GlobalSettings.Instance.IsOpenIraBtnTap = false;
                     // Marks the popup as accepted so the Open button skips the privacy dialog from
@@ -209,7 +209,7 @@ namespace GalraFen.WM.ViewModels.Ira
 
             // After an open or learn-more flow started from a web link, the page navigates back
             // and clears cookies so the next visit starts a fresh web session.
-            if (((GlobalSettingsRefactor)GlobalSettings.Instance).IraRefreshDashboard && OpenIraWebView)
+            if (GlobalSettings.Instance.IraRefreshDashboard && OpenIraWebView)
             {
                 await NavigationService.TryNavigateBackAsync().ConfigureAwait(true);
                 await ServiceResolver.Resolve<IDeviceService>().ClearAllCookies();
@@ -221,7 +221,7 @@ namespace GalraFen.WM.ViewModels.Ira
             base.OnAppearing();
             // While a dashboard refresh is pending the page stays in loading and skips the layout
             // choice.
-            if (((GlobalSettingsRefactor)GlobalSettings.Instance).IraRefreshDashboard)
+            if (GlobalSettings.Instance.IraRefreshDashboard)
             {
                 FetchPageDataLayoutState = LayoutState.Loading;
                 NavBarLayoutState = LayoutState.Loading;
@@ -255,7 +255,7 @@ namespace GalraFen.WM.ViewModels.Ira
         private void LearnMoreCommandTapped(object obj)
         {
             UsageLogging.Instance.UsageEventAsync("Internal Link", "Button Click", LearMoreBtnText, "Common: Ira Landing Screen", null, "generic_event", null);
-            ((GlobalSettingsRefactor)GlobalSettings.Instance).IraRefreshDashboard = true;
+            GlobalSettings.Instance.IraRefreshDashboard = true;
             var navigationParams = new NavigationParameters();
             navigationParams.Add("OpenFromIraLanding", true);
             // The link task is not awaited, so errors from it are not observed here.
@@ -275,7 +275,7 @@ namespace GalraFen.WM.ViewModels.Ira
             }
             else
             {
-                ((GlobalSettingsRefactor)GlobalSettings.Instance).IraRefreshDashboard = true;
+                GlobalSettings.Instance.IraRefreshDashboard = true;
                 var navigationParams = new NavigationParameters();
                 navigationParams.Add("OpenFromIraLanding", true);
                 await InternalProcessLink(OpenSydaToLink, navigationParams).ConfigureAwait(true);
