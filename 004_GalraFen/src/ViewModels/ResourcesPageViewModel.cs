@@ -158,7 +158,7 @@ namespace GalraFen.ViewModels
                 TryAgainText = Texts?.ChannelServiceFailureLinkText + Texts?.PeriodText;
 
                 PageHeaderLayoutState = LayoutState.Loading;
-                ((ViewModelBase)this).FetchPageDataLayoutState = LayoutState.Loading;
+                FetchPageDataLayoutState = LayoutState.Loading;
 
                 // ConfigureAwait(true) keeps the bindable property updates that follow on the
                 // captured context.
@@ -168,7 +168,7 @@ namespace GalraFen.ViewModels
                 // of an error. The catch block is left for exceptions only.
                 if (_resourcesInfo== null)
                 {
-                    ((ViewModelBase)this).FetchPageDataLayoutState = LayoutState.Empty;
+                    FetchPageDataLayoutState = LayoutState.Empty;
                     PageHeaderLayoutState = LayoutState.Empty;
                     // ResourceCards must be non-null here. With a null response the first check
                     // short-circuits, so Count is not read on the first load.
@@ -253,7 +253,7 @@ namespace GalraFen.ViewModels
                     UxPageEvent("", "", null);
                 }
 
-                ((ViewModelBase)this).FetchPageDataLayoutState = LayoutState.Success;
+                FetchPageDataLayoutState = LayoutState.Success;
             }
             catch (Exception ex)
             {
@@ -261,7 +261,7 @@ namespace GalraFen.ViewModels
                 // Error layout with an empty header.
                 IsApiFailed = true;
                 PageHeaderLayoutState = LayoutState.Empty;
-                ((ViewModelBase)this).FetchPageDataLayoutState = LayoutState.Error; 
+                FetchPageDataLayoutState = LayoutState.Error; 
                 LogUtil.Instance.Error(LoggerName, ex?.StackTrace, nameof(FetchDataAsync));
             }
         }

@@ -9,7 +9,7 @@ namespace GalraFen.Views;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class PersonalInformationPage : BaseModalView
 {
-    public PersonalInformationPage() : base((IAppServices)default!)
+    public PersonalInformationPage() : base(default!)
     {
         InitializeComponent();
     }

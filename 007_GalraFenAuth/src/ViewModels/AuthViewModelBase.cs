@@ -1365,7 +1365,7 @@ namespace GalraFen.Auth.ViewModels
                 if (customActionObject is not null && customActionObject.ClientData is not null && customActionObject.ClientData.ClientInformation is not null)
                 {
                     LogUtil.Instance.Debug(LoggerName, "**** IsClientSkippingBiometric value: " + customActionObject.ClientData.ClientInformation.SkipBiometric!.ToString(), false, "App_Debug");
-                    GlobalSettings.Instance.IsClientSkippingBiometric = (bool)customActionObject.ClientData.ClientInformation.SkipBiometric!;
+                    GlobalSettings.Instance.IsClientSkippingBiometric = customActionObject.ClientData.ClientInformation.SkipBiometric!;
                 }
                 else
                 {

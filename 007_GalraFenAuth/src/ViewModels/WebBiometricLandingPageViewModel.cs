@@ -167,7 +167,7 @@ namespace GalraFen.Auth.ViewModels
                     additionalInfo.PageName = additionalInfo.PageName + " - " + viewName;
                     LogSettings.Instance.PageName = additionalInfo.PageName;
                     LogSettings.Instance.PageRequestID = CommonUtil.CreateGuid();
-                    LogSettings.Instance.AdditionalInfo = (AdditionalInfo)additionalInfo;
+                    LogSettings.Instance.AdditionalInfo = additionalInfo;
                     var appPageViewUxEndpoint = EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.UxUsageEndpoint;
                     IsUxPageEventSendCheck = true;
                     UsageLogging.Instance.UsagePageViewAsync(appPageViewUxEndpoint, additionalInfo, StartTime, CommonUtil.GetCurrentDateTime());

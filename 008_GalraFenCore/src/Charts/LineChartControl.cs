@@ -104,7 +104,7 @@ namespace GalraFen.Core.Charts
                 var y = 35;
                 var height = 60;
                 textPaint.StrokeWidth = 3;
-                canvas.DrawLine(new SKPoint(x, y), new SKPoint(x, (float)height), textPaint);
+                canvas.DrawLine(new SKPoint(x, y), new SKPoint(x, height), textPaint);
                 canvas.DrawLine(new SKPoint(x, y), new SKPoint(x + 5, y + 10), textPaint);
                 canvas.DrawLine(new SKPoint(x, y), new SKPoint(x - 5, y + 10), textPaint);
 
@@ -151,7 +151,7 @@ namespace GalraFen.Core.Charts
                     //line start at the end of yaxis label
                     float yLine = yLabel - textPaint.FontMetrics.XHeight / 2;
                     var xStartValue = yAxisLeftPadding;
-                    canvas.DrawLine(xStartValue, yLine, (float)info.Width, yLine, textPaint);
+                    canvas.DrawLine(xStartValue, yLine, info.Width, yLine, textPaint);
                     lineCount += 1;
                 }
                 var lineOutsideOriginPadding = 10;

@@ -256,7 +256,7 @@ namespace GalraFen.WM.ViewModels
                     IsInvestmentApi = true;
                     NoAssetBalanceWithPeriod = $"{InvestmentScreen?.NoAssetBalanceText}{commonTexts.PeriodText}";
                     PeriodText = commonTexts.PeriodText != null ? commonTexts.PeriodText : "";
-                    DonutTitleName = (string)$"{InvestmentScreen?.InvestmentMixPageTitleFirstText}{'\n'}{InvestmentScreen?.InvestmentMixPageTitleSecondText}";
+                    DonutTitleName = $"{InvestmentScreen?.InvestmentMixPageTitleFirstText}{'\n'}{InvestmentScreen?.InvestmentMixPageTitleSecondText}";
                     // AutoRebalanceSupported, PlanAutoRebalanceElections, AutoRebanaceAfEnabled,
                     // IsManagedAccountElig and IsManagedAccountEnrolled are read with .Value, so a
                     // missing flag in the response throws; the catch below then logs it and sets
