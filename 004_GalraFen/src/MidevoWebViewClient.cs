@@ -231,7 +231,14 @@ internal class MidevoWebViewClient : MauiWebViewClient
         System.Console.WriteLine("OnReceivedHttpAuthRequest:" + view?.Url?.ToString());
         System.Console.WriteLine("OnReceivedHttpAuthRequest host:" + host);
         System.Console.WriteLine("OnReceivedHttpAuthRequest realm:" + realm);
-        handler.Proceed(DeveloperSettings.Instance.LanID, DeveloperSettings.Instance.LanPassword);
+        if (EnvironmentSettings.Instance.ZuulHostName.Equals(host, StringComparison.OrdinalIgnoreCase))
+        {
+            handler.Proceed(DeveloperSettings.Instance.LanID, DeveloperSettings.Instance.LanPassword);
+        }
+        else
+        {
+            handler.Cancel();
+        }
     }
 
 
