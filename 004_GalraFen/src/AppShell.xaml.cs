@@ -65,7 +65,7 @@ namespace GalraFen
           if (BindingContext is AppShellViewModel viewModel)
           {
             var aiAssistantTab = viewModel.FooterTabs.FirstOrDefault(r => r.Name.Contains("CHAT_WITH_AVA"));
-            if (aiAssistantTab != null)
+            if (aiAssistantTab != null && target.Contains("CHAT_WITH_AVA"))
             {
               footerTabTarget = aiAssistantTab.Link.LinkHref;
               if (target.Contains("CHAT_WITH_AVA"))

@@ -149,6 +149,19 @@ public class AppTests : IAsyncLifetime
         await Opens<GalraFen.TORVEMEX.Views.ActivityListView>("Account activity");
     }
 
+    // Beside an assistant tab, a footer tab's click is recorded with the tab it opens.
+    [Fact]
+    public async Task AFooterTabsClickBesideTheAssistantTabRecordsItsOwnTarget()
+    {
+        await SignedIn();
+        ((GalraFen.ViewModels.AppShellViewModel)app.Shell.BindingContext).FooterTabs.Add(new GalraFen.Core.Models.Footer { Name = "CHAT_WITH_AVA", Link = new GalraFen.Core.Models.Link { LinkHref = "https://assistant.example/chat" } });
+
+        await app.Shell.GoToAsync("//MenuPage/" + Pages.HMModule.HealthPage);
+
+        var events = Firebase.Analytics.FirebaseAnalytics.GetInstance(null).Events;
+        Assert.True(await TheApp.Eventually(() => { lock (events) return events.Any(e => e.parameters?.GetString("action") == "Bottom Navigation Click" && e.parameters.GetString("link_destination") == Pages.HMModule.HealthPage); }));
+    }
+
     // The dashboard's data cards, shortcuts, promotions (and their view-all), to-dos, articles and help each open their page; the info pages and the view-all show their data.
     [Fact]
     public async Task TheDashboardsCardsShortcutsPromotionsToDosArticlesAndHelpOpenTheirPages()
