@@ -13,6 +13,7 @@ namespace IO.Lorvovo.Sdk.Docprocessing
 		/// Called when the library has finished with a scanned object; the argument arrives as a
 		/// plain Java object and may be null on the managed side.
 		/// </summary>
+		[Register ("onProcessed", "(Ljava/lang/Object;)V", "GetOnProcessed_Ljava_lang_Object_Handler:IO.Lorvovo.Sdk.Docprocessing.IProcessorMonitorInvoker, DocumentSDK.Droid")]
 		unsafe void OnProcessed (Java.Lang.Object p0);
 	}
 
