@@ -23,4 +23,16 @@ public class ScannerTests
         Assert.Equal("Näher ran.", DocumentDetectionStatus.OkButTooSmall.GetDescription(localized));
         Assert.Equal("Poor light!\nSearching for document...", DocumentDetectionStatus.ErrorTooDark.GetDescription(localized));
     }
+
+    // A stopped watch still tells the time it measured.
+    [Fact]
+    public void TheStoppedWatchLogsItsElapsedTime()
+    {
+        var output = new System.IO.StringWriter();
+        System.Console.SetOut(output);
+        IxroDex.MAUI.Droid.Utils.Debugger.StartWatch();
+        IxroDex.MAUI.Droid.Utils.Debugger.StopWatch();
+        IxroDex.MAUI.Droid.Utils.Debugger.LogElapsed("scan");
+        Assert.StartsWith("Stopwatch elapsed milliseconds  (scan): ", output.ToString());
+    }
 }

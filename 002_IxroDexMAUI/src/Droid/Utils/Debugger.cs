@@ -24,8 +24,6 @@ namespace IxroDex.MAUI.Droid.Utils
 
         public static void StopWatch() {
             watch.Stop();
-            // After stopping, LogElapsed throws until StartWatch is called again.
-            watch = null;
         }
 
         public static void LogElapsed(string? message) {
