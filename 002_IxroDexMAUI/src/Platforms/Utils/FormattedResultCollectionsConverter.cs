@@ -100,7 +100,7 @@ namespace IxroDex.MAUI.Platforms.Utils
                 Prescriptions: subhead.Prescriptions?
                     .Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanSubheadingPrescription>()
                     .Select(subheadPrescr => new DEMedicalPlanSubheadingPrescription(
-                        Fields: subheadPrescr.Fields.Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanMedicineSubstanceField>()
+                        Fields: subheadPrescr.Fields?.Cast<global::IO.Lorvovo.Barcodescanner.Model.DEMedicalPlan.DEMedicalPlanSubheadingPrescriptionField>()
                             .Select(field => new DEMedicalPlanSubheadingPrescriptionField(
                                 Value: field.Value,
                                 (field.Type as Java.Lang.Enum)?.Name()
