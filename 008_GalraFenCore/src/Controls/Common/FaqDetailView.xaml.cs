@@ -158,7 +158,7 @@ namespace GalraFen.Core.Controls.Common
                 // it matches isOpen.
                 if (!bindableObj.IsOpen)
                 {
-                    VisualStateManager.GoToState(bindableObj, "Open");
+                    VisualStateManager.GoToState(bindableObj, "Closed");
                     // Close() is not awaited: the arrow rotates for AnimationDuration milliseconds
                     // and the answer hides only when the rotation ends, while the announcement
                     // starts at once.
@@ -170,7 +170,7 @@ namespace GalraFen.Core.Controls.Common
                 }
                 else
                 {
-                    VisualStateManager.GoToState(bindableObj, "Closed");
+                    VisualStateManager.GoToState(bindableObj, "Open");
                     bindableObj.Open();
 
                     if (!string.IsNullOrWhiteSpace(bindableObj.AccessibilityHelpExpandedText))

@@ -174,8 +174,8 @@ public partial class CustomAccordionView : Border
 
 	/// <summary>
 	/// Drives all expand and collapse: a toggle, a binding or the constructor sets IsOpen and this
-	/// handler then changes the view. The VisualStateManager state names are the reverse of the
-	/// branch they sit in, so a style keyed on "Open" fires while collapsing.
+	/// handler then changes the view, going to the VisualStateManager state "Open" or "Closed"
+	/// that matches it.
 	/// </summary>
 	private static async void IsOpenChanged(BindableObject bindable, object oldValue, object newValue)
 
@@ -188,7 +188,7 @@ public partial class CustomAccordionView : Border
 			// handler runs.
 			if (!instance.IsOpen)
 			{
-				VisualStateManager.GoToState(instance, "Open");
+				VisualStateManager.GoToState(instance, "Closed");
 				instance.Close();
 				if( !string.IsNullOrWhiteSpace(instance.AccessibilityHelpCollapsedText))
 				{
@@ -201,7 +201,7 @@ public partial class CustomAccordionView : Border
 			}
 			else
 			{
-				VisualStateManager.GoToState(instance, "Closed");
+				VisualStateManager.GoToState(instance, "Open");
 				instance.Open();
 				if (!string.IsNullOrWhiteSpace(instance.AccessibilityHelpExpandedText))
 				{
