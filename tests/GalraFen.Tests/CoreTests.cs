@@ -292,4 +292,14 @@ public class CoreTests : IAsyncLifetime
         Assert.True(await TheApp.Eventually(() => app.Current != messages && app.Items("WebviewControl").Any(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl == link)),
             string.Join(", ", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl)));
     }
+
+    // A plan's address ending in a number is read out digit by digit, and stays as it was.
+    [Fact]
+    public void AnAddressReadOutDigitByDigitStaysAsItWas()
+    {
+        var contact = new GalraFen.Core.Models.ContactInformation { Address = "PO Box 10, Springfield,62701" };
+
+        Assert.Equal("PO Box 10, Springfield,6, 2, 7, 0, 1", contact.AddressHelpText);
+        Assert.Equal("PO Box 10, Springfield,62701", contact.Address);
+    }
 }

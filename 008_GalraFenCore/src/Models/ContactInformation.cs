@@ -50,12 +50,9 @@ namespace GalraFen.Core.Models
                     {
                         if (tempAddress.Trim().All(Char.IsDigit))
                         {
-                            // This also reassigns Address to its part up to and including the last
-                            // comma, so the property changes each time the getter takes this
-                            // branch.
-                            Address = Address?.Remove(Address.LastIndexOf(',') + 1);
+                            var addressStart = Address?.Remove(Address.LastIndexOf(',') + 1);
                             var newNumbers = String.Join(", ", tempAddress.ToCharArray());
-                            tempAddress = Address + newNumbers;
+                            tempAddress = addressStart + newNumbers;
                             return tempAddress;
                         }
                     }
