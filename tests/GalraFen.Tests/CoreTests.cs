@@ -293,6 +293,17 @@ public class CoreTests : IAsyncLifetime
             string.Join(", ", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl)));
     }
 
+    // A carousel's pages are its items' (from its item template).
+    [Fact]
+    public void ACarouselShowsAPageForEachOfItsItems()
+    {
+        var carousel = new GalraFen.Core.Controls.Elements.CarouselLayout { ItemTemplate = new Microsoft.Maui.Controls.DataTemplate(() => new Microsoft.Maui.Controls.Label()) };
+
+        carousel.ItemsSource = new[] { "Medical", "Dental" };
+
+        Assert.Equal(new object[] { "Medical", "Dental" }, carousel.Children.Select(p => p.BindingContext));
+    }
+
     // A plan's address ending in a number is read out digit by digit, and stays as it was.
     [Fact]
     public void AnAddressReadOutDigitByDigitStaysAsItWas()

@@ -70,9 +70,9 @@ public class CarouselLayout : ScrollView
     }
 
     /// <summary>
-    /// The cast only works while the inner stack's Children list also implements IList&lt;View&gt;.
+    /// The inner stack's pages, as a copy: pages are added and removed through the stack.
     /// </summary>
-    public IList<View> Children => (IList<View>)_stack.Children;
+    public IList<View> Children => _stack.Children.Cast<View>().ToList();
 
     protected override void LayoutChildren(double x, double y, double width, double height)
     {
