@@ -293,7 +293,7 @@ public class CoreTests : IAsyncLifetime
             string.Join(", ", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl)));
     }
 
-    // A carousel's pages are its items' (from its item template).
+    // A carousel's pages are its items' (from its item template), the items of the list it was last given.
     [Fact]
     public void ACarouselShowsAPageForEachOfItsItems()
     {
@@ -302,6 +302,9 @@ public class CoreTests : IAsyncLifetime
         carousel.ItemsSource = new[] { "Medical", "Dental" };
 
         Assert.Equal(new object[] { "Medical", "Dental" }, carousel.Children.Select(p => p.BindingContext));
+        var plans = new System.Collections.ObjectModel.ObservableCollection<string> { "Vision" };
+        carousel.ItemsSource = plans;
+        Assert.Equal(new object[] { "Vision" }, carousel.Children.Select(p => p.BindingContext));
     }
 
     // A plan's address ending in a number is read out digit by digit, and stays as it was.

@@ -175,11 +175,11 @@ public class CarouselLayout : ScrollView
     }
 
     /// <summary>
-    /// Appends pages without clearing existing ones, so assigning a new source adds to the current
-    /// children.
+    /// Replaces the pages with one page per ItemsSource item.
     /// </summary>
     public void PopulateItems()
     {
+        _stack.Children.Clear();
         if (ItemsSource == null)
             return;
 
