@@ -293,7 +293,8 @@ public class CoreTests : IAsyncLifetime
             string.Join(", ", app.Items("WebviewControl").Select(w => ((GalraFen.Core.ViewModels.CustomWebviewControlViewModel)w).WebContentUrl)));
     }
 
-    // A carousel's pages are its items' (from its item template), the items of the list it was last given.
+    // A carousel's pages are its items' (from its item template), the items of the list it was last given, and of that
+    // list once it is cleared and filled again.
     [Fact]
     public void ACarouselShowsAPageForEachOfItsItems()
     {
@@ -305,6 +306,9 @@ public class CoreTests : IAsyncLifetime
         var plans = new System.Collections.ObjectModel.ObservableCollection<string> { "Vision" };
         carousel.ItemsSource = plans;
         Assert.Equal(new object[] { "Vision" }, carousel.Children.Select(p => p.BindingContext));
+        plans.Clear();
+        plans.Add("Dental");
+        Assert.Equal(new object[] { "Dental" }, carousel.Children.Select(p => p.BindingContext));
     }
 
     // A plan's address ending in a number is read out digit by digit, and stays as it was.

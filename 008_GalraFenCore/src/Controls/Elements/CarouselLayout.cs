@@ -227,7 +227,8 @@ public class CarouselLayout : ScrollView
             await Task.Delay(300);
         }
 
-        // Only Add and Remove are handled; Replace, Move and Reset leave the pages unchanged.
+        // Add, Remove and Reset (a cleared list) are handled; Replace and Move leave the pages
+        // unchanged.
         if (e.Action == NotifyCollectionChangedAction.Add)
         {
             var items = e.NewItems;
@@ -244,6 +245,10 @@ public class CarouselLayout : ScrollView
                 // Removes just one page at OldStartingIndex, even when several items were removed.
                 _stack.Children.RemoveAt(e.OldStartingIndex);
             }
+        }
+        else if (e.Action == NotifyCollectionChangedAction.Reset)
+        {
+            PopulateItems();
         }
 
         await Task.Delay(100);
