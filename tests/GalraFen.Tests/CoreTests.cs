@@ -320,4 +320,15 @@ public class CoreTests : IAsyncLifetime
         Assert.Equal("PO Box 10, Springfield,6, 2, 7, 0, 1", contact.AddressHelpText);
         Assert.Equal("PO Box 10, Springfield,62701", contact.Address);
     }
+
+    // A link handed over alone opens as its own type and target say: a public page in the device's browser.
+    [Fact]
+    public async Task ALinkHandedOverAloneOpensAsItsTypeAndTargetSay()
+    {
+        var link = new GalraFen.Core.Models.Link { LinkHref = "https://movewell.example/sleep", LinkType = "public", LinkTarget = "deviceBrowser" };
+
+        await GalraFen.Core.Util.LinkUtility.Instance.ProcessNonNativeLinkAsync(link);
+
+        Assert.True(await TheApp.Eventually(() => AndroidDevice.Opened.Any(u => u.AbsoluteUri == link.LinkHref)), string.Join(", ", AndroidDevice.Opened));
+    }
 }

@@ -233,10 +233,10 @@ namespace GalraFen.Core.Util
         }
 
         /// <summary>
-        /// Opens a link that is not a native page. linkType and linkTarget default to APPPAGE and
-        /// WEBVIEW when not passed. Returns without action when LinkHref is empty or whitespace.
+        /// Opens a link that is not a native page. linkType and linkTarget are read from the link
+        /// when not passed. Returns without action when LinkHref is empty or whitespace.
         /// </summary>
-        public async Task ProcessNonNativeLinkAsync(Link link, string ssoDestination = null, LinkType linkType = LinkType.APPPAGE, LinkTarget linkTarget = LinkTarget.WEBVIEW, AnalyticsModel analyticsEnabled = null)
+        public async Task ProcessNonNativeLinkAsync(Link link, string ssoDestination = null, LinkType? linkType = null, LinkTarget? linkTarget = null, AnalyticsModel analyticsEnabled = null)
         {
             if (string.IsNullOrWhiteSpace(link?.LinkHref))
             {
@@ -244,8 +244,6 @@ namespace GalraFen.Core.Util
                 return;
             }
 
-            // Enum values never equal null, so these branches never run and the passed or default
-            // values are always used.
             if (linkTarget.Equals(null))
             {
                 linkTarget = CommonUtil.GetLinkTarget(link?.LinkTarget);
@@ -268,7 +266,7 @@ namespace GalraFen.Core.Util
                         // With a destination the call goes straight to ProcessBrowserTarget.
                         if (!string.IsNullOrWhiteSpace(ssoDestination))
                         {
-                            await ProcessBrowserTarget(linkTarget, ssoDestination).ConfigureAwait(false);
+                            await ProcessBrowserTarget(linkTarget.Value, ssoDestination).ConfigureAwait(false);
                         }
                         else
                         {
@@ -283,7 +281,7 @@ namespace GalraFen.Core.Util
                                 {
                                     // Without a destination passed in, the page opened is the
                                     // SSO response.
-                                    await ProcessBrowserTarget(linkTarget, ssoResposne).ConfigureAwait(false);
+                                    await ProcessBrowserTarget(linkTarget.Value, ssoResposne).ConfigureAwait(false);
                                 }
                             }
                             catch (Exception ex)
@@ -295,10 +293,10 @@ namespace GalraFen.Core.Util
                         break;
                     }
                 case LinkType.PDF:
-                    await ProcessBrowserTarget(linkTarget, link.LinkHref).ConfigureAwait(false);
+                    await ProcessBrowserTarget(linkTarget.Value, link.LinkHref).ConfigureAwait(false);
                     break;
                 case LinkType.PUBLIC:
-                    await ProcessBrowserTarget(linkTarget, link.LinkHref).ConfigureAwait(false);
+                    await ProcessBrowserTarget(linkTarget.Value, link.LinkHref).ConfigureAwait(false);
                     break;
                 case LinkType.DIALER:
                     {
