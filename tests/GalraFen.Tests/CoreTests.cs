@@ -331,4 +331,23 @@ public class CoreTests : IAsyncLifetime
 
         Assert.True(await TheApp.Eventually(() => AndroidDevice.Opened.Any(u => u.AbsoluteUri == link.LinkHref)), string.Join(", ", AndroidDevice.Opened));
     }
+
+    // A usage record whose label holds quotes and a backslash reaches the usage service as JSON that keeps them.
+    [Fact]
+    public async Task AUsageRecordKeepsTheQuotesAndBackslashOfItsLabel()
+    {
+        using var usage = new System.Net.HttpListener();
+        usage.Prefixes.Add("http://127.0.0.1:5091/");
+        usage.Start();
+        var posted = usage.GetContextAsync();
+        const string label = "Read \"Plan A\" in C:\\docs";
+
+        GalraFen.Core.Util.UsageLogging.Instance.UsageEventAsync("http://127.0.0.1:5091/usage", "External Link", "Tap", label, new GalraFen.Core.Models.AdditionalInfo("Dashboard", "Usage", null, null));
+
+        var request = await posted.WaitAsync(TimeSpan.FromSeconds(10));
+        var record = System.Text.Json.Nodes.JsonNode.Parse(await new StreamReader(request.Request.InputStream).ReadToEndAsync());
+        request.Response.Close();
+        Assert.Equal(label, (string)record["Message"]);
+        Assert.Equal("Dashboard", (string)record["PageName"]);
+    }
 }

@@ -1,5 +1,6 @@
 using GalraFen.Core.Interfaces;
 using GalraFen.Core.Models;
+using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -251,10 +252,11 @@ namespace GalraFen.Core.Util
                 // passed as they are.
                 var totalElapsed = await CommonUtil.GetElapsedTime(startTime, endTime);
 
-                // The JSON is built by joining strings, so every value is inserted as it is. The
-                // label and the message are joined with "|" only when a message exists.
-                // NavigationElapsedTime is left empty when GetElapsedTime returns -1.
-                var finalMessage = "{\"Network\":\"" + GlobalSettings.Instance.ConnectedNetwok + "\",\"ActionTarget\":\"" + destination + "\",\"ActionType\":" +"\""+ actionType + "\",\"Message\":\"" + label + messageToAppend + "\",\"UserAction\":\"" + userAction + "\",\"PageName\":\"" + additionalInfo?.PageName + "\",\"Process\":\"" + additionalInfo?.Process + "\",\"ProcessDetail\":\"" + additionalInfo?.ProcessDetail + "\",\"Domain\":\"" + additionalInfo?.Domain + "\",\"Container\":\"" + additionalInfo?.Container + "\",\"ContentType\":\"" + additionalInfo?.ContentType + "\",\"Position\":\"" + additionalInfo?.Position + "\",\"UniqueIdentifier\":\"" + additionalInfo?.UniqueIdentifier + "\",\"NavigationStartTime\":\"" + startTime + "\",\"NavigationEndTime\":\"" + endTime + "\",\"NavigationElapsedTime\":\"" + (totalElapsed == -1 ? "" : totalElapsed.ToString()) + "\"}";
+                // The JSON is serialized, so quotes and backslashes in a value are escaped, and a
+                // missing value is sent as "". The label and the message are joined with "|" only
+                // when a message exists. NavigationElapsedTime is left empty when GetElapsedTime
+                // returns -1.
+                var finalMessage = JsonConvert.SerializeObject(new { Network = GlobalSettings.Instance.ConnectedNetwok ?? "", ActionTarget = destination ?? "", ActionType = actionType ?? "", Message = label + messageToAppend, UserAction = userAction ?? "", PageName = additionalInfo?.PageName ?? "", Process = additionalInfo?.Process ?? "", ProcessDetail = additionalInfo?.ProcessDetail ?? "", Domain = additionalInfo?.Domain ?? "", Container = additionalInfo?.Container ?? "", ContentType = additionalInfo?.ContentType ?? "", Position = additionalInfo?.Position ?? "", UniqueIdentifier = additionalInfo?.UniqueIdentifier ?? "", NavigationStartTime = startTime ?? "", NavigationEndTime = endTime ?? "", NavigationElapsedTime = totalElapsed == -1 ? "" : totalElapsed.ToString() });
                 if (GlobalSettings.Instance.UserAuthenticated)
                 {
                     // Only signed-in page and event calls wrap the object in a JSON array. The
@@ -295,9 +297,9 @@ namespace GalraFen.Core.Util
                 // ':'. For example, "at Foo() in /a" becomes "at:Foo:::in::a". A null stacktrace
                 // makes Regex.Replace throw, and the catch below swallows it, so nothing is sent.
                 stacktrace = System.Text.RegularExpressions.Regex.Replace(stacktrace, @"(\s+|@|&|'|\(|\)|<|>|#|/|\\)", ":");
-                // Double quotes are removed from the message, but the stacktrace and userAction
-                // are inserted as they are.
-                string finalMessage = "{\"Message\":\"" + message?.Replace("\"", "") + "\",\"Stacktrace\":\"" + stacktrace + "\",\"UserAction\":\"" + userAction + "\"}";
+                // Double quotes are removed from the message; the JSON is serialized, so any other
+                // quote or backslash is escaped.
+                string finalMessage = JsonConvert.SerializeObject(new { Message = message?.Replace("\"", "") ?? "", Stacktrace = stacktrace, UserAction = userAction ?? "" });
                 if (GlobalSettings.Instance.UserAuthenticated)
                 {
                     await _customHttpClient.UsageEventAsync(CommonUtil.GetUri(loggingUrl), finalMessage, null, false, additionalInfo?.PageName).ConfigureAwait(false);
