@@ -350,4 +350,19 @@ public class CoreTests : IAsyncLifetime
         Assert.Equal(label, (string)record["Message"]);
         Assert.Equal("Dashboard", (string)record["PageName"]);
     }
+
+    // A blur asked for twice, then lifted, gives the page its content back.
+    [Fact]
+    public async Task ABlurAskedForTwiceGivesThePageBackWhenLifted()
+    {
+        await Open("Share access to your benefits");
+        await app.Reach<SharedAccessEducationPage>();
+        await Shows("Acme PPO Medical");
+        Assert.True(await TheApp.Eventually(() => app.Get<GalraFen.Core.Enumeration.LayoutState>("FetchPageDataLayoutState") == GalraFen.Core.Enumeration.LayoutState.Success));
+
+        foreach (var blur in new[] { true, true, false })
+            GalraFen.Core.PubSub.PubSubManager.Instance.Publisher<bool, GalraFen.Core.Events.EVENT_RESIGN_ACTIVATION>(blur);
+
+        Assert.Equal(GalraFen.Core.Enumeration.LayoutState.Success, app.Get<GalraFen.Core.Enumeration.LayoutState>("FetchPageDataLayoutState"));
+    }
 }

@@ -1282,7 +1282,7 @@ namespace GalraFen.Core.ViewModels
                 if (isbluroutrequested)
                 {
                     // Saves the current layout so it can be restored when the blur is removed.
-                    if(FetchPageDataLayoutState != LayoutState.Empty|| FetchPageDataLayoutState != default(LayoutState) )
+                    if(FetchPageDataLayoutState != LayoutState.Empty&& FetchPageDataLayoutState != default(LayoutState) )
                     {
                         GetCurrentLayoutState = FetchPageDataLayoutState;
                         FetchPageDataLayoutState = LayoutState.Empty;
