@@ -1076,7 +1076,7 @@ namespace GalraFen.HM.ViewModels
 
         /// <summary>
         /// Loads the first page of results again for the search, with the criteria the page was
-        /// opened with (the page calls it each time it appears with the newer map).
+        /// opened with (the page calls it each time it appears again with the newer map).
         /// </summary>
         public async Task GetSearchResults(string searchText)
         {

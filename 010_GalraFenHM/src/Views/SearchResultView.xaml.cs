@@ -58,7 +58,9 @@ public partial class SearchResultView : BaseModalView
 
 		}
 
-		if (model.IsNewMapFeature)
+		// The first results come from the view model's Initialize; only a page that appears again
+		// loads them again.
+		if (isFirstLoad && model.IsNewMapFeature)
 		{
 			// Not awaited, so OnAppearing returns before the results load.
 			_ = model.GetSearchResults(model.SearchText);
