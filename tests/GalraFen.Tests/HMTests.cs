@@ -1,10 +1,13 @@
 using GalraFen.Core.Constants;
 using GalraFen.Host;
+using GalraFen.HM.Interfaces;
 using GalraFen.HM.Models;
 using GalraFen.HM.Views;
 using GalraFen.Views;
 using Microsoft.Maui;
+using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace GalraFen.Tests;
@@ -75,6 +78,37 @@ public class HMTests
         await app.Reach<SearchDetailsView>();
         Assert.True(await TheApp.Eventually(() => app.Items("ProviderList").Any()));
         Assert.Equal("David Okafor, MD", ((Providers)app.Items("ProviderList").ElementAt(app.Get<int>("SelectedProviderIndex"))).FormattedNameOrFacility);
+    }
+
+    // With the newer map (the server's isNewMapPlugin) and the location allowed, the results' map pins each provider
+    // and the user's location once, on the first page and the next, and pins nothing at 0,0.
+    [Fact]
+    public async Task TheNewerMapPinsTheUsersLocationOnce()
+    {
+        var app = await Health();
+        AndroidDevice.Grant(typeof(Permissions.LocationWhenInUse));
+        await app.Tap("Find a doctor");
+        await app.Reach<FindADoctorView>();
+        Assert.True(await TheApp.Eventually(() => app.Get<object>("FetchPageDataLayoutState")?.ToString() == "Success"));
+        var storage = MauiApplication.Current.Services.GetRequiredService<IHealthStorageService>();
+        storage.StoreNewMapFeatureDetails(new NewMapFeatureDetails { IsNewMapPlugin = true });
+        var user = (await storage.GetUserLocationAsync()).Position;
+        Assert.NotEqual(0, user.Latitude);
+
+        await app.Tap("Primary care doctors");
+        await app.Reach<SearchResultView>();
+        // The stand-in answers every page with the same two providers: the next page lists four.
+        foreach (var listed in new[] { 2, 4 })
+        {
+            Assert.True(await TheApp.Eventually(() => app.Items("SearchResultListItems").Count() >= listed), $"fewer than {listed} listed");
+            await Task.Delay(1000);
+            var pins = app.Items("PinnedLocations").Cast<MapsPosition>().Select(p => (p.Location.Latitude, p.Location.Longitude)).ToList();
+            Assert.Equal(listed, app.Items("SearchResultListItems").Count());
+            Assert.Equal(listed + 1, pins.Count);
+            Assert.Single(pins, p => p == (user.Latitude, user.Longitude));
+            Assert.DoesNotContain((0d, 0d), pins);
+            await app.Run("ScrollToBottomCommand", 500d);
+        }
     }
 
     // A filter set and applied is read out as selected when the filters open again.

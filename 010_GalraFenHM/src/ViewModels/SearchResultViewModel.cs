@@ -404,7 +404,7 @@ namespace GalraFen.HM.ViewModels
             _positions = new System.Collections.ObjectModel.ObservableCollection<MapsPosition>();
             // This flag picks one of two map paths for the whole page. When true, pins go into
             // _positions and the map moves through MapsMovetoLocation. When false, results go into
-            // Locations and CurrentUserLocation.
+            // Locations. Both keep the user's location in CurrentUserLocation.
             IsNewMapFeature = _healthStorageService.GetIsNewMapPlugin();
 
             NativeMapsDirectionsCommand = new Command<object>(DoDirectionsClicked);
@@ -907,6 +907,7 @@ namespace GalraFen.HM.ViewModels
                     
                     if (IsNewMapFeature)
                     {
+                        CurrentUserLocation = currentLocation;
                         addPinnedLocation(currentLocation.Position.Latitude, currentLocation.Position.Longitude, currentLocation.Description);
                         MapsMovetoLocation.Invoke(new MapSpan(new Location(currentLocation.Position.Latitude, currentLocation.Position.Longitude), currentLocation.Position.Latitude, currentLocation.Position.Longitude).WithZoom(1));
 
