@@ -104,8 +104,8 @@ public partial class SSMDBasicEntryView : ContentView
 
     /// <summary>
     /// Runs when EntryField changes. Sets the error label only when the field is Mandatory and the
-    /// first entry of ValidationErrorMessages has at least one message; otherwise lbError keeps
-    /// whatever text it had before, so a cleared or optional field does not blank it.
+    /// first entry of ValidationErrorMessages has at least one message; otherwise lbError is
+    /// emptied, so an optional field does not keep the previous field's message.
     /// </summary>
     private static void OnEntryFieldChanged(BindableObject bindable, object oldValue, object newValue)
     {
@@ -118,7 +118,8 @@ public partial class SSMDBasicEntryView : ContentView
                 if (fieldData != null)
                 {
                     // Each null and Count check guards the next index, so a missing list, empty
-                    // list or null first entry skips the update instead of throwing.
+                    // list or null first entry leaves the label empty instead of throwing.
+                    control.lbError.Text = string.Empty;
                     if (fieldData.Mandatory 
                         && fieldData.ValidationErrorMessages != null
                         && fieldData.ValidationErrorMessages.Count > 0
