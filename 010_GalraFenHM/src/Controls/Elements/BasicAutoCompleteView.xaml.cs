@@ -137,12 +137,13 @@ public partial class BasicAutoCompleteView : ContentView
             {
                 if (entryField != null)
                 {
-                    // Fields that are not mandatory never change the error label here, so any
-                    // earlier text stays in place.
+                    // The label is emptied first, so a field that is not mandatory or has no
+                    // message does not keep the previous field's message.
+                    basicEntryView.lbError.Text = string.Empty;
                     if (entryField.Mandatory == true)
                     {
                         // Each level is checked before indexing, so a missing or empty list leaves
-                        // the label unchanged. Only the first message of the first entry is shown.
+                        // the label empty. Only the first message of the first entry is shown.
                         if (entryField.ValidationErrorMessages != null &&
                             entryField.ValidationErrorMessages.Count > 0 &&
                             entryField.ValidationErrorMessages[0] != null &&
