@@ -253,4 +253,16 @@ public class TORVEMEXTests : IAsyncLifetime
         await Task.Delay(1000);
         Assert.IsType<ClaimEntryView>(app.Current);
     }
+
+    // The expandable list as the activity details use it, its minimum rows left at the default: every row shows.
+    [Fact]
+    public void ExpandableListWithoutMinimumRowsShowsEveryRow()
+    {
+        var list = new GalraFen.TORVEMEX.Controls.Layouts.ExpandableStackLayout
+        {
+            ItemTemplate = new DataTemplate(() => { var row = new Label(); row.SetBinding(Label.TextProperty, "."); return row; }),
+            ItemsSource = new[] { "Type", "Account" },
+        };
+        Assert.Equal(new[] { "Type", "Account" }, app.Elements(list).Select(TheApp.TextOf).Where(t => !string.IsNullOrEmpty(t)));
+    }
 }

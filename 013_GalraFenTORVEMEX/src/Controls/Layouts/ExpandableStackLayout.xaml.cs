@@ -192,11 +192,10 @@ public partial class ExpandableStackLayout
                 BindableLayout.SetItemTemplate(this.itemsLayout, this.ItemTemplate);
 
                 // This also sets the label's visibility. With MinRows at its default of -1 (or 0),
-                // the toggle is still offered, but Take(MinRows) with a non-positive count yields
-                // no items, so the list starts empty until it is expanded. With MinRows 3 and 5
-                // items, it starts with 3 items and can expand. With MinRows 5 and 5 items, it
+                // the list never collapses and shows all items without the toggle. With MinRows 3
+                // and 5 items, it starts with 3 items and can expand. With MinRows 5 and 5 items, it
                 // cannot expand and shows all 5.
-                this.CanExpand = (this.ShowMoreOrLessLabel.IsVisible = this.MinRows <= 0 || this.MinRows < items?.Count) == true;
+                this.CanExpand = (this.ShowMoreOrLessLabel.IsVisible = this.MinRows > 0 && this.MinRows < items?.Count) == true;
 
                 this.showMoreFrame.IsVisible = this.ShowMoreOrLessLabel.IsVisible = this.CanExpand;
                 this.ShowMoreOrLessLabel.Text = this.MoreText;
