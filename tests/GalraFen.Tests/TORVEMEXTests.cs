@@ -210,6 +210,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await app.Tap("Continue");
         await app.Reach<HSATermsnConditionsView>();
         await app.Tap("I agree to the HSA terms and conditions.");
+        await app.Tap("I agree to receive HSA notices electronically.");
         await app.Tap("I agree");
 
         await app.Reach<HSAContributionReviewDetailsView>();
@@ -235,6 +236,22 @@ public class TORVEMEXTests : IAsyncLifetime
         var terms = (GalraFen.TORVEMEX.ViewModels.HSATermsnConditionsViewModel)app.ViewModel;
         Assert.True(await TheApp.Eventually(() => terms.TTNC?.PlanDetail != null));
         Assert.Equal(0, terms.TTNC.PlanDetail.MinimumSourceAmount);
+    }
+
+    // The HSA terms reached from the amount page (with the plan's id): with one of their two mandatory consents
+    // unticked, "I agree" leads on to nothing, not even to the question the optional consents ask.
+    [Fact]
+    public async Task HsaTermsWithAMandatoryConsentUntickedStay()
+    {
+        (await HsaAmount()).Text = "3000";
+        await Shows("$115.38");
+        await app.Tap("Continue");
+        await app.Reach<HSATermsnConditionsView>();
+        await app.Tap("I agree to the HSA terms and conditions.");
+        await app.Tap("I agree");
+        await Task.Delay(1000);
+        Assert.Null(app.Dialog);
+        Assert.IsType<HSATermsnConditionsView>(app.Current);
     }
 
     // A claim form without its mandatory service date isn't sent: the date shows its message and the form stays.

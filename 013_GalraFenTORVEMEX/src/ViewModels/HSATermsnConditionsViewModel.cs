@@ -274,11 +274,11 @@ namespace GalraFen.TORVEMEX.ViewModels
              try
              {  
                 // Accept proceeds straight to review only when every consent item is ticked. If
-                // some are unticked but at least one "MANDATORY" item is ticked, the consent
-                // confirmation decides. If no mandatory item is ticked, the tap does nothing.
+                // only optional items are unticked and at least one "MANDATORY" item is ticked, the
+                // consent confirmation decides. If a mandatory item is unticked, the tap does nothing.
                 if (!checkboxArray.All(item => item.TNCChecked == true))
                 {
-                    if(checkboxArray.Any(item => item?.MessageId == "MANDATORY" && item?.TNCChecked == true))
+                    if(checkboxArray.Any(item => item?.MessageId == "MANDATORY" && item?.TNCChecked == true) && !checkboxArray.Any(item => item?.MessageId == "MANDATORY" && item?.TNCChecked == false))
                     {
                         await ShowPopUp();
                     }
