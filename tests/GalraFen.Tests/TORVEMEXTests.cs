@@ -247,6 +247,7 @@ public class TORVEMEXTests : IAsyncLifetime
         await Shows("$115.38");
         await app.Tap("Continue");
         await app.Reach<HSATermsnConditionsView>();
+        Assert.Equal("HSA-1001", app.Get<string>("PlanId"));
         await app.Tap("I agree to the HSA terms and conditions.");
         await app.Tap("I agree");
         await Task.Delay(1000);

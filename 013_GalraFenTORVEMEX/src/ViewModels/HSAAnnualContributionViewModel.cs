@@ -462,7 +462,7 @@ namespace GalraFen.TORVEMEX.ViewModels
                         { "planDetails", HSAData?.PlanDetails},
                         { "annualContribution", ContributionAmount.ToString() },
                         { "perPayPeriod", PerPayPeriodAmount },
-                        { "planId", PerPayPeriodAmount },
+                        { "planId", HSAData?.PlanDetails?.PlanId },
                         { "perPayPeriod", PerPayPeriodAmount},
                         { "ActualPlanId", ActualPlanId},
                         {"ActualPlanType",ActualPlanType},
