@@ -283,4 +283,13 @@ public class TORVEMEXTests : IAsyncLifetime
         };
         Assert.Equal(new[] { "Type", "Account" }, app.Elements(list).Select(TheApp.TextOf).Where(t => !string.IsNullOrEmpty(t)));
     }
+
+    // The annual contribution submitted with the plan's details reaches the backend's submission.
+    [Fact]
+    public async Task AnnualContributionSubmissionWithPlanDetailsIsSubmitted()
+    {
+        var service = (GalraFen.TORVEMEX.Services.ReimbursementsService)MauiApplication.Current.Services.GetRequiredService<GalraFen.TORVEMEX.Interfaces.IReimbursementsService>();
+        var answer = await service.AnnualContributionsubmission(new GalraFen.TORVEMEX.Models.PlanDetails { PlanId = "HSA-1001", PlanType = "HSA" }, default);
+        Assert.Contains("Your contribution is updated", answer?.ToString());
+    }
 }

@@ -611,13 +611,11 @@ public class ReimbursementsService : IReimbursementsService
                     endPointUrls = await CoreUtility.Instance.getEndpointUrls().ConfigureAwait(false);
                 }
 
-                annualContributionsubmissionWidgetUrl = endPointUrls.ReimbursementUrls.ReimbursementPlanActivityLandingDetailsWidgetUrl;
+                annualContributionsubmissionWidgetUrl = endPointUrls.CommonUrls.HsaSubmitContributionUrl;
             }
-            // The PlanDetails object is inserted through its string form.
-            var reimbursementUri = CommonUtil.GetUri($"{annualContributionsubmissionWidgetUrl}?planDetails={boostYourHsa}");
-            // True forces a fresh request instead of a cached response, whatever overideCache
-            // says.
-            return await _httpClient.GetAsync<object>(reimbursementUri, token, true);
+            // The plan details are sent as JSON in the body, as the other contribution calls send theirs.
+            var reimbursementUri = CommonUtil.GetUri(annualContributionsubmissionWidgetUrl);
+            return await _httpClient.PutAsync<object>(reimbursementUri, JsonConvert.SerializeObject(boostYourHsa), token);
         }
         catch (Exception ex)
         {
