@@ -3,6 +3,7 @@ using GalraFen.Core.Interfaces;
 using GalraFen.Core.Views;
 using GalraFen.Views;
 using GalraFen.WM.Models;
+using GalraFen.WM.ViewModels.Ira;
 using GalraFen.WM.Views;
 using GalraFen.WM.Views.Ira;
 using Xunit;
@@ -134,5 +135,17 @@ public class WMTests
         await app.Reach<IraLandingPage>();
         await Task.Delay(1000);
         Assert.IsType<IraLandingPage>(app.Current);
+    }
+
+    // Held upright, the IRA landing shows its portrait layout.
+    [Fact]
+    public async Task TheIraLandingHeldUprightShowsItsPortraitLayout()
+    {
+        var app = await PlanDetail();
+        await app.Tap("Open an IRA");
+        await app.Reach<IraLandingPage>();
+        await Shows(app, "Save more for retirement, Jane.");
+        var landing = (IraLandingPageViewModel)app.ViewModel;
+        Assert.True(landing.ShowPortraitView && !landing.ShowLandscapeView);
     }
 }

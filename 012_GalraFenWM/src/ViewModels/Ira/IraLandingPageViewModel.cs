@@ -228,9 +228,9 @@ namespace GalraFen.WM.ViewModels.Ira
             }
             else
             {
-                // Only an Unknown orientation selects portrait here; any known orientation selects
-                // landscape.
-                if (ServiceResolver.Resolve<IDeviceOrientationService>().GetOrientation().Equals(DeviceOrientation.Undefined))
+                // A portrait orientation (upright or flipped) or an Unknown one selects portrait; a
+                // landscape orientation selects landscape.
+                if (ServiceResolver.Resolve<IDeviceOrientationService>().GetOrientation() is DeviceOrientation.portraitOnly or DeviceOrientation.portraitFlipped or DeviceOrientation.Undefined)
                 {
                     GlobalSettings.Instance.IsIraLandscape = false;
                     ShowPortraitView = true;
