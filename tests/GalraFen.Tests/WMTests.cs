@@ -6,6 +6,7 @@ using GalraFen.WM.Models;
 using GalraFen.WM.ViewModels.Ira;
 using GalraFen.WM.Views;
 using GalraFen.WM.Views.Ira;
+using Microsoft.Maui.Devices;
 using Xunit;
 
 namespace GalraFen.Tests;
@@ -137,9 +138,10 @@ public class WMTests
         Assert.IsType<IraLandingPage>(app.Current);
     }
 
-    // Held upright, the IRA landing shows its portrait layout.
+    // Held upright, the IRA landing shows its portrait layout and follows the device's turns while shown; once left,
+    // a turn no longer reaches it.
     [Fact]
-    public async Task TheIraLandingHeldUprightShowsItsPortraitLayout()
+    public async Task TheIraLandingHeldUprightShowsItsPortraitLayoutAndTurnsWithTheDeviceOnlyWhileShown()
     {
         var app = await PlanDetail();
         await app.Tap("Open an IRA");
@@ -147,5 +149,21 @@ public class WMTests
         await Shows(app, "Save more for retirement, Jane.");
         var landing = (IraLandingPageViewModel)app.ViewModel;
         Assert.True(landing.ShowPortraitView && !landing.ShowLandscapeView);
+        Turn(DisplayOrientation.Landscape);
+        Assert.True(landing.ShowLandscapeView);
+        Turn(DisplayOrientation.Portrait);
+
+        await app.Shell.GoToAsync("..");
+        await app.Reach<RetirementPlanDetailPage>();
+        Turn(DisplayOrientation.Landscape);
+        Assert.False(landing.ShowLandscapeView);
+    }
+
+    // The device turns: its display tells its listeners the new orientation, as Android's does.
+    static void Turn(DisplayOrientation orientation)
+    {
+        var display = DeviceDisplay.Current;
+        var changed = (EventHandler<DisplayInfoChangedEventArgs>)display.GetType().GetField("MainDisplayInfoChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(display);
+        changed?.Invoke(display, new DisplayInfoChangedEventArgs(new DisplayInfo(1080, 2400, 2.625, orientation, DisplayRotation.Rotation0, 60)));
     }
 }

@@ -128,9 +128,6 @@ namespace GalraFen.WM.ViewModels.Ira
             OpenIRACommand = new Command(OpenIRACommandTapped);
             LearnMoreCommand = new Command(LearnMoreCommandTapped);
             RetryDataCommand = new Command(RetryButtonTap);
-            // The handler keeps this view model alive for as long as the static display event
-            // holds it.
-            DeviceDisplay.MainDisplayInfoChanged += DeviceDisplay_MainDisplayInfoChanged;
         }
 
         private void DeviceDisplay_MainDisplayInfoChanged(object sender, DisplayInfoChangedEventArgs e)
@@ -219,6 +216,9 @@ namespace GalraFen.WM.ViewModels.Ira
         public override void OnAppearing()
         {
             base.OnAppearing();
+            // The static display event holds this view model only while the page is shown;
+            // OnDisAppearing removes the handler again.
+            DeviceDisplay.MainDisplayInfoChanged += DeviceDisplay_MainDisplayInfoChanged;
             // While a dashboard refresh is pending the page stays in loading and skips the layout
             // choice.
             if (GlobalSettings.Instance.IraRefreshDashboard)
@@ -244,6 +244,12 @@ namespace GalraFen.WM.ViewModels.Ira
                 }
             }
 
+        }
+
+        public override void OnDisAppearing()
+        {
+            base.OnDisAppearing();
+            DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplay_MainDisplayInfoChanged;
         }
 
         private void RetryButtonTap()
