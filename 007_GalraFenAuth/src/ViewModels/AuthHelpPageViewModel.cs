@@ -101,8 +101,8 @@ namespace GalraFen.Auth.ViewModels
                                             : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             _authenticationServices = authenticationServices;
-            // The page starts in the loading state and only leaves it once a help response
-            // arrives.
+            // The page starts in the loading state and leaves it once a help response arrives:
+            // for the error state when the response is null.
             FetchPageDataLayoutState = LayoutState.Loading;
 
             LinkTapCommand = new Command<HelpContentScreenList>(LinkTap);
@@ -159,8 +159,8 @@ namespace GalraFen.Auth.ViewModels
                     ClientPageWidgetDetails = await _coreService.GetClientPageWidgetData(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ClientApiEndpoint).ConfigureAwait(true);
                     if (ClientPageWidgetDetails != null)
                     {
-                        // The layout leaves the loading state only when the response is non-null.
-                        // A null response or a thrown call leaves the page showing loading.
+                        // A null response shows the error state instead; a thrown call leaves the
+                        // page showing loading.
                         FetchPageDataLayoutState = LayoutState.Success;
 
                         Title = ClientPageWidgetDetails?.HelpContent?.HelpText;
@@ -207,6 +207,10 @@ namespace GalraFen.Auth.ViewModels
                             }
                         }
                     }
+                    else
+                    {
+                        FetchPageDataLayoutState = LayoutState.Error;
+                    }
                 }
                 else
                 {
@@ -216,8 +220,8 @@ namespace GalraFen.Auth.ViewModels
                     PreAuthWidgetDetails = await _coreService.GetPreAuthClientInformation(preAuthProfileConfigUrlPath, false, true, false, false).ConfigureAwait(true);
                     if (PreAuthWidgetDetails != null)
                     {
-                        // A null pre-auth response leaves the layout in its loading state, the
-                        // same as in the other branch.
+                        // A null pre-auth response shows the error state, the same as in the
+                        // other branch.
                         FetchPageDataLayoutState = LayoutState.Success;
                         Title = PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpText;
                         SubTitle = PreAuthWidgetDetails?.NewAuthContents?.HelpContentScreen?.HelpContentScreenTitle;
@@ -248,6 +252,10 @@ namespace GalraFen.Auth.ViewModels
                                 LogUtil.Instance.Error("Exception while creating HelpContentScreenList in AuthHelpPage", ex?.StackTrace, nameof(GetApiData), file: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
                             }
                         }
+                    }
+                    else
+                    {
+                        FetchPageDataLayoutState = LayoutState.Error;
                     }
                 }
                 // Runs after either branch, even when no data came back, and receives the view's
