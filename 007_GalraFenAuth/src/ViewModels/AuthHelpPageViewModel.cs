@@ -101,8 +101,8 @@ namespace GalraFen.Auth.ViewModels
                                             : base(navigationService, midevoUserDialog, storageService, coreServices, authenticationServices)
         {
             _authenticationServices = authenticationServices;
-            // The page starts in the loading state and leaves it once a help response arrives:
-            // for the error state when the response is null.
+            // The page starts in the loading state and leaves it once a help response arrives,
+            // or for the error state when none does.
             FetchPageDataLayoutState = LayoutState.Loading;
 
             LinkTapCommand = new Command<HelpContentScreenList>(LinkTap);
@@ -146,7 +146,7 @@ namespace GalraFen.Auth.ViewModels
 
         /// <summary>
         /// Async void with its own catch, so a failed request is logged and never reaches
-        /// Initialize. The view model's state stays as it was.
+        /// Initialize; the page then shows its error state.
         /// </summary>
         public async void GetApiData(INavigationParameters parameters)
         {
@@ -159,8 +159,7 @@ namespace GalraFen.Auth.ViewModels
                     ClientPageWidgetDetails = await _coreService.GetClientPageWidgetData(EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.ClientApiEndpoint).ConfigureAwait(true);
                     if (ClientPageWidgetDetails != null)
                     {
-                        // A null response shows the error state instead; a thrown call leaves the
-                        // page showing loading.
+                        // A null response or a thrown call shows the error state instead.
                         FetchPageDataLayoutState = LayoutState.Success;
 
                         Title = ClientPageWidgetDetails?.HelpContent?.HelpText;
@@ -265,6 +264,7 @@ namespace GalraFen.Auth.ViewModels
             catch (Exception exception)
             {
                 LogUtil.Instance.Error("Exception while call PreAuthWidgetDetails/GetClientPageWidgetData Api call !", exception?.StackTrace, nameof(GetApiData), file: @"D:\MidevoMAUI\GalraFen.Auth\ViewModels\AuthHelpPageViewModel.cs");
+                FetchPageDataLayoutState = LayoutState.Error;
             }
         }
     }
