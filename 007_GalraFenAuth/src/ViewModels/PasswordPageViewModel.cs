@@ -1158,18 +1158,18 @@ namespace GalraFen.Auth.ViewModels
             {
                 transmitInitializeStatus = parameters.GetValue<bool>("InitializeTransmit");
             }
+            // The stored user name is loaded only when none is set, before the biometric lookup
+            // below reads it.
+            if (string.IsNullOrEmpty(GlobalSettings.Instance.UserName))
+            {
+                await SharedUtil.Instance.GetUserName().ConfigureAwait(true);
+            }
             // A "BiometricAvailable" value passed by the caller is used first. The stored setting
             // for the current user is queried only when that value is missing.
             if (parameters.ContainsKey("BiometricAvailable"))
                 IsBioMetric = parameters.GetValue<bool>("BiometricAvailable");
             else
                 IsBioMetric = await IsBiomatricEnabled(GlobalSettings.Instance.UserName);
-            // The user name is loaded here only when it is empty, because the biometric lookup
-            // above has already used whatever value was present.
-            if (string.IsNullOrEmpty(GlobalSettings.Instance.UserName))
-            {
-                await SharedUtil.Instance.GetUserName().ConfigureAwait(true);
-            }
             SelectedEmployer = GlobalSettings.Instance.ClientName;
             BioMetricType = ContentUtil.Instance.GetBiomatricType();
             // The biometric button is offered only to a user bound to this device who also has
