@@ -153,12 +153,18 @@ namespace GalraFen.Auth.ViewModels
                 {
                     // The post-login steps run on a pool thread; the continuation is only started,
                     // not awaited, so FetchDataAsync returns once MidevoAuthSuccessProcess
-                    // finishes and routing and navigation carry on in the background.
+                    // finishes and routing and navigation carry on in the background. If the
+                    // success process failed, the continuation takes the failure path instead.
                     await Task.Run(async () =>
                     {
                         await MidevoAuthSuccessProcess(authSuccessParams.Username, authSuccessParams.IsCCParamRequired, authSuccessParams.IsAuth, authSuccessParams.IsBind, authSuccessParams.IsCorporateCredentials).ConfigureAwait(true);
                     }).ContinueWith(async (t) =>
                     {
+                        if (t.Exception != null)
+                        {
+                            await Application.Current.Dispatcher.DispatchAsync(() => MidevoAuthFailureProcess(authSuccessParams.PreAuthModel, authSuccessParams.IsAuth, authSuccessParams.IsBind, authSuccessParams.IsCorporateCredentials));
+                            return;
+                        }
                         ProgressValue = 0.6f;
                         NavigationParameters nv = new NavigationParameters();
                         NotificationRoutingParams routingParams = new NotificationRoutingParams();
