@@ -4,6 +4,7 @@ using Android.Content;
 using GalraFen.Auth.Views;
 using GalraFen.Core.Views;
 using GalraFen.Host;
+using GalraFen.MH.Views;
 using GalraFen.Views;
 using Xunit;
 
@@ -203,5 +204,19 @@ public class AuthTests : IAsyncLifetime
         await app.Tap("Contact your HR department");
         await app.Reach<AuthHelpPage>();
         Assert.True(await TheApp.Eventually(() => app.Texts.Contains("Your user ID")), $"at {app.Current?.GetType().Name}");
+    }
+
+    // A health-program link tapped before signing in: once signed in, the sign-in goes on to the dashboard and it
+    // opens the link's page.
+    [Fact]
+    public async Task AHealthLinkTappedBeforeSignInOpensOnceSignedIn()
+    {
+        await app.Reach<WelcomePageView>(30);
+        AndroidDevice.Deliver(app.Activity, new Intent(Intent.ActionView) { Data = Android.Net.Uri.Parse("https://universal.portal.example/link?mhcnav=wellbeing/home") });
+        await app.ChooseEmployer();
+        await app.EnterUserId("jrivera");
+        await app.EnterPassword("Welcome1!", lands: false);
+
+        await app.Reach<TALREVEXPage>(40);
     }
 }

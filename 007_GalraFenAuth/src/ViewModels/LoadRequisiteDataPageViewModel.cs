@@ -214,10 +214,10 @@ namespace GalraFen.Auth.ViewModels
                         else if (GlobalSettings.Instance.UniversalMELLETIANavLink != null)
                         {
                             CancellationToken cancellationToken = new CancellationTokenSource().Token;
-                            // This assumes the current Shell page's binding context is a
-                            // CommonViewModelBase; any other type gives null and a
-                            // NullReferenceException here.
-                            await ((Shell.Current.CurrentPage.BindingContext as CommonViewModelBase).FetchFooterDataAsync(cancellationToken).ConfigureAwait(true));
+                            // The footer data is fetched only when the current Shell page's binding
+                            // context is a CommonViewModelBase; this page's own is not, and is passed
+                            // over.
+                            await ((Shell.Current.CurrentPage.BindingContext as CommonViewModelBase)?.FetchFooterDataAsync(cancellationToken) ?? Task.CompletedTask).ConfigureAwait(true);
                             routingParams.DeepLinkComponent = "UniversalDeeplink";
                             routingParams.UniversalLinkType = "MELLETIANavLink";
                             routingParams.UniversalLink = GlobalSettings.Instance.UniversalMELLETIANavLink;
