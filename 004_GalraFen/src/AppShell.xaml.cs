@@ -68,19 +68,16 @@ namespace GalraFen
             if (aiAssistantTab != null && target.Contains("CHAT_WITH_AVA"))
             {
               footerTabTarget = aiAssistantTab.Link.LinkHref;
-              if (target.Contains("CHAT_WITH_AVA"))
-              {
-                args.Cancel();
+              args.Cancel();
 
-                var menuNativeParams = new NavigationParameters
-                  {
-                      { "NeedToSkipFromFooter", true},
-                      { "linkTargetHeaderText", aiAssistantTab.Link.LinkTargetHeaderText },
-                      { "showBackArrowButton", aiAssistantTab.Link.ShowCustomBackArrowIcon },
-                      { "TabbedPage", false}
-                  }; 
-                await viewModel.InternalProcessLink(aiAssistantTab.Link, menuNativeParams).ConfigureAwait(true);
-              }
+              var menuNativeParams = new NavigationParameters
+                {
+                    { "NeedToSkipFromFooter", true},
+                    { "linkTargetHeaderText", aiAssistantTab.Link.LinkTargetHeaderText },
+                    { "showBackArrowButton", aiAssistantTab.Link.ShowCustomBackArrowIcon },
+                    { "TabbedPage", false}
+                }; 
+              await viewModel.InternalProcessLink(aiAssistantTab.Link, menuNativeParams).ConfigureAwait(true);
             }
             else
             {
