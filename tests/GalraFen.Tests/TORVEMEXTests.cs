@@ -284,6 +284,15 @@ public class TORVEMEXTests : IAsyncLifetime
         Assert.Equal(new[] { "Type", "Account" }, app.Elements(list).Select(TheApp.TextOf).Where(t => !string.IsNullOrEmpty(t)));
     }
 
+    // A radio group given its preselected option before its options (as a page's two-way binding may) checks it.
+    [Fact]
+    public void RadioGroupPreselectedBeforeItsOptionsChecksIt()
+    {
+        var sortBy = new OptionItem { Id = "dateOldToNew", Label = "Date: oldest first" };
+        _ = new GalraFen.TORVEMEX.Controls.Elements.MidevoRadioGroup { SelectedItem = sortBy, ItemSource = new List<OptionItem> { new() { Id = "dateNewToOld" }, sortBy } };
+        Assert.True(sortBy.IsChecked);
+    }
+
     // The annual contribution submitted with the plan's details reaches the backend's submission.
     [Fact]
     public async Task AnnualContributionSubmissionWithPlanDetailsIsSubmitted()

@@ -97,6 +97,7 @@ public partial class MidevoRadioGroup : ContentView
             // only the option list. A non-null source shows or hides the whole control depending
             // on whether it has items.
             radioGroup.IsVisible = items != null && items.Count > 0;
+            OnSelectedItemChanged(radioGroup, null, radioGroup.SelectedItem);
         }
         else if (bindable is MidevoRadioGroup midevoRadioGroup)
         {
@@ -106,9 +107,9 @@ public partial class MidevoRadioGroup : ContentView
 
     private static void OnSelectedItemChanged(BindableObject bindable, object oldValue, object newValue)
     {
-        // A null selection leaves every option's checked state unchanged. Otherwise ItemSource
-        // must be non-null here.
-        if (bindable is MidevoRadioGroup radioGroup && newValue is OptionItem selected)
+        // A null selection, or one given before the options, leaves every option's checked state
+        // unchanged; options given later take the selection from the ItemSource change handler.
+        if (bindable is MidevoRadioGroup radioGroup && newValue is OptionItem selected && radioGroup.ItemSource != null)
         {
             radioGroup.ItemSource.ForEach(x => x.IsChecked = x.Id == selected.Id);
             foreach (var item in radioGroup.ItemSource)
