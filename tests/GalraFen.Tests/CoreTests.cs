@@ -311,6 +311,20 @@ public class CoreTests : IAsyncLifetime
         Assert.Equal(new object[] { "Dental" }, carousel.Children.Select(p => p.BindingContext));
     }
 
+    // A carousel given another list no longer follows the list it had.
+    [Fact]
+    public void ACarouselGivenAnotherListNoLongerFollowsTheOldOne()
+    {
+        var carousel = new GalraFen.Core.Controls.Elements.CarouselLayout { ItemTemplate = new Microsoft.Maui.Controls.DataTemplate(() => new Microsoft.Maui.Controls.Label()) };
+        var plans = new System.Collections.ObjectModel.ObservableCollection<string> { "Vision" };
+        carousel.ItemsSource = plans;
+
+        carousel.ItemsSource = new[] { "Dental" };
+        plans.Add("Medical");
+
+        Assert.Equal(new object[] { "Dental" }, carousel.Children.Select(p => p.BindingContext));
+    }
+
     // A plan's address ending in a number is read out digit by digit, and stays as it was.
     [Fact]
     public void AnAddressReadOutDigitByDigitStaysAsItWas()

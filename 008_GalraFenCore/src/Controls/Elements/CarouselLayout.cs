@@ -165,6 +165,8 @@ public class CarouselLayout : ScrollView
 
     private static void ItemSourceGetChanged(BindableObject bindable, object oldValue, object newValue)
     {
+        if (oldValue is INotifyCollectionChanged oldCollection)
+            oldCollection.CollectionChanged -= (bindable as CarouselLayout).Collection_CollectionChanged;
         (bindable as CarouselLayout).PopulateItems();
     }
 
@@ -212,7 +214,7 @@ public class CarouselLayout : ScrollView
                 if (ItemsSource is INotifyCollectionChanged observableCollection)
                 {
                     // Removing before adding keeps a repeated assignment from attaching two
-                    // handlers; a previous collection stays subscribed.
+                    // handlers; a previous collection is unsubscribed in ItemSourceGetChanged.
                     observableCollection.CollectionChanged -= Collection_CollectionChanged;
                     observableCollection.CollectionChanged += Collection_CollectionChanged;
                 }
