@@ -325,6 +325,19 @@ public class CoreTests : IAsyncLifetime
         Assert.Equal(new object[] { "Dental" }, carousel.Children.Select(p => p.BindingContext));
     }
 
+    // A carousel told to show a page it does not have selects no item, and does not crash.
+    [Fact]
+    public void ACarouselToldToShowAPageItLacksDoesNotCrash()
+    {
+        var carousel = new GalraFen.Core.Controls.Elements.CarouselLayout { ItemTemplate = new Microsoft.Maui.Controls.DataTemplate(() => new Microsoft.Maui.Controls.Label()) };
+        carousel.ItemsSource = new[] { "Medical" };
+
+        carousel.SelectedIndex = 1;
+
+        Thread.Sleep(500);
+        Assert.Null(carousel.SelectedItem);
+    }
+
     // A plan's address ending in a number is read out digit by digit, and stays as it was.
     [Fact]
     public void AnAddressReadOutDigitByDigitStaysAsItWas()

@@ -153,8 +153,8 @@ public class CarouselLayout : ScrollView
     {
         await Task.Delay(100);
 
-        // Throws if SelectedIndex is at least Children.Count; -1 clears the selection.
-        SelectedItem = SelectedIndex > -1 ? Children[SelectedIndex].BindingContext : null;
+        // An index with no page (-1, or none yet, or past the last) clears the selection.
+        SelectedItem = SelectedIndex > -1 && SelectedIndex < Children.Count ? Children[SelectedIndex].BindingContext : null;
     }
 
     public bool IsSwipeEnabled
