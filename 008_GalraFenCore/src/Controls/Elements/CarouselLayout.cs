@@ -244,8 +244,11 @@ public class CarouselLayout : ScrollView
         {
             if (Children.Count > 0)
             {
-                // Removes just one page at OldStartingIndex, even when several items were removed.
-                _stack.Children.RemoveAt(e.OldStartingIndex);
+                // Removes one page at OldStartingIndex for each item removed.
+                foreach (var item in e.OldItems)
+                {
+                    _stack.Children.RemoveAt(e.OldStartingIndex);
+                }
             }
         }
         else if (e.Action == NotifyCollectionChangedAction.Reset)
