@@ -392,4 +392,27 @@ public class CoreTests : IAsyncLifetime
 
         Assert.Equal(GalraFen.Core.Enumeration.LayoutState.Success, app.Get<GalraFen.Core.Enumeration.LayoutState>("FetchPageDataLayoutState"));
     }
+
+    // The rotate screen, left with back instead of OK, gives the phone its turns back.
+    [Fact]
+    public async Task TheRotateScreenLeftWithBackNoLongerHoldsThePhoneSideways()
+    {
+        AndroidDevice.Grant(typeof(Permissions.Camera));
+        await Open("Roll over a retirement account");
+        await app.Reach<GetStartedCheckScanPage>();
+        await Shows("Get started");
+        await app.Tap("Get started");
+        await app.Reach<RolloverInformationView>();
+        await app.Type("Check amount", "250");
+        await app.Tap("Continue");
+        await app.Reach<UploadCheckView>();
+        await app.Tap("Add the front of your check");
+        await app.Reach<RotateScreenPage>();
+        Assert.Equal(Android.Content.PM.ScreenOrientation.Landscape, Platform.CurrentActivity.RequestedOrientation);
+
+        await app.Shell.GoToAsync("..");
+
+        await app.Reach<UploadCheckView>();
+        Assert.True(await TheApp.Eventually(() => Platform.CurrentActivity.RequestedOrientation != Android.Content.PM.ScreenOrientation.Landscape));
+    }
 }

@@ -66,8 +66,8 @@ namespace GalraFen.Core.ViewModels.CheckScan
             // The layout is set to Loading before the awaits below, so the page never shows stale
             // content while the data is fetched.
             FetchPageDataLayoutState = LayoutState.Loading;
-            // Landscape is locked here and released in OkTapped; leaving without OK does not pass
-            // through that reset.
+            // Landscape is locked here and released in OkTapped, or in OnNavigatedFrom when the
+            // page is left with back instead.
             _orientationService.LockOrientation(DeviceOrientation.landscapeOnly);
 
             // ImgType is carried through unchanged and handed back in OkTapped, so the caller
@@ -113,6 +113,12 @@ namespace GalraFen.Core.ViewModels.CheckScan
                 FetchPageDataLayoutState = LayoutState.Error;
                 LogUtil.Instance.Error(LoggerName, ex);
             }
+        }
+
+        public override void OnNavigatedFrom(INavigationParameters parameters)
+        {
+            base.OnNavigatedFrom(parameters);
+            SetDeviceOrientation(GlobalSettings.Instance.DeviceOrientationMode);
         }
 
         public async void OkTapped()
