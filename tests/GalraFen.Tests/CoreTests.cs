@@ -415,4 +415,13 @@ public class CoreTests : IAsyncLifetime
         await app.Reach<UploadCheckView>();
         Assert.True(await TheApp.Eventually(() => Platform.CurrentActivity.RequestedOrientation != Android.Content.PM.ScreenOrientation.Landscape));
     }
+
+    // A scan already under the upload limit is kept as it is.
+    [Fact]
+    public void AScanUnderTheUploadLimitIsKeptAsItIs()
+    {
+        var scan = new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 };
+
+        Assert.Same(scan, ((GalraFen.Core.ViewModels.ViewModelBase)app.ViewModel).CompressImage(scan));
+    }
 }

@@ -1129,7 +1129,7 @@ namespace GalraFen.Core.ViewModels
             double gCompressedImageSize = 0, gPreviousCompressedImageSize = 0;
             byte[] gCompressedImageBytes = null;
             // Loops until the result fits under DocumentUploadSizeLimitBytes. If the input already
-            // fits, the loop never runs and the method returns null, not the input bytes.
+            // fits, the loop never runs and the input bytes are returned as they are.
             while (fileSize > Constants.LocaleFunctionality.DocumentUploadSizeLimitBytes)
             {
                 // Each pass compresses the original bytes (temp is never reassigned) at a lower
@@ -1152,7 +1152,7 @@ namespace GalraFen.Core.ViewModels
                 else
                     fileSize = gCompressedImageSize;
             }
-            return gCompressedImageBytes;
+            return gCompressedImageBytes ?? temp;
         }
 
         /// <summary>
