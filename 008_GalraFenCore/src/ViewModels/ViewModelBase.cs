@@ -237,12 +237,18 @@ namespace GalraFen.Core.ViewModels
         }));
         public AsyncRelayCommand RetryDataCommand => _retryDataCommand ?? (_retryDataCommand = new AsyncRelayCommand(async () =>
         {
-            // The retry is wrapped in the loading overlay; subclasses supply the reload in
-            // RetryDataAsync.
+            // The retry is wrapped in the loading overlay, lifted even when the retry throws;
+            // subclasses supply the reload in RetryDataAsync.
             IsLoading = true;
             var cancellationToken = new CancellationTokenSource().Token;
-            await RetryDataAsync(cancellationToken).ConfigureAwait(continueOnCapturedContext: true);
-            IsLoading = false;
+            try
+            {
+                await RetryDataAsync(cancellationToken).ConfigureAwait(continueOnCapturedContext: true);
+            }
+            finally
+            {
+                IsLoading = false;
+            }
         }));
         public AsyncRelayCommand BackCommand => _backCommand ?? (_backCommand = new AsyncRelayCommand(async () =>
         {
