@@ -202,9 +202,10 @@ namespace GalraFen.Core.Services
             var page = ResolvePage<T>();
             if (page != null)
             {
-               // Only resolves the page and hooks its lifecycle; this method never pushes it or
-               // makes it the main page.
+               // Hooks the page's lifecycle, then pushes it onto the main page's stack, or makes
+               // it the root of a new NavigationPage when there is no main page.
                await RegisterViewModelLifeCycle(page);
+               await PerformNavigationPage(Application.Current.MainPage, page, false);
             }
             else
             {
