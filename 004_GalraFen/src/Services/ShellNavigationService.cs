@@ -226,11 +226,18 @@ namespace GalraFen.Services
                 // Get view model instance.
                 var vm = NavigationPageLifeCycleManager.Instance.GetPageViewModelBase(page);
 
-                // InitializeAsync is started on the thread pool without being awaited. Initialize
-                // runs right after, so the order of the two is not fixed.
-                Task.Run(async () =>
+                // InitializeAsync is posted to the UI thread without being awaited, so from there it
+                // runs after Initialize below. Its errors are logged.
+                Microsoft.Maui.Controls.Application.Current.Dispatcher.Dispatch(async () =>
                 {
-                    await vm.InitializeAsync(param);
+                    try
+                    {
+                        await vm.InitializeAsync(param);
+                    }
+                    catch (Exception ex)
+                    {
+                        LogUtil.Instance.Error("ShellNavigationService", ex);
+                    }
                 });
 
                 vm.Initialize(param);
