@@ -97,9 +97,8 @@ namespace GalraFen.ViewModels
                     // not shown while shared data is refreshed.
                     BannerPromotionList = null;
                     FetchPageDataLayoutState = LayoutState.Loading;
-                    // The shared init-widget data is refreshed off the UI thread. The awaited
-                    // value is the ContinueWith task, which completes once GetPromotionData has
-                    // started, not when it finishes.
+                    // The shared init-widget data is refreshed off the UI thread. The promotions
+                    // then reload on the UI thread, and the await lasts until they have.
                     await Task.Run(async () =>
                     {                   
                         var watchRefresh = Services.StopWatch.Start($"{LoggerName}:RefreshInitWidgetCall:Start", nameof(OnNavigatedTo));                       
@@ -107,8 +106,8 @@ namespace GalraFen.ViewModels
                         await _commonService.RefreshInitWidgetCall(Core.Util.CommonUtil.GetUri(url), null);                        
                         watchRefresh.End($"{LoggerName}:RefreshInitWidgetCall:End", 0, nameof(OnNavigatedTo));
                     }).ContinueWith(async (task) => {
-                        await GetPromotionData(true);
-                    });
+                        await Microsoft.Maui.Controls.Application.Current.Dispatcher.DispatchAsync(() => GetPromotionData(true));
+                    }).Unwrap();
 
                 }
             }
