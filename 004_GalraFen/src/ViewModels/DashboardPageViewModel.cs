@@ -698,8 +698,8 @@ namespace GalraFen.ViewModels
                     await _commonService.RefreshInitWidgetCall(CommonUtil.GetUri(initUri), null);
                 }).ContinueWith(async (task) =>
                 {
-                    await UpdatePromo(overrideCache: true);
-                });
+                    await Microsoft.Maui.Controls.Application.Current.Dispatcher.DispatchAsync(() => UpdatePromo(overrideCache: true));
+                }).Unwrap();
             }
 
             // Set by tap handlers before navigating away, so returning refreshes only the
