@@ -344,9 +344,9 @@ namespace GalraFen.ViewModels
                 HasPromoUpdated = true;
                 BannerPromotionList = null;
                 // After a settings change, the init widget is refreshed first. Promotions are then
-                // fetched with the cache bypassed in the continuation, so they reflect the
-                // refreshed widget state. BannerPromotionList is cleared beforehand so stale
-                // banners are not shown meanwhile.
+                // fetched on the UI thread with the cache bypassed in the continuation, so they
+                // reflect the refreshed widget state. BannerPromotionList is cleared beforehand so
+                // stale banners are not shown meanwhile.
                 await Task.Run(async () =>
                 {
                     var UrlInitWidget = EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.InitWidgetCall;
@@ -355,8 +355,8 @@ namespace GalraFen.ViewModels
                 {
                     var _cancellationTokenSource = new CancellationTokenSource();
                     var cancellationToken = _cancellationTokenSource.Token;
-                    await FetchPromosDataAsync(this.ConfigPageName, cancellationToken, true);
-                });
+                    await Microsoft.Maui.Controls.Application.Current.Dispatcher.DispatchAsync(() => FetchPromosDataAsync(this.ConfigPageName, cancellationToken, true));
+                }).Unwrap();
             }
 
             // Only the component that was last tapped (promotion or shortcut card) is refetched,
