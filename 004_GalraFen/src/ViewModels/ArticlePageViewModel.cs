@@ -301,17 +301,16 @@ namespace GalraFen.ViewModels
 
                 FetchPageDataLayoutState = LayoutState.Loading;
                 // The widget refresh runs on a pool thread, and the promotion reload is chained
-                // with ContinueWith. The outer await finishes once the continuation has started
-                // its own task, so GetPromotionData can still be running when page logging below
-                // happens.
+                // with ContinueWith onto the UI thread. The outer await finishes once
+                // GetPromotionData has, before the page logging below.
                 await Task.Run(async () =>
                 {
                     string endpointUrl = EnvironmentSettings.Instance.ZuulEndpoint + EnvironmentSettings.Instance.InitWidgetCall;
                     await _commonService.RefreshInitWidgetCall(CommonUtil.GetUri(endpointUrl));
                 }).ContinueWith(async task =>
                 {
-                    await GetPromotionData(true);
-                });
+                    await Microsoft.Maui.Controls.Application.Current.Dispatcher.DispatchAsync(() => GetPromotionData(true));
+                }).Unwrap();
             }
 
 			// The page view is logged under a name that depends on which mode the page was opened
