@@ -50,6 +50,8 @@ namespace Org.Json
 		public virtual Java.Lang.Object Get (string name) =>
 			values.TryGetValue (name, out var value) ? value : throw new JSONException ("No value for " + name);
 
+		public virtual bool Has (string name) => values.ContainsKey (name);
+
 		// A null value removes the name, as in Java.
 		public virtual JSONObject Put (string name, Java.Lang.Object value)
 		{

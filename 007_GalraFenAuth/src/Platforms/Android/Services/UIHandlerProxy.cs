@@ -208,16 +208,16 @@ namespace GalraFen.Auth.Platforms.Android.Services
             try
             {
                 // When all three display strings are present, the code comes from
-                // reason.data.error[0]; jsonData must then carry a "reason" entry.
+                // reason.data.error[0]; without a "reason" entry there is no code.
                 if (title != null && text != null && buttonText != null)
                 {
                     CustomValidationError.errorHeader = title;
                     CustomValidationError.errorDescription = text;
                     CustomValidationError.buttonLabelfirst = buttonText.ToString();
 
-                    CustomValidationReason reasonData = JsonConvert.DeserializeObject<CustomValidationReason>((jsonData.Get("reason")).ToString());
+                    CustomValidationReason reasonData = jsonData.Has("reason") ? JsonConvert.DeserializeObject<CustomValidationReason>((jsonData.Get("reason")).ToString()) : null;
 
-                    if (reasonData.data != null)
+                    if (reasonData?.data != null)
                     {
                         // Only the first error entry is kept; an empty error list throws and lands
                         // in the catch below.
