@@ -826,13 +826,17 @@ namespace GalraFen.HM.ViewModels
                 // Suggestion names may contain markup that is removed before display. For example,
                 // "<b>Card</b>iology" becomes "Cardiology".
                 SearchText = StripHTML(selectedItem.Name);
-                // A new selection starts over from page 1 with empty accumulated lists. Otherwise
-                // results from the previous search would be mixed into the new one.
+                // A new selection starts over from page 1 with empty accumulated lists and none of
+                // the earlier ids. Otherwise results from the previous search would be mixed into
+                // the new one.
                 providerList.Clear();
                 locationList.Clear();
                 Locations = new ObservableCollection<ProviderLocation>();
                 SearchResultListItems = null;
                 ClearSearchSuggestions();
+                seletedSpecialityId = string.Empty;
+                seletedProviderId = string.Empty;
+                seletedQuickSearchId = string.Empty;
 
                 // Only "specialty" and "provider" types trigger a results fetch. Any other type
                 // leaves the results cleared.
