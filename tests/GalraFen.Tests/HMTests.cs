@@ -111,6 +111,29 @@ public class HMTests
         }
     }
 
+    // A suggestion picked on the results page is a search of its own: its next page, however far the list before it was
+    // scrolled, lists its providers only (a provider picked and scrolled to its next page, then a specialty).
+    [Fact]
+    public async Task ASuggestionPickedOnTheResultsPageIsASearchOfItsOwn()
+    {
+        static string[] Listed(TheApp app) => app.Items("SearchResultListItems").Cast<Providers>().Select(p => p.FormattedNameOrFacility).ToArray();
+        var app = await Health();
+        await app.Tap("Find a doctor");
+        await app.Reach<FindADoctorView>();
+        await app.Tap("Primary care doctors");
+        await app.Reach<SearchResultView>();
+        foreach (var (typed, picked, provider, scrolled) in new[] { ("Elena", "Elena Morales, MD", "Elena Morales, MD", 900d), ("Cardio", "Cardiology", "David Okafor, MD", 500d) })
+        {
+            await app.Run("SearchViewFocusedCommand");
+            await app.Type("Search", typed);
+            Assert.True(await TheApp.Eventually(() => Item(app, "SearchCriteriaResults", "Name", picked) != null), $"no {picked} suggestion");
+            await app.Run("SearchItemClickCommand", Item(app, "SearchCriteriaResults", "Name", picked));
+            Assert.True(await TheApp.Eventually(() => Listed(app).SequenceEqual([provider])), string.Join(" | ", Listed(app)));
+            await app.Run("ScrollToBottomCommand", scrolled);
+            Assert.True(await TheApp.Eventually(() => Listed(app).SequenceEqual([provider, provider])), string.Join(" | ", Listed(app)));
+        }
+    }
+
     // A filter set and applied is read out as selected when the filters open again.
     [Fact]
     public async Task FindADoctorFiltersReadAnAppliedFilterAsSelected()

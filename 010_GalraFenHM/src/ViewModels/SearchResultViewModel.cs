@@ -823,6 +823,7 @@ namespace GalraFen.HM.ViewModels
                 // again.
                 isSearchItemSelected = true;
                 pageCount = 1;
+                scrollViewHeight = 0;
                 // Suggestion names may contain markup that is removed before display. For example,
                 // "<b>Card</b>iology" becomes "Cardiology".
                 SearchText = StripHTML(selectedItem.Name);
@@ -1095,7 +1096,7 @@ namespace GalraFen.HM.ViewModels
         private async void OnScrollToBottom(object obj)
         {
             // A new page loads only when the reported scroll extent is greater than the largest
-            // one seen so far. For example, 500 loads page 2, a later 480 is ignored, and 900
+            // one seen so far in this search. For example, 500 loads page 2, a later 480 is ignored, and 900
             // loads page 3. Repeated events at the same bottom therefore do not fetch the same
             // page twice.
             if (obj != null && Convert.ToDouble(obj) > scrollViewHeight)
