@@ -1087,6 +1087,7 @@ namespace GalraFen.HM.ViewModels
         public async Task GetSearchResults(string searchText)
         {
             pageCount = 1;
+            scrollViewHeight = 0;
             providerList.Clear();
             locationList.Clear();
             SearchText = searchText;
@@ -1131,6 +1132,7 @@ namespace GalraFen.HM.ViewModels
             // Resets paging, the accumulated lists and all ids before fetching. With every id
             // empty, GetProviderDetails searches by the current SearchText.
             pageCount = 1;
+            scrollViewHeight = 0;
             providerList.Clear();
             locationList.Clear();
             SearchResultListItems = null;
