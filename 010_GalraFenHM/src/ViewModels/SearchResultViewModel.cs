@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -593,8 +594,8 @@ namespace GalraFen.HM.ViewModels
                             if (item.Location?.Address != null)
                             {
                                 var location = new Microsoft.Maui.Devices.Sensors.Location(
-                                          Convert.ToDouble(item.Location.Address.Latitude)
-                                        , Convert.ToDouble(item.Location.Address.Longitude)
+                                          Convert.ToDouble(item.Location.Address.Latitude, CultureInfo.InvariantCulture)
+                                        , Convert.ToDouble(item.Location.Address.Longitude, CultureInfo.InvariantCulture)
                                    );
 
                                 var options = new MapLaunchOptions
@@ -960,7 +961,7 @@ namespace GalraFen.HM.ViewModels
                                     // Otherwise the location keeps its default Position.
                                     if (item.Location.Address.Latitude != null && item.Location.Address.Longitude != null)
                                     {
-                                        pos.Position = new Position(Convert.ToDouble(item.Location.Address.Latitude), Convert.ToDouble(item.Location.Address.Longitude));
+                                        pos.Position = new Position(Convert.ToDouble(item.Location.Address.Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(item.Location.Address.Longitude, CultureInfo.InvariantCulture));
                                     }
                                 }
 
