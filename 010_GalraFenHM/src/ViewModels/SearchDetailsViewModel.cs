@@ -9,6 +9,7 @@ using GalraFen.HM.Models;
 using GalraFen.Core.Models;
 using System.Collections;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Windows.Input;
 using Position = Maui.GoogleMaps.Position;
 using GalraFen.Core.Enumeration;
@@ -219,7 +220,7 @@ namespace GalraFen.HM.ViewModels
                         {
                             if (myLabel.Location?.Address != null)
                             {
-                                var location = new Microsoft.Maui.Devices.Sensors.Location(Convert.ToDouble(myLabel.Location.Address.Latitude), Convert.ToDouble(myLabel.Location.Address.Longitude));
+                                var location = new Microsoft.Maui.Devices.Sensors.Location(Convert.ToDouble(myLabel.Location.Address.Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(myLabel.Location.Address.Longitude, CultureInfo.InvariantCulture));
                                 var options = new MapLaunchOptions { Name = myLabel.Facility };
                                 try
                                 {
@@ -359,7 +360,7 @@ namespace GalraFen.HM.ViewModels
                                 // a half-filled address keeps the default Position.
                                 if (facility.Location.Address.Latitude != null && facility.Location.Address.Longitude != null )
                                 {
-                                    providerLocation.Position = new Position(Convert.ToDouble(facility.Location.Address.Latitude), Convert.ToDouble(facility.Location.Address.Longitude));
+                                    providerLocation.Position = new Position(Convert.ToDouble(facility.Location.Address.Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(facility.Location.Address.Longitude, CultureInfo.InvariantCulture));
                                 }
                                 // Address lines are joined with ", ". For example, ["1 Main St",
                                 // "Suite 2"] becomes "1 Main St, Suite 2". When Lines is null the
