@@ -13,6 +13,7 @@ using Microsoft.Maui.Controls;
 using Newtonsoft.Json;
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -200,8 +201,8 @@ public class DirectionsViewModel : ViewModelBase
 					// lookup runs.
 					Locations = new RangeObservableCollection<Step>();
 					var mapDirection = await _mapService
-						.GetDirectionsAsync(new Position(Convert.ToDouble(address.Latitude),
-							Convert.ToDouble(address.Longitude))).ConfigureAwait(true);
+						.GetDirectionsAsync(new Position(Convert.ToDouble(address.Latitude, CultureInfo.InvariantCulture),
+							Convert.ToDouble(address.Longitude, CultureInfo.InvariantCulture))).ConfigureAwait(true);
 
 					if (mapDirection is not null)
 					{
