@@ -1,3 +1,4 @@
+using System.Globalization;
 using GalraFen.Core.Constants;
 using GalraFen.Host;
 using GalraFen.HM.Interfaces;
@@ -131,6 +132,34 @@ public class HMTests
             Assert.True(await TheApp.Eventually(() => Listed(app).SequenceEqual([provider])), string.Join(" | ", Listed(app)));
             await app.Run("ScrollToBottomCommand", scrolled);
             Assert.True(await TheApp.Eventually(() => Listed(app).SequenceEqual([provider, provider])), string.Join(" | ", Listed(app)));
+        }
+    }
+
+    // With the newer map on a device whose language writes decimals with a comma, each provider is pinned where it is,
+    // and the map shows the first at a street scale (some miles around it), whatever its position.
+    [Fact]
+    public async Task TheNewerMapShowsTheProvidersWhereTheyAre()
+    {
+        var app = await Health();
+        await app.Tap("Find a doctor");
+        await app.Reach<FindADoctorView>();
+        Assert.True(await TheApp.Eventually(() => app.Get<object>("FetchPageDataLayoutState")?.ToString() == "Success"));
+        MauiApplication.Current.Services.GetRequiredService<IHealthStorageService>().StoreNewMapFeatureDetails(new NewMapFeatureDetails { IsNewMapPlugin = true });
+        var culture = CultureInfo.DefaultThreadCurrentCulture;
+        CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            await app.Tap("Primary care doctors");
+            await app.Reach<SearchResultView>();
+            Assert.True(await TheApp.Eventually(() => app.Items("SearchResultListItems").Count() == 2));
+            await Task.Delay(1000);
+            var pins = app.Items("PinnedLocations").Cast<MapsPosition>().Select(p => (p.Location.Latitude, p.Location.Longitude));
+            Assert.Contains((39.7817, -89.6501), pins);
+            Assert.InRange(app.Elements().OfType<Microsoft.Maui.Controls.Maps.Map>().Single().VisibleRegion.Radius.Miles, 3, 5);
+        }
+        finally
+        {
+            CultureInfo.DefaultThreadCurrentCulture = culture;
         }
     }
 

@@ -485,7 +485,7 @@ namespace GalraFen.HM.ViewModels
                     if (userLocation != null && !string.IsNullOrEmpty(userLocation.Description))
                     {
                         SearchText = userLocation.Description;
-                        MapsMovetoLocation.Invoke( new MapSpan(new Location(userLocation.Position.Latitude, userLocation.Position.Longitude), userLocation.Position.Latitude, userLocation.Position.Longitude));
+                        MapsMovetoLocation.Invoke( MapSpan.FromCenterAndRadius(new Location(userLocation.Position.Latitude, userLocation.Position.Longitude), Distance.FromMiles(4)));
                     }
                 }
 
@@ -915,7 +915,7 @@ namespace GalraFen.HM.ViewModels
                     {
                         CurrentUserLocation = currentLocation;
                         addPinnedLocation(currentLocation.Position.Latitude, currentLocation.Position.Longitude, currentLocation.Description);
-                        MapsMovetoLocation.Invoke(new MapSpan(new Location(currentLocation.Position.Latitude, currentLocation.Position.Longitude), currentLocation.Position.Latitude, currentLocation.Position.Longitude).WithZoom(1));
+                        MapsMovetoLocation.Invoke(MapSpan.FromCenterAndRadius(new Location(currentLocation.Position.Latitude, currentLocation.Position.Longitude), Distance.FromMiles(4)).WithZoom(1));
 
                     }
                     else
@@ -1023,7 +1023,7 @@ namespace GalraFen.HM.ViewModels
                                 // The map is centred on the first accumulated location, which is
                                 // the first result of page 1, not the newest page.
                                 var position = locationList.FirstOrDefault() ;
-                                MapsMovetoLocation.Invoke(new MapSpan(new Location(position.Position.Latitude, position.Position.Longitude), position.Position.Latitude, position.Position.Longitude).WithZoom(1));
+                                MapsMovetoLocation.Invoke(MapSpan.FromCenterAndRadius(new Location(position.Position.Latitude, position.Position.Longitude), Distance.FromMiles(4)).WithZoom(1));
                             }
                                 
                             
