@@ -332,7 +332,7 @@ namespace GalraFen.HM.ViewModels
                     // away. MapsMovetoLocation has to be assigned by the view before this fetch
                     // runs, because the delegate is invoked without a null check.
                     addPinnedLocation(userLocation.Position.Latitude, userLocation.Position.Longitude, userLocation.Description);
-                    MapsMovetoLocation(new Microsoft.Maui.Maps.MapSpan(new Microsoft.Maui.Devices.Sensors.Location(userLocation.Position.Latitude, userLocation.Position.Longitude), userLocation.Position.Latitude, userLocation.Position.Longitude).WithZoom(1));
+                    MapsMovetoLocation(Microsoft.Maui.Maps.MapSpan.FromCenterAndRadius(new Microsoft.Maui.Devices.Sensors.Location(userLocation.Position.Latitude, userLocation.Position.Longitude), Distance.FromMiles(4)).WithZoom(1));
                 }
                 else { CurrentUserLocation = userLocation; }
 
@@ -408,7 +408,7 @@ namespace GalraFen.HM.ViewModels
                     if (ProviderLocations?.Any() == true)
                     {
                         ProviderLocation displayedProvider = ProviderLocations.FirstOrDefault();
-                        MapsMovetoLocation(new Microsoft.Maui.Maps.MapSpan(new Microsoft.Maui.Devices.Sensors.Location(displayedProvider.Position.Latitude, displayedProvider.Position.Longitude), displayedProvider.Position.Latitude, displayedProvider.Position.Longitude).WithZoom(1));
+                        MapsMovetoLocation(Microsoft.Maui.Maps.MapSpan.FromCenterAndRadius(new Microsoft.Maui.Devices.Sensors.Location(displayedProvider.Position.Latitude, displayedProvider.Position.Longitude), Distance.FromMiles(4)).WithZoom(1));
                     }
                 }
                 else{ Locations = new ObservableCollection<ProviderLocation>(ProviderLocations); }
